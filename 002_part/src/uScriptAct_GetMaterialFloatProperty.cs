@@ -1,0 +1,48 @@
+using UnityEngine;
+
+/// <summary>
+/// Gets a float property of the Target material (shader).
+/// </summary>
+[NodeCopyright("Copyright 2014 by Sample Studio Inc.")]
+[NodePath("Actions/Rendering")]
+[FriendlyName("Get Material Property (float)", "Returns a float value of a named property from a Target Material (shader).")]
+[NodeToolTip("Returns a float value of a named property from a Target Material (shader).")]
+public class uScriptAct_GetMaterialFloatProperty : uScriptLogic
+{
+  public bool Out
+  {
+    get
+    {
+      return true;
+    }
+  }
+
+  public void In([FriendlyName("Target", "The Target Material from which the float value will be retreived.")] Material target,
+                 [FriendlyName("Name", "The Property Name of the float value to be accessed within the Target renderer's material (shader).")] string propertyName,
+                 [FriendlyName("Value", "The Property Value of the float property accessed within the Target renderer's material (shader).")] out float propertyValue,
+                 [FriendlyName("Id", "The integer property id of the Target Material's float property to be modified. NOTE - This value should be -1 unless assigned by the Out Id of this action given that property ids are not consistent between sessions.")] [DefaultValue(-1)] [SocketState(false, false)] int propertyId,
+                 [FriendlyName("Out Id", "The integer property id of the float property for the current session as looked up by the specified name.")] [SocketState(false, false)] out int outId)
+  {
+    outId = propertyId;
+
+    propertyValue = 0.0f;    // Initialize.
+
+    if (target == null)
+      return;
+
+#if ( UNITY_EDITOR || UNITY_DEBUG )
+    if (string.IsNullOrEmpty(propertyName))
+    {
+      Debug.LogWarning("uScript Warning: The \"Name\" input of the Get Material Property (float) action node (ID# " + this.CustomEventId + ") was not set. No float property was accessed within the Target material's shader.");
+    }
+#endif
+
+    if (outId == -1)
+      outId = Shader.PropertyToID(propertyName);
+
+    if (outId != -1)
+    {
+      propertyValue = target.GetFloat(outId);
+    }
+  }
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+
+/// <summary>
+/// Editor action node that makes the first UITweener on the target end at its current value.
+/// </summary>
+[NodeCopyright("Copyright 2016 by Sample Studio")]
+[NodeToolTip("Used to set a NGUI Tweener's ending value to its current value.")]
+[NodePath("Actions/NGUI Actions")]
+[FriendlyName("Set Tween End to Current", "Used to set a NGUI Tweener's ending value to its current value.")]
+public class uScriptAct_NGUI_Set_TweenEndToCurrent : uScriptLogic
+{
+	/// <summary>
+	/// This Boolean value needs to be checked for out references as all plugins must have at least one out
+	/// </summary>
+	/// <returns>true</returns>
+	public bool Out
+	{
+		get
+		{
+			return true;
+		}
+	}
+
+	public void In([FriendlyName("Target", "The Target Game Object. It must contain a UITweener component.")] GameObject targetTween)
+	{
+		if (targetTween == null)
+			return;
+
+		// Only the first UITweener found is changed; any other tweeners on the same object keep
+		// their end values.
+		UITweener targetTweenObj = targetTween.GetComponent<UITweener>();
+
+		if (targetTweenObj == null)
+			return;
+
+		targetTweenObj.SetEndToCurrentValue();
+    }
+}
