@@ -747,7 +747,7 @@ public class AdPriorityOverrides : uScriptLogic
          string Key;
          string Collection = @"Ads";
          Key = local_ReducedAdsDevice_System_String;
-         PersistentData.DataType Type = PersistentData.DataType.SPECIFIC_TYPE;
+         PersistentData.DataType Type = PersistentData.DataType.Persistent;
          bool DefaultValue = (bool) false;
          bool Value = (bool) false;
          logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_5.In(Key, Collection, Type, DefaultValue, out Value);
@@ -765,7 +765,7 @@ public class AdPriorityOverrides : uScriptLogic
     }
 
     /// <summary>
-    /// Writes the changed string back under the same key with SPECIFIC_TYPE.
+    /// Writes the changed string back under the same key with DataType.Temporary.
     /// </summary>
     void Relay_In_10()
     {
@@ -773,7 +773,7 @@ public class AdPriorityOverrides : uScriptLogic
          string Collection;
          Key = local_Key_System_String;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.SPECIFIC_TYPE;
+         PersistentData.DataType Type = PersistentData.DataType.Temporary;
          string Value;
          Value = local_Value_System_String;
          logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_10.In(Key, Collection, Type, Value);
@@ -788,7 +788,7 @@ public class AdPriorityOverrides : uScriptLogic
       {
          string Collection;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.ALL_TYPES;
+         PersistentData.DataType Type = PersistentData.DataType.All;
          string[] Keys;
          logic_uScriptAct_GetPersistentDataStringKeys_uScriptAct_GetPersistentDataStringKeys_14.In(Collection, Type, out Keys);
          local_Keys_System_StringArray = Keys;
@@ -1059,8 +1059,8 @@ public class AdPriorityOverrides : uScriptLogic
     }
 
     /// <summary>
-    /// Reads the stored text for the key with ALL_TYPES and an empty default, then writes it back
-    /// with SPECIFIC_TYPE in Relay_In_34.
+    /// Reads the stored text for the key with DataType.All and an empty default, then writes it back
+    /// with DataType.Temporary in Relay_In_34.
     /// </summary>
     void Relay_In_31()
     {
@@ -1069,7 +1069,7 @@ public class AdPriorityOverrides : uScriptLogic
          string Collection;
          Key = local_Key_System_String;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.ALL_TYPES;
+         PersistentData.DataType Type = PersistentData.DataType.All;
          string DefaultValue = (string) @"";
          string Value;
          logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_31.In(Key, Collection, Type, DefaultValue, out Value);
@@ -1088,7 +1088,7 @@ public class AdPriorityOverrides : uScriptLogic
          string Collection;
          Key = local_Key_System_String;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.SPECIFIC_TYPE;
+         PersistentData.DataType Type = PersistentData.DataType.Temporary;
          string Value;
          Value = local_Value_System_String;
          logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_34.In(Key, Collection, Type, Value);
@@ -1248,7 +1248,7 @@ public class AdPriorityOverrides : uScriptLogic
       {
          string Collection;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.ALL_TYPES;
+         PersistentData.DataType Type = PersistentData.DataType.All;
          string[] Keys;
          logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_55.In(Collection, Type, out Keys);
          local_Keys_System_StringArray = Keys;
@@ -1499,8 +1499,8 @@ public class AdPriorityOverrides : uScriptLogic
     }
 
     /// <summary>
-    /// Reads the flag with ALL_TYPES, defaulting to false when absent. Relay_In_76 then writes it
-    /// back with SPECIFIC_TYPE.
+    /// Reads the flag with DataType.All, defaulting to false when absent. Relay_In_76 then writes it
+    /// back with DataType.Temporary.
     /// </summary>
     void Relay_In_75()
     {
@@ -1509,7 +1509,7 @@ public class AdPriorityOverrides : uScriptLogic
          string Collection;
          Key = local_Key_System_String;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.ALL_TYPES;
+         PersistentData.DataType Type = PersistentData.DataType.All;
          bool DefaultValue = (bool) false;
          bool Value = (bool) false;
          logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_75.In(Key, Collection, Type, DefaultValue, out Value);
@@ -1528,7 +1528,7 @@ public class AdPriorityOverrides : uScriptLogic
          string Collection;
          Key = local_Key_System_String;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.SPECIFIC_TYPE;
+         PersistentData.DataType Type = PersistentData.DataType.Temporary;
          bool Value;
          Value = local_Flag_System_Boolean;
          logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_76.In(Key, Collection, Type, Value);
@@ -1544,7 +1544,7 @@ public class AdPriorityOverrides : uScriptLogic
          string Collection;
          Key = local_Key_System_String;
          Collection = PriorityCollection;
-         PersistentData.DataType Type = PersistentData.DataType.SPECIFIC_TYPE;
+         PersistentData.DataType Type = PersistentData.DataType.Temporary;
          bool Value = (bool) false;
          logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_156.In(Key, Collection, Type, Value);
     }

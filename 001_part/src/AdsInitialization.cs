@@ -1418,9 +1418,9 @@ public class AdsInitialization : uScriptLogic
    {
       string local_PrefKey_uScriptAct_GetPersistentDataBool_170 = string.Empty;
       string local_PrefCollection_uScriptAct_GetPersistentDataBool_170 = string.Empty;
-      // This uses Session data, unlike the other Persistent reads. The flag must be set in the
+      // This uses Temporary data, unlike the other Persistent reads. The flag must be set in the
       // current session, or it reads as false.
-      PersistentData.DataType local_DataType_uScriptAct_GetPersistentDataBool_170 = PersistentData.DataType.Session;
+      PersistentData.DataType local_DataType_uScriptAct_GetPersistentDataBool_170 = PersistentData.DataType.Temporary;
       bool local_DefaultValue_False_uScriptAct_GetPersistentDataBool_170 = (bool)false;
       bool local_Value_uScriptAct_GetPersistentDataBool_170 = (bool)false;
       local_PrefKey_uScriptAct_GetPersistentDataBool_170 = local_SupersonicSupported_System_String;

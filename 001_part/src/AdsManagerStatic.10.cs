@@ -44,7 +44,7 @@ public partial class AdsManagerStatic : uScriptLogic
         System.Single local_208_System_Single = (float)0;
         System.Single local_209_System_Single = (float)0;
         System.Boolean local_210_System_Boolean = (bool)true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_205.In(local_208_System_Single, ref local_209_System_Single, local_210_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_205.In(local_208_System_Single, out local_209_System_Single, local_210_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_205 = (bool)(true);
         System.Boolean test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_205.AfterDelay;
 
@@ -63,7 +63,7 @@ public partial class AdsManagerStatic : uScriptLogic
         System.Single local_208_System_Single = (float)0;
         System.Single local_209_System_Single = (float)0;
         System.Boolean local_210_System_Boolean = (bool)true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_205.Stop(local_208_System_Single, ref local_209_System_Single, local_210_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_205.Stop(local_208_System_Single, out local_209_System_Single, local_210_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_205 = (bool)(true);
         System.Boolean test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_205.AfterDelay;
 
@@ -78,7 +78,7 @@ public partial class AdsManagerStatic : uScriptLogic
         System.Single local_208_System_Single = (float)0;
         System.Single local_209_System_Single = (float)0;
         System.Boolean local_210_System_Boolean = (bool)true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_205.Remaining(local_208_System_Single, ref local_209_System_Single, local_210_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_205.Remaining(local_208_System_Single, out local_209_System_Single, local_210_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_205 = (bool)(true);
         System.Boolean test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_205.AfterDelay;
 
@@ -92,7 +92,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         System.Single local_208_System_Single = (float)0;
 
-        logic_uScriptAct_Delay_DrivenDelay_205 = logic_uScriptAct_Delay_uScriptAct_Delay_205.DrivenDelay(ref local_208_System_Single);
+        logic_uScriptAct_Delay_DrivenDelay_205 = logic_uScriptAct_Delay_uScriptAct_Delay_205.DrivenDelay(out local_208_System_Single);
 
         // Both conditions are needed. The driven flag keeps the node updating, and AfterDelay
         // marks the single tick on which 795 should run.
@@ -369,7 +369,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         UnityEngine.RuntimePlatform fparam_currentPlatform = (UnityEngine.RuntimePlatform)0;
 
-        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_239.In(ref fparam_currentPlatform);
+        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_239.In(out fparam_currentPlatform);
         local_Platform_UnityEngine_RuntimePlatform = fparam_currentPlatform;
         System.Boolean test_0 = logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_239.Out;
 
@@ -418,7 +418,7 @@ public partial class AdsManagerStatic : uScriptLogic
         System.Boolean local_240_System_Boolean = (bool)false;
         System.Boolean local_241_System_Boolean = (bool)false;
         local_237_System_String_UnityEngine_GameObject_Key = local_238_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_242.In(local_237_System_String_UnityEngine_GameObject_Key, local_238_System_String_UnityEngine_GameObject_Collection, local_239_PersistentData_DataType, local_240_System_Boolean, ref local_241_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_242.In(local_237_System_String_UnityEngine_GameObject_Key, local_238_System_String_UnityEngine_GameObject_Collection, local_239_PersistentData_DataType, local_240_System_Boolean, out local_241_System_Boolean);
         local_iOSShowMain_System_Boolean = local_241_System_Boolean;
         System.Boolean test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_242.Out;
 
@@ -460,7 +460,7 @@ public partial class AdsManagerStatic : uScriptLogic
         System.Boolean local_246_System_Boolean = (bool)false;
         System.Boolean local_247_System_Boolean = (bool)false;
         local_243_System_String_UnityEngine_GameObject_Key = local_245_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_247.In(local_243_System_String_UnityEngine_GameObject_Key, local_244_System_String_UnityEngine_GameObject_Collection, local_DataType_PersistentData_DataType, local_246_System_Boolean, ref local_247_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_247.In(local_243_System_String_UnityEngine_GameObject_Key, local_244_System_String_UnityEngine_GameObject_Collection, local_DataType_PersistentData_DataType, local_246_System_Boolean, out local_247_System_Boolean);
         local_iOSShowSummary_System_Boolean = local_247_System_Boolean;
         System.Boolean test_0 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_247.Out;
 
@@ -975,14 +975,14 @@ public partial class AdsManagerStatic : uScriptLogic
     }
 
     /// <summary>
-    /// Sets the AdMob error flag. The value is written through the ref local and then copied to the
+    /// Sets the AdMob error flag. The value is written through the out local and then copied to the
     /// field; the node does not write the field itself.
     /// </summary>
     private void Relay_True_325()
     {
         System.Boolean local_323_System_Boolean = (bool)false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_325.True(ref local_323_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_325.True(out local_323_System_Boolean);
         local_AdMobError_System_Boolean = local_323_System_Boolean;
 
         System.Boolean test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_325.Out;
@@ -1001,7 +1001,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         System.Boolean local_323_System_Boolean = (bool)false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_325.False(ref local_323_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_325.False(out local_323_System_Boolean);
         local_AdMobError_System_Boolean = local_323_System_Boolean;
 
         System.Boolean test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_325.Out;
@@ -1045,7 +1045,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         System.Boolean local_326_System_Boolean = (bool)false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_332.True(ref local_326_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_332.True(out local_326_System_Boolean);
         local_FacebookError_System_Boolean = local_326_System_Boolean;
 
         System.Boolean test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_332.Out;
@@ -1063,7 +1063,7 @@ public partial class AdsManagerStatic : uScriptLogic
     {
         System.Boolean local_326_System_Boolean = (bool)false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_332.False(ref local_326_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_332.False(out local_326_System_Boolean);
         local_FacebookError_System_Boolean = local_326_System_Boolean;
 
         System.Boolean test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_332.Out;
@@ -1142,7 +1142,7 @@ public partial class AdsManagerStatic : uScriptLogic
         string local_344_System_String_UnityEngine_GameObject_Value = string.Empty;
         local_348_System_String_UnityEngine_GameObject_Id = local_FBiOSLoad_System_String;
         local_343_System_String_UnityEngine_GameObject_Key = local_FBAndLoad_System_String;
-        logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_342.In(local_348_System_String_UnityEngine_GameObject_Id, local_343_System_String_UnityEngine_GameObject_Key, ref local_344_System_String_UnityEngine_GameObject_Value);
+        logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_342.In(local_348_System_String_UnityEngine_GameObject_Id, local_343_System_String_UnityEngine_GameObject_Key, out local_344_System_String_UnityEngine_GameObject_Value);
         local_StaticAdUnit_System_String = local_344_System_String_UnityEngine_GameObject_Value;
         System.Boolean test_0 = logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_342.Out;
 

@@ -576,7 +576,7 @@ using Object = UnityEngine.Object;
          }
          {
             local_1_System_String = local_AdMobiOSSummary_System_String;
-            logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_478.In( local_1_System_String, local_2_System_String, out local_3_System_String );
+            logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_478.In( local_1_System_String, local_2_System_String, ref local_3_System_String );
             // The returned ad unit is stored before the success flag is checked, so the shared
             // static ad unit is overwritten even when the release reports no output.
             local_StaticAdUnit_System_String = local_3_System_String;
@@ -607,7 +607,7 @@ using Object = UnityEngine.Object;
          {
             local_1_System_String = local_AdMobiOSMain_System_String;
             local_2_System_String = local_AdMobAndMain_System_String;
-            logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_481.In( local_1_System_String, local_2_System_String, out local_3_System_String );
+            logic_uScriptAct_GMA_ReleaseInterstitial_uScriptAct_GMA_ReleaseInterstitial_481.In( local_1_System_String, local_2_System_String, ref local_3_System_String );
             // As with the summary release, the static ad unit is updated before the result is
             // known.
             local_StaticAdUnit_System_String = local_3_System_String;

@@ -163,12 +163,12 @@ public partial class AdsManagerStatic : uScriptLogic
 		// The summary placement passes an empty secret and uses only the iOS summary id; unlike
 		// the main menu path, no Android value is paired with it.
 		System.String In_AppSecret = string.Empty;
-		// Out_AdUnitID starts empty, so if the release node leaves the ref untouched,
+		// Out_AdUnitID starts empty, so if the release node writes no id into the out value,
 		// local_StaticAdUnit_System_String is overwritten with an empty string rather than keeping
 		// the previous unit id.
 		System.String Out_AdUnitID = string.Empty;
 		In_AppID = local_FBiOSSummary_System_String;
-		logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_512.In(In_AppID, In_AppSecret, ref Out_AdUnitID);
+		logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_512.In(In_AppID, In_AppSecret, out Out_AdUnitID);
 		// The shared static ad unit field is overwritten on every release, so it only ever holds
 		// the unit from the most recent release call.
 		local_StaticAdUnit_System_String = Out_AdUnitID;
@@ -189,7 +189,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String In_AppSecret = string.Empty;
 		System.String Out_AdUnitID = string.Empty;
 		In_AppID = local_FBiOSSummary_System_String;
-		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_514.In(In_AppID, In_AppSecret, ref Out_AdUnitID);
+		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_514.In(In_AppID, In_AppSecret, out Out_AdUnitID);
 	}
 	
 	private void Relay_In_519()
@@ -232,7 +232,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		// The main menu path pairs the iOS main id with the Android main id, read from storage by
 		// Relay_In_624 and Relay_In_623.
 		In_AppSecret = local_FBAndMain_System_String;
-		logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_521.In(In_AppID, In_AppSecret, ref Out_AdUnitID);
+		logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_521.In(In_AppID, In_AppSecret, out Out_AdUnitID);
 		// Same rule as the summary release: an empty out value clears the shared static ad unit.
 		local_StaticAdUnit_System_String = Out_AdUnitID;
 		bool httpAppSecretMain09May2016_logicFBALoadInterstitial_Out = logic_uScriptAct_FBA_ReleaseInterstitial_uScriptAct_FBA_ReleaseInterstitial_521.Out;
@@ -249,7 +249,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String Out_AdUnitID = string.Empty;
 		In_AppID = local_FBiOSMain_System_String;
 		In_AppSecret = local_FBAndMain_System_String;
-		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_522.In(In_AppID, In_AppSecret, ref Out_AdUnitID);
+		logic_uScriptAct_FBA_LoadInterstitial_uScriptAct_FBA_LoadInterstitial_522.In(In_AppID, In_AppSecret, out Out_AdUnitID);
 	}
 	
 	private void Relay_SendSignal_528()
@@ -379,7 +379,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String Out_AdUnitID = string.Empty;
 		In_AppId = local_FBiOSMain_System_String;
 		In_AppSignature = local_FBAndMain_System_String;
-		logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.In(In_AppId, In_AppSignature, ref Out_AdUnitID);
+		logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.In(In_AppId, In_AppSignature, out Out_AdUnitID);
 		bool logicFBAHasLoadedInterstitialTU11May2016_logicFBAHasLoadedInterstitial_True = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.True;
 		bool logicFBAHasLoadedInterstitialTU11May2016_logicFBAHasLoadedInterstitial_False = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_547.False;
 		if (logicFBAHasLoadedInterstitialTU11May2016_logicFBAHasLoadedInterstitial_True)
@@ -401,7 +401,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String In_AppSignature = string.Empty;
 		System.String Out_AdUnitID = string.Empty;
 		In_AppId = local_FBiOSSummary_System_String;
-		logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.In(In_AppId, In_AppSignature, ref Out_AdUnitID);
+		logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.In(In_AppId, In_AppSignature, out Out_AdUnitID);
 		bool logicFBAHasLoadedInterstitialTU11May2016_logicFBAHasLoadedInterstitial_True = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.True;
 		bool logicFBAHasLoadedInterstitialTU11May2016_logicFBAHasLoadedInterstitial_False = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_550.False;
 		if (logicFBAHasLoadedInterstitialTU11May2016_logicFBAHasLoadedInterstitial_True)
@@ -425,7 +425,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String Out_AdUnitID = string.Empty;
 		In_AppId = local_AdMobiOSMain_System_String;
 		In_AppSignature = local_AdMobAndMain_System_String;
-		logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.In(In_AppId, In_AppSignature, ref Out_AdUnitID);
+		logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.In(In_AppId, In_AppSignature, out Out_AdUnitID);
 		bool logicHasLoadedInterstitialNotTestUpda_logicGMAHasLoadedInterstitial_True = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.True;
 		bool logicHasLoadedInterstitialNotTestUpda_logicGMAHasLoadedInterstitial_False = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_552.False;
 		if (logicHasLoadedInterstitialNotTestUpda_logicGMAHasLoadedInterstitial_True)
@@ -448,7 +448,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		System.String In_AppSignature = string.Empty;
 		System.String Out_AdUnitID = string.Empty;
 		In_AppId = local_AdMobiOSSummary_System_String;
-		logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.In(In_AppId, In_AppSignature, ref Out_AdUnitID);
+		logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.In(In_AppId, In_AppSignature, out Out_AdUnitID);
 		bool logicHasLoadedInterstitialNotTestUpda_logicGMAHasLoadedInterstitial_True = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.True;
 		bool logicHasLoadedInterstitialNotTestUpda_logicGMAHasLoadedInterstitial_False = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_553.False;
 		if (logicHasLoadedInterstitialNotTestUpda_logicGMAHasLoadedInterstitial_True)
@@ -541,12 +541,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_SDKKey_System_String;
 		In_SectionName = local_Applovin_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_579.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_579.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_AppLovinSDKKey_System_String = Out_Data;
 		bool HttpSDKKeyApplovin09May2016_logicGetPersis_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_579.Out;
 		if (HttpSDKKeyApplovin09May2016_logicGetPersis_Out)
@@ -563,12 +563,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_LoadCompiOS_System_String;
 		In_SectionName = local_Chartboost_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_583.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_583.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_CBLoad_System_String = Out_Data;
 		bool HttpLoadCompiOSChartboost09May2016_logi_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_583.Out;
 		if (HttpLoadCompiOSChartboost09May2016_logi_Out)
@@ -581,12 +581,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_MainMenuiOS_System_String;
 		In_SectionName = local_Chartboost_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_590.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_590.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_CBMain_System_String = Out_Data;
 		bool HttpSummaryiOSChartboost09May2016Default_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_590.Out;
 		if (HttpSummaryiOSChartboost09May2016Default_Out)
@@ -599,12 +599,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_SummaryiOS_System_String;
 		In_SectionName = local_Chartboost_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_592.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_592.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_CBSummary_System_String = Out_Data;
 	}
 	
@@ -617,12 +617,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_LoadCompiOS_System_String;
 		In_SectionName = local_AdMob_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_595.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_595.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_AdMobiOSLoad_System_String = Out_Data;
 		bool HttpLoadCompiOSAdMob09May2016_logicGetP_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_595.Out;
 		if (HttpLoadCompiOSAdMob09May2016_logicGetP_Out)
@@ -635,12 +635,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_LoadCompGoogle_System_String;
 		In_SectionName = local_AdMob_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_605.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_605.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_AdMobAndLoad_System_String = Out_Data;
 		bool HttpLoadCompAndroidAdMob17Jun2016_logic_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_605.Out;
 		if (HttpLoadCompAndroidAdMob17Jun2016_logic_Out)
@@ -653,12 +653,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_MainMenuiOS_System_String;
 		In_SectionName = local_AdMob_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_607.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_607.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_AdMobiOSMain_System_String = Out_Data;
 		bool HttpMainMenuGoogle09May2016_logicGetPer_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_607.Out;
 		if (HttpMainMenuGoogle09May2016_logicGetPer_Out)
@@ -671,12 +671,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_MainMenuGoogle_System_String;
 		In_SectionName = local_AdMob_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_610.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_610.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		// This is the end of the Chartboost chain; nothing runs after the summary id is stored.
 		local_AdMobAndMain_System_String = Out_Data;
 		bool HttpMainMenuGoogle09May2016_logicGetPer_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_610.Out;
@@ -690,12 +690,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_SummaryiOS_System_String;
 		In_SectionName = local_AdMob_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_613.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_613.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_AdMobiOSSummary_System_String = Out_Data;
 		bool HttpSummaryiOSChartboost09May2016Default_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_613.Out;
 		if (HttpSummaryiOSChartboost09May2016Default_Out)
@@ -708,12 +708,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_SummaryGoogle_System_String;
 		In_SectionName = local_AdMob_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_616.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_616.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_AdMobAndSummary_System_String = Out_Data;
 	}
 	
@@ -721,12 +721,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_LoadCompGoogle_System_String;
 		In_SectionName = local_Facebook_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_FBAndLoad_System_String = Out_Data;
 		bool HttpLoadCompGoogleFB09May2016_logicGetP_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_622.Out;
 		if (HttpLoadCompGoogleFB09May2016_logicGetP_Out)
@@ -739,12 +739,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_MainMenuGoogle_System_String;
 		In_SectionName = local_Facebook_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_FBAndMain_System_String = Out_Data;
 		bool HttpSummarySpeedGoogle09May2016_logicGetP_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_623.Out;
 		if (HttpSummarySpeedGoogle09May2016_logicGetP_Out)
@@ -757,12 +757,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_MainMenuiOS_System_String;
 		In_SectionName = local_Facebook_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_FBiOSMain_System_String = Out_Data;
 		bool HttpMainMenuiOSFB09May2016_logicGetPers_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_624.Out;
 		if (HttpMainMenuiOSFB09May2016_logicGetPers_Out)
@@ -775,12 +775,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_SummaryiOS_System_String;
 		In_SectionName = local_Facebook_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_FBiOSSummary_System_String = Out_Data;
 		bool HttpSummaryiOSFB09May2016_logicGetPersis_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_625.Out;
 		if (HttpSummaryiOSFB09May2016_logicGetPersis_Out)
@@ -797,12 +797,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_LoadCompiOS_System_String;
 		In_SectionName = local_Facebook_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_FBiOSLoad_System_String = Out_Data;
 		bool HttpLoadCompGoogleFB09May2016_logicGetP_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_627.Out;
 		if (HttpLoadCompGoogleFB09May2016_logicGetP_Out)
@@ -815,13 +815,13 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Persistent;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_SummaryGoogle_System_String;
 		In_SectionName = local_Facebook_System_String;
 		// This is the end of the Facebook chain.
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_630.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_630.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_FBAndSummary_System_String = Out_Data;
 	}
 	
@@ -833,12 +833,12 @@ public partial class AdsManagerStatic : uScriptLogic
 	{
 		System.String In_PlayerKey = default(System.String);
 		System.String In_SectionName = default(System.String);
-		PersistentData.DataType In_DataType = PersistentData.DataType.String;
+		PersistentData.DataType In_DataType = PersistentData.DataType.Temporary;
 		System.String In_DefaultValue = string.Empty;
 		System.String Out_Data = string.Empty;
 		In_PlayerKey = local_AdStaticFallback_System_String;
 		In_SectionName = local_AdActiveCollection_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, ref Out_Data);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.In(In_PlayerKey, In_SectionName, In_DataType, In_DefaultValue, out Out_Data);
 		local_SignalString_System_String = Out_Data;
 		bool Done_logicGetPersistentDataString_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_644.Out;
 		if (Done_logicGetPersistentDataString_Out)

@@ -319,7 +319,7 @@ public partial class AdsManagerStatic : uScriptLogic
    { 
       System.String Key = string.Empty;
       System.String Collection = string.Empty;
-      PersistentData.DataType DataType = PersistentData.DataType.Boolean;
+      PersistentData.DataType DataType = PersistentData.DataType.Persistent;
       System.Boolean DefaultValue = (bool) false;
       System.Boolean Value = (bool) false;
       
@@ -472,7 +472,7 @@ public partial class AdsManagerStatic : uScriptLogic
    { 
       System.String Key = string.Empty;
       System.String Collection = string.Empty;
-      PersistentData.DataType DataType = PersistentData.DataType.Boolean;
+      PersistentData.DataType DataType = PersistentData.DataType.Temporary;
       System.Boolean Value = (bool) false;
       
       Key = (System.String) local_AdActiveKey_System_String;

@@ -357,7 +357,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_30 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_30.In(logic_uScriptAct_Delay_Seconds_30, ref logic_uScriptAct_Delay_Current_Seconds_30, logic_uScriptAct_Delay_Affect_TimeScale_30);
+		logic_uScriptAct_Delay_uScriptAct_Delay_30.In(logic_uScriptAct_Delay_Seconds_30, out logic_uScriptAct_Delay_Current_Seconds_30, logic_uScriptAct_Delay_Affect_TimeScale_30);
 
 		// The flag is set after In() so the per-frame driver keeps polling this delay; if
 		// AfterDelay is already true here, Relay_In_19 runs at once, and the DrivenDelay path can
@@ -380,7 +380,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_30 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_30.Stop(logic_uScriptAct_Delay_Seconds_30, ref logic_uScriptAct_Delay_Current_Seconds_30, logic_uScriptAct_Delay_Affect_TimeScale_30);
+		logic_uScriptAct_Delay_uScriptAct_Delay_30.Stop(logic_uScriptAct_Delay_Seconds_30, out logic_uScriptAct_Delay_Current_Seconds_30, logic_uScriptAct_Delay_Affect_TimeScale_30);
 
 		logic_uScriptAct_Delay_DrivenDelay_30 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -400,7 +400,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_30 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_30.Remaining(logic_uScriptAct_Delay_Seconds_30, ref logic_uScriptAct_Delay_Current_Seconds_30, logic_uScriptAct_Delay_Affect_TimeScale_30);
+		logic_uScriptAct_Delay_uScriptAct_Delay_30.Remaining(logic_uScriptAct_Delay_Seconds_30, out logic_uScriptAct_Delay_Current_Seconds_30, logic_uScriptAct_Delay_Affect_TimeScale_30);
 
 		logic_uScriptAct_Delay_DrivenDelay_30 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -418,7 +418,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		float logic_uScriptAct_Delay_Seconds_30 = (float) 0;
 		// The node's return value replaces the flag, so a finished or stopped delay clears it and
 		// polling ends until In, Stop or Remaining sets it again.
-		logic_uScriptAct_Delay_DrivenDelay_30 = logic_uScriptAct_Delay_uScriptAct_Delay_30.DrivenDelay(ref logic_uScriptAct_Delay_Seconds_30);
+		logic_uScriptAct_Delay_DrivenDelay_30 = logic_uScriptAct_Delay_uScriptAct_Delay_30.DrivenDelay(out logic_uScriptAct_Delay_Seconds_30);
 		// Both conditions must hold: the node must still report itself driven and must have passed
 		// its delay. Otherwise polling each frame would show the ad repeatedly.
 		if (logic_uScriptAct_Delay_DrivenDelay_30 && logic_uScriptAct_Delay_uScriptAct_Delay_30.AfterDelay == true)
@@ -449,7 +449,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_36 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_36.In(logic_uScriptAct_Delay_Seconds_36, ref logic_uScriptAct_Delay_Current_Seconds_36, logic_uScriptAct_Delay_Affect_TimeScale_36);
+		logic_uScriptAct_Delay_uScriptAct_Delay_36.In(logic_uScriptAct_Delay_Seconds_36, out logic_uScriptAct_Delay_Current_Seconds_36, logic_uScriptAct_Delay_Affect_TimeScale_36);
 
 		logic_uScriptAct_Delay_DrivenDelay_36 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -469,7 +469,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_36 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_36.Stop(logic_uScriptAct_Delay_Seconds_36, ref logic_uScriptAct_Delay_Current_Seconds_36, logic_uScriptAct_Delay_Affect_TimeScale_36);
+		logic_uScriptAct_Delay_uScriptAct_Delay_36.Stop(logic_uScriptAct_Delay_Seconds_36, out logic_uScriptAct_Delay_Current_Seconds_36, logic_uScriptAct_Delay_Affect_TimeScale_36);
 
 		logic_uScriptAct_Delay_DrivenDelay_36 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -489,7 +489,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_36 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_36.Remaining(logic_uScriptAct_Delay_Seconds_36, ref logic_uScriptAct_Delay_Current_Seconds_36, logic_uScriptAct_Delay_Affect_TimeScale_36);
+		logic_uScriptAct_Delay_uScriptAct_Delay_36.Remaining(logic_uScriptAct_Delay_Seconds_36, out logic_uScriptAct_Delay_Current_Seconds_36, logic_uScriptAct_Delay_Affect_TimeScale_36);
 
 		logic_uScriptAct_Delay_DrivenDelay_36 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -505,7 +505,7 @@ public partial class AdsManagerStatic : uScriptLogic
 	void Relay_DrivenDelay_36()
 	{
 		float logic_uScriptAct_Delay_Seconds_36 = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_36 = logic_uScriptAct_Delay_uScriptAct_Delay_36.DrivenDelay(ref logic_uScriptAct_Delay_Seconds_36);
+		logic_uScriptAct_Delay_DrivenDelay_36 = logic_uScriptAct_Delay_uScriptAct_Delay_36.DrivenDelay(out logic_uScriptAct_Delay_Seconds_36);
 		if (logic_uScriptAct_Delay_DrivenDelay_36 && logic_uScriptAct_Delay_uScriptAct_Delay_36.AfterDelay == true)
 		{
 			Relay_In_15();
@@ -538,7 +538,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_40 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_40.In(logic_uScriptAct_Delay_Seconds_40, ref logic_uScriptAct_Delay_Current_Seconds_40, logic_uScriptAct_Delay_Affect_TimeScale_40);
+		logic_uScriptAct_Delay_uScriptAct_Delay_40.In(logic_uScriptAct_Delay_Seconds_40, out logic_uScriptAct_Delay_Current_Seconds_40, logic_uScriptAct_Delay_Affect_TimeScale_40);
 
 		// This is the same zero-length delay pattern, here ahead of the Chartboost main placement.
 		logic_uScriptAct_Delay_DrivenDelay_40 = true;
@@ -559,7 +559,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_40 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_40.Stop(logic_uScriptAct_Delay_Seconds_40, ref logic_uScriptAct_Delay_Current_Seconds_40, logic_uScriptAct_Delay_Affect_TimeScale_40);
+		logic_uScriptAct_Delay_uScriptAct_Delay_40.Stop(logic_uScriptAct_Delay_Seconds_40, out logic_uScriptAct_Delay_Current_Seconds_40, logic_uScriptAct_Delay_Affect_TimeScale_40);
 
 		logic_uScriptAct_Delay_DrivenDelay_40 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -579,7 +579,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_40 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_40.Remaining(logic_uScriptAct_Delay_Seconds_40, ref logic_uScriptAct_Delay_Current_Seconds_40, logic_uScriptAct_Delay_Affect_TimeScale_40);
+		logic_uScriptAct_Delay_uScriptAct_Delay_40.Remaining(logic_uScriptAct_Delay_Seconds_40, out logic_uScriptAct_Delay_Current_Seconds_40, logic_uScriptAct_Delay_Affect_TimeScale_40);
 
 		logic_uScriptAct_Delay_DrivenDelay_40 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -595,7 +595,7 @@ public partial class AdsManagerStatic : uScriptLogic
 	void Relay_DrivenDelay_40()
 	{
 		float logic_uScriptAct_Delay_Seconds_40 = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_40 = logic_uScriptAct_Delay_uScriptAct_Delay_40.DrivenDelay(ref logic_uScriptAct_Delay_Seconds_40);
+		logic_uScriptAct_Delay_DrivenDelay_40 = logic_uScriptAct_Delay_uScriptAct_Delay_40.DrivenDelay(out logic_uScriptAct_Delay_Seconds_40);
 		if (logic_uScriptAct_Delay_DrivenDelay_40 && logic_uScriptAct_Delay_uScriptAct_Delay_40.AfterDelay == true)
 		{
 			Relay_In_17();
@@ -814,7 +814,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_63 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_63.In(logic_uScriptAct_Delay_Seconds_63, ref logic_uScriptAct_Delay_Current_Seconds_63, logic_uScriptAct_Delay_Affect_TimeScale_63);
+		logic_uScriptAct_Delay_uScriptAct_Delay_63.In(logic_uScriptAct_Delay_Seconds_63, out logic_uScriptAct_Delay_Current_Seconds_63, logic_uScriptAct_Delay_Affect_TimeScale_63);
 
 		// This is the same zero-length delay pattern, here ahead of the AdMob main ad call.
 		logic_uScriptAct_Delay_DrivenDelay_63 = true;
@@ -835,7 +835,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_63 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_63.Stop(logic_uScriptAct_Delay_Seconds_63, ref logic_uScriptAct_Delay_Current_Seconds_63, logic_uScriptAct_Delay_Affect_TimeScale_63);
+		logic_uScriptAct_Delay_uScriptAct_Delay_63.Stop(logic_uScriptAct_Delay_Seconds_63, out logic_uScriptAct_Delay_Current_Seconds_63, logic_uScriptAct_Delay_Affect_TimeScale_63);
 
 		logic_uScriptAct_Delay_DrivenDelay_63 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -855,7 +855,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_63 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_63.Remaining(logic_uScriptAct_Delay_Seconds_63, ref logic_uScriptAct_Delay_Current_Seconds_63, logic_uScriptAct_Delay_Affect_TimeScale_63);
+		logic_uScriptAct_Delay_uScriptAct_Delay_63.Remaining(logic_uScriptAct_Delay_Seconds_63, out logic_uScriptAct_Delay_Current_Seconds_63, logic_uScriptAct_Delay_Affect_TimeScale_63);
 
 		logic_uScriptAct_Delay_DrivenDelay_63 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -871,7 +871,7 @@ public partial class AdsManagerStatic : uScriptLogic
 	void Relay_DrivenDelay_63()
 	{
 		float logic_uScriptAct_Delay_Seconds_63 = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_63 = logic_uScriptAct_Delay_uScriptAct_Delay_63.DrivenDelay(ref logic_uScriptAct_Delay_Seconds_63);
+		logic_uScriptAct_Delay_DrivenDelay_63 = logic_uScriptAct_Delay_uScriptAct_Delay_63.DrivenDelay(out logic_uScriptAct_Delay_Seconds_63);
 		if (logic_uScriptAct_Delay_DrivenDelay_63 && logic_uScriptAct_Delay_uScriptAct_Delay_63.AfterDelay == true)
 		{
 			Relay_In_92();
@@ -935,7 +935,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_69 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_69.In(logic_uScriptAct_Delay_Seconds_69, ref logic_uScriptAct_Delay_Current_Seconds_69, logic_uScriptAct_Delay_Affect_TimeScale_69);
+		logic_uScriptAct_Delay_uScriptAct_Delay_69.In(logic_uScriptAct_Delay_Seconds_69, out logic_uScriptAct_Delay_Current_Seconds_69, logic_uScriptAct_Delay_Affect_TimeScale_69);
 
 		// This is the same zero-length delay pattern, here ahead of the AdMob load ad call.
 		logic_uScriptAct_Delay_DrivenDelay_69 = true;
@@ -956,7 +956,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_69 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_69.Stop(logic_uScriptAct_Delay_Seconds_69, ref logic_uScriptAct_Delay_Current_Seconds_69, logic_uScriptAct_Delay_Affect_TimeScale_69);
+		logic_uScriptAct_Delay_uScriptAct_Delay_69.Stop(logic_uScriptAct_Delay_Seconds_69, out logic_uScriptAct_Delay_Current_Seconds_69, logic_uScriptAct_Delay_Affect_TimeScale_69);
 
 		logic_uScriptAct_Delay_DrivenDelay_69 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -976,7 +976,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_69 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_69.Remaining(logic_uScriptAct_Delay_Seconds_69, ref logic_uScriptAct_Delay_Current_Seconds_69, logic_uScriptAct_Delay_Affect_TimeScale_69);
+		logic_uScriptAct_Delay_uScriptAct_Delay_69.Remaining(logic_uScriptAct_Delay_Seconds_69, out logic_uScriptAct_Delay_Current_Seconds_69, logic_uScriptAct_Delay_Affect_TimeScale_69);
 
 		logic_uScriptAct_Delay_DrivenDelay_69 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -992,7 +992,7 @@ public partial class AdsManagerStatic : uScriptLogic
 	void Relay_DrivenDelay_69()
 	{
 		float logic_uScriptAct_Delay_Seconds_69 = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_69 = logic_uScriptAct_Delay_uScriptAct_Delay_69.DrivenDelay(ref logic_uScriptAct_Delay_Seconds_69);
+		logic_uScriptAct_Delay_DrivenDelay_69 = logic_uScriptAct_Delay_uScriptAct_Delay_69.DrivenDelay(out logic_uScriptAct_Delay_Seconds_69);
 		if (logic_uScriptAct_Delay_DrivenDelay_69 && logic_uScriptAct_Delay_uScriptAct_Delay_69.AfterDelay == true)
 		{
 			Relay_In_91();
@@ -1102,7 +1102,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_83 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_83.In(logic_uScriptAct_Delay_Seconds_83, ref logic_uScriptAct_Delay_Current_Seconds_83, logic_uScriptAct_Delay_Affect_TimeScale_83);
+		logic_uScriptAct_Delay_uScriptAct_Delay_83.In(logic_uScriptAct_Delay_Seconds_83, out logic_uScriptAct_Delay_Current_Seconds_83, logic_uScriptAct_Delay_Affect_TimeScale_83);
 
 		// This is the same zero-length delay pattern, here ahead of the AdMob summary ad call.
 		logic_uScriptAct_Delay_DrivenDelay_83 = true;
@@ -1123,7 +1123,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_83 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_83.Stop(logic_uScriptAct_Delay_Seconds_83, ref logic_uScriptAct_Delay_Current_Seconds_83, logic_uScriptAct_Delay_Affect_TimeScale_83);
+		logic_uScriptAct_Delay_uScriptAct_Delay_83.Stop(logic_uScriptAct_Delay_Seconds_83, out logic_uScriptAct_Delay_Current_Seconds_83, logic_uScriptAct_Delay_Affect_TimeScale_83);
 
 		logic_uScriptAct_Delay_DrivenDelay_83 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -1143,7 +1143,7 @@ public partial class AdsManagerStatic : uScriptLogic
 		bool logic_uScriptAct_Delay_Affect_TimeScale_83 = (bool) true;
 
 		//pass values to and then Call the node
-		logic_uScriptAct_Delay_uScriptAct_Delay_83.Remaining(logic_uScriptAct_Delay_Seconds_83, ref logic_uScriptAct_Delay_Current_Seconds_83, logic_uScriptAct_Delay_Affect_TimeScale_83);
+		logic_uScriptAct_Delay_uScriptAct_Delay_83.Remaining(logic_uScriptAct_Delay_Seconds_83, out logic_uScriptAct_Delay_Current_Seconds_83, logic_uScriptAct_Delay_Affect_TimeScale_83);
 
 		logic_uScriptAct_Delay_DrivenDelay_83 = true;
 		//if the Node is on a transform, then we need to drive the node. Set the variable here to let the autogen code drive delay :)
@@ -1159,7 +1159,7 @@ public partial class AdsManagerStatic : uScriptLogic
 	void Relay_DrivenDelay_83()
 	{
 		float logic_uScriptAct_Delay_Seconds_83 = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_83 = logic_uScriptAct_Delay_uScriptAct_Delay_83.DrivenDelay(ref logic_uScriptAct_Delay_Seconds_83);
+		logic_uScriptAct_Delay_DrivenDelay_83 = logic_uScriptAct_Delay_uScriptAct_Delay_83.DrivenDelay(out logic_uScriptAct_Delay_Seconds_83);
 		if (logic_uScriptAct_Delay_DrivenDelay_83 && logic_uScriptAct_Delay_uScriptAct_Delay_83.AfterDelay == true)
 		{
 			Relay_In_93();

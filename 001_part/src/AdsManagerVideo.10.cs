@@ -432,7 +432,7 @@ public partial class AdsManagerVideo : uScriptLogic
     {
     System.String GetPersistentDataString_tagField_141 = string.Empty;
     System.String GetPersistentDataString_tagCategory_141 = "Ads";
-    PersistentData.DataType GetPersistentDataString_Type_141 = PersistentData.DataType.DISK;
+    PersistentData.DataType GetPersistentDataString_Type_141 = PersistentData.DataType.Temporary;
     System.String GetPersistentDataString_tagDefault_141 = string.Empty;
     System.String GetPersistentDataString_Value_141 = string.Empty;
 

@@ -423,7 +423,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_AdMobiOSVid_System_String;
             local_Ads_System_String = local_AdMobAndVid_System_String;
         }
-        logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_217.In(local_ID_System_String, local_Ads_System_String, ref local_LoadedAdId_System_String);
+        logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_217.In(local_ID_System_String, local_Ads_System_String, out local_LoadedAdId_System_String);
         {
             bool local_158_System_Boolean = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_217.True;
             bool local_159_System_Boolean = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_217.False;
@@ -511,7 +511,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsiOS_System_String;
             local_Collection_System_String = local_AdColony_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_240.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_240.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             // The value is stored before Out is checked, so the field is updated even if the chain
             // stops here.
@@ -538,7 +538,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_AppIdAmazon_System_String;
             local_Collection_System_String = local_AdColony_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_248.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_248.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_ACAppIDAmazon_System_String = local_Data_System_String;
         }
@@ -555,7 +555,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_AppIdiOS_System_String;
             local_Collection_System_String = local_AdColony_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_257.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_257.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_ACAppIDiOS_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_257.Out;
@@ -577,7 +577,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_AppIdGoogle_System_String;
             local_Collection_System_String = local_Unity_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_258.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_258.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_UnityAdsIdAnd_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_258.Out;
@@ -602,7 +602,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsGoogle_System_String;
             local_Collection_System_String = local_AdColony_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_259.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_259.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_ACZoneIdGoogle_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_259.Out;
@@ -624,7 +624,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_AppIdGoogle_System_String;
             local_Collection_System_String = local_AdColony_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_260.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_260.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_ACAppIDGoogle_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_260.Out;
@@ -649,7 +649,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsAmazon_System_String;
             local_Collection_System_String = local_AdColony_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_263.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_263.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_ACZoneIdAmazon_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_263.Out;
@@ -675,7 +675,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_AppIdiOS_System_String;
             local_Collection_System_String = local_Unity_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_265.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_265.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_UnityAdsIdiOS_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_265.Out;
@@ -700,7 +700,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsGoogle_System_String;
             local_Collection_System_String = local_Unity_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_282.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_282.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_UAdsSummaryGoogle_System_String = local_Data_System_String;
         }
@@ -717,7 +717,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsiOS_System_String;
             local_Collection_System_String = local_Unity_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_284.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_284.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_UAdsSummaryiOS_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_284.Out;
@@ -742,7 +742,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsiOS_System_String;
             local_Collection_System_String = local_Chartboost_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_293.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_293.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_CBSummary_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_293.Out;
@@ -768,7 +768,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_SDKKey_System_String;
             local_Collection_System_String = local_Applovin_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_295.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_295.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_AppLovinSDKKey_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_295.Out;
@@ -794,7 +794,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsiOS_System_String;
             local_Collection_System_String = local_AdMob_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_301.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_301.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_AdMobiOSVid_System_String = local_Data_System_String;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_301.Out;
@@ -819,7 +819,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsGoogle_System_String;
             local_Collection_System_String = local_AdMob_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_302.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_302.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_AdMobAndVid_System_String = local_Data_System_String;
         }
@@ -939,7 +939,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_SupersonicEnabled_System_String;
             local_Collection_System_String = local_AdsCollection_System_String;
         }
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_320.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_Boolean, ref local_Data_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_320.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_Boolean, out local_Data_System_Boolean);
         {
             local_SupersonicMediation_System_Boolean = local_Data_System_Boolean;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_320.Out;
@@ -965,7 +965,7 @@ public partial class AdsManagerVideo : uScriptLogic
             local_ID_System_String = local_EarnCoinsiOS_System_String;
             local_Collection_System_String = local_Supersonic_System_String;
         }
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_339.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, ref local_Data_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_339.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_String, out local_Data_System_String);
         {
             local_SSSummary_System_String = local_Data_System_String;
         }
@@ -1140,7 +1140,7 @@ public partial class AdsManagerVideo : uScriptLogic
         {
             local_ID_System_String = local_VidTimerMins_System_String;
         }
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_353.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_Int32, ref local_Data_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_353.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_Int32, out local_Data_System_Int32);
         {
             local_TimerMins_System_Int32 = local_Data_System_Int32;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_353.Out;
@@ -1161,7 +1161,7 @@ public partial class AdsManagerVideo : uScriptLogic
         bool local_SingleUse_System_Boolean = true;
         {
         }
-        logic_uScriptAct_Delay_uScriptAct_Delay_360.In(local_Duration_System_Single, ref local_Remaining_System_Single, local_SingleUse_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_360.In(local_Duration_System_Single, out local_Remaining_System_Single, local_SingleUse_System_Boolean);
         {
             // Marks the delay as one that needs driving. Relay_DrivenDelay_360 then keeps polling
             // it until it finishes.
@@ -1181,7 +1181,7 @@ public partial class AdsManagerVideo : uScriptLogic
         bool local_SingleUse_System_Boolean = true;
         {
         }
-        logic_uScriptAct_Delay_uScriptAct_Delay_360.Stop(local_Duration_System_Single, ref local_Remaining_System_Single, local_SingleUse_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_360.Stop(local_Duration_System_Single, out local_Remaining_System_Single, local_SingleUse_System_Boolean);
         {
             logic_uScriptAct_Delay_DrivenDelay_360 = true;
             bool local_AfterDelay_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_360.AfterDelay;
@@ -1199,7 +1199,7 @@ public partial class AdsManagerVideo : uScriptLogic
         bool local_SingleUse_System_Boolean = true;
         {
         }
-        logic_uScriptAct_Delay_uScriptAct_Delay_360.Remaining(local_Duration_System_Single, ref local_Remaining_System_Single, local_SingleUse_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_360.Remaining(local_Duration_System_Single, out local_Remaining_System_Single, local_SingleUse_System_Boolean);
         {
             logic_uScriptAct_Delay_DrivenDelay_360 = true;
             bool local_AfterDelay_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_360.AfterDelay;
@@ -1213,7 +1213,7 @@ public partial class AdsManagerVideo : uScriptLogic
     private void Relay_DrivenDelay_360()
     {
         float local_Remaining_System_Single = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_360 = logic_uScriptAct_Delay_uScriptAct_Delay_360.DrivenDelay(ref local_Remaining_System_Single);
+        logic_uScriptAct_Delay_DrivenDelay_360 = logic_uScriptAct_Delay_uScriptAct_Delay_360.DrivenDelay(out local_Remaining_System_Single);
         // Fires only when the driven delay reports it is still active and the delay has completed.
         // This makes sure the show runs from the driven path only after the delay ends.
         if (logic_uScriptAct_Delay_DrivenDelay_360 && logic_uScriptAct_Delay_uScriptAct_Delay_360.AfterDelay)
@@ -1326,7 +1326,7 @@ public partial class AdsManagerVideo : uScriptLogic
         {
             local_ID_System_String = local_VidTimerSecs_System_String;
         }
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_366.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_Int32, ref local_Data_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_366.In(local_ID_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_Default_System_Int32, out local_Data_System_Int32);
         {
             local_TimerSecs_System_Int32 = local_Data_System_Int32;
             bool local_Out_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_366.Out;

@@ -2,11 +2,6 @@ using System;
 
 public partial class AdsManagerVideo : uScriptLogic
 {
-   /// <summary>
-   /// Holds the listener object whose components currently carry this graph's handlers. The next
-   /// call detaches from it, so it must always match the object last subscribed to.
-   /// </summary>
-   private UnityEngine.GameObject local_EventListener_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
    
    /// <summary>
    /// Runs when the graph node with id 375 is entered. It copies AdEventListener into the local
@@ -28,9 +23,9 @@ public partial class AdsManagerVideo : uScriptLogic
       // The value is read again here rather than taken from the cast above, so the action below
       // always receives the current field.
       tempVar_target = AdEventListener;
-      // The action's result comes back through the ref argument. Only the value it writes into
+      // The action's result comes back through the out argument. Only the value it writes into
       // tempVar_go becomes the listener used below.
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_375.In(tempVar_target, ref tempVar_go);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_375.In(tempVar_target, out tempVar_go);
       UnityEngine.GameObject tempVar_EventListener_UnityEngine_GameObject = (UnityEngine.GameObject) tempVar_go;
       local_EventListener_UnityEngine_GameObject = tempVar_EventListener_UnityEngine_GameObject;
       // Rewiring happens only when the listener object differs from the last one, or when

@@ -17,7 +17,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // doubled in place. Every later step, including the saved coins and the value sent to the
       // return object, reads this doubled value. For example, a reward of 50 becomes 100.
       InA = this.local_Reward_System_Int32;
-      this.logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_403.In(InA, InB, out Out);
+      this.logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_403.In(InA, InB, ref Out);
       this.local_Reward_System_Int32 = Out;
       
       // Flow continues to the coin save only when the multiply node reports Out. If that flag is
@@ -40,7 +40,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string InPropertyName = "";
       string InData = "Default";
-      PersistentData.DataType InDataType = PersistentData.DataType.Int;
+      PersistentData.DataType InDataType = PersistentData.DataType.Persistent;
       int InAddValue = (int)0;
       int OutResult = (int)0;
       
@@ -49,7 +49,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // type stays Int, so only the name and the amount change between calls.
       InPropertyName = this.local_Coins_System_String;
       InAddValue = this.local_Reward_System_Int32;
-      this.logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_404.In(InPropertyName, InData, InDataType, InAddValue, out OutResult);
+      this.logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_404.In(InPropertyName, InData, InDataType, InAddValue, OutResult);
    }
    
    /// <summary>
@@ -117,7 +117,7 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       string PersistentDataName = "";
       string Data = "Default";
-      PersistentData.DataType InDataType = PersistentData.DataType.Bool;
+      PersistentData.DataType InDataType = PersistentData.DataType.Temporary;
       int Value = (int)0;
       
       

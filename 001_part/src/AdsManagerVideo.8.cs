@@ -259,7 +259,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // realTime true is passed to every Delay here, so game time scaling is not meant to stretch
       // or freeze the wait before an ad.
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_41.In( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_41.In( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       // DrivenDelay is set to true so that the per-frame Relay_DrivenDelay_41 keeps polling the
       // delay after In returns.
       logic_uScriptAct_Delay_DrivenDelay_41 = true;
@@ -277,7 +277,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_41.Stop( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_41.Stop( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       // Stop clears the driven flag so that polling ends. It still forwards to node 1 if the
       // action reports AfterDelay.
       logic_uScriptAct_Delay_DrivenDelay_41 = false;
@@ -293,7 +293,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_41.Remaining( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_41.Remaining( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_41 = true;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -319,7 +319,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_42.In( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_42.In( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       // Delay 42 follows the same In, Stop, Remaining and Driven pattern as delay 41, but its
       // target is the Unity Ads show at node 18.
       logic_uScriptAct_Delay_DrivenDelay_42 = true;
@@ -335,7 +335,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_42.Stop( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_42.Stop( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_42 = false;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -349,7 +349,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_42.Remaining( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_42.Remaining( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_42 = true;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -373,7 +373,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_43.In( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_43.In( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       // Delay 43 follows the same pattern, and its target is the Chartboost show at node 19.
       logic_uScriptAct_Delay_DrivenDelay_43 = true;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay;
@@ -388,7 +388,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_43.Stop( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_43.Stop( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_43 = false;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -402,7 +402,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_43.Remaining( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_43.Remaining( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_43 = true;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -702,7 +702,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_64.In( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_64.In( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_64 = true;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -716,7 +716,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_64.Stop( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_64.Stop( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_64 = false;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -730,7 +730,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_40_System_Single = (System.Single)0;
       System.Single local_41_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_42_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_64.Remaining( out local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_64.Remaining( local_40_System_Single, out local_41_System_Single_elapsedTime, local_42_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_64 = true;
       bool local_43_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay;
       if (local_43_System_Boolean_otherwise == true)
@@ -753,9 +753,9 @@ public partial class AdsManagerVideo : uScriptLogic
    {
       System.String local_73_System_String = (System.String)local_AdMobiOSVid_System_String;
       System.String local_74_System_String = (System.String)local_AdMobAndVid_System_String;
-      // The third argument is an out value that is received here but never read.
+      // The third argument is a ref value that is received here but never read.
       System.String local_75_System_String = (System.String)(System.Object)null;
-      logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_68.In( local_73_System_String, local_74_System_String, out local_75_System_String );
+      logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_68.In( local_73_System_String, local_74_System_String, ref local_75_System_String );
       bool local_76_System_Boolean_True = (bool)logic_uScriptAct_GMA_ShowInterstitial_uScriptAct_GMA_ShowInterstitial_68.Out;
       // Node 120 runs only when the show action raises Out.
       if (local_76_System_Boolean_True == true)
@@ -1001,7 +1001,7 @@ public partial class AdsManagerVideo : uScriptLogic
       // Delay 94 uses its own set of locals but follows the same real-time pattern, continuing to
       // node 96.
       System.Boolean local_101_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_94.In( out local_99_System_Single, out local_100_System_Single_elapsedTime, local_101_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_94.In( local_99_System_Single, out local_100_System_Single_elapsedTime, local_101_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_94 = true;
       bool local_102_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay;
       if (local_102_System_Boolean_otherwise == true)
@@ -1015,7 +1015,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_99_System_Single = (System.Single)0;
       System.Single local_100_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_101_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_94.Stop( out local_99_System_Single, out local_100_System_Single_elapsedTime, local_101_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_94.Stop( local_99_System_Single, out local_100_System_Single_elapsedTime, local_101_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_94 = false;
       bool local_102_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay;
       if (local_102_System_Boolean_otherwise == true)
@@ -1029,7 +1029,7 @@ public partial class AdsManagerVideo : uScriptLogic
       System.Single local_99_System_Single = (System.Single)0;
       System.Single local_100_System_Single_elapsedTime = (System.Single)0;
       System.Boolean local_101_System_Boolean_realTime = (System.Boolean)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_94.Remaining( out local_99_System_Single, out local_100_System_Single_elapsedTime, local_101_System_Boolean_realTime );
+      logic_uScriptAct_Delay_uScriptAct_Delay_94.Remaining( local_99_System_Single, out local_100_System_Single_elapsedTime, local_101_System_Boolean_realTime );
       logic_uScriptAct_Delay_DrivenDelay_94 = true;
       bool local_102_System_Boolean_otherwise = (bool)logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay;
       if (local_102_System_Boolean_otherwise == true)

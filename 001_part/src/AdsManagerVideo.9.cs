@@ -15,7 +15,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95_Key_System_String = (string)"";
         string local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95_Collection_System_String = (string)"";
         {
-            PersistentData.DataType local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95_DataType_PersistentData_DataType = PersistentData.DataType.Default;
+            PersistentData.DataType local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
             bool local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95_Value_System_Boolean = (bool)true;
             local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95_Key_System_String = local_AdActiveKey_System_String;
             local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_95_Collection_System_String = local_AdActiveCollection_System_String;
@@ -50,7 +50,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_99_Key_System_String = (string)"";
         string local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_99_Collection_System_String = (string)"";
         {
-            PersistentData.DataType local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_99_DataType_PersistentData_DataType = PersistentData.DataType.Default;
+            PersistentData.DataType local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_99_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
             bool local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_99_Value_System_Boolean = (bool)false;
             local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_99_Key_System_String = local_AdActiveKey_System_String;
             local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_99_Collection_System_String = local_AdActiveCollection_System_String;
@@ -67,7 +67,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102_Key_System_String = (string)"";
         string local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102_Collection_System_String = (string)"";
         {
-            PersistentData.DataType local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102_DataType_PersistentData_DataType = PersistentData.DataType.Default;
+            PersistentData.DataType local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
             bool local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102_Value_System_Boolean = (bool)false;
             local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102_Key_System_String = local_AdActiveKey_System_String;
             local_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_102_Collection_System_String = local_AdActiveCollection_System_String;
@@ -135,7 +135,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_107_Key_System_String = (string)"";
         string local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_107_Collection_System_String = (string)"Ads";
         {
-            PersistentData.DataType local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_107_DataType_PersistentData_DataType = PersistentData.DataType.Default;
+            PersistentData.DataType local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_107_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
             bool local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_107_DefaultValue_System_Boolean = (bool)false;
             // This starting value is overwritten by the out argument; the stored value or the
             // false default is what ends up in local_iOSShowMain.
@@ -159,7 +159,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111_Key_System_String = (string)"";
         string local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111_Collection_System_String = (string)"Ads";
         {
-            PersistentData.DataType local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111_DataType_PersistentData_DataType = PersistentData.DataType.Default;
+            PersistentData.DataType local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
             bool local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111_DefaultValue_System_Boolean = (bool)false;
             bool local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111_GetValue_System_Boolean = (bool)false;
             local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_111_Key_System_String = local_109_System_String;
@@ -269,7 +269,7 @@ public partial class AdsManagerVideo : uScriptLogic
         string local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123_Key_System_String = (string)"";
         string local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123_Collection_System_String = (string)"Ads";
         {
-            PersistentData.DataType local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123_DataType_PersistentData_DataType = PersistentData.DataType.Default;
+            PersistentData.DataType local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
             bool local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123_DefaultValue_System_Boolean = (bool)false;
             bool local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123_GetValue_System_Boolean = (bool)false;
             local_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_123_Key_System_String = local_ReducedAdsDevice_System_String;

@@ -352,10 +352,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   private void Relay_In_3()
   {
     string Collection = "Ads";
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Temporary;
     string Value = string.Empty;
     string DataResult = string.Empty;
-    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_3.In(this.local_AdStaticP3_System_String, Collection, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_3.In(this.local_AdStaticP3_System_String, Collection, dataType, Value, out DataResult);
     this.local_P3_System_String = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_3.Out)
       return;
@@ -365,10 +365,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   private void Relay_In_8()
   {
     string Collection = "Ads";
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Temporary;
     string Value = string.Empty;
     string DataResult = string.Empty;
-    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_8.In(this.local_AdStaticP1_System_String, Collection, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_8.In(this.local_AdStaticP1_System_String, Collection, dataType, Value, out DataResult);
     this.local_P1_System_String = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_8.Out)
       return;
@@ -382,10 +382,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   private void Relay_In_16()
   {
     string Collection = "Ads";
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Temporary;
     string Value = string.Empty;
     string DataResult = string.Empty;
-    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_16.In(this.local_AdStaticP2_System_String, Collection, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_16.In(this.local_AdStaticP2_System_String, Collection, dataType, Value, out DataResult);
     this.local_P2_System_String = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_16.Out)
       return;
@@ -395,10 +395,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   private void Relay_In_17()
   {
     string Collection = "Ads";
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Temporary;
     string Value = string.Empty;
     string DataResult = string.Empty;
-    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(this.local_AdStaticP4_System_String, Collection, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.In(this.local_AdStaticP4_System_String, Collection, dataType, Value, out DataResult);
     this.local_P4_System_String = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_17.Out)
       return;
@@ -528,7 +528,7 @@ public class AdsPrioritySystemStatic : uScriptLogic
   {
     string Value = this.local_Company_System_String;
     string Result = string.Empty;
-    this.logic_uScriptAct_SetString_uScriptAct_SetString_26.In(Value, false, false, false, ref Result);
+    this.logic_uScriptAct_SetString_uScriptAct_SetString_26.In(Value, false, false, false, out Result);
     this.external_29 = Result;
     if (!this.logic_uScriptAct_SetString_uScriptAct_SetString_26.Out)
       return;
@@ -604,10 +604,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   private void Relay_In_42()
   {
     string Collection = "Ads";
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Temporary;
     string Value = string.Empty;
     string DataResult = string.Empty;
-    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_42.In(this.local_AdStaticFallback_System_String, Collection, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_42.In(this.local_AdStaticFallback_System_String, Collection, dataType, Value, out DataResult);
     this.local_Fallback_System_String = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_42.Out)
       return;
@@ -677,7 +677,7 @@ public class AdsPrioritySystemStatic : uScriptLogic
   {
     string Value = this.local_50_System_String;
     string Result = string.Empty;
-    this.logic_uScriptAct_SetString_uScriptAct_SetString_53.In(Value, false, false, false, ref Result);
+    this.logic_uScriptAct_SetString_uScriptAct_SetString_53.In(Value, false, false, false, out Result);
     this.external_29 = Result;
     if (!this.logic_uScriptAct_SetString_uScriptAct_SetString_53.Out)
       return;
@@ -699,10 +699,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   /// </summary>
   private void Relay_In_58()
   {
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Persistent;
     bool Value = false;
     bool DataResult = false;
-    this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_58.In(this.local_ReducedAdsDevice_System_String, this.local_AdsCollection_System_String, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_58.In(this.local_ReducedAdsDevice_System_String, this.local_AdsCollection_System_String, dataType, Value, out DataResult);
     this.local_ReducedAdsSupport_System_Boolean = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_58.Out)
       return;
@@ -732,10 +732,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   private void Relay_In_62()
   {
     string Collection = "Ads";
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Persistent;
     string Value = string.Empty;
     string DataResult = string.Empty;
-    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_62.In(this.local_AdStaticReduced_System_String, Collection, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_62.In(this.local_AdStaticReduced_System_String, Collection, dataType, Value, out DataResult);
     this.local_P1_System_String = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_62.Out)
       return;
@@ -795,10 +795,10 @@ public class AdsPrioritySystemStatic : uScriptLogic
   /// </summary>
   private void Relay_In_73()
   {
-    PersistentData.DataType dataType = PersistentData.DataType.String;
+    PersistentData.DataType dataType = PersistentData.DataType.Persistent;
     bool Value = false;
     bool DataResult = false;
-    this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_73.In(this.local_SupersonicEnabled_System_String, this.local_AdsCollection_System_String, dataType, Value, ref DataResult);
+    this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_73.In(this.local_SupersonicEnabled_System_String, this.local_AdsCollection_System_String, dataType, Value, out DataResult);
     this.local_SupersonicMediation_System_Boolean = DataResult;
     if (!this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_73.Out)
       return;
@@ -829,7 +829,7 @@ public class AdsPrioritySystemStatic : uScriptLogic
   {
     string Value = this.local_Supersonic_System_String;
     string Result = string.Empty;
-    this.logic_uScriptAct_SetString_uScriptAct_SetString_79.In(Value, false, false, false, ref Result);
+    this.logic_uScriptAct_SetString_uScriptAct_SetString_79.In(Value, false, false, false, out Result);
     this.local_Company_System_String = Result;
     if (!this.logic_uScriptAct_SetString_uScriptAct_SetString_79.Out)
       return;

@@ -337,7 +337,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) "Ads";
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Temporary;
                     {
                         string local_DefaultValue_System_String = (string) string.Empty;
                         {
@@ -500,7 +500,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) "Ads";
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Temporary;
                     {
                         string local_DefaultValue_System_String = (string) string.Empty;
                         {
@@ -532,7 +532,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) "Ads";
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Temporary;
                     {
                         string local_DefaultValue_System_String = (string) string.Empty;
                         {
@@ -564,7 +564,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) "Ads";
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Temporary;
                     {
                         string local_DefaultValue_System_String = (string) string.Empty;
                         {
@@ -798,7 +798,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) "Ads";
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Temporary;
                     {
                         string local_DefaultValue_System_String = (string) string.Empty;
                         {
@@ -928,7 +928,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) "Ads";
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Persistent;
                     {
                         bool local_DefaultValue_System_Boolean = (bool) false;
                         {
@@ -961,7 +961,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) "Ads";
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Persistent;
                     {
                         string local_DefaultValue_System_String = (string) string.Empty;
                         {
@@ -1089,7 +1089,7 @@ public class AdsPrioritySystemVideo : uScriptLogic
             {
                 string local_Collection_System_String = (string) string.Empty;
                 {
-                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Local;
+                    PersistentData.DataType local_DataType_Type = PersistentData.DataType.Persistent;
                     {
                         bool local_DefaultValue_System_Boolean = (bool) false;
                         {

@@ -214,7 +214,7 @@ public class AdsStaticCoPicker : uScriptLogic
         System.String out_uScriptCon_GMA_HasLoadedInterstitial_5 = (System.String)"";
         // The third argument is an output the check fills in. Nothing here reads it after the
         // call.
-        logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_5.In(local_iOSID_System_String_uScriptCon_GMA_HasLoadedInterstitial_5, local_GoogleID_System_String_uScriptCon_GMA_HasLoadedInterstitial_5, ref out_uScriptCon_GMA_HasLoadedInterstitial_5);
+        logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_5.In(local_iOSID_System_String_uScriptCon_GMA_HasLoadedInterstitial_5, local_GoogleID_System_String_uScriptCon_GMA_HasLoadedInterstitial_5, out out_uScriptCon_GMA_HasLoadedInterstitial_5);
         bool test_True_uScriptCon_GMA_HasLoadedInterstitial_5 = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_5.True;
         bool test_False_uScriptCon_GMA_HasLoadedInterstitial_5 = logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_5.False;
         if ( test_True_uScriptCon_GMA_HasLoadedInterstitial_5 == true )
@@ -256,7 +256,7 @@ public class AdsStaticCoPicker : uScriptLogic
         // The single suffix element. Changing it changes every key under which the first id is
         // read.
         injection_1[0] = local_iOS_System_String;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.In(injection_0, injection_1, local_AdMob_System_String_uScriptAct_Concatenate_8, ref out_uScriptAct_Concatenate_8);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.In(injection_0, injection_1, local_AdMob_System_String_uScriptAct_Concatenate_8, out out_uScriptAct_Concatenate_8);
         // The result is stored before Out is tested, so the key exists even if the chain stops
         // here.
         local_iOSTxt_System_String = (System.String)out_uScriptAct_Concatenate_8;
@@ -304,7 +304,7 @@ public class AdsStaticCoPicker : uScriptLogic
         System.String local_iOSID_System_String_uScriptAct_GetPersistentDataString_14 = (System.String)"";
         // The default passed in is "". If nothing is stored, the Chartboost check receives that
         // default.
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_14.In(local_iOSTxt_System_String_uScriptAct_GetPersistentDataString_14, local_Chartboost_System_String_uScriptAct_GetPersistentDataString_14, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_14_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_14, ref local_iOSID_System_String_uScriptAct_GetPersistentDataString_14);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_14.In(local_iOSTxt_System_String_uScriptAct_GetPersistentDataString_14, local_Chartboost_System_String_uScriptAct_GetPersistentDataString_14, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_14_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_14, out local_iOSID_System_String_uScriptAct_GetPersistentDataString_14);
         // This overwrites any id left from an earlier call on a different path.
         local_iOSID_System_String = (System.String)local_iOSID_System_String_uScriptAct_GetPersistentDataString_14;
         if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_14.Out == true)
@@ -338,7 +338,7 @@ public class AdsStaticCoPicker : uScriptLogic
         System.Boolean local_False_System_Boolean_1_uScriptAct_SetString_20 = (System.Boolean)false;
         System.Boolean local_False_System_Boolean_2_uScriptAct_SetString_20 = (System.Boolean)false;
         System.String out_uScriptAct_SetString_20 = (System.String)"";
-        logic_uScriptAct_SetString_uScriptAct_SetString_20.In(local_Chartboost_System_String_uScriptAct_SetString_20, local_False_System_Boolean_uScriptAct_SetString_20, local_False_System_Boolean_1_uScriptAct_SetString_20, local_False_System_Boolean_2_uScriptAct_SetString_20, ref out_uScriptAct_SetString_20);
+        logic_uScriptAct_SetString_uScriptAct_SetString_20.In(local_Chartboost_System_String_uScriptAct_SetString_20, local_False_System_Boolean_uScriptAct_SetString_20, local_False_System_Boolean_1_uScriptAct_SetString_20, local_False_System_Boolean_2_uScriptAct_SetString_20, out out_uScriptAct_SetString_20);
         // The name is written before the event is raised, so handlers read the new value.
         external_71 = (System.String)out_uScriptAct_SetString_20;
         if (logic_uScriptAct_SetString_uScriptAct_SetString_20.Out == true)
@@ -362,7 +362,7 @@ public class AdsStaticCoPicker : uScriptLogic
         PersistentData.DataType local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_32_DataType = (PersistentData.DataType)1;
         System.String local_GoogleID_System_String_uScriptAct_GetPersistentDataString_32 = (System.String)"";
         System.String local_iOSID_System_String_uScriptAct_GetPersistentDataString_32 = (System.String)"";
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_32.In(local_iOSTxt_System_String_uScriptAct_GetPersistentDataString_32, local_AdMob_System_String_uScriptAct_GetPersistentDataString_32, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_32_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_32, ref local_iOSID_System_String_uScriptAct_GetPersistentDataString_32);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_32.In(local_iOSTxt_System_String_uScriptAct_GetPersistentDataString_32, local_AdMob_System_String_uScriptAct_GetPersistentDataString_32, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_32_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_32, out local_iOSID_System_String_uScriptAct_GetPersistentDataString_32);
         local_iOSID_System_String = (System.String)local_iOSID_System_String_uScriptAct_GetPersistentDataString_32;
         if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_32.Out == true)
         {
@@ -425,7 +425,7 @@ public class AdsStaticCoPicker : uScriptLogic
             System.Array.Resize<System.Object>(ref injection_1, 1);
         }
         injection_1[0] = local_Amazon_System_String;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38.In(injection_0, injection_1, local_AmazonTxt_System_String_uScriptAct_Concatenate_38, ref out_uScriptAct_Concatenate_38);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38.In(injection_0, injection_1, local_AmazonTxt_System_String_uScriptAct_Concatenate_38, out out_uScriptAct_Concatenate_38);
         local_AmazonTxt_System_String = (System.String)out_uScriptAct_Concatenate_38;
         if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_38.Out == true)
         {
@@ -444,7 +444,7 @@ public class AdsStaticCoPicker : uScriptLogic
         PersistentData.DataType local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_41_DataType = (PersistentData.DataType)1;
         System.String local_GoogleID_System_String_uScriptAct_GetPersistentDataString_41 = (System.String)"";
         System.String out_uScriptAct_GetPersistentDataString_41 = (System.String)"";
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_41.In(local_GoogleTxt_System_String_uScriptAct_GetPersistentDataString_41, local_AdMob_System_String_uScriptAct_GetPersistentDataString_41, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_41_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_41, ref out_uScriptAct_GetPersistentDataString_41);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_41.In(local_GoogleTxt_System_String_uScriptAct_GetPersistentDataString_41, local_AdMob_System_String_uScriptAct_GetPersistentDataString_41, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_41_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_41, out out_uScriptAct_GetPersistentDataString_41);
         // The second id is replaced on every AdMob read. If the key is missing it becomes "".
         local_GoogleID_System_String = (System.String)out_uScriptAct_GetPersistentDataString_41;
         if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_41.Out == true)
@@ -463,7 +463,7 @@ public class AdsStaticCoPicker : uScriptLogic
         System.Boolean local_False_System_Boolean_1_uScriptAct_SetString_43 = (System.Boolean)false;
         System.Boolean local_False_System_Boolean_2_uScriptAct_SetString_43 = (System.Boolean)false;
         System.String out_uScriptAct_SetString_43 = (System.String)"";
-        logic_uScriptAct_SetString_uScriptAct_SetString_43.In(local_AdMob_System_String_uScriptAct_SetString_43, local_False_System_Boolean_uScriptAct_SetString_43, local_False_System_Boolean_1_uScriptAct_SetString_43, local_False_System_Boolean_2_uScriptAct_SetString_43, ref out_uScriptAct_SetString_43);
+        logic_uScriptAct_SetString_uScriptAct_SetString_43.In(local_AdMob_System_String_uScriptAct_SetString_43, local_False_System_Boolean_uScriptAct_SetString_43, local_False_System_Boolean_1_uScriptAct_SetString_43, local_False_System_Boolean_2_uScriptAct_SetString_43, out out_uScriptAct_SetString_43);
         external_71 = (System.String)out_uScriptAct_SetString_43;
         if (logic_uScriptAct_SetString_uScriptAct_SetString_43.Out == true)
         {
@@ -493,7 +493,7 @@ public class AdsStaticCoPicker : uScriptLogic
             System.Array.Resize<System.Object>(ref injection_1, 1);
         }
         injection_1[0] = local_Google_System_String;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_45.In(injection_0, injection_1, local_GoogleTxt_System_String_uScriptAct_Concatenate_45, ref out_uScriptAct_Concatenate_45);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_45.In(injection_0, injection_1, local_GoogleTxt_System_String_uScriptAct_Concatenate_45, out out_uScriptAct_Concatenate_45);
         local_GoogleTxt_System_String = (System.String)out_uScriptAct_Concatenate_45;
         if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_45.Out == true)
         {
@@ -532,7 +532,7 @@ public class AdsStaticCoPicker : uScriptLogic
         System.String local_GoogleID_System_String_uScriptCon_FBA_HasLoadedInterstitial_47 = (System.String)local_GoogleID_System_String;
         local_GoogleID_System_String_uScriptCon_FBA_HasLoadedInterstitial_47 = (System.String)local_GoogleID_System_String;
         System.String out_uScriptCon_FBA_HasLoadedInterstitial_47 = (System.String)"";
-        logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_47.In(local_iOSID_System_String_uScriptCon_FBA_HasLoadedInterstitial_47, local_GoogleID_System_String_uScriptCon_FBA_HasLoadedInterstitial_47, ref out_uScriptCon_FBA_HasLoadedInterstitial_47);
+        logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_47.In(local_iOSID_System_String_uScriptCon_FBA_HasLoadedInterstitial_47, local_GoogleID_System_String_uScriptCon_FBA_HasLoadedInterstitial_47, out out_uScriptCon_FBA_HasLoadedInterstitial_47);
         bool test_True_uScriptCon_FBA_HasLoadedInterstitial_47 = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_47.True;
         bool test_False_uScriptCon_FBA_HasLoadedInterstitial_47 = logic_uScriptCon_FBA_HasLoadedInterstitial_uScriptCon_FBA_HasLoadedInterstitial_47.False;
         if ( test_True_uScriptCon_FBA_HasLoadedInterstitial_47 == true )
@@ -555,7 +555,7 @@ public class AdsStaticCoPicker : uScriptLogic
         System.Boolean local_False_System_Boolean_1_uScriptAct_SetString_48 = (System.Boolean)false;
         System.Boolean local_False_System_Boolean_2_uScriptAct_SetString_48 = (System.Boolean)false;
         System.String out_uScriptAct_SetString_48 = (System.String)"";
-        logic_uScriptAct_SetString_uScriptAct_SetString_48.In(local_Facebook_System_String_uScriptAct_SetString_48, local_False_System_Boolean_uScriptAct_SetString_48, local_False_System_Boolean_1_uScriptAct_SetString_48, local_False_System_Boolean_2_uScriptAct_SetString_48, ref out_uScriptAct_SetString_48);
+        logic_uScriptAct_SetString_uScriptAct_SetString_48.In(local_Facebook_System_String_uScriptAct_SetString_48, local_False_System_Boolean_uScriptAct_SetString_48, local_False_System_Boolean_1_uScriptAct_SetString_48, local_False_System_Boolean_2_uScriptAct_SetString_48, out out_uScriptAct_SetString_48);
         external_71 = (System.String)out_uScriptAct_SetString_48;
         if (logic_uScriptAct_SetString_uScriptAct_SetString_48.Out == true)
         {
@@ -591,7 +591,7 @@ public class AdsStaticCoPicker : uScriptLogic
         PersistentData.DataType local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58_DataType = (PersistentData.DataType)1;
         System.String local_GoogleID_System_String_uScriptAct_GetPersistentDataString_58 = (System.String)"";
         System.String out_uScriptAct_GetPersistentDataString_58 = (System.String)"";
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.In(local_iOSTxt_System_String_uScriptAct_GetPersistentDataString_58, local_Facebook_System_String_uScriptAct_GetPersistentDataString_58, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_58, ref out_uScriptAct_GetPersistentDataString_58);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.In(local_iOSTxt_System_String_uScriptAct_GetPersistentDataString_58, local_Facebook_System_String_uScriptAct_GetPersistentDataString_58, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_58, out out_uScriptAct_GetPersistentDataString_58);
         local_iOSID_System_String = (System.String)out_uScriptAct_GetPersistentDataString_58;
         if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.Out == true)
         {
@@ -610,7 +610,7 @@ public class AdsStaticCoPicker : uScriptLogic
         PersistentData.DataType local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_60_DataType = (PersistentData.DataType)1;
         System.String local_GoogleID_System_String_uScriptAct_GetPersistentDataString_60 = (System.String)"";
         System.String out_uScriptAct_GetPersistentDataString_60 = (System.String)"";
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_60.In(local_GoogleTxt_System_String_uScriptAct_GetPersistentDataString_60, local_Facebook_System_String_uScriptAct_GetPersistentDataString_60, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_60_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_60, ref out_uScriptAct_GetPersistentDataString_60);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_60.In(local_GoogleTxt_System_String_uScriptAct_GetPersistentDataString_60, local_Facebook_System_String_uScriptAct_GetPersistentDataString_60, local_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_60_DataType, local_GoogleID_System_String_uScriptAct_GetPersistentDataString_60, out out_uScriptAct_GetPersistentDataString_60);
         local_GoogleID_System_String = (System.String)out_uScriptAct_GetPersistentDataString_60;
         if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_60.Out == true)
         {
@@ -670,7 +670,7 @@ public class AdsStaticCoPicker : uScriptLogic
         System.Boolean local_False_System_Boolean_1_uScriptAct_SetString_70 = (System.Boolean)false;
         System.Boolean local_False_System_Boolean_2_uScriptAct_SetString_70 = (System.Boolean)false;
         System.String out_uScriptAct_SetString_70 = (System.String)"";
-        logic_uScriptAct_SetString_uScriptAct_SetString_70.In(local_Applovin_System_String_uScriptAct_SetString_70, local_False_System_Boolean_uScriptAct_SetString_70, local_False_System_Boolean_1_uScriptAct_SetString_70, local_False_System_Boolean_2_uScriptAct_SetString_70, ref out_uScriptAct_SetString_70);
+        logic_uScriptAct_SetString_uScriptAct_SetString_70.In(local_Applovin_System_String_uScriptAct_SetString_70, local_False_System_Boolean_uScriptAct_SetString_70, local_False_System_Boolean_1_uScriptAct_SetString_70, local_False_System_Boolean_2_uScriptAct_SetString_70, out out_uScriptAct_SetString_70);
         external_71 = (System.String)out_uScriptAct_SetString_70;
         if (logic_uScriptAct_SetString_uScriptAct_SetString_70.Out == true)
         {

@@ -119,7 +119,7 @@ public class AdsVideoCoPicker : uScriptLogic
         local_5_System_String = this.local_Unity_System_String;
         // Each SetString node copies a fixed network name into external_89. Available is raised
         // only after that copy, so the event arguments always name the chosen network.
-        this.logic_uScriptAct_SetString_uScriptAct_SetString_1.In(local_5_System_String, local_13_System_Boolean, local_15_System_Boolean, local_17_System_Boolean, ref local_63_System_String);
+        this.logic_uScriptAct_SetString_uScriptAct_SetString_1.In(local_5_System_String, local_13_System_Boolean, local_15_System_Boolean, local_17_System_Boolean, out local_63_System_String);
         this.external_89 = local_63_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_SetString_uScriptAct_SetString_1.Out;
         if (Out_9_System_Boolean == true)
@@ -194,7 +194,7 @@ public class AdsVideoCoPicker : uScriptLogic
         bool local_18_System_Boolean = (bool)false;
         string local_66_System_String = string.Empty;
         local_13_System_String = (string)this.local_AdColony_System_String;
-        this.logic_uScriptAct_SetString_uScriptAct_SetString_15.In(local_13_System_String, local_16_System_Boolean, local_17_System_Boolean, local_18_System_Boolean, ref local_66_System_String);
+        this.logic_uScriptAct_SetString_uScriptAct_SetString_15.In(local_13_System_String, local_16_System_Boolean, local_17_System_Boolean, local_18_System_Boolean, out local_66_System_String);
         this.external_89 = local_66_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_SetString_uScriptAct_SetString_15.Out;
         if (Out_9_System_Boolean == true)
@@ -211,7 +211,7 @@ public class AdsVideoCoPicker : uScriptLogic
         bool local_21_System_Boolean = (bool)false;
         string local_65_System_String = string.Empty;
         local_14_System_String = (string)this.local_Chartboost_System_String;
-        this.logic_uScriptAct_SetString_uScriptAct_SetString_16.In(local_14_System_String, local_19_System_Boolean, local_20_System_Boolean, local_21_System_Boolean, ref local_65_System_String);
+        this.logic_uScriptAct_SetString_uScriptAct_SetString_16.In(local_14_System_String, local_19_System_Boolean, local_20_System_Boolean, local_21_System_Boolean, out local_65_System_String);
         this.external_89 = local_65_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_SetString_uScriptAct_SetString_16.Out;
         if (Out_9_System_Boolean == true)
@@ -312,7 +312,7 @@ public class AdsVideoCoPicker : uScriptLogic
         bool local_35_System_Boolean = (bool)false;
         string local_64_System_String = string.Empty;
         local_24_System_String = (string)this.local_AdMob_System_String;
-        this.logic_uScriptAct_SetString_uScriptAct_SetString_32.In(local_24_System_String, local_33_System_Boolean, local_34_System_Boolean, local_35_System_Boolean, ref local_64_System_String);
+        this.logic_uScriptAct_SetString_uScriptAct_SetString_32.In(local_24_System_String, local_33_System_Boolean, local_34_System_Boolean, local_35_System_Boolean, out local_64_System_String);
         this.external_89 = local_64_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_SetString_uScriptAct_SetString_32.Out;
         if (Out_9_System_Boolean == true)
@@ -330,7 +330,7 @@ public class AdsVideoCoPicker : uScriptLogic
         local_37_System_String = (string)this.local_GoogleID_System_String;
         // The AdMob check takes the iOS and Google IDs read by 76 and 81. Its GameID output is
         // written to a local and then dropped.
-        this.logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_35.In(local_36_System_String, local_37_System_String, ref loc_GameID_3_System_String);
+        this.logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_35.In(local_36_System_String, local_37_System_String, out loc_GameID_3_System_String);
         bool True_9_System_Boolean = (bool)this.logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_35.True;
         bool False_9_System_Boolean = (bool)this.logic_uScriptCon_GMA_HasLoadedInterstitial_uScriptCon_GMA_HasLoadedInterstitial_35.False;
         if (True_9_System_Boolean == true)
@@ -377,7 +377,7 @@ public class AdsVideoCoPicker : uScriptLogic
 
         // The key prefix is built as the Location items followed by "iOS", with an empty
         // separator. For example, Location {"Shop"} gives "ShopiOS".
-        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_37.In(local_43_System_ObjectArray, local_38_System_ObjectArray, local_40_System_String, ref local_42_System_String);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_37.In(local_43_System_ObjectArray, local_38_System_ObjectArray, local_40_System_String, out local_42_System_String);
         // This result is the key read by 45, 66, 70 and 76. The stored ID for each network is
         // looked up under this prefix, with the network name passed alongside it.
         this.local_iOSTxt_System_String = (string)local_42_System_String;
@@ -419,7 +419,7 @@ public class AdsVideoCoPicker : uScriptLogic
 
         // The same step as the iOS prefix, but with a "Google" suffix. 49 and 81 read their keys
         // from this field.
-        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_42.In(local_43_System_ObjectArray, local_39_System_ObjectArray, local_41_System_String, ref local_47_System_String);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_42.In(local_43_System_ObjectArray, local_39_System_ObjectArray, local_41_System_String, out local_47_System_String);
         this.local_GoogleTxt_System_String = (string)local_47_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_42.Out;
         if (Out_9_System_Boolean == true)
@@ -462,7 +462,7 @@ public class AdsVideoCoPicker : uScriptLogic
         }
 
         // The "Amazon" prefix. It is read only on the AdColony branch, by 50.
-        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_44.In(local_43_System_ObjectArray, local_54_System_ObjectArray, local_56_System_String, ref local_59_System_String);
+        this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_44.In(local_43_System_ObjectArray, local_54_System_ObjectArray, local_56_System_String, out local_59_System_String);
         this.local_AmazonTxt_System_String = (string)local_59_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_44.Out;
         if (Out_9_System_Boolean == true)
@@ -478,7 +478,7 @@ public class AdsVideoCoPicker : uScriptLogic
     {
         string local_46_System_String = string.Empty;
         string local_47_System_String = string.Empty;
-        PersistentData.DataType local_48_uScriptAct_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_48_uScriptAct_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_50_System_String = string.Empty;
         string local_55_System_String = string.Empty;
         local_46_System_String = (string)this.local_iOSTxt_System_String;
@@ -486,7 +486,7 @@ public class AdsVideoCoPicker : uScriptLogic
         // Reads the value stored under the iOS prefix together with the "AdColony" name. The iOSID
         // field is shared: the Unity, Chartboost and AdMob branches overwrite it, so it only holds
         // this network's ID during the current pass.
-        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_45.In(local_46_System_String, local_47_System_String, local_48_uScriptAct_PersistentData_DataType, local_50_System_String, ref local_55_System_String);
+        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_45.In(local_46_System_String, local_47_System_String, local_48_uScriptAct_PersistentData_DataType, local_50_System_String, out local_55_System_String);
         this.local_iOSID_System_String = (string)local_55_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_45.Out;
         if (Out_9_System_Boolean == true)
@@ -499,12 +499,12 @@ public class AdsVideoCoPicker : uScriptLogic
     {
         string local_46_System_String = string.Empty;
         string local_47_System_String = string.Empty;
-        PersistentData.DataType local_48_uScriptAct_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_48_uScriptAct_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_50_System_String = string.Empty;
         string local_56_System_String = string.Empty;
         local_46_System_String = (string)this.local_GoogleTxt_System_String;
         local_47_System_String = (string)this.local_AdColony_System_String;
-        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.In(local_46_System_String, local_47_System_String, local_48_uScriptAct_PersistentData_DataType, local_50_System_String, ref local_56_System_String);
+        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.In(local_46_System_String, local_47_System_String, local_48_uScriptAct_PersistentData_DataType, local_50_System_String, out local_56_System_String);
         this.local_GoogleID_System_String = (string)local_56_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_49.Out;
         if (Out_9_System_Boolean == true)
@@ -517,12 +517,12 @@ public class AdsVideoCoPicker : uScriptLogic
     {
         string local_46_System_String = string.Empty;
         string local_47_System_String = string.Empty;
-        PersistentData.DataType local_48_uScriptAct_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_48_uScriptAct_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_50_System_String = string.Empty;
         string local_58_System_String = string.Empty;
         local_46_System_String = (string)this.local_AmazonTxt_System_String;
         local_47_System_String = (string)this.local_AdColony_System_String;
-        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_50.In(local_46_System_String, local_47_System_String, local_48_uScriptAct_PersistentData_DataType, local_50_System_String, ref local_58_System_String);
+        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_50.In(local_46_System_String, local_47_System_String, local_48_uScriptAct_PersistentData_DataType, local_50_System_String, out local_58_System_String);
         this.local_AmazonID_System_String = (string)local_58_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_50.Out;
         if (Out_9_System_Boolean == true)
@@ -579,12 +579,12 @@ public class AdsVideoCoPicker : uScriptLogic
     {
         string local_67_System_String = string.Empty;
         string local_68_System_String = string.Empty;
-        PersistentData.DataType local_69_uScriptAct_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_69_uScriptAct_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_71_System_String = string.Empty;
         string local_74_System_String = string.Empty;
         local_67_System_String = (string)this.local_iOSTxt_System_String;
         local_68_System_String = (string)this.local_Unity_System_String;
-        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_66.In(local_67_System_String, local_68_System_String, local_69_uScriptAct_PersistentData_DataType, local_71_System_String, ref local_74_System_String);
+        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_66.In(local_67_System_String, local_68_System_String, local_69_uScriptAct_PersistentData_DataType, local_71_System_String, out local_74_System_String);
         this.local_iOSID_System_String = (string)local_74_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_66.Out;
         if (Out_9_System_Boolean == true)
@@ -597,12 +597,12 @@ public class AdsVideoCoPicker : uScriptLogic
     {
         string local_77_System_String = string.Empty;
         string local_78_System_String = string.Empty;
-        PersistentData.DataType local_79_uScriptAct_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_79_uScriptAct_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_84_System_String = string.Empty;
         string local_85_System_String = string.Empty;
         local_77_System_String = (string)this.local_iOSTxt_System_String;
         local_78_System_String = (string)this.local_Chartboost_System_String;
-        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_70.In(local_77_System_String, local_78_System_String, local_79_uScriptAct_PersistentData_DataType, local_84_System_String, ref local_85_System_String);
+        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_70.In(local_77_System_String, local_78_System_String, local_79_uScriptAct_PersistentData_DataType, local_84_System_String, out local_85_System_String);
         this.local_iOSID_System_String = (string)local_85_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_70.Out;
         if (Out_9_System_Boolean == true)
@@ -615,12 +615,12 @@ public class AdsVideoCoPicker : uScriptLogic
     {
         string local_80_System_String = string.Empty;
         string local_81_System_String = string.Empty;
-        PersistentData.DataType local_82_uScriptAct_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_82_uScriptAct_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_83_System_String = string.Empty;
         string local_86_System_String = string.Empty;
         local_80_System_String = (string)this.local_iOSTxt_System_String;
         local_81_System_String = (string)this.local_AdMob_System_String;
-        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_76.In(local_80_System_String, local_81_System_String, local_82_uScriptAct_PersistentData_DataType, local_83_System_String, ref local_86_System_String);
+        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_76.In(local_80_System_String, local_81_System_String, local_82_uScriptAct_PersistentData_DataType, local_83_System_String, out local_86_System_String);
         this.local_iOSID_System_String = (string)local_86_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_76.Out;
         if (Out_9_System_Boolean == true)
@@ -633,12 +633,12 @@ public class AdsVideoCoPicker : uScriptLogic
     {
         string local_88_System_String = string.Empty;
         string local_89_System_String = string.Empty;
-        PersistentData.DataType local_90_uScriptAct_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_90_uScriptAct_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_92_System_String = string.Empty;
         string local_93_System_String = string.Empty;
         local_88_System_String = (string)this.local_GoogleTxt_System_String;
         local_89_System_String = (string)this.local_AdMob_System_String;
-        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_81.In(local_88_System_String, local_89_System_String, local_90_uScriptAct_PersistentData_DataType, local_92_System_String, ref local_93_System_String);
+        this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_81.In(local_88_System_String, local_89_System_String, local_90_uScriptAct_PersistentData_DataType, local_92_System_String, out local_93_System_String);
         this.local_GoogleID_System_String = (string)local_93_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_81.Out;
         if (Out_9_System_Boolean == true)
@@ -682,7 +682,7 @@ public class AdsVideoCoPicker : uScriptLogic
         bool local_101_System_Boolean = (bool)false;
         string local_102_System_String = string.Empty;
         local_94_System_String = (string)this.local_Applovin_System_String;
-        this.logic_uScriptAct_SetString_uScriptAct_SetString_91.In(local_94_System_String, local_99_System_Boolean, local_100_System_Boolean, local_101_System_Boolean, ref local_102_System_String);
+        this.logic_uScriptAct_SetString_uScriptAct_SetString_91.In(local_94_System_String, local_99_System_Boolean, local_100_System_Boolean, local_101_System_Boolean, out local_102_System_String);
         this.external_89 = local_102_System_String;
         bool Out_9_System_Boolean = (bool)this.logic_uScriptAct_SetString_uScriptAct_SetString_91.Out;
         if (Out_9_System_Boolean == true)

@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Reflection.Emit;
 using UnityEngine.Networking;
 
 public partial class ImpactDamage : uScriptLogic

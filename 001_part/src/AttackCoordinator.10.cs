@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptRuntime;
 using Random = System.Random;
 
 public partial class AttackCoordinator : uScriptLogic {
@@ -288,7 +287,7 @@ public partial class AttackCoordinator : uScriptLogic {
         bool local_374_UnityEngine_GameObjectAnyNull = default(bool);
         bool local_374_UnityEngine_GameObjectBothNull = default(bool);
         bool local_374_UnityEngine_GameObjectInstanceMatch = default(bool);
-        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_374.In(local_377_UnityEngine_GameObject, local_379_UnityEngine_GameObject, out local_374_UnityEngine_GameObjectAnyNull, out local_374_UnityEngine_GameObjectBothNull, out local_374_UnityEngine_GameObjectInstanceMatch);
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_374.In(local_377_UnityEngine_GameObject, local_379_UnityEngine_GameObject, local_374_UnityEngine_GameObjectAnyNull, local_374_UnityEngine_GameObjectBothNull, local_374_UnityEngine_GameObjectInstanceMatch);
         bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_374.Same;
         bool local_GOnotIssameAs = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_374.Different;
         // Both outputs are tested separately. If the component ever reported both, the chain would
@@ -315,7 +314,7 @@ public partial class AttackCoordinator : uScriptLogic {
         bool local_377_UnityEngine_GameObjectAnyNull = default(bool);
         bool local_377_UnityEngine_GameObjectBothNull = default(bool);
         bool local_377_UnityEngine_GameObjectInstanceMatch = default(bool);
-        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_377.In(local_376_UnityEngine_GameObject, local_377_UnityEngine_GameObject, out local_377_UnityEngine_GameObjectAnyNull, out local_377_UnityEngine_GameObjectBothNull, out local_377_UnityEngine_GameObjectInstanceMatch);
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_377.In(local_376_UnityEngine_GameObject, local_377_UnityEngine_GameObject, local_377_UnityEngine_GameObjectAnyNull, local_377_UnityEngine_GameObjectBothNull, local_377_UnityEngine_GameObjectInstanceMatch);
         bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_377.Same;
         bool local_GOnotIssameAs = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_377.Different;
         if (test) {
@@ -340,7 +339,7 @@ public partial class AttackCoordinator : uScriptLogic {
         bool local_379_UnityEngine_GameObjectAnyNull = default(bool);
         bool local_379_UnityEngine_GameObjectBothNull = default(bool);
         bool local_379_UnityEngine_GameObjectInstanceMatch = default(bool);
-        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_379.In(local_378_UnityEngine_GameObject, local_379_UnityEngine_GameObject, out local_379_UnityEngine_GameObjectAnyNull, out local_379_UnityEngine_GameObjectBothNull, out local_379_UnityEngine_GameObjectInstanceMatch);
+        logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_379.In(local_378_UnityEngine_GameObject, local_379_UnityEngine_GameObject, local_379_UnityEngine_GameObjectAnyNull, local_379_UnityEngine_GameObjectBothNull, local_379_UnityEngine_GameObjectInstanceMatch);
         bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_379.Same;
         bool local_GOnotIssameAs = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_379.Different;
         if (test) {

@@ -34,7 +34,7 @@ using System;
         {
             string keyString = string.Empty;
             string collectionString = string.Empty;
-            PersistentData.DataType dataType = PersistentData.DataType.Int;
+            PersistentData.DataType dataType = PersistentData.DataType.Persistent;
             int defaultValue = (int)0;
             int retrievedValue = (int)0;
             keyString = NodeCountKey;			
@@ -217,7 +217,7 @@ using System;
                 System.Array.Copy(tempList, 0, (System.Array)listOut, newItemIndex, tempList.Length);
                 newItemIndex += tempList.Length;
             }
-            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd(addObject, listSizeIn, out listOut, out listBoundsOut);
+            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd(addObject, listSizeIn, ref listOut, out listBoundsOut);
             NodeList = listOut;			
             // Keeping the count in step here means a later run of Relay_In_8 compares against the
             // grown list.
@@ -249,7 +249,7 @@ using System;
                 System.Array.Copy(tempList, 0, (System.Array)listOut, newItemIndex, tempList.Length);
                 newItemIndex += tempList.Length;
             }
-            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex(addObject, listSizeIn, out listOut, out listBoundsOut);
+            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex(addObject, listSizeIn, ref listOut, out listBoundsOut);
             NodeList = listOut;			
             local_NodeCount_System_Int32 = (int)listBoundsOut;
         }

@@ -274,7 +274,7 @@ public partial class @AttackCoordinator : uScriptLogic
    private void Relay_True_66()
    {
       System.Boolean bool_0 = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_66.True(ref bool_0);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_66.True(out bool_0);
       // Both flags always receive the same value from one SetBool call.
       local_Initialized_System_Boolean = bool_0;
       local_NodesAllocated_System_Boolean = bool_0;
@@ -289,7 +289,7 @@ public partial class @AttackCoordinator : uScriptLogic
    private void Relay_False_66()
    {
       System.Boolean bool_0 = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_66.False(ref bool_0);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_66.False(out bool_0);
       local_Initialized_System_Boolean = bool_0;
       local_NodesAllocated_System_Boolean = bool_0;
       // The next step follows the SetTrue output, so it runs from the False path only if that
@@ -610,7 +610,7 @@ public partial class @AttackCoordinator : uScriptLogic
       eRelativeTo = Space.Self;
       // This rotation is read in Self space and stored for Relay_In_88, which runs after the node
       // is parented to NodeOwner.
-      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_92.In( goTarget, ref qRotation, eRelativeTo );
+      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_92.In( goTarget, out qRotation, eRelativeTo );
       local_Rotation_UnityEngine_Quaternion = qRotation;
       bool test =
          logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_92.Out;
@@ -663,7 +663,7 @@ public partial class @AttackCoordinator : uScriptLogic
       }
       goTarget = local_Node_UnityEngine_GameObject;
       eRelativeTo = Space.Self;
-      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102.In( goTarget, ref qRotation, eRelativeTo );
+      logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102.In( goTarget, out qRotation, eRelativeTo );
       local_Rotation_UnityEngine_Quaternion = qRotation;
       bool test =
          logic_uScriptAct_GetGameObjectRotation_uScriptAct_GetGameObjectRotation_102.Out;

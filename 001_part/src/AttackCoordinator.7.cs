@@ -59,7 +59,7 @@ public partial class AttackCoordinator : uScriptLogic
         }
         // The action receives the copy by ref and may replace it. That is why the result is read
         // back from the local and not from the field.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromList((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromList((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         // The field is pointed at the working array rather than updated in place. Anything still
         // holding the previous array keeps the contents from before the removal.
         local_ActiveList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
@@ -116,7 +116,7 @@ public partial class AttackCoordinator : uScriptLogic
         }
         // The result comes back through the ref array and count, which are written to the
         // active-list fields below.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveFromEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         local_ActiveList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
         local_ActiveNodes_System_Int32 = local_nodeCount_System_Int32;
         {
@@ -170,7 +170,7 @@ public partial class AttackCoordinator : uScriptLogic
         }
         // The same local_Index is used again by Relay_RemoveAtIndex_187 on the owner list, so it
         // must not change between the two calls.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_164.RemoveAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         local_ActiveList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
         local_ActiveNodes_System_Int32 = local_nodeCount_System_Int32;
         {
@@ -221,7 +221,7 @@ public partial class AttackCoordinator : uScriptLogic
             copyIndex += sourceArray.Length;
         }
         // local_index is never assigned from local_Index in this relay, so 0 is always passed.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddToEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddToEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         // NodeList now refers to the array the action returned. The free count is kept separately
         // in local_NodeCount.
         NodeList = local_listNodes_UnityEngine_GameObjectArray;
@@ -264,7 +264,7 @@ public partial class AttackCoordinator : uScriptLogic
             copyIndex += sourceArray.Length;
         }
         // The index argument stays at its initial 0 in this relay.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_168.AddAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         NodeList = local_listNodes_UnityEngine_GameObjectArray;
         local_NodeCount_System_Int32 = local_nodeCount_System_Int32;
     
@@ -523,7 +523,7 @@ public partial class AttackCoordinator : uScriptLogic
         }
         // The array is passed by value, so the action reads the copy and nothing it does reaches
         // NodeList.
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.First((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.First((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_Node_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         // previous is refreshed after local_Node is set, so the OnChange baseline becomes the node
         // just picked.
@@ -564,7 +564,7 @@ public partial class AttackCoordinator : uScriptLogic
             }
             System.Array.Copy(sourceArray, 0, (System.Array) local_listNodes_UnityEngine_GameObjectArray, 0, sourceArray.Length);
         }
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Last((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Last((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_Node_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         if (local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || !m_RegisteredForEvents) 
         {
@@ -603,7 +603,7 @@ public partial class AttackCoordinator : uScriptLogic
             }
             System.Array.Copy(sourceArray, 0, (System.Array) local_listNodes_UnityEngine_GameObjectArray, 0, sourceArray.Length);
         }
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Random((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.Random((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_Node_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         if (local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || !m_RegisteredForEvents) 
         {
@@ -644,7 +644,7 @@ public partial class AttackCoordinator : uScriptLogic
             System.Array.Copy(sourceArray, 0, (System.Array) local_listNodes_UnityEngine_GameObjectArray, 0, sourceArray.Length);
         }
         // Index 0 is passed; the action's Out flag decides whether Relay_In_209 runs.
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.AtIndex((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_179.AtIndex((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_Node_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         if (local_Node_UnityEngine_GameObject_previous != local_Node_UnityEngine_GameObject || !m_RegisteredForEvents) 
         {
@@ -699,7 +699,7 @@ public partial class AttackCoordinator : uScriptLogic
         }
         // The action grows or replaces the working array through the ref argument; both the list
         // and the count are taken from its outputs.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_180.AddToEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_180.AddToEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         local_OwnerList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
         // The owner count is written separately from the list and comes from the action, not from
         // the array length.
@@ -748,7 +748,7 @@ public partial class AttackCoordinator : uScriptLogic
             copyIndex += sourceArray.Length;
         }
         // Index 0 is passed. The new owner list and count come back through the ref arguments.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_180.AddAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_180.AddAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         local_OwnerList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
         local_OwnerCount_System_Int32 = local_nodeCount_System_Int32;
         {
@@ -798,7 +798,7 @@ public partial class AttackCoordinator : uScriptLogic
             copyIndex += sourceArray.Length;
         }
         // The owner list and its count are replaced from the action's ref outputs below.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_187.RemoveFromList((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_187.RemoveFromList((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         local_OwnerList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
         local_OwnerCount_System_Int32 = local_nodeCount_System_Int32;
         {
@@ -846,7 +846,7 @@ public partial class AttackCoordinator : uScriptLogic
             System.Array.Copy(sourceArray, 0, (System.Array) local_listNodes_UnityEngine_GameObjectArray, copyIndex, sourceArray.Length);
             copyIndex += sourceArray.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_187.RemoveFromEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_187.RemoveFromEnd((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         local_OwnerList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
         local_OwnerCount_System_Int32 = local_nodeCount_System_Int32;
         {
@@ -898,7 +898,7 @@ public partial class AttackCoordinator : uScriptLogic
         }
         // The owner at local_Index is dropped and the shortened list comes back through the ref
         // array.
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_187.RemoveAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, ref local_nodeCount_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_187.RemoveAtIndex((UnityEngine.GameObject) local_agent_UnityEngine_GameObject, (System.Int32) local_index_System_Int32, ref local_listNodes_UnityEngine_GameObjectArray, out local_nodeCount_System_Int32);
         local_OwnerList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
         local_OwnerCount_System_Int32 = local_nodeCount_System_Int32;
         {
@@ -943,7 +943,7 @@ public partial class AttackCoordinator : uScriptLogic
             }
             System.Array.Copy(sourceArray, 0, (System.Array) local_listNodes_UnityEngine_GameObjectArray, 0, sourceArray.Length);
         }
-        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_190.In((UnityEngine.GameObject) local_gameObject_UnityEngine_GameObject, ref local_listNodes_UnityEngine_GameObjectArray, ref local_index_System_Int32);
+        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_190.In((UnityEngine.GameObject) local_gameObject_UnityEngine_GameObject, ref local_listNodes_UnityEngine_GameObjectArray, out local_index_System_Int32);
         // The lookup takes the array by ref, so the owner list field is reassigned to the working
         // array even though nothing is meant to change.
         local_OwnerList_UnityEngine_GameObjectArray = local_listNodes_UnityEngine_GameObjectArray;
@@ -988,7 +988,7 @@ public partial class AttackCoordinator : uScriptLogic
         }
         // local_Index from the last owner lookup is passed along with the list copy.
         local_index_System_Int32 = (int) local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.First((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.First((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_NodeOwner_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         // previous is refreshed after the new owner is stored, so the OnChange baseline is the
         // owner just read.
@@ -1030,7 +1030,7 @@ public partial class AttackCoordinator : uScriptLogic
             System.Array.Copy(sourceArray, 0, (System.Array) local_listNodes_UnityEngine_GameObjectArray, 0, sourceArray.Length);
         }
         local_index_System_Int32 = (int) local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.Last((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.Last((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_NodeOwner_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         if (local_NodeOwner_UnityEngine_GameObject_previous != local_NodeOwner_UnityEngine_GameObject || !m_RegisteredForEvents) 
         {
@@ -1070,7 +1070,7 @@ public partial class AttackCoordinator : uScriptLogic
             System.Array.Copy(sourceArray, 0, (System.Array) local_listNodes_UnityEngine_GameObjectArray, 0, sourceArray.Length);
         }
         local_index_System_Int32 = (int) local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.Random((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.Random((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_NodeOwner_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         if (local_NodeOwner_UnityEngine_GameObject_previous != local_NodeOwner_UnityEngine_GameObject || !m_RegisteredForEvents) 
         {
@@ -1113,7 +1113,7 @@ public partial class AttackCoordinator : uScriptLogic
         // Unlike the pool reads in the _179 relays, this index comes from local_Index rather than
         // staying at 0.
         local_index_System_Int32 = (int) local_Index_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.AtIndex((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, ref local_node_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_193.AtIndex((UnityEngine.GameObject[]) local_listNodes_UnityEngine_GameObjectArray, (System.Int32) local_index_System_Int32, out local_node_UnityEngine_GameObject);
         local_NodeOwner_UnityEngine_GameObject = local_node_UnityEngine_GameObject;
         if (local_NodeOwner_UnityEngine_GameObject_previous != local_NodeOwner_UnityEngine_GameObject || !m_RegisteredForEvents) 
         {

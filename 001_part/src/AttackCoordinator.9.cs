@@ -238,9 +238,9 @@ private void Relay_In_267()
       local_265_System_Int32 = local_SignalInt_System_Int32;
    }
    {
-      // SetInt writes its result through the ref local, and that local is what gets stored.
+      // SetInt writes its result through the out local, and that local is what gets stored.
       // Reading the input local directly would bypass the node's output.
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_267.In(local_265_System_Int32, ref local_265_System_Int321);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_267.In(local_265_System_Int32, out local_265_System_Int321);
       local_Variant_System_Int32 = (int)local_265_System_Int321;
    }
 }
@@ -286,7 +286,7 @@ private void Relay_In_276()
    {
       // The three flags stay false, so SetString is handed the payload as it stands. The result is
       // stored for later forwarding, not sent on at once.
-      logic_uScriptAct_SetString_uScriptAct_SetString_276.In(local_271_System_String, local_271_System_Boolean, local_271_System_Boolean1, local_271_System_Boolean2, ref local_271_System_String1);
+      logic_uScriptAct_SetString_uScriptAct_SetString_276.In(local_271_System_String, local_271_System_Boolean, local_271_System_Boolean1, local_271_System_Boolean2, out local_271_System_String1);
       local_UpgradeCollection_System_String = (string)local_271_System_String1;
    }
 }
@@ -694,7 +694,7 @@ private void Relay_In_307()
       local_307_System_Boolean = (bool) (true);
    }
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_307.In(local_307_System_Single, ref local_307_System_Single1, local_307_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_307.In(local_307_System_Single, out local_307_System_Single1, local_307_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_307 = true;
       if (true == logic_uScriptAct_Delay_uScriptAct_Delay_307.AfterDelay)
       {
@@ -713,7 +713,7 @@ private void Relay_Stop_307()
       local_307_System_Boolean = (bool) (true);
    }
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_307.Stop(local_307_System_Single, ref local_307_System_Single1, local_307_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_307.Stop(local_307_System_Single, out local_307_System_Single1, local_307_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_307 = true;
       if (true == logic_uScriptAct_Delay_uScriptAct_Delay_307.AfterDelay)
       {
@@ -732,7 +732,7 @@ private void Relay_Remaining_307()
       local_307_System_Boolean = (bool) (true);
    }
    {
-      logic_uScriptAct_Delay_uScriptAct_Delay_307.Remaining(local_307_System_Single, ref local_307_System_Single1, local_307_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_307.Remaining(local_307_System_Single, out local_307_System_Single1, local_307_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_307 = true;
       if (true == logic_uScriptAct_Delay_uScriptAct_Delay_307.AfterDelay)
       {
@@ -745,7 +745,7 @@ private void Relay_DrivenDelay_307()
 {
    System.Single local_307_System_Single = (float) 0;
    {
-      logic_uScriptAct_Delay_DrivenDelay_307 = logic_uScriptAct_Delay_uScriptAct_Delay_307.DrivenDelay(ref local_307_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_307 = logic_uScriptAct_Delay_uScriptAct_Delay_307.DrivenDelay(out local_307_System_Single);
       // The loop starts only when the driven update succeeds and AfterDelay is set, so polling
       // before the delay ends does nothing.
       if (logic_uScriptAct_Delay_DrivenDelay_307 && true == logic_uScriptAct_Delay_uScriptAct_Delay_307.AfterDelay)
@@ -759,7 +759,7 @@ private void Relay_True_309()
 {
    System.Boolean local_308_System_Boolean = (bool) false;
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_309.True(ref local_308_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_309.True(out local_308_System_Boolean);
       // ProjectilesInitialized is set only through this signal path. Relay_In_311 reads it to
       // decide whether a node gets deactivated.
       local_ProjectilesInitialized_System_Boolean = (bool)local_308_System_Boolean;
@@ -776,7 +776,7 @@ private void Relay_False_309()
 {
    System.Boolean local_308_System_Boolean = (bool) false;
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_309.False(ref local_308_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_309.False(out local_308_System_Boolean);
       local_ProjectilesInitialized_System_Boolean = (bool)local_308_System_Boolean;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_309.SetTrue)
       {
@@ -856,7 +856,7 @@ private void Relay_True_315()
 {
    System.Boolean local_313_System_Boolean = (bool) false;
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_315.True(ref local_313_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_315.True(out local_313_System_Boolean);
       local_ProjectilesInitialized_System_Boolean = (bool)local_313_System_Boolean;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_315.SetTrue)
       {
@@ -869,7 +869,7 @@ private void Relay_False_315()
 {
    System.Boolean local_313_System_Boolean = (bool) false;
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_315.False(ref local_313_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_315.False(out local_313_System_Boolean);
       local_ProjectilesInitialized_System_Boolean = (bool)local_313_System_Boolean;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_315.SetTrue)
       {
@@ -994,7 +994,7 @@ private void Relay_True_333()
 {
    System.Boolean local_334_System_Boolean = (bool) false;
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_333.True(ref local_334_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_333.True(out local_334_System_Boolean);
       // NodesAllocated is set before the AllocateCount check, so a re-enable that arrives during
       // allocation already sees it as done.
       local_NodesAllocated_System_Boolean = (bool)local_334_System_Boolean;
@@ -1009,7 +1009,7 @@ private void Relay_False_333()
 {
    System.Boolean local_334_System_Boolean = (bool) false;
    {
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_333.False(ref local_334_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_333.False(out local_334_System_Boolean);
       local_NodesAllocated_System_Boolean = (bool)local_334_System_Boolean;
       if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_333.SetTrue)
       {

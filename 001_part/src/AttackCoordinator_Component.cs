@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptRuntime;
 using Random = System.Random;
 
 /// <summary>

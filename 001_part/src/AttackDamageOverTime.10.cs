@@ -231,7 +231,7 @@ public partial class AttackDamageOverTime : uScriptLogic
    {
       System.String local_502_System_String = (System.String) "";
       System.String local_503_System_String = (System.String) "Default";
-      PersistentData.DataType local_504_PersistentData_DataType = PersistentData.DataType.Boolean;
+      PersistentData.DataType local_504_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Boolean local_505_System_Boolean = false;
       System.Boolean local_506_System_Boolean;
       local_502_System_String = (System.String) local_SFX_OFF_System_String;

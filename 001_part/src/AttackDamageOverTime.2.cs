@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object = System.Object;
 
-[NodePath("Graphs")]
-[FriendlyName("Attack Damage Over Time", "")]
-[Serializable]
 public partial class AttackDamageOverTime : uScriptLogic
 {
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Attack Damage Over Time", "")]
-[System.Serializable]
 public partial class AttackDamageOverTime : uScriptLogic
 {
    /// <summary>

@@ -41,7 +41,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         float divide_B_192 = local_AttackPfxSpeed_System_Single;
         float divide_FloatResult_192 = 0f;
         int divide_IntResult_192 = 0;
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_192.In(divide_A_192, divide_B_192, ref divide_FloatResult_192, ref divide_IntResult_192);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_192.In(divide_A_192, divide_B_192, out divide_FloatResult_192, out divide_IntResult_192);
         this.AttackVisualDelayDuration = divide_FloatResult_192;
         bool bool_Out_192 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_192.Out;
         if (bool_Out_192 == true)
@@ -141,10 +141,10 @@ public partial class AttackDamageOverTime : uScriptLogic
         // can put it into the key.
         string persistent_Key_207 = local_LevelRange_System_String;
         string persistent_Group_207 = local_UpgradeCollection_System_String;
-        PersistentData.DataType persistent_Type_207 = PersistentData.DataType.Player;
+        PersistentData.DataType persistent_Type_207 = PersistentData.DataType.Persistent;
         int persistent_Default_207 = 0;
         int persistent_Value_207 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_207.In(persistent_Key_207, persistent_Group_207, persistent_Type_207, persistent_Default_207, ref persistent_Value_207);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_207.In(persistent_Key_207, persistent_Group_207, persistent_Type_207, persistent_Default_207, out persistent_Value_207);
         this.local_RangeLevel_System_Int32 = persistent_Value_207;
         bool bool_Out_207 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_207.Out;
         if (bool_Out_207 == true)
@@ -159,10 +159,10 @@ public partial class AttackDamageOverTime : uScriptLogic
         // always uses the latest range.
         string persistent_Key_208 = local_214_System_String;
         string persistent_Group_208 = this.WeaponCollection;
-        PersistentData.DataType persistent_Type_208 = PersistentData.DataType.Config;
+        PersistentData.DataType persistent_Type_208 = PersistentData.DataType.Persistent;
         float persistent_Default_208 = 0f;
         float persistent_Value_208 = 0f;
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_208.In(persistent_Key_208, persistent_Group_208, persistent_Type_208, persistent_Default_208, ref persistent_Value_208);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_208.In(persistent_Key_208, persistent_Group_208, persistent_Type_208, persistent_Default_208, out persistent_Value_208);
         this.local_WepRange_System_Single = persistent_Value_208;
         bool bool_Out_208 = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_208.Out;
         if (bool_Out_208 == true)
@@ -182,7 +182,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         if (format_Args_211.Length <= index) { System.Array.Resize<object>(ref format_Args_211, index + 1); }
         format_Args_211[index++] = local_RangeLevel_System_Int32;
         string out_211 = string.Empty;
-        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_211.In(format_Input_211, format_Args_211, ref out_211);
+        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_211.In(format_Input_211, format_Args_211, out out_211);
         this.local_214_System_String = out_211;
         bool bool_Out_211 = logic_uScriptAct_StringFormat_uScriptAct_StringFormat_211.Out;
         if (bool_Out_211 == true)
@@ -201,7 +201,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         if (format_Args_217.Length <= index) { System.Array.Resize<object>(ref format_Args_217, index + 1); }
         format_Args_217[index++] = DamageLevel;
         string out_217 = string.Empty;
-        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_217.In(format_Input_217, format_Args_217, ref out_217);
+        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_217.In(format_Input_217, format_Args_217, out out_217);
         local_220_System_String = out_217;
         bool bool_Out_217 = logic_uScriptAct_StringFormat_uScriptAct_StringFormat_217.Out;
         if (bool_Out_217 == true)
@@ -212,17 +212,17 @@ public partial class AttackDamageOverTime : uScriptLogic
     
     private void Relay_In_224()
     {
-        // First step of the upgrade chain. Each level is read from Player data and then used to
-        // build the key into the weapon's Config data. The order is damage, then force, then
+        // First step of the upgrade chain. Each level is read from Persistent data and then used to
+        // build the key into the weapon's Persistent config data. The order is damage, then force, then
         // range, and each step starts only after the previous one reports Out.
         string persistent_Key_224 = local_LevelDamage_System_String;
         string persistent_Group_224 = local_UpgradeCollection_System_String;
-        PersistentData.DataType persistent_Type_224 = PersistentData.DataType.Player;
+        PersistentData.DataType persistent_Type_224 = PersistentData.DataType.Persistent;
         // A missing level reads as 0, so the lookup then uses the level 0 key rather than
         // stopping.
         int persistent_Default_224 = 0;
         int persistent_Value_224 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_224.In(persistent_Key_224, persistent_Group_224, persistent_Type_224, persistent_Default_224, ref persistent_Value_224);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_224.In(persistent_Key_224, persistent_Group_224, persistent_Type_224, persistent_Default_224, out persistent_Value_224);
         // DamageLevel is written before the Out check, so it holds the read value even if the
         // chain stops here.
         DamageLevel = persistent_Value_224;
@@ -237,12 +237,12 @@ public partial class AttackDamageOverTime : uScriptLogic
     {
         string persistent_Key_225 = local_220_System_String;
         string persistent_Group_225 = this.WeaponCollection;
-        PersistentData.DataType persistent_Type_225 = PersistentData.DataType.Config;
+        PersistentData.DataType persistent_Type_225 = PersistentData.DataType.Persistent;
         // A missing Config entry gives a DamagePerSecond of 0, and the chain still goes on to the
         // force upgrade.
         float persistent_Default_225 = 0f;
         float persistent_Value_225 = 0f;
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_225.In(persistent_Key_225, persistent_Group_225, persistent_Type_225, persistent_Default_225, ref persistent_Value_225);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_225.In(persistent_Key_225, persistent_Group_225, persistent_Type_225, persistent_Default_225, out persistent_Value_225);
         DamagePerSecond = persistent_Value_225;
         bool bool_Out_225 = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_225.Out;
         if (bool_Out_225 == true)
@@ -261,7 +261,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         if (format_Args_226.Length <= index) { System.Array.Resize<object>(ref format_Args_226, index + 1); }
         format_Args_226[index++] = local_ForceLevel_System_Int32;
         string out_226 = string.Empty;
-        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_226.In(format_Input_226, format_Args_226, ref out_226);
+        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_226.In(format_Input_226, format_Args_226, out out_226);
         this.local_229_System_String = out_226;
         bool bool_Out_226 = logic_uScriptAct_StringFormat_uScriptAct_StringFormat_226.Out;
         if (bool_Out_226 == true)
@@ -276,10 +276,10 @@ public partial class AttackDamageOverTime : uScriptLogic
         // step starts.
         string persistent_Key_233 = local_LevelForce_System_String;
         string persistent_Group_233 = local_UpgradeCollection_System_String;
-        PersistentData.DataType persistent_Type_233 = PersistentData.DataType.Player;
+        PersistentData.DataType persistent_Type_233 = PersistentData.DataType.Persistent;
         int persistent_Default_233 = 0;
         int persistent_Value_233 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_233.In(persistent_Key_233, persistent_Group_233, persistent_Type_233, persistent_Default_233, ref persistent_Value_233);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_233.In(persistent_Key_233, persistent_Group_233, persistent_Type_233, persistent_Default_233, out persistent_Value_233);
         this.local_ForceLevel_System_Int32 = persistent_Value_233;
         bool bool_Out_233 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_233.Out;
         if (bool_Out_233 == true)
@@ -292,10 +292,10 @@ public partial class AttackDamageOverTime : uScriptLogic
     {
         string persistent_Key_234 = local_229_System_String;
         string persistent_Group_234 = this.WeaponCollection;
-        PersistentData.DataType persistent_Type_234 = PersistentData.DataType.Config;
+        PersistentData.DataType persistent_Type_234 = PersistentData.DataType.Persistent;
         float persistent_Default_234 = 0f;
         float persistent_Value_234 = 0f;
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_234.In(persistent_Key_234, persistent_Group_234, persistent_Type_234, persistent_Default_234, ref persistent_Value_234);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_234.In(persistent_Key_234, persistent_Group_234, persistent_Type_234, persistent_Default_234, out persistent_Value_234);
         // DamageForce also falls back to 0 when the key is missing. The range lookup starts next.
         DamageForce = persistent_Value_234;
         bool bool_Out_234 = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_234.Out;
@@ -348,7 +348,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         // steps use this recipient, not the target field.
         GameObject setGameObject_InValue_244 = local_CurrentTarget_UnityEngine_GameObject;
         GameObject setGameObject_OutValue_244 = null;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_244.In(setGameObject_InValue_244, ref setGameObject_OutValue_244);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_244.In(setGameObject_InValue_244, out setGameObject_OutValue_244);
         local_DamageRecipient_UnityEngine_GameObject = setGameObject_OutValue_244;
         if (local_DamageRecipient_UnityEngine_GameObject_previous != local_DamageRecipient_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -442,7 +442,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Transform playPfx_Parent_262 = local_ManipulatorTransform_UnityEngine_Transform;
         bool playPfx_Attach_262 = true;
         GameObject playPfx_AttachTo_262 = null;
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_262.In(playPfx_Target_262, playPfx_Position_262, playPfx_FreezeRotation_262, playPfx_Parent_262, playPfx_Attach_262, ref playPfx_AttachTo_262);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_262.In(playPfx_Target_262, playPfx_Position_262, playPfx_FreezeRotation_262, playPfx_Parent_262, playPfx_Attach_262, out playPfx_AttachTo_262);
         // The spawned instance replaces local_ParticleInstance_UnityEngine_GameObject, which later
         // steps use to reset the rotation.
         local_ParticleInstance_UnityEngine_GameObject = playPfx_AttachTo_262;
@@ -472,7 +472,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         bool exitPfx_Attach_262 = true;
         GameObject exitPfx_AttachTo_262 = null;
         // Stop takes the same arguments as play so that it targets the same effect and parent.
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_262.Stop(exitPfx_Target_262, exitPfx_Position_262, exitPfx_FreezeRotation_262, exitPfx_Parent_262, exitPfx_Attach_262, ref exitPfx_AttachTo_262);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_262.Stop(exitPfx_Target_262, exitPfx_Position_262, exitPfx_FreezeRotation_262, exitPfx_Parent_262, exitPfx_Attach_262, out exitPfx_AttachTo_262);
         local_ParticleInstance_UnityEngine_GameObject = exitPfx_AttachTo_262;
         if (local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -506,7 +506,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         // Takes the owner's transform as the particle parent before moving on to node 490.
         GameObject getTransform_Target_266 = this.owner_Connection_271;
         Transform getTransform_Result_266 = null;
-        logic_uScriptAct_GetTransform_uScriptAct_GetTransform_266.In(getTransform_Target_266, ref getTransform_Result_266);
+        logic_uScriptAct_GetTransform_uScriptAct_GetTransform_266.In(getTransform_Target_266, out getTransform_Result_266);
         this.local_ParticleParent_UnityEngine_Transform = getTransform_Result_266;
         bool bool_Out_266 = logic_uScriptAct_GetTransform_uScriptAct_GetTransform_266.Out;
         if (bool_Out_266 == true)
@@ -564,7 +564,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Transform playPfx_Parent_270 = local_ManipulatorTransform_UnityEngine_Transform;
         bool playPfx_Attach_270 = true;
         GameObject playPfx_AttachTo_270 = null;
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_270.In(playPfx_Target_270, playPfx_Position_270, playPfx_FreezeRotation_270, playPfx_Parent_270, playPfx_Attach_270, ref playPfx_AttachTo_270);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_270.In(playPfx_Target_270, playPfx_Position_270, playPfx_FreezeRotation_270, playPfx_Parent_270, playPfx_Attach_270, out playPfx_AttachTo_270);
         local_ParticleInstance_UnityEngine_GameObject = playPfx_AttachTo_270;
         if (local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -591,7 +591,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         UnityEngine.Transform exitPfx_Parent_270 = local_ManipulatorTransform_UnityEngine_Transform;
         bool exitPfx_Attach_270 = true;
         GameObject exitPfx_AttachTo_270 = null;
-        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_270.Stop(exitPfx_Target_270, exitPfx_Position_270, exitPfx_FreezeRotation_270, exitPfx_Parent_270, exitPfx_Attach_270, ref exitPfx_AttachTo_270);
+        logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_270.Stop(exitPfx_Target_270, exitPfx_Position_270, exitPfx_FreezeRotation_270, exitPfx_Parent_270, exitPfx_Attach_270, out exitPfx_AttachTo_270);
         local_ParticleInstance_UnityEngine_GameObject = exitPfx_AttachTo_270;
         if (local_ParticleInstance_UnityEngine_GameObject_previous != local_ParticleInstance_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -670,7 +670,7 @@ public partial class AttackDamageOverTime : uScriptLogic
         Vector3 multiply_Vector_286 = local_287_UnityEngine_Vector3;
         float multiply_Factor_286 = local_WepRange_System_Single;
         Vector3 multiply_Result_286 = new Vector3();
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_286.In(multiply_Vector_286, multiply_Factor_286, ref multiply_Result_286);
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_286.In(multiply_Vector_286, multiply_Factor_286, out multiply_Result_286);
         local_EndPos_UnityEngine_Vector3 = multiply_Result_286;
         bool bool_Out_286 = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_286.Out;
         if (bool_Out_286 == true)

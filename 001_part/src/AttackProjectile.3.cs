@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Reflection.Emit;
 
 public partial class AttackProjectile : uScriptLogic
 {

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[FriendlyName("Attack Projectile","")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class AttackProjectile : uScriptLogic
 {
    public override void SetParent(GameObject g)
@@ -324,12 +321,11 @@ public partial class AttackProjectile : uScriptLogic
    }
    /// <summary>
    /// Signal and payload are copied into fields before the relay runs, because the relay reads
-   /// those fields rather than the event args. The direct cast lets a null signal through but
-   /// throws if the signal is some other kind of object.
+   /// those fields rather than the event args. The signal is the string name sent.
    /// </summary>
    private void Instance_OnReceiveSignal_33(object o, uScript_ReceiveSignalGameObject.ReceiveSignalEventArgs e)
    {
-      event_UnityEngine_GameObject_Signal_33 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_33 = (System.String)e.Signal;
       event_UnityEngine_GameObject_EventData_33 = e.EventData;
       Relay_OnReceiveSignal_33();
    }
@@ -338,7 +334,7 @@ public partial class AttackProjectile : uScriptLogic
    /// </summary>
    private void Instance_OnReceiveSignal_90(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
    {
-      event_UnityEngine_GameObject_Signal_90 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_90 = (System.String)e.Signal;
       Relay_OnReceiveSignal_90();
    }
    private void Instance_OnLateUpdate_114(object o, System.EventArgs e)
@@ -351,7 +347,7 @@ public partial class AttackProjectile : uScriptLogic
    /// </summary>
    private void Instance_OnReceiveSignal_127(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
    {
-      event_UnityEngine_GameObject_Signal_127 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_127 = (System.String)e.Signal;
       Relay_OnReceiveSignal_127();
    }
    /// <summary>
@@ -371,7 +367,7 @@ public partial class AttackProjectile : uScriptLogic
    /// </summary>
    private void Instance_OnReceiveSignal_252(object o, uScript_ReceiveSignalInt.ReceiveSignalEventArgs e)
    {
-      event_UnityEngine_GameObject_Signal_252 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_252 = (System.String)e.Signal;
       event_UnityEngine_GameObject_EventData_252 = e.EventData;
       Relay_OnReceiveSignal_252();
    }
@@ -381,18 +377,18 @@ public partial class AttackProjectile : uScriptLogic
    /// </summary>
    private void Instance_OnReceiveSignal_261(object o, uScript_ReceiveSignalString.ReceiveSignalEventArgs e)
    {
-      event_UnityEngine_GameObject_Signal_261 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_261 = (System.String)e.Signal;
       event_UnityEngine_GameObject_EventData_261 = e.EventData;
       Relay_OnReceiveSignal_261();
    }
    private void Instance_OnReceiveSignal_279(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
    {
-      event_UnityEngine_GameObject_Signal_279 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_279 = (System.String)e.Signal;
       Relay_OnReceiveSignal_279();
    }
    private void Instance_OnReceiveSignal_306(object o, uScript_ReceiveSignalInt.ReceiveSignalEventArgs e)
    {
-      event_UnityEngine_GameObject_Signal_306 = (UnityEngine.GameObject)e.Signal;
+      event_UnityEngine_GameObject_Signal_306 = (System.String)e.Signal;
       event_UnityEngine_GameObject_EventData_306 = e.EventData;
       Relay_OnReceiveSignal_306();
    }

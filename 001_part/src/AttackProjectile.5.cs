@@ -819,7 +819,7 @@ public partial class AttackProjectile : uScriptLogic
         UnityEngine.Quaternion local_RotationResult_UnityEngine_Quaternion = default(UnityEngine.Quaternion);
         local_FwdVector_UnityEngine_Vector3 = (UnityEngine.Vector3)(local_Direction_UnityEngine_Vector3);
         local_UpVector_UnityEngine_Vector3 = (UnityEngine.Vector3)(local_Up_UnityEngine_Vector3);
-        logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_64.In(local_FwdVector_UnityEngine_Vector3, local_UpVector_UnityEngine_Vector3, out local_RotationResult_UnityEngine_Quaternion);
+        logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_64.In(local_FwdVector_UnityEngine_Vector3, local_UpVector_UnityEngine_Vector3, ref local_RotationResult_UnityEngine_Quaternion);
         local_Orientation_UnityEngine_Quaternion = (UnityEngine.Quaternion)(local_RotationResult_UnityEngine_Quaternion);
         bool logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_64_Out_3 = logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_64.Out;
         if (logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_64_Out_3 == true)

@@ -249,7 +249,7 @@ public partial class AttackProjectile : uScriptLogic
       System.Boolean local_16_System_Boolean = (System.Boolean) false;
       System.Boolean local_17_System_Boolean = (System.Boolean) false;
       {
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_107.True(ref local_16_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_107.True(out local_16_System_Boolean);
          local_17_System_Boolean = (System.Boolean) local_16_System_Boolean;
          // local_Activated is read later by Relay_In_112 to gate blind-fire attacks, so it must be
          // written before any branch below fires.
@@ -284,7 +284,7 @@ public partial class AttackProjectile : uScriptLogic
       System.Boolean local_16_System_Boolean = (System.Boolean) false;
       System.Boolean local_17_System_Boolean = (System.Boolean) false;
       {
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_107.False(ref local_16_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_107.False(out local_16_System_Boolean);
          local_17_System_Boolean = (System.Boolean) local_16_System_Boolean;
          local_Activated_System_Boolean = local_17_System_Boolean;
          bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_107.Out;
@@ -382,7 +382,7 @@ public partial class AttackProjectile : uScriptLogic
             }
          }
          local_68_UnityEngine_GameObject = (UnityEngine.GameObject) local_CurrentTarget_UnityEngine_GameObject;
-         logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_117.In(local_68_UnityEngine_GameObject, ref local_69_UnityEngine_Vector3, local_71_UnityEngine_Space);
+         logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_117.In(local_68_UnityEngine_GameObject, out local_69_UnityEngine_Vector3, local_71_UnityEngine_Space);
          local_Position_UnityEngine_Vector3 = local_69_UnityEngine_Vector3;
          bool test_0 = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_117.Out;
          if (true == test_0)
@@ -516,7 +516,7 @@ public partial class AttackProjectile : uScriptLogic
          // point. If Relay_In_117 ran in between, the direction would be measured from the target
          // instead.
          local_30_UnityEngine_Vector3 = (UnityEngine.Vector3) local_Position_UnityEngine_Vector3;
-         logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_134.In(local_29_UnityEngine_Vector3, local_30_UnityEngine_Vector3, ref local_32_UnityEngine_Vector3);
+         logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_134.In(local_29_UnityEngine_Vector3, local_30_UnityEngine_Vector3, out local_32_UnityEngine_Vector3);
          local_Direction_UnityEngine_Vector3 = local_32_UnityEngine_Vector3;
          bool test_0 = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_134.Out;
          if (true == test_0)
@@ -548,7 +548,7 @@ public partial class AttackProjectile : uScriptLogic
             }
          }
          local_53_UnityEngine_GameObject = ProjectileLaunchNode;
-         logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_135.In(local_53_UnityEngine_GameObject, local_54_System_Boolean, ref local_55_UnityEngine_Vector3, ref local_56_UnityEngine_Quaternion, ref local_57_UnityEngine_Vector3, ref local_58_UnityEngine_Vector3, ref local_59_UnityEngine_Vector3, ref local_60_UnityEngine_Vector3);
+         logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_135.In(local_53_UnityEngine_GameObject, local_54_System_Boolean, out local_55_UnityEngine_Vector3, out local_56_UnityEngine_Quaternion, out local_57_UnityEngine_Vector3, out local_58_UnityEngine_Vector3, out local_59_UnityEngine_Vector3, out local_60_UnityEngine_Vector3);
          local_Position_UnityEngine_Vector3 = local_55_UnityEngine_Vector3;
          // The launch node's forward vector is the default firing direction. Relay_In_134 may
          // later replace it with a direction toward the target.
@@ -601,7 +601,7 @@ public partial class AttackProjectile : uScriptLogic
             }
          }
          local_148_UnityEngine_GameObject = (UnityEngine.GameObject) local_SignalObj_UnityEngine_GameObject;
-         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_142.In(local_148_UnityEngine_GameObject, ref local_149_UnityEngine_GameObject);
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_142.In(local_148_UnityEngine_GameObject, out local_149_UnityEngine_GameObject);
          local_LockOn_UnityEngine_GameObject = (UnityEngine.GameObject) local_149_UnityEngine_GameObject;
          {
             if (local_LockOn_UnityEngine_GameObject_previous != local_LockOn_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -882,7 +882,7 @@ public partial class AttackProjectile : uScriptLogic
          local_189_UnityEngine_Color = (UnityEngine.Color) local_StartColor_UnityEngine_Color;
          local_190_UnityEngine_Color = (UnityEngine.Color) local_LockColor_UnityEngine_Color;
          local_191_System_Single = (float) DelayWarmUp;
-         logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Begin(local_189_UnityEngine_Color, local_190_UnityEngine_Color, local_191_System_Single, local_192_uScript_Lerper_LoopType, local_193_System_Single, local_194_System_Boolean, local_195_System_Int32, ref local_196_UnityEngine_Color);
+         logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Begin(local_189_UnityEngine_Color, local_190_UnityEngine_Color, local_191_System_Single, local_192_uScript_Lerper_LoopType, local_193_System_Single, local_194_System_Boolean, local_195_System_Int32, out local_196_UnityEngine_Color);
          logic_uScriptAct_InterpolateColorLinearSmooth_Driven_161 = true;
          // The current colour is written before the Started, Interpolating and Finished checks.
          // Relay_In_160 then reads the fresh value.
@@ -925,7 +925,7 @@ public partial class AttackProjectile : uScriptLogic
          local_189_UnityEngine_Color = (UnityEngine.Color) local_StartColor_UnityEngine_Color;
          local_190_UnityEngine_Color = (UnityEngine.Color) local_LockColor_UnityEngine_Color;
          local_191_System_Single = (float) DelayWarmUp;
-         logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Stop(local_189_UnityEngine_Color, local_190_UnityEngine_Color, local_191_System_Single, local_192_uScript_Lerper_LoopType, local_193_System_Single, local_194_System_Boolean, local_195_System_Int32, ref local_196_UnityEngine_Color);
+         logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Stop(local_189_UnityEngine_Color, local_190_UnityEngine_Color, local_191_System_Single, local_192_uScript_Lerper_LoopType, local_193_System_Single, local_194_System_Boolean, local_195_System_Int32, out local_196_UnityEngine_Color);
          logic_uScriptAct_InterpolateColorLinearSmooth_Driven_161 = true;
          local_CurrentColor_UnityEngine_Color = local_196_UnityEngine_Color;
          bool test_0 = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Started;
@@ -963,7 +963,7 @@ public partial class AttackProjectile : uScriptLogic
          local_189_UnityEngine_Color = (UnityEngine.Color) local_StartColor_UnityEngine_Color;
          local_190_UnityEngine_Color = (UnityEngine.Color) local_LockColor_UnityEngine_Color;
          local_191_System_Single = (float) DelayWarmUp;
-         logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Resume(local_189_UnityEngine_Color, local_190_UnityEngine_Color, local_191_System_Single, local_192_uScript_Lerper_LoopType, local_193_System_Single, local_194_System_Boolean, local_195_System_Int32, ref local_196_UnityEngine_Color);
+         logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Resume(local_189_UnityEngine_Color, local_190_UnityEngine_Color, local_191_System_Single, local_192_uScript_Lerper_LoopType, local_193_System_Single, local_194_System_Boolean, local_195_System_Int32, out local_196_UnityEngine_Color);
          logic_uScriptAct_InterpolateColorLinearSmooth_Driven_161 = true;
          local_CurrentColor_UnityEngine_Color = local_196_UnityEngine_Color;
          bool test_0 = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Started;
@@ -991,7 +991,7 @@ public partial class AttackProjectile : uScriptLogic
    private void Relay_Driven_161()
    {
       UnityEngine.Color local_194_UnityEngine_Color = UnityEngine.Color.black;
-      logic_uScriptAct_InterpolateColorLinearSmooth_Driven_161 = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Driven(ref local_194_UnityEngine_Color);
+      logic_uScriptAct_InterpolateColorLinearSmooth_Driven_161 = logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.Driven(out local_194_UnityEngine_Color);
       if (true == logic_uScriptAct_InterpolateColorLinearSmooth_Driven_161)
       {
          local_CurrentColor_UnityEngine_Color = local_194_UnityEngine_Color;

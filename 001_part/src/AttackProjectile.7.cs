@@ -156,7 +156,7 @@ public partial class AttackProjectile : uScriptLogic
                 local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
             }
             local_1395_UnityEngine_GameObject = local_SignalObj_UnityEngine_GameObject;
-                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_174.In(local_1395_UnityEngine_GameObject, ref local_1396_UnityEngine_GameObject);
+                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_174.In(local_1395_UnityEngine_GameObject, out local_1396_UnityEngine_GameObject);
                 // remap local set values
                 
                 ProjectileManager = local_1396_UnityEngine_GameObject;
@@ -216,7 +216,7 @@ public partial class AttackProjectile : uScriptLogic
             local_1400_UnityEngine_GameObject = local_SignalObj_UnityEngine_GameObject;
                 // Stores the signal's object as the lock-on root. No event subscription is
                 // involved, so only the _previous copy is updated.
-                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_178.In(local_1400_UnityEngine_GameObject, ref local_1401_UnityEngine_GameObject);
+                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_178.In(local_1400_UnityEngine_GameObject, out local_1401_UnityEngine_GameObject);
                 // remap local set values
                 
                 local_LockOnRoot_UnityEngine_GameObject = local_1401_UnityEngine_GameObject;
@@ -236,7 +236,7 @@ public partial class AttackProjectile : uScriptLogic
             
             // The owner connection object is used as the launch node when none was assigned.
             local_1403_UnityEngine_GameObject = owner_Connection_133;
-                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_181.In(local_1403_UnityEngine_GameObject, ref local_1404_UnityEngine_GameObject);
+                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_181.In(local_1403_UnityEngine_GameObject, out local_1404_UnityEngine_GameObject);
                 // remap local set values
                 
                 ProjectileLaunchNode = local_1404_UnityEngine_GameObject;
@@ -375,7 +375,7 @@ public partial class AttackProjectile : uScriptLogic
             // This clears the lock-on reference. The stop at 161 follows only after the clear has
             // completed.
             local_1440_UnityEngine_GameObject = null;
-                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_192.In(local_1440_UnityEngine_GameObject, ref local_1441_UnityEngine_GameObject);
+                logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_192.In(local_1440_UnityEngine_GameObject, out local_1441_UnityEngine_GameObject);
                 // remap local set values
                 
                 local_LockOn_UnityEngine_GameObject = local_1441_UnityEngine_GameObject;
@@ -502,7 +502,7 @@ public partial class AttackProjectile : uScriptLogic
             
             // This sets the cooldown flag. While it is true, 211 blocks the path to
             // SendSignal_152.
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_209.True(ref local_1544_System_Boolean);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_209.True(out local_1544_System_Boolean);
                 // remap local set values
                 
                 local_Cooldown_System_Boolean = local_1544_System_Boolean;
@@ -517,7 +517,7 @@ public partial class AttackProjectile : uScriptLogic
         { // Unity Logic Start
             System.Boolean local_1546_System_Boolean = (System.Boolean) false;
             
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_209.False(ref local_1546_System_Boolean);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_209.False(out local_1546_System_Boolean);
                 // remap local set values
                 
                 local_Cooldown_System_Boolean = local_1546_System_Boolean;
@@ -608,7 +608,7 @@ public partial class AttackProjectile : uScriptLogic
             local_1389_UnityEngine_GameObject = ProjectileLaunchNode;
                 // The launch node's transform becomes the parent for every muzzle and warm-up
                 // particle. A null launch node leaves the parent null.
-                logic_uScriptAct_GetTransform_uScriptAct_GetTransform_220.In(local_1389_UnityEngine_GameObject, ref local_1390_UnityEngine_Transform);
+                logic_uScriptAct_GetTransform_uScriptAct_GetTransform_220.In(local_1389_UnityEngine_GameObject, out local_1390_UnityEngine_Transform);
                 // remap local set values
                 
                 local_ParticleParent_UnityEngine_Transform = local_1390_UnityEngine_Transform;
@@ -717,7 +717,7 @@ public partial class AttackProjectile : uScriptLogic
                 // The pooled particle is parented to the launch node's transform. The returned
                 // instance overwrites ParticleInstance, which the warm-up effect shares, so only
                 // the latest spawned or stopped effect is tracked.
-                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_228.In(local_1457_UnityEngine_GameObject, local_1458_UnityEngine_Vector3, local_1459_System_Boolean, local_1460_UnityEngine_Transform, local_1461_System_Boolean, ref local_1462_UnityEngine_GameObject);
+                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_228.In(local_1457_UnityEngine_GameObject, local_1458_UnityEngine_Vector3, local_1459_System_Boolean, local_1460_UnityEngine_Transform, local_1461_System_Boolean, out local_1462_UnityEngine_GameObject);
                 // remap local set values
                 
                 local_ParticleInstance_UnityEngine_GameObject = local_1462_UnityEngine_GameObject;
@@ -752,7 +752,7 @@ public partial class AttackProjectile : uScriptLogic
             local_1467_UnityEngine_Transform = local_ParticleParent_UnityEngine_Transform;
                 // Stop also writes its result into ParticleInstance and then passes through the
                 // same rotation reset.
-                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_228.Stop(local_1464_UnityEngine_GameObject, local_1465_UnityEngine_Vector3, local_1466_System_Boolean, local_1467_UnityEngine_Transform, local_1468_System_Boolean, ref local_1469_UnityEngine_GameObject);
+                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_228.Stop(local_1464_UnityEngine_GameObject, local_1465_UnityEngine_Vector3, local_1466_System_Boolean, local_1467_UnityEngine_Transform, local_1468_System_Boolean, out local_1469_UnityEngine_GameObject);
                 // remap local set values
                 
                 local_ParticleInstance_UnityEngine_GameObject = local_1469_UnityEngine_GameObject;
@@ -811,7 +811,7 @@ public partial class AttackProjectile : uScriptLogic
             local_1483_UnityEngine_Transform = local_ParticleParent_UnityEngine_Transform;
                 // The warm-up effect uses the same parent, offset and flags as the muzzle effect
                 // but has its own pooled node, 235.
-                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_235.In(local_1480_UnityEngine_GameObject, local_1481_UnityEngine_Vector3, local_1482_System_Boolean, local_1483_UnityEngine_Transform, local_1484_System_Boolean, ref local_1485_UnityEngine_GameObject);
+                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_235.In(local_1480_UnityEngine_GameObject, local_1481_UnityEngine_Vector3, local_1482_System_Boolean, local_1483_UnityEngine_Transform, local_1484_System_Boolean, out local_1485_UnityEngine_GameObject);
                 // remap local set values
                 
                 local_ParticleInstance_UnityEngine_GameObject = local_1485_UnityEngine_GameObject;
@@ -844,7 +844,7 @@ public partial class AttackProjectile : uScriptLogic
             }
             local_1487_UnityEngine_GameObject = local_WarmUpParticleEffect_UnityEngine_GameObject;
             local_1490_UnityEngine_Transform = local_ParticleParent_UnityEngine_Transform;
-                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_235.Stop(local_1487_UnityEngine_GameObject, local_1488_UnityEngine_Vector3, local_1489_System_Boolean, local_1490_UnityEngine_Transform, local_1491_System_Boolean, ref local_1492_UnityEngine_GameObject);
+                logic_uScriptAct_PlayParticlePooled_uScriptAct_PlayParticlePooled_235.Stop(local_1487_UnityEngine_GameObject, local_1488_UnityEngine_Vector3, local_1489_System_Boolean, local_1490_UnityEngine_Transform, local_1491_System_Boolean, out local_1492_UnityEngine_GameObject);
                 // remap local set values
                 
                 local_ParticleInstance_UnityEngine_GameObject = local_1492_UnityEngine_GameObject;

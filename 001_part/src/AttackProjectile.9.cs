@@ -46,11 +46,11 @@ public partial class AttackProjectile : uScriptLogic
       {
          //uScriptAct_InvertQuaternion
          UnityEngine.Quaternion logic_uScriptAct_InvertQuaternion_q_369 = UnityEngine.Quaternion.identity;
-         // An all-zero quaternion is only a placeholder for the out argument; the node overwrites
+         // An all-zero quaternion is only a placeholder for the ref argument; the node overwrites
          // it before it is copied into local_TrackRot.
          UnityEngine.Quaternion logic_uScriptAct_InvertQuaternion_NegatedQuat_369 = new Quaternion( (float)0, (float)0, (float)0, (float)0 );
          logic_uScriptAct_InvertQuaternion_q_369 = (UnityEngine.Quaternion)local_TrackRot_UnityEngine_Quaternion;
-         logic_uScriptAct_InvertQuaternion_uScriptAct_InvertQuaternion_369.In( logic_uScriptAct_InvertQuaternion_q_369, out logic_uScriptAct_InvertQuaternion_NegatedQuat_369 );
+         logic_uScriptAct_InvertQuaternion_uScriptAct_InvertQuaternion_369.In( logic_uScriptAct_InvertQuaternion_q_369, ref logic_uScriptAct_InvertQuaternion_NegatedQuat_369 );
          // The inverted rotation replaces local_TrackRot in place, so anything reading
          // local_TrackRot after this point sees the inverse and not the object's own rotation.
          local_TrackRot_UnityEngine_Quaternion = (UnityEngine.Quaternion)logic_uScriptAct_InvertQuaternion_NegatedQuat_369;
@@ -475,7 +475,7 @@ public partial class AttackProjectile : uScriptLogic
          logic_uScriptAct_SetSeededRandomFloat_Min_432 = (float)local_433_System_Single;
          logic_uScriptAct_SetSeededRandomFloat_Max_432 = (float)local_434_System_Single;
          logic_uScriptAct_SetSeededRandomFloat_Seed_432 = (int)local_RandSeed_System_Int32;
-         logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_432.In( logic_uScriptAct_SetSeededRandomFloat_Min_432, logic_uScriptAct_SetSeededRandomFloat_Max_432, logic_uScriptAct_SetSeededRandomFloat_Seed_432, out logic_uScriptAct_SetSeededRandomFloat_Result_432 );
+         logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_432.In( logic_uScriptAct_SetSeededRandomFloat_Min_432, logic_uScriptAct_SetSeededRandomFloat_Max_432, logic_uScriptAct_SetSeededRandomFloat_Seed_432, ref logic_uScriptAct_SetSeededRandomFloat_Result_432 );
          local_RandomRange_System_Single = (float)logic_uScriptAct_SetSeededRandomFloat_Result_432;
          
          bool logic_uScriptAct_SetSeededRandomFloat_Out_432 = logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_432.Out;
@@ -537,7 +537,7 @@ public partial class AttackProjectile : uScriptLogic
          logic_uScriptAct_SetSeededRandomFloat_Min_927 = (float)TrackProjectileOffsetMin;
          logic_uScriptAct_SetSeededRandomFloat_Max_927 = (float)TrackProjectileOffsetMax;
          logic_uScriptAct_SetSeededRandomFloat_Seed_927 = (int)local_RandSeed_System_Int32;
-         logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_927.In( logic_uScriptAct_SetSeededRandomFloat_Min_927, logic_uScriptAct_SetSeededRandomFloat_Max_927, logic_uScriptAct_SetSeededRandomFloat_Seed_927, out logic_uScriptAct_SetSeededRandomFloat_Result_927 );
+         logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_927.In( logic_uScriptAct_SetSeededRandomFloat_Min_927, logic_uScriptAct_SetSeededRandomFloat_Max_927, logic_uScriptAct_SetSeededRandomFloat_Seed_927, ref logic_uScriptAct_SetSeededRandomFloat_Result_927 );
          local_XOffset_System_Single = (float)logic_uScriptAct_SetSeededRandomFloat_Result_927;
          
          bool logic_uScriptAct_SetSeededRandomFloat_Out_927 = logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_927.Out;

@@ -877,7 +877,7 @@ public class BankItem : uScriptLogic
       {
          productId_parameter_7 = ProductId;
       }
-      logic_uScriptAct_AB_GetProductData_uScriptAct_AB_GetProductData_6.In(productId_parameter_7, ref title_parameter_8, ref desc_parameter_9, ref isoCurrencyCode_parameter_10, ref price_parameter_11);
+      logic_uScriptAct_AB_GetProductData_uScriptAct_AB_GetProductData_6.In(productId_parameter_7, out title_parameter_8, out desc_parameter_9, out isoCurrencyCode_parameter_10, out price_parameter_11);
       {
          local_Title_System_String = title_parameter_8;
          local_Desc_System_String = desc_parameter_9;
@@ -989,7 +989,7 @@ public class BankItem : uScriptLogic
    {
       System.Boolean wanReachable_parameter_23 = (bool) false;
       System.Boolean noConnectivity_parameter_24 = (bool) false;
-      logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_14.In(ref wanReachable_parameter_23, ref noConnectivity_parameter_24);
+      logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_14.In(out wanReachable_parameter_23, out noConnectivity_parameter_24);
       if ( logic_uScriptCon_IsNetworkReachable_uScriptCon_IsNetworkReachable_14.True )
       {
          Relay_In_10();
@@ -1074,7 +1074,7 @@ public class BankItem : uScriptLogic
       {
          productId_parameter_24 = ProductId;
       }
-      logic_uScriptAct_GB_GetProductData_uScriptAct_GB_GetProductData_23.In(productId_parameter_24, ref title_parameter_25, ref desc_parameter_26, ref localizedPrice_parameter_27, ref price_parameter_28, ref isoCurrencyCode_parameter_29);
+      logic_uScriptAct_GB_GetProductData_uScriptAct_GB_GetProductData_23.In(productId_parameter_24, out title_parameter_25, out desc_parameter_26, out localizedPrice_parameter_27, out price_parameter_28, out isoCurrencyCode_parameter_29);
       {
          local_Title_System_String = title_parameter_25;
          local_Desc_System_String = desc_parameter_26;
@@ -1232,7 +1232,7 @@ public class BankItem : uScriptLogic
       {
          productId_parameter_48 = ProductId;
       }
-      logic_uScriptAct_SK_GetProductData_uScriptAct_SK_GetProductData_47.In(productId_parameter_48, ref title_parameter_49, ref desc_parameter_50, ref localizedPrice_parameter_51, ref price_parameter_52, ref isoCurrencyCode_parameter_53);
+      logic_uScriptAct_SK_GetProductData_uScriptAct_SK_GetProductData_47.In(productId_parameter_48, out title_parameter_49, out desc_parameter_50, out localizedPrice_parameter_51, out price_parameter_52, out isoCurrencyCode_parameter_53);
       {
          local_Title_System_String = title_parameter_49;
          local_Desc_System_String = desc_parameter_50;
@@ -1359,7 +1359,7 @@ public class BankItem : uScriptLogic
    private void Relay_True_57()
    {
       System.Boolean newValue_parameter_68 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_57.True(ref newValue_parameter_68);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_57.True(out newValue_parameter_68);
       {
          local_ProductAvailable_System_Boolean = (System.Boolean) newValue_parameter_68;
       }
@@ -1378,7 +1378,7 @@ public class BankItem : uScriptLogic
    private void Relay_False_57()
    {
       System.Boolean newValue_parameter_69 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_57.False(ref newValue_parameter_69);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_57.False(out newValue_parameter_69);
       {
          local_ProductAvailable_System_Boolean = (System.Boolean) newValue_parameter_69;
       }
@@ -1452,7 +1452,7 @@ public class BankItem : uScriptLogic
    private void Relay_In_66()
    {
       RuntimePlatform platform_parameter_75 = RuntimePlatform.OSXEditor;
-      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_66.In(ref platform_parameter_75);
+      logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_66.In(out platform_parameter_75);
       {
          local_Platform_UnityEngine_RuntimePlatform = (RuntimePlatform) platform_parameter_75;
       }
@@ -1817,7 +1817,7 @@ public class BankItem : uScriptLogic
    private void Relay_True_90()
    {
       System.Boolean newValue_parameter_103 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_90.True(ref newValue_parameter_103);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_90.True(out newValue_parameter_103);
       {
          local_Pressed_System_Boolean = (System.Boolean) newValue_parameter_103;
       }
@@ -1826,7 +1826,7 @@ public class BankItem : uScriptLogic
    private void Relay_False_90()
    {
       System.Boolean newValue_parameter_104 = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_90.False(ref newValue_parameter_104);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_90.False(out newValue_parameter_104);
       {
          local_Pressed_System_Boolean = (System.Boolean) newValue_parameter_104;
       }
@@ -1982,13 +1982,13 @@ public class BankItem : uScriptLogic
    {
       System.String name_parameter_125 = string.Empty;
       System.String location_parameter_126 = "Default" as string;
-      PersistentData.DataType data_parameter_127 = PersistentData.DataType.File;
+      PersistentData.DataType data_parameter_127 = PersistentData.DataType.Persistent;
       System.Boolean useRelativePath_parameter_128 = (bool) false;
       System.Boolean value_parameter_129 = (bool) false;
       {
          name_parameter_125 = (System.String) local_104_System_String;
       }
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_103.In(name_parameter_125, location_parameter_126, data_parameter_127, useRelativePath_parameter_128, ref value_parameter_129);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_103.In(name_parameter_125, location_parameter_126, data_parameter_127, useRelativePath_parameter_128, out value_parameter_129);
       {
          local_Underground_System_Boolean = (System.Boolean) value_parameter_129;
       }

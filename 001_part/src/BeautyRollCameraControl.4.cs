@@ -488,7 +488,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
       // picked.
       iteration_0 = local_Iteration_System_Int32;
 
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_9.First(array_0, iteration_0, ref current_0);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_9.First(array_0, iteration_0, out current_0);
       
       
       local_Current_UnityEngine_GameObject = current_0;

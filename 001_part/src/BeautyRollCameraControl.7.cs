@@ -57,7 +57,7 @@ private void Relay_In_212()
     }
 
     target = Camera;
-    logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_212.In(target, getLocal, ref position, ref rotation, ref eulerAngles, ref forward, ref up, ref right);
+    logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_212.In(target, getLocal, out position, out rotation, out eulerAngles, out forward, out up, out right);
     local_StartPos_UnityEngine_Vector3 = position;
     local_StartRot_UnityEngine_Quaternion = rotation;
 }
@@ -229,7 +229,7 @@ private void Relay_In_228()
 {
     UnityEngine.GameObject value = null;
     UnityEngine.GameObject result = null;
-    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_228.In(value, ref result);
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_228.In(value, out result);
     local_PreviousPath_UnityEngine_GameObject = result;
     if (local_PreviousPath_UnityEngine_GameObject_previous != local_PreviousPath_UnityEngine_GameObject || !m_RegisteredForEvents)
     {
@@ -285,7 +285,7 @@ private void Relay_In_233()
 {
     float value = 0f;
     float result = 0f;
-    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_233.In(value, ref result);
+    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_233.In(value, out result);
     local_CrossFadeProgress_System_Single = result;
 
     bool done = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_233.Out;
@@ -397,7 +397,7 @@ private void Relay_In_243()
     string objectName = local_244_System_String;
     UnityEngine.Vector3 position = new UnityEngine.Vector3(0f, 0f, 0f);
     UnityEngine.GameObject created = null;
-    logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_243.In(objectName, position, ref created);
+    logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_243.In(objectName, position, out created);
     local_ResetIterator_UnityEngine_GameObject = created;
 
     if (local_ResetIterator_UnityEngine_GameObject_previous != local_ResetIterator_UnityEngine_GameObject || !m_RegisteredForEvents)

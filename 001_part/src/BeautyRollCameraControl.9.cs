@@ -107,7 +107,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
       int Result = (int)0;
       
       Value = (int)(local_SignalInt_System_Int32);
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_354.In( Value, ref Result );
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_354.In( Value, out Result );
       local_PosIndex_System_Int32 = (int)(Result);
       
       if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_354.Out == true )
@@ -127,7 +127,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
       int Result = (int)0;
       
       Value = (int)(local_362_System_Int32);
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_360.In( Value, ref Result );
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_360.In( Value, out Result );
       local_PosIndex_System_Int32 = (int)(Result);
       
       if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_360.Out == true )
@@ -271,7 +271,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
          StartPositionRight_previous = StartPositionRight;
       }
       Target = (UnityEngine.GameObject)StartPositionRight;
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_378.In( Target, IncludeParent, ref Position, ref Rotation, ref EulerAngles, ref Forward, ref Right, ref Up );
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_378.In( Target, IncludeParent, out Position, out Rotation, out EulerAngles, out Forward, out Right, out Up );
       // The pose is stored in shared locals because Relay_In_380 reads it from there. Each
       // start-point relay must write both fields before calling it.
       local_Position_UnityEngine_Vector3 = (UnityEngine.Vector3)(Position);
@@ -334,7 +334,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
          StartPositionLeft_previous = StartPositionLeft;
       }
       Target = (UnityEngine.GameObject)StartPositionLeft;
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_388.In( Target, IncludeParent, ref Position, ref Rotation, ref EulerAngles, ref Forward, ref Right, ref Up );
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_388.In( Target, IncludeParent, out Position, out Rotation, out EulerAngles, out Forward, out Right, out Up );
       local_Position_UnityEngine_Vector3 = (UnityEngine.Vector3)(Position);
       local_Rotation_UnityEngine_Quaternion = (UnityEngine.Quaternion)(Rotation);
       
@@ -371,7 +371,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
          StartPositionCenter_previous = StartPositionCenter;
       }
       Target = (UnityEngine.GameObject)StartPositionCenter;
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_391.In( Target, IncludeParent, ref Position, ref Rotation, ref EulerAngles, ref Forward, ref Right, ref Up );
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_391.In( Target, IncludeParent, out Position, out Rotation, out EulerAngles, out Forward, out Right, out Up );
       local_Position_UnityEngine_Vector3 = (UnityEngine.Vector3)(Position);
       local_Rotation_UnityEngine_Quaternion = (UnityEngine.Quaternion)(Rotation);
       

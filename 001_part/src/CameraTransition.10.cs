@@ -649,7 +649,7 @@ public partial class CameraTransition : uScriptLogic
             ;
             string EncryptionKey_574 = (string)local_Settings_System_String;
             ;
-            PersistentData.DataType Type_574 = PersistentData.DataType.Encrypted;
+            PersistentData.DataType Type_574 = PersistentData.DataType.Temporary;
             ;
             bool Default_574 = (bool)false;
             ;
@@ -1156,7 +1156,7 @@ public partial class CameraTransition : uScriptLogic
             ;
             string EncryptionKey_617 = (string)local_Settings_System_String;
             ;
-            PersistentData.DataType Type_617 = PersistentData.DataType.Encrypted;
+            PersistentData.DataType Type_617 = PersistentData.DataType.Temporary;
             ;
             bool Default_617 = (bool)false;
             ;

@@ -368,7 +368,7 @@ public partial class CameraTransition : uScriptLogic
       {
       System.String local_453_System_String = (string) "";
       System.String local_454_System_String = (string) "";
-      PersistentData.DataType local_457_PersistentData_DataType = PersistentData.DataType.Bool;
+      PersistentData.DataType local_457_PersistentData_DataType = PersistentData.DataType.Temporary;
       System.Boolean local_459_System_Boolean = (bool) false;
       System.Boolean local_623_System_Boolean = (bool) false;
       local_453_System_String = (System.String)local_HighPerfDevice_System_String;

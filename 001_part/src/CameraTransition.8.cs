@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 
 
-[NodePath("Graphs")]
-[FriendlyName("Camera Transition", "")]
-[System.SerializableAttribute()]
 public partial class CameraTransition : uScriptLogic
 {
 /// <summary>

@@ -3,9 +3,6 @@ using UnityEngine;
 
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
-[FriendlyName("Camera Transition","")]
-[System.Serializable]
 public partial class CameraTransition : uScriptLogic
 {
     void Relay_In_402()

@@ -447,7 +447,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Value_System_String = (string)"Coins";
         System.String local_Group_System_String = (string)"Default";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 local_Add_System_Int32 = (int)1000;
         System.Int32 local_Add_Default_System_Int32 = (int)0;
         logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_6.In(local_Value_System_String, local_Group_System_String, local_Data_Type_PersistentData_DataType, local_Add_System_Int32, local_Add_Default_System_Int32);
@@ -481,7 +481,7 @@ public class Cheats : uScriptLogic
     /// </summary>
     void Relay_In_10()
     {
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         logic_uScriptAct_ClearPersistentData_uScriptAct_ClearPersistentData_10.In(local_Data_Type_PersistentData_DataType);
         // The default model is read only after the clear reports Out. This keeps the restore from
         // running ahead of the wipe.
@@ -571,7 +571,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Value_System_String = (string)"Upgrades";
         System.String local_Group_System_String = (string)"Default";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 local_Add_System_Int32 = (int)1000;
         System.Int32 local_Add_Default_System_Int32 = (int)0;
         logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_19.In(local_Value_System_String, local_Group_System_String, local_Data_Type_PersistentData_DataType, local_Add_System_Int32, local_Add_Default_System_Int32);
@@ -584,7 +584,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Value_System_String = (string)"Blueprints";
         System.String local_Group_System_String = (string)"Default";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 local_Add_System_Int32 = (int)1000;
         System.Int32 local_Add_Default_System_Int32 = (int)0;
         logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_20.In(local_Value_System_String, local_Group_System_String, local_Data_Type_PersistentData_DataType, local_Add_System_Int32, local_Add_Default_System_Int32);
@@ -597,7 +597,7 @@ public class Cheats : uScriptLogic
     void Relay_In_21()
     {
         System.String local_GroupName_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Temporary);
         System.String[] local_Keys_System_StringArray = new System.String[]{};
         local_GroupName_System_String = local_22_System_String;
         logic_uScriptAct_GetPersistentDataIntKeys_uScriptAct_GetPersistentDataIntKeys_21.In(local_GroupName_System_String, local_Data_Type_PersistentData_DataType, out local_Keys_System_StringArray);
@@ -731,7 +731,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Key_System_String = (string)"";
         System.String local_Group_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Temporary);
         System.Int32 local_Value_System_Int32 = (int)5;
         local_Key_System_String = local_Wep_System_String;
         local_Group_System_String = local_61_System_String;
@@ -789,7 +789,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Key_System_String = (string)"";
         System.String local_Group_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 local_Value_System_Int32 = (int)1;
         local_Key_System_String = local_WepVar_System_String;
         local_Group_System_String = local_62_System_String;
@@ -825,7 +825,7 @@ public class Cheats : uScriptLogic
     void Relay_In_42()
     {
         System.String local_GroupName_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.String[] local_Keys_System_StringArray = new System.String[]{};
         local_GroupName_System_String = local_38_System_String;
         logic_uScriptAct_GetPersistentDataIntKeys_uScriptAct_GetPersistentDataIntKeys_42.In(local_GroupName_System_String, local_Data_Type_PersistentData_DataType, out local_Keys_System_StringArray);
@@ -1147,7 +1147,7 @@ public class Cheats : uScriptLogic
     void Relay_In_75()
     {
         System.String local_GroupName_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.String[] local_Keys_System_StringArray = new System.String[]{};
         local_GroupName_System_String = local_63_System_String;
         logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_75.In(local_GroupName_System_String, local_Data_Type_PersistentData_DataType, out local_Keys_System_StringArray);
@@ -1165,7 +1165,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Key_System_String = (string)"";
         System.String local_Group_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Boolean local_Value_System_Boolean = (bool)true;
         local_Key_System_String = local_Mod_System_String;
         local_Group_System_String = local_70_System_String;
@@ -1274,7 +1274,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Key_System_String = (string)"";
         System.String local_Group_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Boolean local_Value_System_Boolean = (bool)true;
         local_Key_System_String = local_DefaultLastLoadedModel_System_String;
         local_Group_System_String = local_106_System_String;
@@ -1293,7 +1293,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Key_System_String = (string)"";
         System.String local_Group_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.String local_Value_System_String = (string)"";
         local_Key_System_String = local_LastLoaded_System_String;
         local_Group_System_String = local_DataCollection_System_String;
@@ -1313,7 +1313,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Key_System_String = (string)"";
         System.String local_Group_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.String local_Default_System_String = (string)"";
         System.String local_Value_System_String = (string)"";
         local_Key_System_String = local_LastLoaded_System_String;
@@ -1334,7 +1334,7 @@ public class Cheats : uScriptLogic
     {
         System.String local_Key_System_String = (string)"";
         System.String local_Group_System_String = (string)"";
-        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Bool);
+        PersistentData.DataType local_Data_Type_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.String local_Default_System_String = (string)"";
         System.String local_Value_System_String = (string)"";
         local_Key_System_String = local_105_System_String;

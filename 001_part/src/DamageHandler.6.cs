@@ -847,7 +847,7 @@ public partial class DamageHandler : uScriptLogic
     }
     
     /// <summary>
-    /// Reads the damage multiplier from PlayerPrefs under DmgMultiKey in the "Default" profile. The
+    /// Reads the damage multiplier from Persistent data under DmgMultiKey in the "Default" profile. The
     /// fallback passed in is 1, so an absent key yields a multiplier of 1, which leaves damage
     /// unscaled. Relay_In_204 runs only when the read node reports Out.
     /// </summary>
@@ -855,7 +855,7 @@ public partial class DamageHandler : uScriptLogic
     {
         System.String local_key = default(System.String);
         System.String local_profile = (string) ("Default");
-        PersistentData.DataType local_type_ = PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType local_type_ = PersistentData.DataType.Persistent;
         System.Single local_default = (float) (1);
         System.Single local_value_ = default(System.Single);
         local_key = DmgMultiKey;

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
-using PathologicalGames;
 using Reflection = System.Reflection;
-using uScriptCode;
 using UnityEngine.Serialization;
 
 public partial class DamageHandler : uScriptLogic
@@ -109,7 +107,7 @@ public partial class DamageHandler : uScriptLogic
       }
       local_129_UnityEngine_GameObject = (UnityEngine.GameObject)this.DamageReceiver;
       local_130_UnityEngine_GameObject = (UnityEngine.GameObject)this.owner_Connection_213;
-      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_212.In(local_129_UnityEngine_GameObject, local_130_UnityEngine_GameObject, out local_131_System_Boolean, out local_132_System_Boolean, out local_133_System_Boolean);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_212.In(local_129_UnityEngine_GameObject, local_130_UnityEngine_GameObject, local_131_System_Boolean, local_132_System_Boolean, local_133_System_Boolean);
       {
          bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_212.Same;
          // When the receiver is the same object as the connection, no separate owner is tracked,
@@ -387,7 +385,7 @@ public partial class DamageHandler : uScriptLogic
          }
       }
       local_176_UnityEngine_GameObject = (UnityEngine.GameObject)this.HitFlashMesh;
-      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_225.In(local_176_UnityEngine_GameObject, local_177_UnityEngine_GameObject, out local_178_System_Boolean, out local_179_System_Boolean, out local_180_System_Boolean);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_225.In(local_176_UnityEngine_GameObject, local_177_UnityEngine_GameObject, local_178_System_Boolean, local_179_System_Boolean, local_180_System_Boolean);
       {
          bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_225.Different;
          if(test == true)
@@ -433,7 +431,7 @@ public partial class DamageHandler : uScriptLogic
          }
       }
       local_88_UnityEngine_GameObject = (UnityEngine.GameObject)this.SignalOnDeath;
-      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_228.In(local_88_UnityEngine_GameObject, local_89_UnityEngine_GameObject, out local_90_System_Boolean, out local_91_System_Boolean, out local_92_System_Boolean);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_228.In(local_88_UnityEngine_GameObject, local_89_UnityEngine_GameObject, local_90_System_Boolean, local_91_System_Boolean, local_92_System_Boolean);
       {
          bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_228.Same;
          if(test == true)
@@ -564,7 +562,7 @@ public partial class DamageHandler : uScriptLogic
    {
       System.String local_277_System_String = (string) string.Empty;
       System.String local_278_System_String = (string) "Default";
-      PersistentData.DataType local_279_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_279_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Boolean local_280_System_Boolean = (bool) false;
       System.Boolean local_281_System_Boolean = (bool) false;
       local_277_System_String = (string)this.local_SFX_OFF_System_String;

@@ -669,7 +669,7 @@ public partial class DamageHandler : uScriptLogic
 	{
 		 string local_420_System_String = string.Empty;
 		 string local_421_System_String = string.Empty;
-		 PersistentData.DataType local_422_UnityEngine_PersistentData_DataType = PersistentData.DataType.Integer;
+		 PersistentData.DataType local_422_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
 		 System.Boolean local_423_System_Boolean = (bool)false;
 		 System.Boolean local_426_System_Boolean = (bool)false;
 	

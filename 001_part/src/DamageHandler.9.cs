@@ -121,7 +121,7 @@ public partial class DamageHandler : uScriptLogic
             // The multiplayer flag is read from the session store under the fixed section name,
             // and falls back to false when the entry is missing.
             string Section = "Multiplayer";
-            PersistentData.DataType dataType = PersistentData.DataType.Session;
+            PersistentData.DataType dataType = PersistentData.DataType.Temporary;
             bool DefaultIfFailure = (bool)false;
             bool Value = default(bool);
             FileName = (string)(local_MPActive_System_String);
@@ -356,7 +356,7 @@ public partial class DamageHandler : uScriptLogic
             // Unlike Relay_In_356, the section name comes from local_MPCollection_System_String
             // rather than a fixed string.
             string Section = local_MPCollection_System_String;
-            PersistentData.DataType dataType = PersistentData.DataType.Session;
+            PersistentData.DataType dataType = PersistentData.DataType.Temporary;
             bool DefaultIfFailure = (bool)false;
             bool Value = default(bool);
             FileName = (string)(local_MPActive_System_String);

@@ -590,7 +590,7 @@ System.Array.Copy (makeconcreteArray_4, 0, tmp_Destination_4, offset_4, makeconc
     offset_4 += makeconcreteArray_4.Length;
 }
 // Appends the working marker and sets Available to the new length. For example, 2 becomes 3.
-logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_4.AddToEnd( tmp_Value_4, out tmp_index_4, out tmp_Destination_4, out tmp_destinationSize_4 );
+logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_4.AddToEnd( tmp_Value_4, tmp_index_4, ref tmp_Destination_4, out tmp_destinationSize_4 );
 LockOns = tmp_Destination_4;
 local_Available_System_Int32 = tmp_destinationSize_4;
    }
@@ -617,7 +617,7 @@ if (tmp_Destination_4.Length != offset_4 + makeconcreteArray_4.Length)
 System.Array.Copy (makeconcreteArray_4, 0, tmp_Destination_4, offset_4, makeconcreteArray_4.Length);
     offset_4 += makeconcreteArray_4.Length;
 }
-logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_4.AddAtIndex( tmp_Value_4, tmp_index_4, out tmp_Destination_4, out tmp_destinationSize_4 );
+logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_4.AddAtIndex( tmp_Value_4, tmp_index_4, ref tmp_Destination_4, out tmp_destinationSize_4 );
 LockOns = tmp_Destination_4;
 local_Available_System_Int32 = tmp_destinationSize_4;
    }
@@ -684,7 +684,7 @@ if (tmp_Destination_6.Length != offset_6 + makeconcreteArray_6.Length)
 System.Array.Copy (makeconcreteArray_6, 0, tmp_Destination_6, offset_6, makeconcreteArray_6.Length);
     offset_6 += makeconcreteArray_6.Length;
 }
-logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromList( tmp_Value_6, out tmp_index_6, out tmp_Destination_6, out tmp_destinationSize_6 );
+logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromList( tmp_Value_6, tmp_index_6, ref tmp_Destination_6, out tmp_destinationSize_6 );
 // LockOns is replaced with the node's output array, not edited in place. Code holding the old
 // array reference will not see the change.
 LockOns = tmp_Destination_6;
@@ -718,7 +718,7 @@ if (tmp_Destination_6.Length != offset_6 + makeconcreteArray_6.Length)
 System.Array.Copy (makeconcreteArray_6, 0, tmp_Destination_6, offset_6, makeconcreteArray_6.Length);
     offset_6 += makeconcreteArray_6.Length;
 }
-logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromEnd( tmp_Value_6, out tmp_index_6, out tmp_Destination_6, out tmp_destinationSize_6 );
+logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveFromEnd( tmp_Value_6, tmp_index_6, ref tmp_Destination_6, out tmp_destinationSize_6 );
 LockOns = tmp_Destination_6;
 local_Available_System_Int32 = tmp_destinationSize_6;
 bool test_6 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.Out;
@@ -750,7 +750,7 @@ if (tmp_Destination_6.Length != offset_6 + makeconcreteArray_6.Length)
 System.Array.Copy (makeconcreteArray_6, 0, tmp_Destination_6, offset_6, makeconcreteArray_6.Length);
     offset_6 += makeconcreteArray_6.Length;
 }
-logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveAtIndex( tmp_Value_6, tmp_index_6, out tmp_Destination_6, out tmp_destinationSize_6 );
+logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.RemoveAtIndex( tmp_Value_6, tmp_index_6, ref tmp_Destination_6, out tmp_destinationSize_6 );
 LockOns = tmp_Destination_6;
 local_Available_System_Int32 = tmp_destinationSize_6;
 bool test_6 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_6.Out;
@@ -818,7 +818,7 @@ if (tmp_Source_12.Length != offset_12 + makeconcreteArray_12.Length)
 System.Array.Copy (makeconcreteArray_12, 0, tmp_Source_12, offset_12, makeconcreteArray_12.Length);
     offset_12 += makeconcreteArray_12.Length;
 }
-logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_12.First( tmp_Source_12, out tmp_Index_12, out tmp_Value_12 );
+logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_12.First( tmp_Source_12, tmp_Index_12, out tmp_Value_12 );
 local_LockOn_UnityEngine_GameObject = tmp_Value_12;
 if ( local_LockOn_UnityEngine_GameObject_previous != local_LockOn_UnityEngine_GameObject || !m_RegisteredForEvents )
 {
@@ -851,7 +851,7 @@ if (tmp_Source_12.Length != offset_12 + makeconcreteArray_12.Length)
 System.Array.Copy (makeconcreteArray_12, 0, tmp_Source_12, offset_12, makeconcreteArray_12.Length);
     offset_12 += makeconcreteArray_12.Length;
 }
-logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_12.Last( tmp_Source_12, out tmp_Index_12, out tmp_Value_12 );
+logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_12.Last( tmp_Source_12, tmp_Index_12, out tmp_Value_12 );
 local_LockOn_UnityEngine_GameObject = tmp_Value_12;
 if ( local_LockOn_UnityEngine_GameObject_previous != local_LockOn_UnityEngine_GameObject || !m_RegisteredForEvents )
 {
@@ -882,7 +882,7 @@ if (tmp_Source_12.Length != offset_12 + makeconcreteArray_12.Length)
 System.Array.Copy (makeconcreteArray_12, 0, tmp_Source_12, offset_12, makeconcreteArray_12.Length);
     offset_12 += makeconcreteArray_12.Length;
 }
-logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_12.Random( tmp_Source_12, out tmp_Index_12, out tmp_Value_12 );
+logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_12.Random( tmp_Source_12, tmp_Index_12, out tmp_Value_12 );
 local_LockOn_UnityEngine_GameObject = tmp_Value_12;
 if ( local_LockOn_UnityEngine_GameObject_previous != local_LockOn_UnityEngine_GameObject || !m_RegisteredForEvents )
 {
@@ -1257,7 +1257,7 @@ if (tmp_Destination_45.Length != offset_45 + makeconcreteArray_45.Length)
 System.Array.Copy (makeconcreteArray_45, 0, tmp_Destination_45, offset_45, makeconcreteArray_45.Length);
     offset_45 += makeconcreteArray_45.Length;
 }
-logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_45.AddToEnd( tmp_Value_45, out tmp_index_45, out tmp_Destination_45, out tmp_destinationSize_45 );
+logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_45.AddToEnd( tmp_Value_45, tmp_index_45, ref tmp_Destination_45, out tmp_destinationSize_45 );
 LockOns = tmp_Destination_45;
 local_Available_System_Int32 = tmp_destinationSize_45;
    }
@@ -1284,7 +1284,7 @@ if (tmp_Destination_45.Length != offset_45 + makeconcreteArray_45.Length)
 System.Array.Copy (makeconcreteArray_45, 0, tmp_Destination_45, offset_45, makeconcreteArray_45.Length);
     offset_45 += makeconcreteArray_45.Length;
 }
-logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_45.AddAtIndex( tmp_Value_45, tmp_index_45, out tmp_Destination_45, out tmp_destinationSize_45 );
+logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_45.AddAtIndex( tmp_Value_45, tmp_index_45, ref tmp_Destination_45, out tmp_destinationSize_45 );
 LockOns = tmp_Destination_45;
 local_Available_System_Int32 = tmp_destinationSize_45;
    }
@@ -1309,7 +1309,7 @@ if (tmp_ListB_46.Length != offset_46 + makeconcreteArray_46.Length)
 System.Array.Copy (makeconcreteArray_46, 0, tmp_ListB_46, offset_46, makeconcreteArray_46.Length);
     offset_46 += makeconcreteArray_46.Length;
 }
-logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.AddToList( tmp_ListA_46, out tmp_ListB_46, out tmp_ListsSize_46 );
+logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.AddToList( tmp_ListA_46, ref tmp_ListB_46, out tmp_ListsSize_46 );
 LockOns = tmp_ListB_46;
 bool test_46 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.Out;
 if ( test_46 == true )
@@ -1334,7 +1334,7 @@ if (tmp_ListB_46.Length != offset_46 + makeconcreteArray_46.Length)
 System.Array.Copy (makeconcreteArray_46, 0, tmp_ListB_46, offset_46, makeconcreteArray_46.Length);
     offset_46 += makeconcreteArray_46.Length;
 }
-logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.RemoveFromList( tmp_ListA_46, out tmp_ListB_46, out tmp_ListsSize_46 );
+logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.RemoveFromList( tmp_ListA_46, ref tmp_ListB_46, out tmp_ListsSize_46 );
 LockOns = tmp_ListB_46;
 bool test_46 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.Out;
 if ( test_46 == true )
@@ -1363,7 +1363,7 @@ if (tmp_ListB_46.Length != offset_46 + makeconcreteArray_46.Length)
 System.Array.Copy (makeconcreteArray_46, 0, tmp_ListB_46, offset_46, makeconcreteArray_46.Length);
     offset_46 += makeconcreteArray_46.Length;
 }
-logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.EmptyList( tmp_ListA_46, out tmp_ListB_46, out tmp_ListsSize_46 );
+logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.EmptyList( tmp_ListA_46, ref tmp_ListB_46, out tmp_ListsSize_46 );
 LockOns = tmp_ListB_46;
 bool test_46 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_46.Out;
 if ( test_46 == true )
@@ -1403,7 +1403,7 @@ if (tmp_ListB_50.Length != offset_50 + makeconcreteArray_50.Length)
 System.Array.Copy (makeconcreteArray_50, 0, tmp_ListB_50, offset_50, makeconcreteArray_50.Length);
     offset_50 += makeconcreteArray_50.Length;
 }
-logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50.AddToList( tmp_ListA_50, out tmp_ListB_50, out tmp_ListsSize_50 );
+logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50.AddToList( tmp_ListA_50, ref tmp_ListB_50, out tmp_ListsSize_50 );
 // The source list is filled only here, so a reset on disable restores exactly the markers present
 // at start. Markers added to LockOns later are not restored.
 local_SourceList_UnityEngine_GameObjectArray = tmp_ListB_50;
@@ -1435,7 +1435,7 @@ if (tmp_ListB_50.Length != offset_50 + makeconcreteArray_50.Length)
 System.Array.Copy (makeconcreteArray_50, 0, tmp_ListB_50, offset_50, makeconcreteArray_50.Length);
     offset_50 += makeconcreteArray_50.Length;
 }
-logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50.RemoveFromList( tmp_ListA_50, out tmp_ListB_50, out tmp_ListsSize_50 );
+logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50.RemoveFromList( tmp_ListA_50, ref tmp_ListB_50, out tmp_ListsSize_50 );
 local_SourceList_UnityEngine_GameObjectArray = tmp_ListB_50;
    }
 
@@ -1465,7 +1465,7 @@ if (tmp_ListB_50.Length != offset_50 + makeconcreteArray_50.Length)
 System.Array.Copy (makeconcreteArray_50, 0, tmp_ListB_50, offset_50, makeconcreteArray_50.Length);
     offset_50 += makeconcreteArray_50.Length;
 }
-logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50.EmptyList( tmp_ListA_50, out tmp_ListB_50, out tmp_ListsSize_50 );
+logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_50.EmptyList( tmp_ListA_50, ref tmp_ListB_50, out tmp_ListsSize_50 );
 local_SourceList_UnityEngine_GameObjectArray = tmp_ListB_50;
    }
 

@@ -112,7 +112,7 @@ public GameObject CaneraWorld;
         Int32 local_Divide_uScriptAct_DivideFloat_Remainder = (int)0;
         
         
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.In( local_A_System_Single , local_B_System_Single , ref local_Divide_Out , ref local_Divide_uScriptAct_DivideFloat_Remainder );
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.In( local_A_System_Single , local_B_System_Single , out local_Divide_Out , out local_Divide_uScriptAct_DivideFloat_Remainder );
         
         local_Norm_System_Single = local_Divide_Out;
         if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_0.Out == true)
@@ -165,7 +165,7 @@ bool local_UseWorldSpace_System_Boolean = (bool)false;
         Vector3 local_Up_UnityEngine_Vector3 = new Vector3( 0f, 0f, 0f );
         
         
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_4.In( local_Target_UnityEngine_GameObject , local_UseWorldSpace_System_Boolean , ref local_Position_UnityEngine_Vector3_1 , ref local_Rotation_UnityEngine_Quaternion , ref local_Rotation_UnityEngine_Vector3 , ref local_Scale_UnityEngine_Vector3_1 , ref local_Forward_UnityEngine_Vector3 , ref local_Up_UnityEngine_Vector3 );
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_4.In( local_Target_UnityEngine_GameObject , local_UseWorldSpace_System_Boolean , out local_Position_UnityEngine_Vector3_1 , out local_Rotation_UnityEngine_Quaternion , out local_Rotation_UnityEngine_Vector3 , out local_Scale_UnityEngine_Vector3_1 , out local_Forward_UnityEngine_Vector3 , out local_Up_UnityEngine_Vector3 );
         
         local_TargetPosition_UnityEngine_Vector3 = local_Position_UnityEngine_Vector3_1;
         if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_4.Out == true)
@@ -186,7 +186,7 @@ Vector3 local_DefaultScale_UnityEngine_Vector3 = DefaultScale;
         Vector3 local_Scale_UnityEngine_Vector3_1 = new Vector3( 0f, 0f, 0f );
         
         
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_6.In( local_DefaultScale_UnityEngine_Vector3 , local_Norm_System_Single_1 , ref local_Scale_UnityEngine_Vector3_1 );
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_6.In( local_DefaultScale_UnityEngine_Vector3 , local_Norm_System_Single_1 , out local_Scale_UnityEngine_Vector3_1 );
         
         local_Scale_UnityEngine_Vector3 = local_Scale_UnityEngine_Vector3_1;
         if (logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_6.Out == true)
@@ -204,7 +204,7 @@ System.Single local_A_System_Single = local_45_System_Single;
         Int32 local_Subtract_uScriptAct_SubtractFloat_Int32 = (int)0;
         
         
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_7.In( local_A_System_Single , local_B_System_Single , ref local_Subtract_Out , ref local_Subtract_uScriptAct_SubtractFloat_Int32 );
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_7.In( local_A_System_Single , local_B_System_Single , out local_Subtract_Out , out local_Subtract_uScriptAct_SubtractFloat_Int32 );
         
         local_15_System_Single = local_Subtract_Out;
         if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_7.Out == true)
@@ -227,7 +227,7 @@ System.Single local_A_System_Single = (float)1;
         
         
         local_B_System_Single = local_Norm_System_Single;
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_11.In( local_A_System_Single , local_B_System_Single , ref local_Subtract_Out , ref local_Subtract_uScriptAct_SubtractFloat_Int32 );
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_11.In( local_A_System_Single , local_B_System_Single , out local_Subtract_Out , out local_Subtract_uScriptAct_SubtractFloat_Int32 );
         
         local_Norm_System_Single = local_Subtract_Out;
         if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_11.Out == true)
@@ -308,7 +308,7 @@ System.Single local_A_System_Single = (float)1;
         local_V_UnityEngine_Vector3 = local_Scale_UnityEngine_Vector3;
         local_Min_System_Single = ScaleMin;
         local_Min_System_Single_1 = ScaleMin;
-        logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_29.In( local_V_UnityEngine_Vector3 , local_X_bool , local_Min_System_Single , local_Max_System_Single , local_Y_bool , local_Min_System_Single_1 , local_Max_System_Single_1 , local_Z_bool , local_Min_System_Single_2 , local_Max_System_Single_2 , ref local_ClampVector3_UnityEngine_Vector3 );
+        logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_29.In( local_V_UnityEngine_Vector3 , local_X_bool , local_Min_System_Single , local_Max_System_Single , local_Y_bool , local_Min_System_Single_1 , local_Max_System_Single_1 , local_Z_bool , local_Min_System_Single_2 , local_Max_System_Single_2 , out local_ClampVector3_UnityEngine_Vector3 );
         
         local_NewScale_UnityEngine_Vector3 = local_ClampVector3_UnityEngine_Vector3;
         if (logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_29.Out == true)
@@ -344,7 +344,7 @@ UnityEngine.GameObject local_EventData_UnityEngine_GameObject = local_Data_Unity
         UnityEngine.GameObject local_GameObject_UnityEngine_GameObject_1 = null;
         
         
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_32.In( local_EventData_UnityEngine_GameObject , ref local_GameObject_UnityEngine_GameObject_1 );
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_32.In( local_EventData_UnityEngine_GameObject , out local_GameObject_UnityEngine_GameObject_1 );
         local_Enemy_UnityEngine_GameObject = local_GameObject_UnityEngine_GameObject_1;
         if (local_Enemy_UnityEngine_GameObject_previous != local_Enemy_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -370,7 +370,7 @@ System.Single local_Value_System_Single = local_Dist_System_Single;
         Int32 local_Clamp_uScriptAct_ClampFloat_uScriptAct_ClampFloat_Int32 = (int)0;
         
         
-        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_35.In( local_Value_System_Single , local_Min_System_Single , local_Max_System_Single , ref local_Clamp_System_Single , ref local_Clamp_uScriptAct_ClampFloat_uScriptAct_ClampFloat_Int32 );
+        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_35.In( local_Value_System_Single , local_Min_System_Single , local_Max_System_Single , out local_Clamp_System_Single , out local_Clamp_uScriptAct_ClampFloat_uScriptAct_ClampFloat_Int32 );
         
         local_45_System_Single = local_Clamp_System_Single;
         if (logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_35.Out == true)
@@ -421,7 +421,7 @@ Vector3 local_A_UnityEngine_Vector3 = local_TargetPosition_UnityEngine_Vector3;
         Vector3 local_TargetPosition_UnityEngine_Vector3_1 = new Vector3( 0f, 0f, 0f );
         
         
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_51.In( local_A_UnityEngine_Vector3 , local_B_UnityEngine_Vector3 , ref local_TargetPosition_UnityEngine_Vector3_1 );
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_51.In( local_A_UnityEngine_Vector3 , local_B_UnityEngine_Vector3 , out local_TargetPosition_UnityEngine_Vector3_1 );
         
         local_TargetPosition_UnityEngine_Vector3 = local_TargetPosition_UnityEngine_Vector3_1;
         if (logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_51.Out == true)
@@ -471,7 +471,7 @@ System.Single local_A_System_Single = DistMax;
         Int32 local_Subtract_uScriptAct_SubtractFloat_Int32 = (int)0;
         
         
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_54.In( local_A_System_Single , local_B_System_Single , ref local_Subtract_Out , ref local_Subtract_uScriptAct_SubtractFloat_Int32 );
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_54.In( local_A_System_Single , local_B_System_Single , out local_Subtract_Out , out local_Subtract_uScriptAct_SubtractFloat_Int32 );
         
         local_Delta_System_Single = local_Subtract_Out;
     }

@@ -480,7 +480,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_0.uScriptDestroy -= new uScript_Gr
 
 	
 	/// <summary>
-	/// Stores NightMode as the local persistent bool "NightMode" in the "Default" scope. The camera
+	/// Stores NightMode as the Persistent bool "NightMode" in the "Default" scope. The camera
 	/// and texture steps run only if this node reports Out, so a failed write stops the whole
 	/// transition.
 	/// </summary>
@@ -489,7 +489,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_0.uScriptDestroy -= new uScript_Gr
         
         System.String local_Name_System_String = string.Empty;
         System.String local_Scope_System_String = "Default";
-        PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_Value_System_Boolean = (bool) false;
         //pass local and public vars to the node
         local_Name_System_String = local_3_System_String;
@@ -591,7 +591,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_0.uScriptDestroy -= new uScript_Gr
         System.Single local_From_System_Single = (float) 0;
         System.Single local_To_System_Single = (float) 0;
         System.Single local_Interval_System_Single = (float) 0;
-        uScript_Lerper.LoopType local_Mode_uScript_Lerper_LoopType = (uScript_Lerper.LoopType) uScript_Lerper.LoopType.onceForward;
+        uScript_Lerper.LoopType local_Mode_uScript_Lerper_LoopType = (uScript_Lerper.LoopType) uScript_Lerper.LoopType.None;
         System.Single local_Speed_System_Single = (float) 0;
         System.Boolean local_SpeedBasedTiming_System_Boolean = (bool) false;
         System.Int32 local_Version_System_Int32 = (int) -1;
@@ -656,7 +656,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_0.uScriptDestroy -= new uScript_Gr
         System.Single local_From_System_Single = (float) 0;
         System.Single local_To_System_Single = (float) 0;
         System.Single local_Interval_System_Single = (float) 0;
-        uScript_Lerper.LoopType local_Mode_uScript_Lerper_LoopType = (uScript_Lerper.LoopType) uScript_Lerper.LoopType.onceForward;
+        uScript_Lerper.LoopType local_Mode_uScript_Lerper_LoopType = (uScript_Lerper.LoopType) uScript_Lerper.LoopType.None;
         System.Single local_Speed_System_Single = (float) 0;
         System.Boolean local_SpeedBasedTiming_System_Boolean = (bool) false;
         System.Int32 local_Version_System_Int32 = (int) -1;
@@ -712,7 +712,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_0.uScriptDestroy -= new uScript_Gr
         System.Single local_From_System_Single = (float) 0;
         System.Single local_To_System_Single = (float) 0;
         System.Single local_Interval_System_Single = (float) 0;
-        uScript_Lerper.LoopType local_Mode_uScript_Lerper_LoopType = (uScript_Lerper.LoopType) uScript_Lerper.LoopType.onceForward;
+        uScript_Lerper.LoopType local_Mode_uScript_Lerper_LoopType = (uScript_Lerper.LoopType) uScript_Lerper.LoopType.None;
         System.Single local_Speed_System_Single = (float) 0;
         System.Boolean local_SpeedBasedTiming_System_Boolean = (bool) false;
         System.Int32 local_Version_System_Int32 = (int) -1;
@@ -1452,7 +1452,7 @@ logic_uScript_GraphEvents_uScript_GraphEvents_0.uScriptDestroy -= new uScript_Gr
         
         System.String local_Name_System_String = string.Empty;
         System.String local_Scope_System_String = "Default";
-        PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Temporary;
         System.Boolean local_Value_System_Boolean = (bool) false;
         //pass local and public vars to the node
         local_Name_System_String = local_Transitioning_System_String;

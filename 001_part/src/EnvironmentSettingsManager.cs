@@ -1938,7 +1938,7 @@ public class EnvironmentSettingsManager : uScriptLogic
     {
         String local_key_System_String = string.Empty;
         String local_section_System_String = "Default";
-        PersistentData.DataType local_type_PersistentData_DataType = PersistentData.DataType.Preference;
+        PersistentData.DataType local_type_PersistentData_DataType = PersistentData.DataType.Temporary;
         Int32 local_default_System_Int32 = -1;
         Int32 local_value_System_Int32 = 0;
         

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using PixelMaker;
 
 public partial class FileDialogListWrapping : uScriptLogic
 {
@@ -207,13 +206,13 @@ public partial class FileDialogListWrapping : uScriptLogic
    }
 
    /// <summary>
-   /// Reads the time-ordered keys of the user model collection (DataType.User) into
+   /// Reads the time-ordered keys of the user model collection (DataType.Persistent) into
    /// local_UserFiles, then counts them.
    /// </summary>
    private void Relay_In_16()
    {
       System.String local_18_System_String = (System.String) "";
-      PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.User;
+      PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.String[] local_20_System_String_Array = new System.String[]{};
       local_18_System_String = (System.String) ModelCollectionUser;
       logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_16.In(local_18_System_String, local_19_PersistentData_DataType, out local_20_System_String_Array);
@@ -225,13 +224,13 @@ public partial class FileDialogListWrapping : uScriptLogic
    }
 
    /// <summary>
-   /// Reads the built-in model collection (DataType.Game) into local_GameFiles, then counts them in
+   /// Reads the built-in model collection (DataType.Persistent) into local_GameFiles, then counts them in
    /// Relay_In_24.
    /// </summary>
    private void Relay_In_17()
    {
       System.String local_22_System_String = (System.String) "";
-      PersistentData.DataType local_23_PersistentData_DataType = PersistentData.DataType.Game;
+      PersistentData.DataType local_23_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.String[] local_24_System_String_Array = new System.String[]{};
       local_22_System_String = (System.String) ModelCollectionGame;
       logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_17.In(local_22_System_String, local_23_PersistentData_DataType, out local_24_System_String_Array);

@@ -569,7 +569,7 @@ public partial class FileDialogListWrapping : uScriptLogic
    {
       System.String local_saveName_System_String;
       System.String local_collectionName_System_String;
-      PersistentData.DataType local_type = PersistentData.DataType.User;
+      PersistentData.DataType local_type = PersistentData.DataType.Persistent;
       System.String local_managerName_System_String = "";
       System.String local_timestamp_System_String = "";
       // "G" is the standard general date-and-time pattern: short date plus long time in the
@@ -595,7 +595,7 @@ public partial class FileDialogListWrapping : uScriptLogic
    }
    
    /// <summary>
-   /// This is the game-file counterpart of 91. It reads from the game collection with the Game data
+   /// This is the game-file counterpart of 91. It reads from the game collection with the Persistent data
    /// type, shares local_Date, and continues at 210.
    /// </summary>
    private void Relay_In_93()
@@ -604,7 +604,7 @@ public partial class FileDialogListWrapping : uScriptLogic
       System.String local_collectionName_System_String;
       // The data type must match the collection passed below. Game files are looked up with Game,
       // user files with User.
-      PersistentData.DataType local_type = PersistentData.DataType.Game;
+      PersistentData.DataType local_type = PersistentData.DataType.Persistent;
       System.String local_managerName_System_String = "";
       System.String local_timestamp_System_String = "";
       System.String local_stampFormat_System_String = "G";

@@ -249,7 +249,7 @@ public partial class FileDialogListWrapping : uScriptLogic
       System.String local_Identifier = System.String.Empty;
       // The lookup reads user data under the name key, with the file as identifier. The file
       // string is also the default, so a file with no stored name shows its own file name.
-      PersistentData.DataType local_Type = PersistentData.DataType.User;
+      PersistentData.DataType local_Type = PersistentData.DataType.Temporary;
       System.String local_DefaultString = System.String.Empty;
       System.String local_Value = System.String.Empty;
       
@@ -275,7 +275,7 @@ public partial class FileDialogListWrapping : uScriptLogic
       System.String local_Identifier = System.String.Empty;
       // This is the same lookup against game data. It is reached after a game file is taken from
       // the list, and it also falls back to the file string.
-      PersistentData.DataType local_Type = PersistentData.DataType.Game;
+      PersistentData.DataType local_Type = PersistentData.DataType.Temporary;
       System.String local_DefaultString = System.String.Empty;
       System.String local_Value = System.String.Empty;
       
@@ -348,7 +348,7 @@ public partial class FileDialogListWrapping : uScriptLogic
     {
       System.String local_Key = System.String.Empty;
       System.String local_Identifier = System.String.Empty;
-      PersistentData.DataType local_Type = PersistentData.DataType.Game;
+      PersistentData.DataType local_Type = PersistentData.DataType.Temporary;
       System.String local_DefaultString = System.String.Empty;
       System.String local_Value = System.String.Empty;
       
@@ -373,7 +373,7 @@ public partial class FileDialogListWrapping : uScriptLogic
     {
       System.String local_Key = System.String.Empty;
       System.String local_Identifier = System.String.Empty;
-      PersistentData.DataType local_Type = PersistentData.DataType.Game;
+      PersistentData.DataType local_Type = PersistentData.DataType.Persistent;
       System.String local_DefaultString = System.String.Empty;
       System.String local_Value = System.String.Empty;
       
@@ -398,7 +398,7 @@ public partial class FileDialogListWrapping : uScriptLogic
     {
       System.String local_Key = System.String.Empty;
       System.String local_Identifier = System.String.Empty;
-      PersistentData.DataType local_Type = PersistentData.DataType.User;
+      PersistentData.DataType local_Type = PersistentData.DataType.Temporary;
       System.String local_DefaultString = System.String.Empty;
       System.String local_Value = System.String.Empty;
       
@@ -423,7 +423,7 @@ public partial class FileDialogListWrapping : uScriptLogic
     {
       System.String local_Key = System.String.Empty;
       System.String local_Identifier = System.String.Empty;
-      PersistentData.DataType local_Type = PersistentData.DataType.User;
+      PersistentData.DataType local_Type = PersistentData.DataType.Persistent;
       System.String local_DefaultString = System.String.Empty;
       System.String local_Value = System.String.Empty;
       

@@ -4,7 +4,7 @@ using System.Runtime;
 
 [Serializable]
 [FriendlyNameAttribute("File Dialog LIst Wrapping","")]
-[NodePathAttribute("Graphs")]
+[NodePath("Graphs")]
 public partial class FileDialogListWrapping : uScriptLogic
 {
     private UnityEngine.GameObject parentGameObject;

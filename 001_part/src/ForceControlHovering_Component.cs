@@ -3,9 +3,6 @@ using UnityEngine;
 
 #pragma warning disable 162, 108
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Force Control Hovering", "")]
 public partial class ForceControlHovering : uScriptLogic
 {
     /// <summary>
@@ -30,7 +27,7 @@ public partial class ForceControlHovering : uScriptLogic
         local_InDuration_1 = this.LaunchDelay;
         // Whatever value the stop leaves in the output is still copied into the scale below, so
         // stopping holds the scale where it was rather than resetting it.
-        this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.Stop(local_Start_1, local_End_1, local_InDuration_1, local_LoopType_1, local_Delay_1, local_UpdateTime_1, local_Channel_1, ref local_Output_1);
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.Stop(local_Start_1, local_End_1, local_InDuration_1, local_LoopType_1, local_Delay_1, local_UpdateTime_1, local_Channel_1, out local_Output_1);
         // Marks the node as driven so that Relay_Driven_442 keeps polling it on later updates.
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_442 = true;
         this.local_445_System_Single = local_Output_1;
@@ -70,7 +67,7 @@ public partial class ForceControlHovering : uScriptLogic
         local_Start_1 = this.local_449_System_Single;
         local_End_1 = this.local_450_System_Single;
         local_InDuration_1 = this.LaunchDelay;
-        this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.Resume(local_Start_1, local_End_1, local_InDuration_1, local_LoopType_1, local_Delay_1, local_UpdateTime_1, local_Channel_1, ref local_Output_1);
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.Resume(local_Start_1, local_End_1, local_InDuration_1, local_LoopType_1, local_Delay_1, local_UpdateTime_1, local_Channel_1, out local_Output_1);
         this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_442 = true;
         this.local_445_System_Single = local_Output_1;
         System.Boolean test_0 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.Started;
@@ -97,7 +94,7 @@ public partial class ForceControlHovering : uScriptLogic
     private void Relay_Driven_442()
     {
         float local_Value_1 = (float)0;
-        this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_442 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.Driven(ref local_Value_1);
+        this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_442 = this.logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_442.Driven(out local_Value_1);
         if (this.logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_442 == true)
         {
             this.local_445_System_Single = local_Value_1;
@@ -125,7 +122,7 @@ public partial class ForceControlHovering : uScriptLogic
         float local_Value_1 = (float)0;
         float local_Out_Value_1 = (float)0;
         local_Value_1 = this.local_445_System_Single;
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_443.In(local_Value_1, ref local_Out_Value_1);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_443.In(local_Value_1, out local_Out_Value_1);
         this.local_InputScale_System_Single = local_Out_Value_1;
     }
     
@@ -138,7 +135,7 @@ public partial class ForceControlHovering : uScriptLogic
         float local_Value_1 = (float)0;
         float local_Out_Value_1 = (float)0;
         local_Value_1 = this.local_451_System_Single;
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_447.In(local_Value_1, ref local_Out_Value_1);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_447.In(local_Value_1, out local_Out_Value_1);
         this.local_InputScale_System_Single = local_Out_Value_1;
     }
     
@@ -153,7 +150,7 @@ public partial class ForceControlHovering : uScriptLogic
         UnityEngine.Vector3 local_Out_Value_1 = new UnityEngine.Vector3();
         local_VecValue_1 = this.local_InputForce_UnityEngine_Vector3;
         local_FloatValue_1 = this.local_InputScale_System_Single;
-        this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_453.In(local_VecValue_1, local_FloatValue_1, ref local_Out_Value_1);
+        this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_453.In(local_VecValue_1, local_FloatValue_1, out local_Out_Value_1);
         this.local_ForceToApply_UnityEngine_Vector3 = local_Out_Value_1;
         System.Boolean test_0 = this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_453.Out;
         if (test_0 == true)
@@ -177,7 +174,7 @@ public partial class ForceControlHovering : uScriptLogic
         System.Boolean local_Out_Value_1 = (System.Boolean)false;
         local_Key_1 = this.local_460_System_String;
         local_Collection_1 = this.local_TestCollection_System_String;
-        this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_456.In(local_Key_1, local_Collection_1, local_DataType_1, local_ReturnType_1, ref local_Out_Value_1);
+        this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_456.In(local_Key_1, local_Collection_1, local_DataType_1, local_ReturnType_1, out local_Out_Value_1);
         this.local_TestMode_System_Boolean = local_Out_Value_1;
         System.Boolean test_0 = this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_456.Out;
         if (test_0 == true)
@@ -220,7 +217,7 @@ public partial class ForceControlHovering : uScriptLogic
         System.Int32 local_Out_Value_1 = (System.Int32)0;
         local_Key_1 = this.local_LevelHandling_System_String;
         local_Collection_1 = this.local_TestLoadoutCollection_System_String;
-        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_462.In(local_Key_1, local_Collection_1, local_DataType_1, local_ReturnType_1, ref local_Out_Value_1);
+        this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_462.In(local_Key_1, local_Collection_1, local_DataType_1, local_ReturnType_1, out local_Out_Value_1);
         this.local_Handling_System_Int32 = local_Out_Value_1;
         System.Boolean test_0 = this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_462.Out;
         if (test_0 == true)

@@ -1486,7 +1486,7 @@ public class GameSummaryModelPurchase : uScriptLogic
    }
    
    /// <summary>
-   /// Reads "NightMode" with the default string "Default", stored as type Int and unencrypted. The
+   /// Reads "NightMode" with the default string "Default", stored as Persistent data and unencrypted. The
    /// result is copied to local_82_System_Boolean before Out is checked, so the light step sees the
    /// fresh value.
    /// </summary>
@@ -1494,7 +1494,7 @@ public class GameSummaryModelPurchase : uScriptLogic
    {
       System.String local_Key_83_System_String = default(System.String);
       System.String local_DefaultValue_83_System_String = "Default";
-      PersistentData.DataType local_Type_83_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_Type_83_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Boolean local_Encrypt_83_System_Boolean = (bool) false;
       System.Boolean local_Value_83_System_Boolean = default(System.Boolean);
       local_Key_83_System_String = local_81_System_String;

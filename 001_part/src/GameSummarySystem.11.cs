@@ -102,7 +102,7 @@ public partial class GameSummarySystem : uScriptLogic
         if (index >= keys.Length) System.Array.Resize(ref keys, index + 1);
         keys[index] = (string)local_353_System_String;
         index++;
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_351.In(keys, ref localized, ref localizedList);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_351.In(keys, out localized, out localizedList);
         // WinTxt is the text later written to CoinsToGoLabel by Relay_In_349 and Relay_In_367.
         local_WinTxt_System_String = localized;
         #region Out
@@ -140,7 +140,7 @@ public partial class GameSummarySystem : uScriptLogic
         // Starts a 0.5 second interpolation from StartNorm to CoinNorm, with no loop and no delay.
         // Driven is set to true so that Relay_Driven_356 keeps pulling new output on later
         // updates. Without it, the slider would stop at the first sample.
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Begin(startValue, endValue, time, loopType, delay, slow, loopCount, ref output);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Begin(startValue, endValue, time, loopType, delay, slow, loopCount, out output);
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_356 = true;
         local_CoinSliding_System_Single = output;
         #region Out
@@ -192,7 +192,7 @@ public partial class GameSummarySystem : uScriptLogic
 
         startValue = (float)local_StartNorm_System_Single;
         endValue = (float)local_CoinNorm_System_Single;
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Stop(startValue, endValue, time, loopType, delay, slow, loopCount, ref output);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Stop(startValue, endValue, time, loopType, delay, slow, loopCount, out output);
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_356 = true;
         local_CoinSliding_System_Single = output;
         #region Out
@@ -237,7 +237,7 @@ public partial class GameSummarySystem : uScriptLogic
 
         startValue = (float)local_StartNorm_System_Single;
         endValue = (float)local_CoinNorm_System_Single;
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Resume(startValue, endValue, time, loopType, delay, slow, loopCount, ref output);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Resume(startValue, endValue, time, loopType, delay, slow, loopCount, out output);
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_356 = true;
         local_CoinSliding_System_Single = output;
         #region Out
@@ -269,7 +269,7 @@ public partial class GameSummarySystem : uScriptLogic
         // Driven is stored back into the flag each time, so it goes false once the interpolator
         // reports it no longer needs driving. Output is copied only while it is true, so a
         // finished or stopped lerp leaves CoinSliding as it last was.
-        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_356 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Driven(ref output);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_356 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_356.Driven(out output);
         if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_356 == true)
         {
             local_CoinSliding_System_Single = (float)output;
@@ -429,7 +429,7 @@ public partial class GameSummarySystem : uScriptLogic
         // SetBool writes AffordPrize and then fires exactly one of SetTrue or SetFalse. True
         // refreshes the coins-to-go label and the slider math through Relay_In_367; False goes to
         // Relay_In_73.
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_368.True(ref result);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_368.True(out result);
         local_AffordPrize_System_Boolean = (bool)result;
         #region Out
 
@@ -454,7 +454,7 @@ public partial class GameSummarySystem : uScriptLogic
 
         // The False entry stores false into AffordPrize before branching, so Relay_In_358 reads
         // the updated value.
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_368.False(ref result);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_368.False(out result);
         local_AffordPrize_System_Boolean = (bool)result;
         #region Out
 
@@ -506,7 +506,7 @@ public partial class GameSummarySystem : uScriptLogic
        // System.String
        string fileName = (string)"Default";
        // PersistentData.DataType
-       PersistentData.DataType dataType = PersistentData.DataType.Encrypted;
+       PersistentData.DataType dataType = PersistentData.DataType.Persistent;
        // System.Int32
        int defaultValue = (int)0;
        // System.Int32
@@ -516,7 +516,7 @@ public partial class GameSummarySystem : uScriptLogic
         key = (string)local_378_System_String;
         // This is the only read here that uses the Encrypted data type; the flag reads and writes
         // use Plain. A missing key yields the default of 0, which makes StartNorm 0.
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_380.In(key, fileName, dataType, defaultValue, ref output);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_380.In(key, fileName, dataType, defaultValue, out output);
         local_StartCoins_System_Int32 = (int)output;
         #region Out
 
@@ -540,7 +540,7 @@ public partial class GameSummarySystem : uScriptLogic
         // StartCoins is converted to float before dividing, so the ratio is not cut down to a
         // whole number by integer division.
         value = (int)local_StartCoins_System_Int32;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_381.In(value, ref output);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_381.In(value, out output);
         local_StartFloat_System_Single = (float)output;
         #region Out
 
@@ -570,7 +570,7 @@ public partial class GameSummarySystem : uScriptLogic
         // a cost of 120 gives 0.25. CostFloat must already hold the cost, because this method only
         // reads it.
         denominator = (float)local_CostFloat_System_Single;
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_383.In(numerator, denominator, ref quotient, ref intQuotient);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_383.In(numerator, denominator, out quotient, out intQuotient);
         local_StartNorm_System_Single = (float)quotient;
         #region Out
 
@@ -592,7 +592,7 @@ public partial class GameSummarySystem : uScriptLogic
 
 
         value = (int)local_Coins_System_Int32;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_389.In(value, ref output);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_389.In(value, out output);
         local_CoinsFloat_System_Single = (float)output;
         #region Out
 
@@ -622,7 +622,7 @@ public partial class GameSummarySystem : uScriptLogic
         // CoinNorm is the current coins over the prize cost. For example, 90 coins against a cost
         // of 120 gives 0.75, and it goes above 1 when the coins exceed the cost. It is the end
         // value of the slider animation started next.
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_394.In(numerator, denominator, ref quotient, ref intQuotient);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_394.In(numerator, denominator, out quotient, out intQuotient);
         local_CoinNorm_System_Single = (float)quotient;
         #region Out
 
@@ -642,7 +642,7 @@ public partial class GameSummarySystem : uScriptLogic
        // System.String
        string fileName = (string)"Default";
        // PersistentData.DataType
-       PersistentData.DataType dataType = PersistentData.DataType.Plain;
+       PersistentData.DataType dataType = PersistentData.DataType.Persistent;
        // System.Boolean
        bool value = (bool)true;
 
@@ -668,7 +668,7 @@ public partial class GameSummarySystem : uScriptLogic
        // System.String
        string fileName = (string)"Default";
        // PersistentData.DataType
-       PersistentData.DataType dataType = PersistentData.DataType.Plain;
+       PersistentData.DataType dataType = PersistentData.DataType.Persistent;
        // System.Boolean
        bool value = (bool)false;
 
@@ -694,7 +694,7 @@ public partial class GameSummarySystem : uScriptLogic
        // System.String
        string fileName = (string)"Default";
        // PersistentData.DataType
-       PersistentData.DataType dataType = PersistentData.DataType.Plain;
+       PersistentData.DataType dataType = PersistentData.DataType.Persistent;
        // System.Boolean
        bool value = (bool)false;
 
@@ -720,7 +720,7 @@ public partial class GameSummarySystem : uScriptLogic
        // System.String
        string fileName = (string)"Default";
        // PersistentData.DataType
-       PersistentData.DataType dataType = PersistentData.DataType.Plain;
+       PersistentData.DataType dataType = PersistentData.DataType.Persistent;
        // System.Boolean
        bool value = (bool)false;
 
@@ -746,7 +746,7 @@ public partial class GameSummarySystem : uScriptLogic
        // System.String
        string fileName = (string)"Default";
        // PersistentData.DataType
-       PersistentData.DataType dataType = PersistentData.DataType.Plain;
+       PersistentData.DataType dataType = PersistentData.DataType.Persistent;
        // System.Boolean
        bool defaultValue = (bool)false;
        // System.Boolean
@@ -754,7 +754,7 @@ public partial class GameSummarySystem : uScriptLogic
 
 
         key = (string)local_405_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_406.In(key, fileName, dataType, defaultValue, ref output);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_406.In(key, fileName, dataType, defaultValue, out output);
         // A missing key reads as false, which sends the FGSaw checks down their TurnOn branches.
         local_FGSaw_System_Boolean = (bool)output;
         #region Out
@@ -850,7 +850,7 @@ public partial class GameSummarySystem : uScriptLogic
 
 
         value = (int)local_CurrentSecs_System_Int32;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_415.In(value, ref output);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_415.In(value, out output);
         local_SecsFloat_System_Single = (float)output;
         #region Out
 
@@ -945,7 +945,7 @@ public partial class GameSummarySystem : uScriptLogic
         // previous one stored.
         valueA = (int)local_HourSecs_System_Int32;
         valueB = (int)local_MinSecs_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_429.In(valueA, valueB, ref result);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_429.In(valueA, valueB, out result);
         local_433_System_Int32 = (int)result;
         #region Out
 
@@ -970,7 +970,7 @@ public partial class GameSummarySystem : uScriptLogic
 
         valueA = (int)local_433_System_Int32;
         valueB = (int)local_Secs_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_432.In(valueA, valueB, ref result);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_432.In(valueA, valueB, out result);
         local_SecsLeft_System_Int32 = (int)result;
         #region Out
 
@@ -1028,7 +1028,7 @@ public partial class GameSummarySystem : uScriptLogic
         // negative and is passed on unchanged.
         valueA = (int)local_GiftSecs_System_Int32;
         valueB = (int)local_SecsLeft_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_439.In(valueA, valueB, ref result, ref floatResult);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_439.In(valueA, valueB, out result, out floatResult);
         local_CurrentSecs_System_Int32 = (int)result;
         #region Out
 
@@ -1050,7 +1050,7 @@ public partial class GameSummarySystem : uScriptLogic
 
 
         value = (int)local_GiftSecs_System_Int32;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_443.In(value, ref output);
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_443.In(value, out output);
         local_GiftSecsFloat_System_Single = (float)output;
         #region Out
 
@@ -1080,7 +1080,7 @@ public partial class GameSummarySystem : uScriptLogic
         // quotient, so out-of-range inputs reach the slider as they are.
         numerator = (float)local_SecsFloat_System_Single;
         denominator = (float)local_GiftSecsFloat_System_Single;
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_446.In(numerator, denominator, ref quotient, ref intQuotient);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_446.In(numerator, denominator, out quotient, out intQuotient);
         local_SliderPos_System_Single = (float)quotient;
         #region Out
 
@@ -1333,7 +1333,7 @@ public partial class GameSummarySystem : uScriptLogic
         // Copies CoinNorm into StartNorm so the next coin animation starts where this one ended.
         // Without it, a later Begin would replay from the older start position.
         value = (float)local_CoinNorm_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_469.In(value, ref output);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_469.In(value, out output);
         local_StartNorm_System_Single = (float)output;
     }
 
@@ -1345,7 +1345,7 @@ public partial class GameSummarySystem : uScriptLogic
 
 
         value = (float)local_CoinNorm_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_473.In(value, ref output);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_473.In(value, out output);
         local_StartNorm_System_Single = (float)output;
     }
 
@@ -1358,7 +1358,7 @@ public partial class GameSummarySystem : uScriptLogic
 
         // Same StartNorm sync as Relay_In_469, followed by Relay_In_32.
         value = (float)local_CoinNorm_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_476.In(value, ref output);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_476.In(value, out output);
         local_StartNorm_System_Single = (float)output;
         #region Out
 
@@ -1385,7 +1385,7 @@ public partial class GameSummarySystem : uScriptLogic
 
 
         value = (float)local_CoinNorm_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_482.In(value, ref output);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_482.In(value, out output);
         local_StartNorm_System_Single = (float)output;
         #region Out
 
@@ -1443,7 +1443,7 @@ public partial class GameSummarySystem : uScriptLogic
        // System.String
        string fileName = (string)"Default";
        // PersistentData.DataType
-       PersistentData.DataType dataType = PersistentData.DataType.Plain;
+       PersistentData.DataType dataType = PersistentData.DataType.Persistent;
        // System.Int32
        int hours = (int)0;
        // System.Int32

@@ -8,7 +8,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_492_Key = local_493_System_String;
         string local_494_System_String = "Default";
-        PersistentData.DataType local_495_DataType = PersistentData.DataType.User;
+        PersistentData.DataType local_495_DataType = PersistentData.DataType.Persistent;
         string local_497_System_String = string.Empty;
         string local_498_System_String = string.Empty;
         string local_499_System_String = "hh:mm";
@@ -16,10 +16,10 @@ public partial class GameSummarySystem : uScriptLogic
         int local_501_System_Int32 = 0;
         int local_533_System_Int32 = 0;
         int local_534_System_Int32 = 0;
-        // The key comes from local_493 and the group is "Default" in User data. The "hh:mm" format
+        // The key comes from local_493 and the group is "Default" in Persistent data. The "hh:mm" format
         // and the empty default go to the action unchanged. Only the three int outputs are used in
         // this path.
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_492.In(local_492_Key, local_494_System_String, local_495_DataType, local_497_System_String, ref local_498_System_String, local_499_System_String, ref local_500_System_String, ref local_501_System_Int32, ref local_533_System_Int32, ref local_534_System_Int32);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_492.In(local_492_Key, local_494_System_String, local_495_DataType, local_497_System_String, out local_498_System_String, local_499_System_String, out local_500_System_String, out local_501_System_Int32, out local_533_System_Int32, out local_534_System_Int32);
         local_Hours_System_Int32 = local_501_System_Int32;
         local_Mins_System_Int32 = local_533_System_Int32;
         local_Secs_System_Int32 = local_534_System_Int32;
@@ -49,7 +49,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_500_Key = local_496_System_String;
         string local_494_System_String = "Default";
-        PersistentData.DataType local_495_DataType = PersistentData.DataType.User;
+        PersistentData.DataType local_495_DataType = PersistentData.DataType.Persistent;
         string local_497_System_String = string.Empty;
         string local_498_System_String = string.Empty;
         string local_499_System_String = "hh:mm";
@@ -57,7 +57,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_573_System_Int32 = 0;
         int local_574_System_Int32 = 0;
         int local_575_System_Int32 = 0;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_500.In(local_500_Key, local_494_System_String, local_495_DataType, local_497_System_String, ref local_498_System_String, local_499_System_String, ref local_500_System_String, ref local_573_System_Int32, ref local_574_System_Int32, ref local_575_System_Int32);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_500.In(local_500_Key, local_494_System_String, local_495_DataType, local_497_System_String, out local_498_System_String, local_499_System_String, out local_500_System_String, out local_573_System_Int32, out local_574_System_Int32, out local_575_System_Int32);
         local_Hours_System_Int32 = local_573_System_Int32;
         local_Mins_System_Int32 = local_574_System_Int32;
         local_Secs_System_Int32 = local_575_System_Int32;
@@ -126,7 +126,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_510_System_Int32 = 0;
         local_536_System_Int32 = local_HourSecs_System_Int32;
         local_537_System_Int32 = local_MinSecs_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_511.In(local_536_System_Int32, local_537_System_Int32, ref local_510_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_511.In(local_536_System_Int32, local_537_System_Int32, out local_510_System_Int32);
         local_503_System_Int32 = local_510_System_Int32;
         bool local_518_System_Boolean = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_511.Out;
         if (local_518_System_Boolean == true)
@@ -147,7 +147,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_511_System_Int32 = 0;
         local_512_Value = local_503_System_Int32;
         local_538_System_Int32 = local_Secs_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_512.In(local_512_Value, local_538_System_Int32, ref local_511_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_512.In(local_512_Value, local_538_System_Int32, out local_511_System_Int32);
         local_SecsLeft_System_Int32 = local_511_System_Int32;
         bool local_518_System_Boolean = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_512.Out;
         if (local_518_System_Boolean == true)
@@ -187,7 +187,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_524_System_Int32 = 0;
         local_518_Value = local_517_System_Int32;
         local_538_System_Int32 = local_Secs_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_518.In(local_518_Value, local_538_System_Int32, ref local_524_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_518.In(local_518_Value, local_538_System_Int32, out local_524_System_Int32);
         local_SecsLeftFull_System_Int32 = local_524_System_Int32;
         bool local_525_System_Boolean = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_518.Out;
         if (local_525_System_Boolean == true)
@@ -207,7 +207,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_523_Result = 0;
         local_536_System_Int32 = local_HourSecs_System_Int32;
         local_532_System_Int32 = local_MinSecs_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_523.In(local_536_System_Int32, local_532_System_Int32, ref local_523_Result);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_523.In(local_536_System_Int32, local_532_System_Int32, out local_523_Result);
         local_517_System_Int32 = local_523_Result;
         bool local_518_System_Boolean = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_523.Out;
         if (local_518_System_Boolean == true)
@@ -273,7 +273,7 @@ public partial class GameSummarySystem : uScriptLogic
     private void Relay_True_535()
     {
         bool local_555_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_535.True(ref local_555_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_535.True(out local_555_System_Boolean);
         local_GiftFullFirst_System_Boolean = local_555_System_Boolean;
         bool local_556_System_Boolean = logic_uScriptAct_SetBool_uScriptAct_SetBool_535.Out;
         if (local_556_System_Boolean == true)
@@ -285,7 +285,7 @@ public partial class GameSummarySystem : uScriptLogic
     private void Relay_False_535()
     {
         bool local_557_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_535.False(ref local_557_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_535.False(out local_557_System_Boolean);
         local_GiftFullFirst_System_Boolean = local_557_System_Boolean;
         bool local_556_System_Boolean = logic_uScriptAct_SetBool_uScriptAct_SetBool_535.Out;
         if (local_556_System_Boolean == true)
@@ -351,7 +351,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_540_Key = local_541_System_String;
         string local_494_System_String = "Default";
-        PersistentData.DataType local_495_DataType = PersistentData.DataType.User;
+        PersistentData.DataType local_495_DataType = PersistentData.DataType.Persistent;
         string local_497_System_String = string.Empty;
         string local_542_System_String = string.Empty;
         string local_499_System_String = "hh:mm";
@@ -359,7 +359,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_544_System_Int32 = 0;
         int local_545_System_Int32 = 0;
         int local_546_System_Int32 = 0;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_540.In(local_540_Key, local_494_System_String, local_495_DataType, local_497_System_String, ref local_542_System_String, local_499_System_String, ref local_543_System_String, ref local_544_System_Int32, ref local_545_System_Int32, ref local_546_System_Int32);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_540.In(local_540_Key, local_494_System_String, local_495_DataType, local_497_System_String, out local_542_System_String, local_499_System_String, out local_543_System_String, out local_544_System_Int32, out local_545_System_Int32, out local_546_System_Int32);
         local_TimeDelta_System_String = local_543_System_String;
         local_Hours_System_Int32 = local_544_System_Int32;
         local_Mins_System_Int32 = local_545_System_Int32;
@@ -395,17 +395,17 @@ public partial class GameSummarySystem : uScriptLogic
     }
     
     /// <summary>
-    /// Loads the MiniMax limit from Game data. Order of loading: MiniMax, FullMax, GiftIndex, pack
+    /// Loads the MiniMax limit from Persistent data. Order of loading: MiniMax, FullMax, GiftIndex, pack
     /// key, GiftMins.
     /// </summary>
     private void Relay_In_549()
     {
         string local_549_Key = local_547_System_String;
         string local_549_Group = local_557_System_String;
-        PersistentData.DataType local_553_DataType = PersistentData.DataType.Game;
+        PersistentData.DataType local_553_DataType = PersistentData.DataType.Persistent;
         int local_555_System_Int32 = 0;
         int local_554_System_Int32 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_549.In(local_549_Key, local_549_Group, local_553_DataType, local_555_System_Int32, ref local_554_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_549.In(local_549_Key, local_549_Group, local_553_DataType, local_555_System_Int32, out local_554_System_Int32);
         local_MiniMax_System_Int32 = local_554_System_Int32;
         bool local_559_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_549.Out;
         if (local_559_System_Boolean == true)
@@ -422,11 +422,11 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_569_System_String = local_570_System_String;
         string local_550_System_String = local_553_System_String;
-        PersistentData.DataType local_551_DataType = PersistentData.DataType.Game;
+        PersistentData.DataType local_551_DataType = PersistentData.DataType.Persistent;
         int local_560_System_Int32 = 0;
         int local_560_2_System_Int32 = 0;
         local_560_System_Int32 = local_558_System_Int32;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_550.In(local_569_System_String, local_550_System_String, local_551_DataType, local_560_System_Int32, ref local_560_2_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_550.In(local_569_System_String, local_550_System_String, local_551_DataType, local_560_System_Int32, out local_560_2_System_Int32);
         local_GiftMins_System_Int32 = local_560_2_System_Int32;
         bool local_559_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_550.Out;
         if (local_559_System_Boolean == true)
@@ -440,7 +440,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_554_System_Int32 = 0;
         int local_560_System_Int32 = 0;
         local_554_System_Int32 = local_MiniMax_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_551.In(local_554_System_Int32, ref local_560_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_551.In(local_554_System_Int32, out local_560_System_Int32);
         // GiftMins takes the MiniMax value.
         local_GiftMins_System_Int32 = local_560_System_Int32;
         bool local_571_System_Boolean = logic_uScriptAct_SetInt_uScriptAct_SetInt_551.Out;
@@ -474,16 +474,16 @@ public partial class GameSummarySystem : uScriptLogic
     }
     
     /// <summary>
-    /// FullMax is loaded from Game data now, for later use by 578.
+    /// FullMax is loaded from Persistent data now, for later use by 578.
     /// </summary>
     private void Relay_In_563()
     {
         string local_563_Key = local_554_System_String;
         string local_563_Group = local_561_System_String;
-        PersistentData.DataType local_580_DataType = PersistentData.DataType.Game;
+        PersistentData.DataType local_580_DataType = PersistentData.DataType.Persistent;
         int local_559_System_Int32 = 0;
         int local_559_2_System_Int32 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_563.In(local_563_Key, local_563_Group, local_580_DataType, local_559_System_Int32, ref local_559_2_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_563.In(local_563_Key, local_563_Group, local_580_DataType, local_559_System_Int32, out local_559_2_System_Int32);
         local_FullMax_System_Int32 = local_559_2_System_Int32;
         bool local_581_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_563.Out;
         if (local_581_System_Boolean == true)
@@ -493,16 +493,16 @@ public partial class GameSummarySystem : uScriptLogic
     }
     
     /// <summary>
-    /// GiftIndex is read from User data in the "Default" group, with 0 as the default.
+    /// GiftIndex is read from Persistent data in the "Default" group, with 0 as the default.
     /// </summary>
     private void Relay_In_564()
     {
         string local_587_System_String = local_566_System_String;
         string local_564_Group = "Default";
-        PersistentData.DataType local_582_DataType = PersistentData.DataType.User;
+        PersistentData.DataType local_582_DataType = PersistentData.DataType.Persistent;
         int local_560_System_Int32 = 0;
         int local_560_2_System_Int32 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_564.In(local_587_System_String, local_564_Group, local_582_DataType, local_560_System_Int32, ref local_560_2_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_564.In(local_587_System_String, local_564_Group, local_582_DataType, local_560_System_Int32, out local_560_2_System_Int32);
         local_GiftIndex_System_Int32 = local_560_2_System_Int32;
         bool local_564_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_564.Out;
         if (local_564_System_Boolean == true)
@@ -534,7 +534,7 @@ public partial class GameSummarySystem : uScriptLogic
             System.Array.Resize<object>(ref local_569_Input, var_local_569_Input_Arc_IndexCount_ + 1);
         }
         local_569_Input[0 + var_local_569_Input_Arc_IndexCount_++] = local_GiftIndex_System_Int32;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_567.In(local_569_Type, local_569_Input, local_567_System_String, ref local_585_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_567.In(local_569_Type, local_569_Input, local_567_System_String, out local_585_System_String);
         local_570_System_String = local_585_System_String;
         bool local_568_System_Boolean = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_567.Out;
         if (local_568_System_Boolean == true)
@@ -544,17 +544,17 @@ public partial class GameSummarySystem : uScriptLogic
     }
     
     /// <summary>
-    /// Reads GiftIndexFull from User data in the "Default" group, with 0 as the default. It is then
+    /// Reads GiftIndexFull from Persistent data in the "Default" group, with 0 as the default. It is then
     /// used to build the key for the full gift.
     /// </summary>
     private void Relay_In_571()
     {
         string local_571_Key = local_573_System_String;
         string local_572_System_String = "Default";
-        PersistentData.DataType local_562_DataType = PersistentData.DataType.User;
+        PersistentData.DataType local_562_DataType = PersistentData.DataType.Persistent;
         int local_591_System_Int32 = 0;
         int local_591_2_System_Int32 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_571.In(local_571_Key, local_572_System_String, local_562_DataType, local_591_System_Int32, ref local_591_2_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_571.In(local_571_Key, local_572_System_String, local_562_DataType, local_591_System_Int32, out local_591_2_System_Int32);
         local_GiftIndexFull_System_Int32 = local_591_2_System_Int32;
         bool local_576_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_571.Out;
         if (local_576_System_Boolean == true)
@@ -570,11 +570,11 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_584_System_String = local_585_System_String;
         string local_577_System_String = local_581_System_String;
-        PersistentData.DataType local_583_DataType = PersistentData.DataType.Game;
+        PersistentData.DataType local_583_DataType = PersistentData.DataType.Persistent;
         int local_591_System_Int32 = 0;
         int local_575_Result = 0;
         local_591_System_Int32 = local_574_System_Int32;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_575.In(local_584_System_String, local_577_System_String, local_583_DataType, local_591_System_Int32, ref local_575_Result);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_575.In(local_584_System_String, local_577_System_String, local_583_DataType, local_591_System_Int32, out local_575_Result);
         local_GiftMinsFull_System_Int32 = local_575_Result;
         bool local_576_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_575.Out;
         if (local_576_System_Boolean == true)
@@ -591,7 +591,7 @@ public partial class GameSummarySystem : uScriptLogic
         int local_586_System_Int32 = 0;
         int local_590_System_Int32 = 0;
         local_586_System_Int32 = local_FullMax_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_578.In(local_586_System_Int32, ref local_590_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_578.In(local_586_System_Int32, out local_590_System_Int32);
         local_GiftMinsFull_System_Int32 = local_590_System_Int32;
         bool local_589_System_Boolean = logic_uScriptAct_SetInt_uScriptAct_SetInt_578.Out;
         if (local_589_System_Boolean == true)
@@ -644,7 +644,7 @@ public partial class GameSummarySystem : uScriptLogic
             System.Array.Resize<object>(ref local_569_Input, var_local_569_Input_Arc_IndexCount_ + 1);
         }
         local_569_Input[0 + var_local_569_Input_Arc_IndexCount_++] = local_GiftIndexFull_System_Int32;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_580.In(local_569_Type, local_569_Input, local_567_System_String, ref local_580_Result);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_580.In(local_569_Type, local_569_Input, local_567_System_String, out local_580_Result);
         local_585_System_String = local_580_Result;
         bool local_568_System_Boolean = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_580.Out;
         if (local_568_System_Boolean == true)
@@ -693,17 +693,17 @@ public partial class GameSummarySystem : uScriptLogic
     }
     
     /// <summary>
-    /// Loads PrizeCost from Game data. The earned label is then hidden, through 610, before 649
+    /// Loads PrizeCost from Temporary data. The earned label is then hidden, through 610, before 649
     /// runs.
     /// </summary>
     private void Relay_In_595()
     {
         string local_595_Key = local_596_System_String;
         string local_595_Group = local_597_System_String;
-        PersistentData.DataType local_600_DataType = PersistentData.DataType.Game;
+        PersistentData.DataType local_600_DataType = PersistentData.DataType.Temporary;
         int local_591_System_Int32 = 0;
         int local_599_System_Int32 = 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_595.In(local_595_Key, local_595_Group, local_600_DataType, local_591_System_Int32, ref local_599_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_595.In(local_595_Key, local_595_Group, local_600_DataType, local_591_System_Int32, out local_599_System_Int32);
         local_PrizeCost_System_Int32 = local_599_System_Int32;
         bool local_602_System_Boolean = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_595.Out;
         if (local_602_System_Boolean == true)
@@ -734,7 +734,7 @@ public partial class GameSummarySystem : uScriptLogic
             System.Array.Resize<object>(ref local_489_Input, var_local_489_Input_Arc_IndexCount_ + 1);
         }
         local_489_Input[0 + var_local_489_Input_Arc_IndexCount_++] = local_EarnedTxt_System_String;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_600.In(local_489_Type, local_489_Input, local_605_System_String, ref local_606_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_600.In(local_489_Type, local_489_Input, local_605_System_String, out local_606_System_String);
         local_EarnedString_System_String = local_606_System_String;
         bool local_490_System_Boolean = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_600.Out;
         if (local_490_System_Boolean == true)
@@ -901,7 +901,7 @@ public partial class GameSummarySystem : uScriptLogic
     private void Relay_True_617()
     {
         bool local_619_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_617.True(ref local_619_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_617.True(out local_619_System_Boolean);
         local_ExitSession_System_Boolean = local_619_System_Boolean;
     }
     
@@ -911,7 +911,7 @@ public partial class GameSummarySystem : uScriptLogic
     private void Relay_False_617()
     {
         bool local_621_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_617.False(ref local_621_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_617.False(out local_621_System_Boolean);
         local_ExitSession_System_Boolean = local_621_System_Boolean;
     }
     

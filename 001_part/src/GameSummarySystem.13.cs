@@ -257,7 +257,7 @@ public partial class GameSummarySystem : uScriptLogic
     
     
     /// <summary>
-    /// Reads the session count from PlayerPrefs. The default is 0 when the key is absent, which
+    /// Reads the session count from Persistent data. The default is 0 when the key is absent, which
     /// sends a first-time player down the "3 or less" branch of Relay_In_668.
     /// </summary>
     private void Relay_In_649()
@@ -270,7 +270,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param Value The value returned from PersistentData using key.
         string local_649_System_String_Key = (string)string.Empty;
         string local_649_System_String_Profile = (string)"Default";
-        PersistentData.DataType local_649_PersistentData_DataType_Type = PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType local_649_PersistentData_DataType_Type = PersistentData.DataType.Persistent;
         int local_649_System_Int32_DefaultValue = (int)0;
         int local_649_System_Int32_Value = (int)0;
         
@@ -560,7 +560,7 @@ public partial class GameSummarySystem : uScriptLogic
     
     
     /// <summary>
-    /// Reads a saved bool from PlayerPrefs, defaulting to false when the key is missing. The
+    /// Reads a saved bool from Persistent data, defaulting to false when the key is missing. The
     /// initialization step in Relay_Initialize_245 runs only when the read reports Out.
     /// </summary>
     private void Relay_In_673()
@@ -573,7 +573,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param Value The value returned from PersistentData using key.
         string local_673_System_String_Key = (string)string.Empty;
         string local_673_System_String_Profile = (string)"Default";
-        PersistentData.DataType local_673_PersistentData_DataType_Type = PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType local_673_PersistentData_DataType_Type = PersistentData.DataType.Persistent;
         bool local_673_System_Boolean_DefaultValue = (bool)false;
         bool local_673_System_Boolean_Value = (bool)false;
         
@@ -616,7 +616,7 @@ public partial class GameSummarySystem : uScriptLogic
     
     
     /// <summary>
-    /// Saves true under the key in local_677 to PlayerPrefs, so the value survives restarts.
+    /// Saves true under the key in local_677 to Persistent data, so the value survives restarts.
     /// Nothing follows this step.
     /// </summary>
     private void Relay_In_676()
@@ -628,7 +628,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param Value The value to store in PersistentData under key.
         string local_676_System_String_Key = (string)string.Empty;
         string local_676_System_String_Profile = (string)"Default";
-        PersistentData.DataType local_676_PersistentData_DataType_Type = PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType local_676_PersistentData_DataType_Type = PersistentData.DataType.Persistent;
         bool local_676_System_Boolean_Value = (bool)true;
         
         
@@ -1031,7 +1031,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param Value The value to store in PersistentData under key.
         string local_700_System_String_Key = (string)string.Empty;
         string local_700_System_String_Profile = (string)string.Empty;
-        PersistentData.DataType local_700_PersistentData_DataType_Type = PersistentData.DataType.Memory;
+        PersistentData.DataType local_700_PersistentData_DataType_Type = PersistentData.DataType.Temporary;
         int local_700_System_Int32_Value = (int)0;
         
         
@@ -1059,7 +1059,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param Value The value to store in PersistentData under key.
         string local_703_System_String_Key = (string)string.Empty;
         string local_703_System_String_Profile = (string)"Default";
-        PersistentData.DataType local_703_PersistentData_DataType_Type = PersistentData.DataType.Memory;
+        PersistentData.DataType local_703_PersistentData_DataType_Type = PersistentData.DataType.Temporary;
         bool local_703_System_Boolean_Value = (bool)false;
         
         
@@ -1125,7 +1125,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param Value The value to store in PersistentData under key.
         string local_708_System_String_Key = (string)string.Empty;
         string local_708_System_String_Profile = (string)"Default";
-        PersistentData.DataType local_708_PersistentData_DataType_Type = PersistentData.DataType.Memory;
+        PersistentData.DataType local_708_PersistentData_DataType_Type = PersistentData.DataType.Persistent;
         bool local_708_System_Boolean_Value = (bool)true;
         
         
@@ -1220,7 +1220,7 @@ public partial class GameSummarySystem : uScriptLogic
     }
     
     /// <summary>
-    /// Decides between the BP icon and the card icon from a saved time key in PlayerPrefs. If the
+    /// Decides between the BP icon and the card icon from a saved time key in Persistent data. If the
     /// stored time has already passed, the BP icon is shown. If it is still ahead, the BP icon is
     /// hidden. NowTime is left empty, so the comparison uses the current clock and NowFormat is
     /// never used for parsing.
@@ -1236,7 +1236,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param RelativeTime
         string local_713_System_String_Key = (string)string.Empty;
         string local_713_System_String_Profile = (string)"Default";
-        PersistentData.DataType local_713_PersistentData_DataType_DataType = PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType local_713_PersistentData_DataType_DataType = PersistentData.DataType.Persistent;
         string local_713_System_String_NowTime = (string)string.Empty;
         string local_713_System_String_RelativeTime = (string)string.Empty;
         string local_713_System_String_NowFormat = (string)"hh:mm:ss";
@@ -1618,7 +1618,7 @@ public partial class GameSummarySystem : uScriptLogic
         //@param RelativeTime
         string local_1488_System_String_Key = (string)string.Empty;
         string local_1488_System_String_Profile = (string)"Default";
-        PersistentData.DataType local_1488_PersistentData_DataType_DataType = PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType local_1488_PersistentData_DataType_DataType = PersistentData.DataType.Persistent;
         string local_1488_System_String_NowTime = (string)string.Empty;
         string local_1488_System_String_RelativeTime = (string)string.Empty;
         string local_1488_System_String_NowFormat = (string)"hh:mm:ss";

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[System.Serializable]
-[FriendlyNameAttribute("", "")]
-[NodePath("Graphs")]
 public partial class GameSummarySystem : uScriptLogic
 {
    private void AdsPrioritySystemVideo_None_245(System.Object o, AdsPrioritySystemVideo.LogicEventArgs e)

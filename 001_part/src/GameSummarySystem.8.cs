@@ -12,7 +12,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_DateUsed_System_String = string.Empty;
         string local_PrefFromDb__System_String = "Default";
-        PersistentData.DataType local_DataType__PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType__PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_Session_System_String = string.Empty;
         string local_Compare_System_String = string.Empty;
         string local_Format_System_String = "hh:mm";
@@ -398,7 +398,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_VarRef_DataCollection = string.Empty;
         string local_PrefFromDb_System_String = "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
         int local_Data__System_Int32 = 1;
         int local_ResultData_System_Int32 = 0;
         // Data Getters
@@ -450,7 +450,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_VarRef_DataCollection = string.Empty;
         string local_PrefFromDb_System_String = "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
         int local_Data_System_Int32 = 0;
         int local_ResultData_System_Int32 = 0;
         // Data Getters
@@ -532,7 +532,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_Name_System_String = string.Empty;
         string local_CollectionName_System_String = string.Empty;
-        PersistentData.DataType local_DataType__PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType__PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_DataSet_System_String = string.Empty;
         string local_GetString_System_String = string.Empty;
         // Data Getters
@@ -734,7 +734,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_VarRef_DataCollection = string.Empty;
         string local_PrefFromDb_System_String = "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
         int local_Data__System_Int32 = 1;
         int local_ResultData_System_Int32 = 0;
         // Data Getters
@@ -1121,7 +1121,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_VarRef_DataCollection = string.Empty;
         string local_PrefFromDb_System_String = "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
         bool local_Data__System_Boolean = (bool)(false);
         // Data Getters
         local_VarRef_DataCollection = this.local_200_System_String;
@@ -1162,7 +1162,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_VarRef_DataCollection = string.Empty;
         string local_PrefFromDb_System_String = "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
         bool local_DataDefault__System_Boolean = (bool)(true);
         bool local_ResultDataBool_System_Boolean = (bool)(false);
         // Data Getters

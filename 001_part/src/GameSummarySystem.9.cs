@@ -10,7 +10,7 @@ public partial class GameSummarySystem : uScriptLogic
         
         // Every delay node here passes zero for its numeric arguments. The continuation only runs
         // when AfterDelay reports true.
-        logic_uScriptAct_Delay_uScriptAct_Delay_210.Stop( local_1_System_Single, ref local_2_System_Single, local_3_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_210.Stop( local_1_System_Single, out local_2_System_Single, local_3_System_Boolean );
         
         // Setting the driven flag keeps the per-frame driver polling Relay_DrivenDelay_210 until
         // the delay finishes.
@@ -30,7 +30,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_2_System_Single = (float) 0;
         bool local_3_System_Boolean = (bool) true;
         
-        logic_uScriptAct_Delay_uScriptAct_Delay_210.Remaining( local_1_System_Single, ref local_2_System_Single, local_3_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_210.Remaining( local_1_System_Single, out local_2_System_Single, local_3_System_Boolean );
         
         logic_uScriptAct_Delay_DrivenDelay_210 = true;
         {
@@ -47,7 +47,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_2_System_Single = (float) 0;
         
         // Per-frame tick. The flag takes the node's return value, so a false result stops polling.
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_210.DrivenDelay( ref local_2_System_Single );
+        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_210.DrivenDelay( out local_2_System_Single );
         logic_uScriptAct_Delay_DrivenDelay_210 = test_0;
         if ( true == logic_uScriptAct_Delay_DrivenDelay_210 )
         {
@@ -97,7 +97,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_137_System_Single = (float) 0;
         bool local_138_System_Boolean = (bool) true;
         
-        logic_uScriptAct_Delay_uScriptAct_Delay_214.In( local_136_System_Single, ref local_137_System_Single, local_138_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_214.In( local_136_System_Single, out local_137_System_Single, local_138_System_Boolean );
         
         // Like delay 210, this only continues to Relay_In_152 once AfterDelay is true.
         logic_uScriptAct_Delay_DrivenDelay_214 = true;
@@ -116,7 +116,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_137_System_Single = (float) 0;
         bool local_138_System_Boolean = (bool) true;
         
-        logic_uScriptAct_Delay_uScriptAct_Delay_214.Stop( local_136_System_Single, ref local_137_System_Single, local_138_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_214.Stop( local_136_System_Single, out local_137_System_Single, local_138_System_Boolean );
         
         logic_uScriptAct_Delay_DrivenDelay_214 = true;
         {
@@ -134,7 +134,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_137_System_Single = (float) 0;
         bool local_138_System_Boolean = (bool) true;
         
-        logic_uScriptAct_Delay_uScriptAct_Delay_214.Remaining( local_136_System_Single, ref local_137_System_Single, local_138_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_214.Remaining( local_136_System_Single, out local_137_System_Single, local_138_System_Boolean );
         
         logic_uScriptAct_Delay_DrivenDelay_214 = true;
         {
@@ -151,7 +151,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_137_System_Single = (float) 0;
         
         // Per-frame tick for delay 214. The returned flag decides whether polling continues.
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_214.DrivenDelay( ref local_137_System_Single );
+        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_214.DrivenDelay( out local_137_System_Single );
         logic_uScriptAct_Delay_DrivenDelay_214 = test_0;
         if ( true == logic_uScriptAct_Delay_DrivenDelay_214 )
         {
@@ -176,7 +176,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         bool local_161_System_Boolean = (bool) false;
         
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_218.True( ref local_161_System_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_218.True( out local_161_System_Boolean );
         // BlockPrize and ExitSession are always set to the same value here, so one cannot be
         // changed without the other.
         local_BlockPrize_System_Boolean = (System.Boolean) local_161_System_Boolean;
@@ -194,7 +194,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         bool local_161_System_Boolean = (bool) false;
         
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_218.False( ref local_161_System_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_218.False( out local_161_System_Boolean );
         local_BlockPrize_System_Boolean = (System.Boolean) local_161_System_Boolean;
         local_ExitSession_System_Boolean = (System.Boolean) local_161_System_Boolean;
         {
@@ -243,7 +243,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_168_System_Single = (float) 0;
         bool local_169_System_Boolean = (bool) true;
         
-        logic_uScriptAct_Delay_uScriptAct_Delay_223.In( local_167_System_Single, ref local_168_System_Single, local_169_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_223.In( local_167_System_Single, out local_168_System_Single, local_169_System_Boolean );
         
         // Once this delay finishes, the GameCircle leaderboard is shown.
         logic_uScriptAct_Delay_DrivenDelay_223 = true;
@@ -262,7 +262,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_168_System_Single = (float) 0;
         bool local_169_System_Boolean = (bool) true;
         
-        logic_uScriptAct_Delay_uScriptAct_Delay_223.Stop( local_167_System_Single, ref local_168_System_Single, local_169_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_223.Stop( local_167_System_Single, out local_168_System_Single, local_169_System_Boolean );
         
         logic_uScriptAct_Delay_DrivenDelay_223 = true;
         {
@@ -280,7 +280,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_168_System_Single = (float) 0;
         bool local_169_System_Boolean = (bool) true;
         
-        logic_uScriptAct_Delay_uScriptAct_Delay_223.Remaining( local_167_System_Single, ref local_168_System_Single, local_169_System_Boolean );
+        logic_uScriptAct_Delay_uScriptAct_Delay_223.Remaining( local_167_System_Single, out local_168_System_Single, local_169_System_Boolean );
         
         logic_uScriptAct_Delay_DrivenDelay_223 = true;
         {
@@ -297,7 +297,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_168_System_Single = (float) 0;
         
         // Per-frame tick for delay 223. Polling stops when the node returns false.
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_223.DrivenDelay( ref local_168_System_Single );
+        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_223.DrivenDelay( out local_168_System_Single );
         logic_uScriptAct_Delay_DrivenDelay_223 = test_0;
         if ( true == logic_uScriptAct_Delay_DrivenDelay_223 )
         {
@@ -358,7 +358,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         bool local_186_System_Boolean = (bool) false;
         
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_228.True( ref local_186_System_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_228.True( out local_186_System_Boolean );
         local_Amazon_System_Boolean = (System.Boolean) local_186_System_Boolean;
         {
             bool test_2 = logic_uScriptAct_SetBool_uScriptAct_SetBool_228.Out;
@@ -373,7 +373,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         bool local_186_System_Boolean = (bool) false;
         
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_228.False( ref local_186_System_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_228.False( out local_186_System_Boolean );
         local_Amazon_System_Boolean = (System.Boolean) local_186_System_Boolean;
         {
             bool test_2 = logic_uScriptAct_SetBool_uScriptAct_SetBool_228.Out;
@@ -395,7 +395,7 @@ public partial class GameSummarySystem : uScriptLogic
          local_203_System_String = (string) local_230_System_String;
         // Reads a stored boolean under the key in local_230 from the "Default" collection. The
         // result is cached in local_232 for the comparison that follows.
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.In( local_203_System_String, local_204_System_String, (PersistentData.DataType)local_205_UnityEngine_PersistentData_DataType, local_206_System_Boolean, ref local_207_System_Boolean );
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.In( local_203_System_String, local_204_System_String, (PersistentData.DataType)local_205_UnityEngine_PersistentData_DataType, local_206_System_Boolean, out local_207_System_Boolean );
         local_232_System_Boolean = local_207_System_Boolean;
         {
             bool test_6 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.Out;
@@ -440,14 +440,14 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_230_System_String = (string) string.Empty;
         string local_236_System_String = (string) "Default";
-        PersistentData.DataType local_237_UnityEngine_PersistentData_DataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType local_237_UnityEngine_PersistentData_DataType = (PersistentData.DataType) PersistentData.DataType.Temporary;
         int local_238_System_Int32 = (int) 0;
         int local_239_System_Int32 = (int) 0;
         
          local_230_System_String = (string) local_237_System_String;
         // Reads the stored integer from the "Default" collection into GiftIndexStill, then
         // continues to Relay_In_29.
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_238.In( local_230_System_String, local_236_System_String, (PersistentData.DataType)local_237_UnityEngine_PersistentData_DataType, local_238_System_Int32, ref local_239_System_Int32 );
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_238.In( local_230_System_String, local_236_System_String, (PersistentData.DataType)local_237_UnityEngine_PersistentData_DataType, local_238_System_Int32, out local_239_System_Int32 );
         local_GiftIndexStill_System_Int32 = local_239_System_Int32;
         {
             bool test_6 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_238.Out;
@@ -462,14 +462,14 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_243_System_String = (string) string.Empty;
         string local_244_System_String = (string) "Default";
-        PersistentData.DataType local_245_UnityEngine_PersistentData_DataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType local_245_UnityEngine_PersistentData_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         int local_246_System_Int32 = (int) 0;
         int local_247_System_Int32 = (int) 0;
         
          local_243_System_String = (string) local_241_System_String;
         // Reads the stored integer from the "Default" collection into GiftIndexVid, then continues
         // to Relay_In_47.
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_240.In( local_243_System_String, local_244_System_String, (PersistentData.DataType)local_245_UnityEngine_PersistentData_DataType, local_246_System_Int32, ref local_247_System_Int32 );
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_240.In( local_243_System_String, local_244_System_String, (PersistentData.DataType)local_245_UnityEngine_PersistentData_DataType, local_246_System_Int32, out local_247_System_Int32 );
         local_GiftIndexVid_System_Int32 = local_247_System_Int32;
         {
             bool test_6 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_240.Out;
@@ -536,7 +536,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         string local_252_System_String = (string) string.Empty;
         string local_253_System_String = (string) string.Empty;
-        PersistentData.DataType local_254_UnityEngine_PersistentData_DataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType local_254_UnityEngine_PersistentData_DataType = (PersistentData.DataType) PersistentData.DataType.Temporary;
         bool local_255_System_Boolean = (bool) true;
         
          local_252_System_String = (string) local_249_System_String;
@@ -602,7 +602,7 @@ public partial class GameSummarySystem : uScriptLogic
         // Coins and PrizeCost are converted to floats before dividing, so the ratio keeps its
         // fraction instead of truncating to 0 or 1.
         local_272_System_Int32 = (System.Int32) local_Coins_System_Int32;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_255.In( local_272_System_Int32, ref local_274_System_Single );
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_255.In( local_272_System_Int32, out local_274_System_Single );
         local_CoinsFloat_System_Single = local_274_System_Single;
         {
             bool test_1 = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_255.Out;
@@ -619,7 +619,7 @@ public partial class GameSummarySystem : uScriptLogic
         float local_276_System_Single = (float) 0;
         
         local_271_System_Int32 = (System.Int32) local_PrizeCost_System_Int32;
-        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_257.In( local_271_System_Int32, ref local_276_System_Single );
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_257.In( local_271_System_Int32, out local_276_System_Single );
         local_CostFloat_System_Single = local_276_System_Single;
         {
             bool test_1 = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_257.Out;
@@ -642,7 +642,7 @@ public partial class GameSummarySystem : uScriptLogic
         // CoinNorm is the fraction of the prize already earned. For example, 30 coins against a
         // cost of 120 gives 0.25, and 150 coins against 120 gives 1.25. It is the end value of the
         // bar tween.
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_261.In( local_277_System_Single, local_278_System_Single, ref local_279_System_Single, ref local_280_System_Int32 );
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_261.In( local_277_System_Single, local_278_System_Single, out local_279_System_Single, out local_280_System_Int32 );
         local_CoinNorm_System_Single = local_279_System_Single;
         {
             bool test_2 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_261.Out;
@@ -669,7 +669,7 @@ public partial class GameSummarySystem : uScriptLogic
         // Tweens the bar fill from StartNorm to CoinNorm with 0.5 as the third argument; each
         // Started or Interpolating pulse writes CoinSliding to the slider, and Finished moves on
         // to the prize-button decision.
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Begin( local_282_System_Single, local_283_System_Single, local_284_System_Single, (uScript_Lerper.LoopType)local_285_uScript_Lerper_LoopType, local_286_System_Single, (System.Boolean)local_287_pb_ExponentialEaseType___local_LinearEaseType___local, (System.Int32)local_288_UnityEngine_AnimationCurve, ref local_289_System_Single );
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Begin( local_282_System_Single, local_283_System_Single, local_284_System_Single, (uScript_Lerper.LoopType)local_285_uScript_Lerper_LoopType, local_286_System_Single, (System.Boolean)local_287_pb_ExponentialEaseType___local_LinearEaseType___local, (System.Int32)local_288_UnityEngine_AnimationCurve, out local_289_System_Single );
         
         // Setting the driven flag makes the per-frame driver keep calling Relay_Driven_266 until
         // the tween reports it is no longer driven.
@@ -705,7 +705,7 @@ public partial class GameSummarySystem : uScriptLogic
         
         local_282_System_Single = (float) local_StartNorm_System_Single;
         local_283_System_Single = (float) local_CoinNorm_System_Single;
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Stop( local_282_System_Single, local_283_System_Single, local_284_System_Single, (uScript_Lerper.LoopType)local_285_uScript_Lerper_LoopType, local_286_System_Single, (System.Boolean)local_287_pb_ExponentialEaseType___local_LinearEaseType___local, (System.Int32)local_288_UnityEngine_AnimationCurve, ref local_289_System_Single );
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Stop( local_282_System_Single, local_283_System_Single, local_284_System_Single, (uScript_Lerper.LoopType)local_285_uScript_Lerper_LoopType, local_286_System_Single, (System.Boolean)local_287_pb_ExponentialEaseType___local_LinearEaseType___local, (System.Int32)local_288_UnityEngine_AnimationCurve, out local_289_System_Single );
         
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_266 = true;
         local_CoinSliding_System_Single = local_289_System_Single;
@@ -739,7 +739,7 @@ public partial class GameSummarySystem : uScriptLogic
         
         local_282_System_Single = (float) local_StartNorm_System_Single;
         local_283_System_Single = (float) local_CoinNorm_System_Single;
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Resume( local_282_System_Single, local_283_System_Single, local_284_System_Single, (uScript_Lerper.LoopType)local_285_uScript_Lerper_LoopType, local_286_System_Single, (System.Boolean)local_287_pb_ExponentialEaseType___local_LinearEaseType___local, (System.Int32)local_288_UnityEngine_AnimationCurve, ref local_289_System_Single );
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Resume( local_282_System_Single, local_283_System_Single, local_284_System_Single, (uScript_Lerper.LoopType)local_285_uScript_Lerper_LoopType, local_286_System_Single, (System.Boolean)local_287_pb_ExponentialEaseType___local_LinearEaseType___local, (System.Int32)local_288_UnityEngine_AnimationCurve, out local_289_System_Single );
         
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_266 = true;
         local_CoinSliding_System_Single = local_289_System_Single;
@@ -766,7 +766,7 @@ public partial class GameSummarySystem : uScriptLogic
         
         // Per-frame tick. The tween's return value becomes the driven flag, so a false result
         // stops further ticks, and CoinSliding is only updated while it is still true.
-        bool test_0 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Driven( ref local_289_System_Single );
+        bool test_0 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_266.Driven( out local_289_System_Single );
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_266 = test_0;
         if ( true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_266 )
         {
@@ -1063,7 +1063,7 @@ public partial class GameSummarySystem : uScriptLogic
         local_339_System_String_array[ index++ ] = (System.String) local_280_System_String;
         // The lookup is given one key, local_280. The localized text becomes FreeTxt, which the
         // FreeGiftInLabel label displays later.
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_282.In( local_339_System_String_array, ref local_340_System_String, ref local_341_System_String_array );
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_282.In( local_339_System_String_array, out local_340_System_String, out local_341_System_String_array );
         local_FreeTxt_System_String = local_340_System_String;
         {
             bool test_2 = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_282.Out;
@@ -1160,7 +1160,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         bool local_365_System_Boolean = (bool) false;
         
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_294.True( ref local_365_System_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_294.True( out local_365_System_Boolean );
         local_AffordPrize_System_Boolean = (System.Boolean) local_365_System_Boolean;
         {
             bool test_2 = logic_uScriptAct_SetBool_uScriptAct_SetBool_294.Out;
@@ -1177,7 +1177,7 @@ public partial class GameSummarySystem : uScriptLogic
     {
         bool local_367_System_Boolean = (bool) false;
         
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_294.False( ref local_367_System_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_294.False( out local_367_System_Boolean );
         local_AffordPrize_System_Boolean = (System.Boolean) local_367_System_Boolean;
         {
             bool test_2 = logic_uScriptAct_SetBool_uScriptAct_SetBool_294.Out;

@@ -1,5 +1,3 @@
-using uScript;
-using uScriptAct;
 using System;
 using UnityEngine;
 using UnityEngine.Networking;

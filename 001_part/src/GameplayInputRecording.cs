@@ -3,7 +3,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-using uScriptCode;
 using UnityEngine.Networking;
 
 [FriendlyNameAttribute("Gameplay Input Recording","")]

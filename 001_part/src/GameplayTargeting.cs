@@ -1049,7 +1049,7 @@ public class GameplayTargeting : uScriptLogic {
                 }
             }
             System.Int32 uScriptAct_GetIndexInListGameObject_Index_D_55 = (System.Int32)local_58_System_Int32;
-            logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_55.In(uScriptAct_GetIndexInListGameObject_Element_D_55, out uScriptAct_GetIndexInListGameObject_List_D_55, out uScriptAct_GetIndexInListGameObject_Index_D_55);
+            logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_55.In(uScriptAct_GetIndexInListGameObject_Element_D_55, ref uScriptAct_GetIndexInListGameObject_List_D_55, out uScriptAct_GetIndexInListGameObject_Index_D_55);
             NodeList = uScriptAct_GetIndexInListGameObject_List_D_55;
             local_58_System_Int32 = uScriptAct_GetIndexInListGameObject_Index_D_55;
         }
@@ -1217,7 +1217,7 @@ public class GameplayTargeting : uScriptLogic {
                 }
             }
             System.Int32 uScriptAct_RemoveFromListGameObject_Count_I_74 = (System.Int32)local_NodeCount_System_Int32;
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_74.RemoveFromList(uScriptAct_RemoveFromListGameObject_Item_D_74, uScriptAct_RemoveFromListGameObject_Index_I_74, out uScriptAct_RemoveFromListGameObject_List_D_74, out uScriptAct_RemoveFromListGameObject_Count_I_74);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_74.RemoveFromList(uScriptAct_RemoveFromListGameObject_Item_D_74, uScriptAct_RemoveFromListGameObject_Index_I_74, ref uScriptAct_RemoveFromListGameObject_List_D_74, out uScriptAct_RemoveFromListGameObject_Count_I_74);
             NodeList = uScriptAct_RemoveFromListGameObject_List_D_74;
             local_NodeCount_System_Int32 = uScriptAct_RemoveFromListGameObject_Count_I_74;
         }
@@ -1256,7 +1256,7 @@ public class GameplayTargeting : uScriptLogic {
                 }
             }
             System.Int32 uScriptAct_RemoveFromListGameObject_Count_I_74 = (System.Int32)local_NodeCount_System_Int32;
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_74.RemoveFromEnd(uScriptAct_RemoveFromListGameObject_Item_D_74, uScriptAct_RemoveFromListGameObject_Index_I_74, out uScriptAct_RemoveFromListGameObject_List_D_74, out uScriptAct_RemoveFromListGameObject_Count_I_74);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_74.RemoveFromEnd(uScriptAct_RemoveFromListGameObject_Item_D_74, uScriptAct_RemoveFromListGameObject_Index_I_74, ref uScriptAct_RemoveFromListGameObject_List_D_74, out uScriptAct_RemoveFromListGameObject_Count_I_74);
             NodeList = uScriptAct_RemoveFromListGameObject_List_D_74;
             local_NodeCount_System_Int32 = uScriptAct_RemoveFromListGameObject_Count_I_74;
         }
@@ -1295,7 +1295,7 @@ public class GameplayTargeting : uScriptLogic {
                 }
             }
             System.Int32 uScriptAct_RemoveFromListGameObject_Count_I_74 = (System.Int32)local_NodeCount_System_Int32;
-            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_74.RemoveAtIndex(uScriptAct_RemoveFromListGameObject_Item_D_74, uScriptAct_RemoveFromListGameObject_Index_I_74, out uScriptAct_RemoveFromListGameObject_List_D_74, out uScriptAct_RemoveFromListGameObject_Count_I_74);
+            logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_74.RemoveAtIndex(uScriptAct_RemoveFromListGameObject_Item_D_74, uScriptAct_RemoveFromListGameObject_Index_I_74, ref uScriptAct_RemoveFromListGameObject_List_D_74, out uScriptAct_RemoveFromListGameObject_Count_I_74);
             NodeList = uScriptAct_RemoveFromListGameObject_List_D_74;
             local_NodeCount_System_Int32 = uScriptAct_RemoveFromListGameObject_Count_I_74;
         }
@@ -1334,7 +1334,7 @@ public class GameplayTargeting : uScriptLogic {
                 }
             }
             System.Int32 uScriptAct_AddToListGameObject_Count_I_78 = (System.Int32)local_NodeCount_System_Int32;
-            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_78.AddToEnd(uScriptAct_AddToListGameObject_Item_D_78, uScriptAct_AddToListGameObject_Index_I_78, out uScriptAct_AddToListGameObject_List_D_78, out uScriptAct_AddToListGameObject_Count_I_78);
+            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_78.AddToEnd(uScriptAct_AddToListGameObject_Item_D_78, uScriptAct_AddToListGameObject_Index_I_78, ref uScriptAct_AddToListGameObject_List_D_78, out uScriptAct_AddToListGameObject_Count_I_78);
             NodeList = uScriptAct_AddToListGameObject_List_D_78;
             local_NodeCount_System_Int32 = uScriptAct_AddToListGameObject_Count_I_78;
         }
@@ -1373,7 +1373,7 @@ public class GameplayTargeting : uScriptLogic {
                 }
             }
             System.Int32 uScriptAct_AddToListGameObject_Count_I_78 = (System.Int32)local_NodeCount_System_Int32;
-            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_78.AddAtIndex(uScriptAct_AddToListGameObject_Item_D_78, uScriptAct_AddToListGameObject_Index_I_78, out uScriptAct_AddToListGameObject_List_D_78, out uScriptAct_AddToListGameObject_Count_I_78);
+            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_78.AddAtIndex(uScriptAct_AddToListGameObject_Item_D_78, uScriptAct_AddToListGameObject_Index_I_78, ref uScriptAct_AddToListGameObject_List_D_78, out uScriptAct_AddToListGameObject_Count_I_78);
             NodeList = uScriptAct_AddToListGameObject_List_D_78;
             local_NodeCount_System_Int32 = uScriptAct_AddToListGameObject_Count_I_78;
         }

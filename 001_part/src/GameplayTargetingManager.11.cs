@@ -21,7 +21,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 		uScriptAct_SetGameObject_target_405 = local_EventObj_UnityEngine_GameObject;
 		// The event's data object becomes the targeting node. The refresh signal is sent only when
 		// SetGameObject reports Out.
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_405.In(uScriptAct_SetGameObject_target_405, ref uScriptAct_SetGameObject_Value_405);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_405.In(uScriptAct_SetGameObject_target_405, out uScriptAct_SetGameObject_Value_405);
 		local_TargetingNode_UnityEngine_GameObject = uScriptAct_SetGameObject_Value_405;
 		if ( local_TargetingNode_UnityEngine_GameObject_previous != local_TargetingNode_UnityEngine_GameObject || !m_RegisteredForEvents )
 		{
@@ -288,7 +288,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 			local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
 		}
 		uScriptAct_SetGameObject_target_459 = local_SignalObj_UnityEngine_GameObject;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_459.In(uScriptAct_SetGameObject_target_459, ref uScriptAct_SetGameObject_Value_459);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_459.In(uScriptAct_SetGameObject_target_459, out uScriptAct_SetGameObject_Value_459);
 		TargetableEventRoot = uScriptAct_SetGameObject_Value_459;
 		if ( TargetableEventRoot_previous != TargetableEventRoot || !m_RegisteredForEvents )
 		{
@@ -334,7 +334,7 @@ public partial class GameplayTargetingManager : uScriptLogic
 			local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
 		}
 		uScriptAct_SetGameObject_target_462 = local_SignalObj_UnityEngine_GameObject;
-		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_462.In(uScriptAct_SetGameObject_target_462, ref uScriptAct_SetGameObject_Value_462);
+		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_462.In(uScriptAct_SetGameObject_target_462, out uScriptAct_SetGameObject_Value_462);
 		TargetingEventRoot = uScriptAct_SetGameObject_Value_462;
 		// When not registered for events, this block runs even if the root is unchanged. That is
 		// safe only because the unsubscribe below precedes the subscribe.

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Gameplay Targeting Manager", "")]
 public partial class GameplayTargetingManager : uScriptLogic
 {
 /// <summary>
@@ -513,7 +510,7 @@ owner_Connection_6 = parentGameObject;
 		// The list goes in by ref and may come back as a different array. That is why
 		// TargetingList1 is reassigned from the working array afterwards rather than assumed to be
 		// edited in place.
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_ObjectToRemove_18, out logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_List_18, out logic_uScriptAct_RemoveFromListGameObject_Count_18);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromList(logic_uScriptAct_RemoveFromListGameObject_ObjectToRemove_18, logic_uScriptAct_RemoveFromListGameObject_Index_18, ref logic_uScriptAct_RemoveFromListGameObject_List_18, out logic_uScriptAct_RemoveFromListGameObject_Count_18);
 		
 		// TargetingList1 and local_TargetingCount1_System_Int32 are both written from the same
 		// RemoveFromList call. Keep them together so the stored count always matches the stored

@@ -45,7 +45,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetingCount1  = (int)0;
                 
-                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromEnd( Targeter, ListIndex, ref arr_TargetingList1, ref TargetingCount1 );
+                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveFromEnd( Targeter, ListIndex, ref arr_TargetingList1, out TargetingCount1 );
                 // The action returns its result through the ref array, and that array replaces the
                 // field. Skipping this reassignment would make the removal invisible to every
                 // later read of TargetingList1.
@@ -95,7 +95,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetingCount1  = (int)0;
                 
-                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveAtIndex( Targeter, ListIndex, ref arr_TargetingList1, ref TargetingCount1 );
+                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_18.RemoveAtIndex( Targeter, ListIndex, ref arr_TargetingList1, out TargetingCount1 );
                 // The list field must take the array returned through ref, or the removal is lost.
                 TargetingList1 = arr_TargetingList1;
                 local_TargetingCount1_System_Int32 = TargetingCount1;
@@ -139,7 +139,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetingCount1  = (int)0;
                 
-                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd( Targeter, ListIndex, ref arr_TargetingList1, ref TargetingCount1 );
+                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddToEnd( Targeter, ListIndex, ref arr_TargetingList1, out TargetingCount1 );
                 // The list field is replaced by the array returned through ref, so the new entry
                 // is only seen after this assignment.
                 TargetingList1 = arr_TargetingList1;
@@ -185,7 +185,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetingCount1  = (int)0;
                 
-                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex( Targeter, ListIndex, ref arr_TargetingList1, ref TargetingCount1 );
+                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_21.AddAtIndex( Targeter, ListIndex, ref arr_TargetingList1, out TargetingCount1 );
                 TargetingList1 = arr_TargetingList1;
                 local_TargetingCount1_System_Int32 = TargetingCount1;
                 
@@ -233,7 +233,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetableCount  = (int)0;
                 
-                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddToEnd( Targeter, ListIndex, ref arr_TargetableList, ref TargetableCount );
+                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddToEnd( Targeter, ListIndex, ref arr_TargetableList, out TargetableCount );
                 // TargetableList is replaced by the returned array, so later reads see the
                 // addition.
                 TargetableList = arr_TargetableList;
@@ -279,7 +279,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetableCount  = (int)0;
                 
-                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddAtIndex( Targeter, ListIndex, ref arr_TargetableList, ref TargetableCount );
+                logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_26.AddAtIndex( Targeter, ListIndex, ref arr_TargetableList, out TargetableCount );
                 TargetableList = arr_TargetableList;
                 local_TargetableCount_System_Int32 = TargetableCount;
                 
@@ -322,7 +322,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetableCount  = (int)0;
                 
-                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromList( Targeter, ListIndex, ref arr_TargetableList, ref TargetableCount );
+                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromList( Targeter, ListIndex, ref arr_TargetableList, out TargetableCount );
                 // The field takes the returned array; without this step the object stays listed as
                 // targetable.
                 TargetableList = arr_TargetableList;
@@ -366,7 +366,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetableCount  = (int)0;
                 
-                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromEnd( Targeter, ListIndex, ref arr_TargetableList, ref TargetableCount );
+                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveFromEnd( Targeter, ListIndex, ref arr_TargetableList, out TargetableCount );
                 // The field takes the returned array, so the removal from the end is kept.
                 TargetableList = arr_TargetableList;
                 local_TargetableCount_System_Int32 = TargetableCount;
@@ -411,7 +411,7 @@ public partial class GameplayTargetingManager : uScriptLogic
                 
                 System.Int32 TargetableCount  = (int)0;
                 
-                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveAtIndex( Targeter, ListIndex, ref arr_TargetableList, ref TargetableCount );
+                logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_30.RemoveAtIndex( Targeter, ListIndex, ref arr_TargetableList, out TargetableCount );
                 // The list field is reassigned from the ref result, and the cached count follows
                 // it on the next line.
                 TargetableList = arr_TargetableList;
@@ -430,7 +430,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             System.Int32 Int = (int)0;
             System.Int32 AsInt = (int)0;
             
-            logic_uScriptAct_SetInt_uScriptAct_SetInt_34.In( Int, ref AsInt );
+            logic_uScriptAct_SetInt_uScriptAct_SetInt_34.In( Int, out AsInt );
             // Both indices are reset together so the two cycles start in step. Relay_In_1 runs
             // only after the reset has finished.
             local_TargetingIndex1_System_Int32 = AsInt;
@@ -457,7 +457,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             // The divisor is the cached count, which is zero for an empty list. Relay_In_38
             // reaches this method only when the count is greater than zero.
             Divisor = local_TargetingCount1_System_Int32;
-            logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_36.In( Dividend, Divisor, ref Remainder );
+            logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_36.In( Dividend, Divisor, out Remainder );
             // This wraps the index back into range. For example, index 3 with count 3 gives 0, and
             // index 4 with count 3 gives 1. So after Relay_In_37 steps past the last entry, the
             // cycle returns to the first.
@@ -482,7 +482,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             System.Int32 IntVariable2 = (int)0;
             
             IntVariable0 = local_TargetingIndex1_System_Int32;
-            logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_37.In( IntVariable0, IntVariable1, ref IntVariable2 );
+            logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_37.In( IntVariable0, IntVariable1, out IntVariable2 );
             // Only the index is advanced here, and no output fires afterwards. The value can
             // exceed the count until Relay_In_36 wraps it.
             local_TargetingIndex1_System_Int32 = IntVariable2;
@@ -538,7 +538,7 @@ public partial class GameplayTargetingManager : uScriptLogic
              }
             // Index is passed along to First, which takes it as an argument.
             Index = local_TargetingIndex1_System_Int32;
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.First( Collection, Index, ref Result );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.First( Collection, Index, out Result );
             // The result replaces the current targeter before the change check, so the previous
             // field always ends up equal to it.
             local_Targeter_UnityEngine_GameObject = Result;
@@ -582,7 +582,7 @@ public partial class GameplayTargetingManager : uScriptLogic
              }
             // Index is passed along to Last, which takes it as an argument.
             Index = local_TargetingIndex1_System_Int32;
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Last( Collection, Index, ref Result );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Last( Collection, Index, out Result );
             local_Targeter_UnityEngine_GameObject = Result;
             if (((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject_previous) != (UnityEngine.Object)(local_Targeter_UnityEngine_GameObject))  || (false == m_RegisteredForEvents))
             {
@@ -621,7 +621,7 @@ public partial class GameplayTargetingManager : uScriptLogic
              }
             // Index is passed along to Random, which takes it as an argument.
             Index = local_TargetingIndex1_System_Int32;
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Random( Collection, Index, ref Result );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.Random( Collection, Index, out Result );
             local_Targeter_UnityEngine_GameObject = Result;
             if (((UnityEngine.Object)(local_Targeter_UnityEngine_GameObject_previous) != (UnityEngine.Object)(local_Targeter_UnityEngine_GameObject))  || (false == m_RegisteredForEvents))
             {
@@ -663,7 +663,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             // This is the wrapped index from Relay_In_36, so it lies in the range 0 to count minus
             // 1 when reached through that path.
             Index = local_TargetingIndex1_System_Int32;
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.AtIndex( Collection, Index, ref Result );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_41.AtIndex( Collection, Index, out Result );
             // A lookup that yields no object still overwrites the current targeter, so later steps
             // may see null.
             local_Targeter_UnityEngine_GameObject = Result;
@@ -719,7 +719,7 @@ public partial class GameplayTargetingManager : uScriptLogic
             
             {
                 Prefab_Name = local_49_System_String;
-                logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_50.In( Prefab_Name, Position, ref InstantiatedObject );
+                logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_50.In( Prefab_Name, Position, out InstantiatedObject );
                 // The new instance replaces the line-of-sight iterator reference. The block below
                 // moves the loop handlers from the old object to this one.
                 local_LineOfSightIterator_UnityEngine_GameObject = InstantiatedObject;

@@ -5,9 +5,6 @@ using Object = UnityEngine.Object;
 using Random = System.Random;
 using Uni = UnityEngine;
 
-[FriendlyName("Gameplay Targeting Manager", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class GameplayTargetingManager : uScriptLogic
 {
     

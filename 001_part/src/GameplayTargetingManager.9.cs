@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 
-[FriendlyName("Gameplay Targeting Manager", "")]
-[NodePath("Graphs")]
 
-[Serializable]
 public partial class GameplayTargetingManager : uScriptLogic
 {
     

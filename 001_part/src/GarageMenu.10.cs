@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Garage Menu", "")]
 public partial class GarageMenu : uScriptLogic
 {
     void Relay_TurnOff_132()
@@ -61,7 +58,7 @@ public partial class GarageMenu : uScriptLogic
 
         // Writes the set value into InFocus before checking SetFalse. Relay_TurnOff_129 therefore
         // runs with the flag already updated.
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_138.True(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_138.True(out value);
         local_InFocus_System_Boolean = value;
         bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_138.SetFalse;
         if (test_1 == true)
@@ -74,7 +71,7 @@ public partial class GarageMenu : uScriptLogic
     {
         System.Boolean value = false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_138.False(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_138.False(out value);
         local_InFocus_System_Boolean = value;
         bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_138.SetFalse;
         if (test_1 == true)
@@ -179,7 +176,7 @@ public partial class GarageMenu : uScriptLogic
     {
         System.Boolean value = false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_147.True(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_147.True(out value);
         local_InFocus_System_Boolean = value;
     }
 
@@ -187,7 +184,7 @@ public partial class GarageMenu : uScriptLogic
     {
         System.Boolean value = false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_147.False(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_147.False(out value);
         local_InFocus_System_Boolean = value;
     }
 
@@ -229,7 +226,7 @@ public partial class GarageMenu : uScriptLogic
         System.Boolean test_3 = (bool)false;
         System.String test_4 = System.String.Empty;
         // Every input is the empty default, so Title is reset to an empty string.
-        logic_uScriptAct_SetString_uScriptAct_SetString_154.In(test_0, test_1, test_2, test_3, ref test_4);
+        logic_uScriptAct_SetString_uScriptAct_SetString_154.In(test_0, test_1, test_2, test_3, out test_4);
         local_Title_System_String = test_4;
     }
 
@@ -276,7 +273,7 @@ public partial class GarageMenu : uScriptLogic
         // local variable on self is initialized from via set value node.
         test_0 = local_Data_System_String;
         
-        logic_uScriptAct_SetString_uScriptAct_SetString_161.In(test_0, test_1, test_2, test_3, ref test_4);
+        logic_uScriptAct_SetString_uScriptAct_SetString_161.In(test_0, test_1, test_2, test_3, out test_4);
         local_CurrentFileName_System_String = test_4;
         // Branching on IsUserFile happens only after the file name is stored, so either branch
         // sees the new name.
@@ -311,7 +308,7 @@ public partial class GarageMenu : uScriptLogic
     {
         System.Boolean value = false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.True(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.True(out value);
         // IsUserFile is stored first, and then 298 continues with the updated flag. True and False
         // both lead to 298.
         local_IsUserFile_System_Boolean = value;
@@ -326,7 +323,7 @@ public partial class GarageMenu : uScriptLogic
     {
         System.Boolean value = false;
 
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.False(ref value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_168.False(out value);
         local_IsUserFile_System_Boolean = value;
         bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_168.Out;
         if (test_1 == true)

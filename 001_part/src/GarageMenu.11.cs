@@ -48,7 +48,7 @@ public partial class GarageMenu : uScriptLogic
         
         local_239_System_String = local_240_System_String;
         local_242_System_String = local_CurrentFileName_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_238.In(local_239_System_String, local_242_System_String, out local_250_PersistentData_DataType, out local_253_System_String, out local_256_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_238.In(local_239_System_String, local_242_System_String, local_250_PersistentData_DataType, local_253_System_String, out local_256_System_String);
         // The label text comes from this value. Relay_In_230 and the later label update rely on it
         // being read first.
         local_FileName_System_String = local_256_System_String;
@@ -445,7 +445,7 @@ public partial class GarageMenu : uScriptLogic
         local_276_System_String = local_BaseModel_System_String;
         // Only the string output is used. The three flag outputs are read into locals and then
         // ignored.
-        logic_uScriptAct_SetString_uScriptAct_SetString_274.In(local_276_System_String, out local_278_System_Boolean, out local_279_System_Boolean, out local_280_System_Boolean, out local_281_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_274.In(local_276_System_String, local_278_System_Boolean, local_279_System_Boolean, local_280_System_Boolean, out local_281_System_String);
         // This overwrites the current file name for everything after it. Later persistent-data
         // reads and writes then use the base model's name, not the one used before this step.
         local_CurrentFileName_System_String = local_281_System_String;
@@ -470,7 +470,7 @@ public partial class GarageMenu : uScriptLogic
         // The base model is looked up under the current file name. It must be read before the
         // comparison in Relay_In_278 uses it.
         local_286_System_String = local_CurrentFileName_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_277.In(local_283_System_String, local_286_System_String, out local_287_PersistentData_DataType, out local_290_System_String, out local_291_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_277.In(local_283_System_String, local_286_System_String, local_287_PersistentData_DataType, local_290_System_String, out local_291_System_String);
         local_BaseModel_System_String = local_291_System_String;
         if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_277.Out)
         {
@@ -514,7 +514,7 @@ public partial class GarageMenu : uScriptLogic
         
         local_300_System_String = local_Variant_System_String;
         // Works like Relay_In_274, but copies the variant instead of the base model.
-        logic_uScriptAct_SetString_uScriptAct_SetString_284.In(local_300_System_String, out local_302_System_Boolean, out local_303_System_Boolean, out local_304_System_Boolean, out local_305_System_String);
+        logic_uScriptAct_SetString_uScriptAct_SetString_284.In(local_300_System_String, local_302_System_Boolean, local_303_System_Boolean, local_304_System_Boolean, out local_305_System_String);
         // From here on the variant is the current file name. The signal that follows runs with
         // that name.
         local_CurrentFileName_System_String = local_305_System_String;
@@ -559,7 +559,7 @@ public partial class GarageMenu : uScriptLogic
         
         local_295_System_String = local_SelectedVariant_System_String;
         local_296_System_String = local_CurrentFileName_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_288.In(local_295_System_String, local_296_System_String, out local_297_PersistentData_DataType, out local_298_System_String, out local_299_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_288.In(local_295_System_String, local_296_System_String, local_297_PersistentData_DataType, local_298_System_String, out local_299_System_String);
         // The variant is read from the entry named by the current file name. That name must
         // already be set before this step runs.
         local_Variant_System_String = local_299_System_String;

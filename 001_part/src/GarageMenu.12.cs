@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
-[NodePath("Graphs")]
-[FriendlyName("Garage Menu","")]
 
-[System.Serializable]
 public partial class GarageMenu : uScriptLogic
 {
 
@@ -222,7 +219,7 @@ public partial class GarageMenu : uScriptLogic
 
         string Filename = string.Empty;
         string Key = string.Empty;
-        PersistentData.DataType Type = PersistentData.DataType.String;
+        PersistentData.DataType Type = PersistentData.DataType.Persistent;
         string DefaultValue = string.Empty;
         string Value = string.Empty;
 
@@ -255,7 +252,7 @@ public partial class GarageMenu : uScriptLogic
         string OutputValue = string.Empty;
 
         InputValue = local_Variant_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_327.In(InputValue, out Out, out In, Toggle, out OutputValue);
+		logic_uScriptAct_SetString_uScriptAct_SetString_327.In(InputValue, Out, In, Toggle, out OutputValue);
         local_CurrentFileName_System_String = OutputValue;
         {
             bool test = logic_uScriptAct_SetString_uScriptAct_SetString_327.Out;
@@ -539,9 +536,9 @@ public partial class GarageMenu : uScriptLogic
 
         string Filename = string.Empty;
         string Key = string.Empty;
-        // The lookup uses the UnityString storage type, unlike the plain String type used for the
+        // The lookup uses the Temporary storage type, unlike the Persistent type used for the
         // variant lookup.
-        PersistentData.DataType Type = PersistentData.DataType.UnityString;
+        PersistentData.DataType Type = PersistentData.DataType.Temporary;
         string DefaultValue = string.Empty;
         string Value = string.Empty;
 
@@ -597,7 +594,7 @@ public partial class GarageMenu : uScriptLogic
 
         string Filename = string.Empty;
         string Key = string.Empty;
-        PersistentData.DataType Type = PersistentData.DataType.UnityBool;
+        PersistentData.DataType Type = PersistentData.DataType.Persistent;
         // With a default of false, any model that has no ownership entry is treated as not
         // purchased.
         bool DefaultValue = false;
@@ -628,7 +625,7 @@ public partial class GarageMenu : uScriptLogic
         string OutputValue = string.Empty;
 
         InputValue = local_CurrentFileName_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_368.In(InputValue, out Out, out In, Toggle, out OutputValue);
+		logic_uScriptAct_SetString_uScriptAct_SetString_368.In(InputValue, Out, In, Toggle, out OutputValue);
         local_OwnKey_System_String = OutputValue;
         {
             bool test = logic_uScriptAct_SetString_uScriptAct_SetString_368.Out;
@@ -651,7 +648,7 @@ public partial class GarageMenu : uScriptLogic
         string OutputValue = string.Empty;
 
         InputValue = local_BaseModel_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_369.In(InputValue, out Out, out In, Toggle, out OutputValue);
+		logic_uScriptAct_SetString_uScriptAct_SetString_369.In(InputValue, Out, In, Toggle, out OutputValue);
         local_OwnKey_System_String = OutputValue;
         {
             bool test = logic_uScriptAct_SetString_uScriptAct_SetString_369.Out;
@@ -669,7 +666,7 @@ public partial class GarageMenu : uScriptLogic
 
         string Filename = string.Empty;
         string Key = string.Empty;
-        PersistentData.DataType Type = PersistentData.DataType.UnityString;
+        PersistentData.DataType Type = PersistentData.DataType.Temporary;
         string DefaultValue = string.Empty;
         string Value = string.Empty;
 
@@ -727,7 +724,7 @@ public partial class GarageMenu : uScriptLogic
         string OutputValue = string.Empty;
 
         InputValue = local_CurrentFileName_System_String;
-		logic_uScriptAct_SetString_uScriptAct_SetString_384.In(InputValue, out Out, out In, Toggle, out OutputValue);
+		logic_uScriptAct_SetString_uScriptAct_SetString_384.In(InputValue, Out, In, Toggle, out OutputValue);
         local_FileName_System_String = OutputValue;
         {
             bool test = logic_uScriptAct_SetString_uScriptAct_SetString_384.Out;
@@ -852,7 +849,7 @@ public partial class GarageMenu : uScriptLogic
 
         string Filename = string.Empty;
         string Key = string.Empty;
-        PersistentData.DataType Type = PersistentData.DataType.UnityInt;
+        PersistentData.DataType Type = PersistentData.DataType.Temporary;
         // A missing entry reads as 0 current weapons.
         int DefaultValue = 0;
         int Value = 0;

@@ -710,7 +710,7 @@ public partial class GarageMenu : uScriptLogic {
         System.String x = string.Empty;
         System.String y = string.Empty;
         d = local_ProductId_System_String;
-        logic_uScriptAct_SK_GetProductData_uScriptAct_SK_GetProductData_35.In(d, ref e, ref g, ref o, ref x, ref y);
+        logic_uScriptAct_SK_GetProductData_uScriptAct_SK_GetProductData_35.In(d, out e, out g, out o, out x, out y);
         local_Title_System_String = e;
         local_Desc_System_String = g;
         // The price comes from the fourth output, not the third, so keep this argument order
@@ -763,7 +763,7 @@ public partial class GarageMenu : uScriptLogic {
     /// </summary>
     void Relay_In_44() {
         UnityEngine.RuntimePlatform d = UnityEngine.RuntimePlatform.OSXEditor;
-        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_44.In(ref d);
+        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_44.In(out d);
         local_Platform_UnityEngine_RuntimePlatform = d;
         bool e = logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_44.Out;
         if (e) {
@@ -782,7 +782,7 @@ public partial class GarageMenu : uScriptLogic {
         bool g = false;
         bool o = false;
         System.String x = string.Empty;
-        logic_uScriptAct_SetString_uScriptAct_SetString_49.In(d, e, g, o, ref x);
+        logic_uScriptAct_SetString_uScriptAct_SetString_49.In(d, e, g, o, out x);
         local_CurrentFileName_System_String = x;
         local_Title_System_String = x;
         local_ProductId_System_String = x;

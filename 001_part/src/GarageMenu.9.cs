@@ -1,5 +1,4 @@
 using System;
-using ContentServices;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
@@ -54,7 +53,7 @@ public partial class GarageMenu : uScriptLogic
 	{
 		// The product id is read under local_OwnKey with a default of "". A missing entry
 		// therefore yields an empty id, which the checks on ProductId treat as no product.
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.In( local_57_System_String, local_OwnKey_System_String, PersistentData.DataType.STRING, "",out local_ProductId_System_String );
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.In( local_57_System_String, local_OwnKey_System_String, PersistentData.DataType.Persistent, "",out local_ProductId_System_String );
 		if ( ( logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.Out == true ) )
 		{
 			Relay_In_44();

@@ -380,7 +380,7 @@ public class GarageUpgrade : uScriptLogic
       PersistentData.DataType local_DataType_UnityEngine_PersistentData_DataType_in_3 = (PersistentData.DataType) 0;
       System.String local_S_Key_System_String_in_4 = string.Empty;
       System.String local_Result_System_String_out_5 = string.Empty;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_0.In(local_Key_System_String_in_1, local_Value_System_String_in_2, local_DataType_UnityEngine_PersistentData_DataType_in_3, local_S_Key_System_String_in_4, ref local_Result_System_String_out_5);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_0.In(local_Key_System_String_in_1, local_Value_System_String_in_2, local_DataType_UnityEngine_PersistentData_DataType_in_3, local_S_Key_System_String_in_4, out local_Result_System_String_out_5);
       local_FileName_System_String = local_Result_System_String_out_5;
       
       
@@ -428,7 +428,7 @@ public class GarageUpgrade : uScriptLogic
       PersistentData.DataType local_DataType_UnityEngine_PersistentData_DataType_in_14 = (PersistentData.DataType) 1;
       System.String local_S_Key_System_String_in_15 = string.Empty;
       System.String local_Result_System_String_out_16 = string.Empty;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_Key_System_String_in_12, local_Value_System_String_in_13, local_DataType_UnityEngine_PersistentData_DataType_in_14, local_S_Key_System_String_in_15, ref local_Result_System_String_out_16);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_Key_System_String_in_12, local_Value_System_String_in_13, local_DataType_UnityEngine_PersistentData_DataType_in_14, local_S_Key_System_String_in_15, out local_Result_System_String_out_16);
       local_CurrentFileName_System_String = local_Result_System_String_out_16;
       
       
@@ -530,7 +530,7 @@ public class GarageUpgrade : uScriptLogic
       PersistentData.DataType local_DataType_UnityEngine_PersistentData_DataType_in_20 = (PersistentData.DataType) 1;
       System.Boolean local_S_Key_System_Boolean_in_21 = new System.Boolean();
       System.Boolean local_Result_System_Boolean_out_22 = new System.Boolean();
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_21.In(local_Key_System_String_in_18, local_Value_System_String_in_19, local_DataType_UnityEngine_PersistentData_DataType_in_20, local_S_Key_System_Boolean_in_21, ref local_Result_System_Boolean_out_22);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_21.In(local_Key_System_String_in_18, local_Value_System_String_in_19, local_DataType_UnityEngine_PersistentData_DataType_in_20, local_S_Key_System_Boolean_in_21, out local_Result_System_Boolean_out_22);
       local_UserModel__System_Boolean = local_Result_System_Boolean_out_22;
       
       
@@ -554,7 +554,7 @@ public class GarageUpgrade : uScriptLogic
       PersistentData.DataType local_DataType_UnityEngine_PersistentData_DataType_in_25 = (PersistentData.DataType) 0;
       System.String local_S_Key_System_String_in_26 = string.Empty;
       System.String local_Result_System_String_out_27 = string.Empty;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_23.In(local_Key_System_String_in_22, local_Value_System_String_in_24, local_DataType_UnityEngine_PersistentData_DataType_in_25, local_S_Key_System_String_in_26, ref local_Result_System_String_out_27);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_23.In(local_Key_System_String_in_22, local_Value_System_String_in_24, local_DataType_UnityEngine_PersistentData_DataType_in_25, local_S_Key_System_String_in_26, out local_Result_System_String_out_27);
       local_Variant_System_String = local_Result_System_String_out_27;
       
       
@@ -601,7 +601,7 @@ public class GarageUpgrade : uScriptLogic
       System.Boolean local_ToUpper_System_Boolean_in_33 = new System.Boolean();
       System.Boolean local_TrimEnd_System_Boolean_in_34 = new System.Boolean();
       System.String local_Result_System_String_out_35 = string.Empty;
-      logic_uScriptAct_SetString_uScriptAct_SetString_28.In(local_Value_External_System_String_in_31, local_TrimStart_System_Boolean_in_32, local_ToUpper_System_Boolean_in_33, local_TrimEnd_System_Boolean_in_34, ref local_Result_System_String_out_35);
+      logic_uScriptAct_SetString_uScriptAct_SetString_28.In(local_Value_External_System_String_in_31, local_TrimStart_System_Boolean_in_32, local_ToUpper_System_Boolean_in_33, local_TrimEnd_System_Boolean_in_34, out local_Result_System_String_out_35);
       local_CurrentFileName_System_String = local_Result_System_String_out_35;
       
       
@@ -781,7 +781,7 @@ public class GarageUpgrade : uScriptLogic
       PersistentData.DataType local_DataType_UnityEngine_PersistentData_DataType_in_58 = (PersistentData.DataType) 1;
       System.String local_S_Key_System_String_in_59 = string.Empty;
       System.String local_Result_System_String_out_60 = string.Empty;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.In(local_Key_System_String_in_56, local_Value_System_String_in_57, local_DataType_UnityEngine_PersistentData_DataType_in_58, local_S_Key_System_String_in_59, ref local_Result_System_String_out_60);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_58.In(local_Key_System_String_in_56, local_Value_System_String_in_57, local_DataType_UnityEngine_PersistentData_DataType_in_58, local_S_Key_System_String_in_59, out local_Result_System_String_out_60);
       local_FileName_System_String = local_Result_System_String_out_60;
       
       
@@ -810,7 +810,7 @@ public class GarageUpgrade : uScriptLogic
          System.Array.Resize(ref local_Key_UnityEngine_String___in_62, index + 1);
       }
       local_Key_UnityEngine_String___in_62[index++] = local_FileName_System_String;
-      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_62.In(local_Key_UnityEngine_String___in_62, ref local_L_Value_System_String_in_63, ref local_P_Key_UnityEngine_String___in_64);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_62.In(local_Key_UnityEngine_String___in_62, out local_L_Value_System_String_in_63, out local_P_Key_UnityEngine_String___in_64);
       local_LocName_System_String = local_L_Value_System_String_in_63;
       
       
@@ -833,7 +833,7 @@ public class GarageUpgrade : uScriptLogic
       System.Boolean local_ToUpper_System_Boolean_in_67 = new System.Boolean();
       System.Boolean local_TrimEnd_System_Boolean_in_68 = new System.Boolean();
       System.String local_Result_System_String_out_69 = string.Empty;
-      logic_uScriptAct_SetString_uScriptAct_SetString_64.In(local_Value_External_System_String_in_65, local_TrimStart_System_Boolean_in_66, local_ToUpper_System_Boolean_in_67, local_TrimEnd_System_Boolean_in_68, ref local_Result_System_String_out_69);
+      logic_uScriptAct_SetString_uScriptAct_SetString_64.In(local_Value_External_System_String_in_65, local_TrimStart_System_Boolean_in_66, local_ToUpper_System_Boolean_in_67, local_TrimEnd_System_Boolean_in_68, out local_Result_System_String_out_69);
       local_FileName_System_String = local_Result_System_String_out_69;
       
       

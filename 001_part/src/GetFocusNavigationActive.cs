@@ -106,7 +106,7 @@ public class GetFocusNavigationActive : uScriptLogic
       // pass local variables if this node requires them.
       System.String[] local_Output_Joysticks_Names_System_String___out_0 = new System.String[]{};
       int local_Out_Int_System_Int32_out_1 = new Int32();
-      logic_uScriptAct_GetJoystickNames_uScriptAct_GetJoystickNames_0.In(ref local_Output_Joysticks_Names_System_String___out_0, ref local_Out_Int_System_Int32_out_1);
+      logic_uScriptAct_GetJoystickNames_uScriptAct_GetJoystickNames_0.In(out local_Output_Joysticks_Names_System_String___out_0, out local_Out_Int_System_Int32_out_1);
       
       
       // uScriptAct_GetJoystickNames defines 2 output flows.  Use the following member to determine which fired.

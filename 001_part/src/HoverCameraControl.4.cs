@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Networking;
 using UnityEngine.Serialization;
-using uScriptAct;//%UCSINTELLISENSEENDINCLUDES
+//%UCSINTELLISENSEENDINCLUDES
 
 public partial class HoverCameraControl : uScriptLogic
 {

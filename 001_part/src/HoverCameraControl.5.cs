@@ -369,7 +369,7 @@ public partial class HoverCameraControl : uScriptLogic
     private void Relay_True_11()
     {
         bool newVar = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_11.True( ref newVar ); 
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_11.True( out newVar ); 
 
          
         local_OverSurface_System_Boolean = newVar; 
@@ -378,7 +378,7 @@ public partial class HoverCameraControl : uScriptLogic
     private void Relay_False_11()
     {
         bool newVar = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_11.False( ref newVar ); 
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_11.False( out newVar ); 
 
          
         local_OverSurface_System_Boolean = newVar; 
@@ -394,7 +394,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Quaternion newVar = new UnityEngine.Quaternion();
             a = local_SignalData_UnityEngine_Quaternion;  
 
-        logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_12.In( a, ref newVar );
+        logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_12.In( a, out newVar );
 
         local_SurfaceRotationTarget_UnityEngine_Quaternion = newVar; 
 
@@ -434,7 +434,7 @@ public partial class HoverCameraControl : uScriptLogic
         float c = (float) 0;
             a = local_SpeedScale_System_Single; 
             b = DistanceOffsetMax; 
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_18.In( a, b, ref c );
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_18.In( a, b, out c );
 
         // The first half of the distance formula is CurrentOffset = SpeedScale *
         // DistanceOffsetMax. The result is only an intermediate value until the next step adds the
@@ -460,7 +460,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_TargetPos_UnityEngine_Vector3;  
             b = local_TargetPosPrev_UnityEngine_Vector3;  
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_19.In( a, b, ref newVar );
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_19.In( a, b, out newVar );
 
         local_TargetDelta_UnityEngine_Vector3 = newVar; 
 
@@ -503,7 +503,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_DesiredRight_UnityEngine_Vector3;  
             b = local_RightDotDelta_System_Single;  
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_24.In( a, b, ref newVar );
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_24.In( a, b, out newVar );
 
         local_ProjRight_UnityEngine_Vector3 = newVar; 
 
@@ -525,7 +525,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_ProjDelta_UnityEngine_Vector3;  
             b = local_ProjRight_UnityEngine_Vector3;  
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_27.In( a, b, ref newVar );
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_27.In( a, b, out newVar );
 
         // The result replaces ProjDelta in place, so the subtraction must run exactly once per
         // step.
@@ -547,7 +547,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 a = new UnityEngine.Vector3();
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_TargetPos_UnityEngine_Vector3;  
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_34.In( a, ref newVar );
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_34.In( a, out newVar );
 
         local_TargetPosPrev_UnityEngine_Vector3 = newVar; 
 
@@ -567,7 +567,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 a = new UnityEngine.Vector3();
         float fResult = (float) 0;
             a = local_ProjDelta_UnityEngine_Vector3;  
-        logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_37.In( a, ref fResult );
+        logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_37.In( a, out fResult );
 
         local_OrientedSpeed_System_Single = fResult; 
 
@@ -590,7 +590,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_DesiredForward_UnityEngine_Vector3;  
             b = local_CurrentOffset_System_Single;  
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_42.In( a, b, ref newVar );
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_42.In( a, b, out newVar );
 
         local_Distance_UnityEngine_Vector3 = newVar; 
 
@@ -612,7 +612,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_DesiredUp_UnityEngine_Vector3;  
             b = HeightOffset;
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_46.In( a, b, ref newVar );
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_46.In( a, b, out newVar );
 
         local_Height_UnityEngine_Vector3 = newVar; 
 
@@ -656,7 +656,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_SurfaceRotation_UnityEngine_Quaternion;  
             b = local_48_UnityEngine_Vector3;  
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_53.In( a, b, ref newVar );
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_53.In( a, b, out newVar );
 
         // DesiredForward is reused later as the pull-back direction, so its length scales the
         // distance. CurrentOffset alone does not set it.
@@ -680,7 +680,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_SurfaceRotation_UnityEngine_Quaternion;  
             b = local_63_UnityEngine_Vector3;  
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_57.In( a, b, ref newVar );
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_57.In( a, b, out newVar );
 
         local_DesiredUp_UnityEngine_Vector3 = newVar; 
 
@@ -711,7 +711,7 @@ public partial class HoverCameraControl : uScriptLogic
              Camera_previous = Camera;
           }
 
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_59.In( target, WorldSpace, ref newVar, ref newVar1, ref newVar2, ref newVar3, ref newVar4, ref newVar5 );
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_59.In( target, WorldSpace, out newVar, out newVar1, out newVar2, out newVar3, out newVar4, out newVar5 );
 
         local_CameraPos_UnityEngine_Vector3 = newVar; 
         local_CamRotation_UnityEngine_Quaternion = newVar1; 
@@ -746,7 +746,7 @@ public partial class HoverCameraControl : uScriptLogic
              HoverCraftCenterMass_previous = HoverCraftCenterMass;
           }
 
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_62.In( target, WorldSpace, ref newVar, ref newVar1, ref newVar2, ref newVar3, ref newVar4, ref newVar5 );
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_62.In( target, WorldSpace, out newVar, out newVar1, out newVar2, out newVar3, out newVar4, out newVar5 );
 
         local_TargetPos_UnityEngine_Vector3 = newVar; 
         local_TargetRot_UnityEngine_Quaternion = newVar1; 
@@ -768,7 +768,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             vectorA = local_Distance_UnityEngine_Vector3;  
             vectorB = local_Height_UnityEngine_Vector3;  
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_71.In( vectorA, vectorB, ref newVar );
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_71.In( vectorA, vectorB, out newVar );
 
         local_Offset_UnityEngine_Vector3 = newVar; 
 
@@ -790,7 +790,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 newVar = new UnityEngine.Vector3();
             a = local_Offset_UnityEngine_Vector3;  
             b = local_TargetPos_UnityEngine_Vector3;  
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_72.In( a, b, ref newVar );
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_72.In( a, b, out newVar );
 
         local_CameraPos_UnityEngine_Vector3 = newVar; 
 
@@ -839,7 +839,7 @@ public partial class HoverCameraControl : uScriptLogic
         float c = (float) 0;
             a = local_CurrentOffset_System_Single; 
             b = DistanceOffsetMin; 
-        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_76.In( a, b, ref c );
+        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_76.In( a, b, out c );
 
         // This completes CurrentOffset = SpeedScale * DistanceOffsetMax + DistanceOffsetMin. The
         // offset therefore ranges from DistanceOffsetMin at rest to Min + Max at full speed, not
@@ -862,7 +862,7 @@ public partial class HoverCameraControl : uScriptLogic
         float fResult = (float) 0;
         int fError = (int) 0;
             denominator = local_DeltaTime_System_Single; 
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_79.In( numerator, denominator, ref fResult, ref fError );
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_79.In( numerator, denominator, out fResult, out fError );
 
         local_83_System_Single = fResult; 
 
@@ -900,7 +900,7 @@ public partial class HoverCameraControl : uScriptLogic
         float c = (float) 0;
             a = local_83_System_Single; 
             b = local_OrientedSpeed_System_Single; 
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_84.In( a, b, ref c );
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_84.In( a, b, out c );
 
         // This turns the distance moved this step into distance per second. For example, 0.5 units
         // moved times 50 gives 25 units per second. OrientedSpeed is overwritten in place, so
@@ -942,7 +942,7 @@ public partial class HoverCameraControl : uScriptLogic
         int fError = (int) 0;
             numerator = local_OrientedSpeed_System_Single; 
             denominator = SpeedForMaxDistanceOffset;
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_88.In( numerator, denominator, ref fResult, ref fError );
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_88.In( numerator, denominator, out fResult, out fError );
 
         // This is speed as a fraction of the speed that gives full pull-back. For example, 25
         // divided by 50 gives 0.5. Speeds above SpeedForMaxDistanceOffset give values above 1
@@ -965,7 +965,7 @@ public partial class HoverCameraControl : uScriptLogic
         float Value = (float) 0;
         float newVar = (float) 0;
             Value = 0f;  
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_92.In( Value, ref newVar );
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_92.In( Value, out newVar );
 
         local_SpeedScale_System_Single = newVar; 
 
@@ -986,7 +986,7 @@ public partial class HoverCameraControl : uScriptLogic
         float fResult = (float) 0;
         int fError = (int) 0;
             Value = local_SpeedScale_System_Single; 
-        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_94.In( Value, Min, Max, ref fResult, ref fError );
+        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_94.In( Value, Min, Max, out fResult, out fError );
 
         local_SpeedScale_System_Single = fResult; 
 

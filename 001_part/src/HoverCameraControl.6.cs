@@ -1021,7 +1021,7 @@ public partial class HoverCameraControl : uScriptLogic
         
         local_719_UnityEngine_Vector3 = local_DesiredUp_UnityEngine_Vector3;
         local_720_UnityEngine_Vector3 = local_TargetDelta_UnityEngine_Vector3;
-        logic_uScriptAct_DotVector3_uScriptAct_DotVector3_176.In(local_719_UnityEngine_Vector3, local_720_UnityEngine_Vector3, out local_721_System_Single);
+        logic_uScriptAct_DotVector3_uScriptAct_DotVector3_176.In(local_719_UnityEngine_Vector3, local_720_UnityEngine_Vector3, ref local_721_System_Single);
         local_UpDotDelta_System_Single = local_721_System_Single;
         System.Boolean test_0 = logic_uScriptAct_DotVector3_uScriptAct_DotVector3_176.Out;
         if (test_0 == true)

@@ -16,7 +16,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_TargetPos_UnityEngine_Vector3_copy_e = local_CameraPos_UnityEngine_Vector3;
         // LookVec is the direction from the camera to the current look-at point. It must be
         // computed after CameraPos and LookAtPos are final for this step.
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_201.In(local_TargetPos_UnityEngine_Vector3_copy_d, local_TargetPos_UnityEngine_Vector3_copy_e, ref local_UnityEngine_Vector3_LookVec_UnityEngine_Vector3_copy_g);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_201.In(local_TargetPos_UnityEngine_Vector3_copy_d, local_TargetPos_UnityEngine_Vector3_copy_e, out local_UnityEngine_Vector3_LookVec_UnityEngine_Vector3_copy_g);
         local_LookVec_UnityEngine_Vector3 = local_UnityEngine_Vector3_LookVec_UnityEngine_Vector3_copy_g;
 
         bool logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_201_Out = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_201.Out;
@@ -40,7 +40,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_LookAtTime_System_Single_copy_g = local_LookAtTime_System_Single;
         // The look-at point is blended from InterpPos toward TargetPos, using LookAtTime as the
         // blend value.
-        logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_207.In(local_InterpPos_UnityEngine_Vector3_copy_d, local_TargetPos_UnityEngine_Vector3_copy_e, local_LookAtTime_System_Single_copy_g, ref local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_o);
+        logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_207.In(local_InterpPos_UnityEngine_Vector3_copy_d, local_TargetPos_UnityEngine_Vector3_copy_e, local_LookAtTime_System_Single_copy_g, out local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_o);
         local_LookAtPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_o;
 
         bool logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_207_Out = logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_207.Out;
@@ -81,7 +81,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_e = default(UnityEngine.Vector3);
         local_TargetPos_UnityEngine_Vector3_copy_d = local_TargetPos_UnityEngine_Vector3;
         // The look-at point snaps straight to TargetPos, with no blend.
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_212.In(local_TargetPos_UnityEngine_Vector3_copy_d, ref local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_e);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_212.In(local_TargetPos_UnityEngine_Vector3_copy_d, out local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_e);
         local_LookAtPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_e;
 
         bool logic_uScriptAct_SetVector3_uScriptAct_SetVector3_212_Out = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_212.Out;
@@ -100,7 +100,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 local_UnityEngine_Vector3_InterpPos_UnityEngine_Vector3_copy_e = default(UnityEngine.Vector3);
         local_LookAtPos_UnityEngine_Vector3_copy_d = local_LookAtPos_UnityEngine_Vector3;
         // The current look-at point becomes the start of the next blend. The chain ends here.
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_214.In(local_LookAtPos_UnityEngine_Vector3_copy_d, ref local_UnityEngine_Vector3_InterpPos_UnityEngine_Vector3_copy_e);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_214.In(local_LookAtPos_UnityEngine_Vector3_copy_d, out local_UnityEngine_Vector3_InterpPos_UnityEngine_Vector3_copy_e);
         local_InterpPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_InterpPos_UnityEngine_Vector3_copy_e;
     }
 
@@ -183,7 +183,7 @@ public partial class HoverCameraControl : uScriptLogic
         // The craft's velocity is read while it is still kinematic. Relay_In_243 reapplies it once
         // physics takes over, so the craft keeps the motion it had.
         local_Owner_UnityEngine_GameObject = this.HoverCraft;
-        logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_234.In(local_Owner_UnityEngine_GameObject, ref local_Velocity_UnityEngine_Vector3_copy_d, ref local_mass_System_Single_out);
+        logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_234.In(local_Owner_UnityEngine_GameObject, out local_Velocity_UnityEngine_Vector3_copy_d, out local_mass_System_Single_out);
         //set local user variable value for Velocity - In as Vector3
         local_Velocity_UnityEngine_Vector3 = local_Velocity_UnityEngine_Vector3_copy_d;
 
@@ -408,7 +408,7 @@ public partial class HoverCameraControl : uScriptLogic
     void Relay_True_257()
     {
         System.Boolean local_RigidbodyActive_System_Boolean_copy_d = default(System.Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_257.True(ref local_RigidbodyActive_System_Boolean_copy_d);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_257.True(out local_RigidbodyActive_System_Boolean_copy_d);
         local_RigidbodyActive_System_Boolean = local_RigidbodyActive_System_Boolean_copy_d;
 
         bool logic_uScriptAct_SetBool_uScriptAct_SetBool_257_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_257.SetFalse;
@@ -426,7 +426,7 @@ public partial class HoverCameraControl : uScriptLogic
     void Relay_False_257()
     {
         System.Boolean local_RigidbodyActive_System_Boolean_copy_d = default(System.Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_257.False(ref local_RigidbodyActive_System_Boolean_copy_d);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_257.False(out local_RigidbodyActive_System_Boolean_copy_d);
         local_RigidbodyActive_System_Boolean = local_RigidbodyActive_System_Boolean_copy_d;
 
         bool logic_uScriptAct_SetBool_uScriptAct_SetBool_257_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_257.SetFalse;
@@ -546,7 +546,7 @@ public partial class HoverCameraControl : uScriptLogic
     void Relay_True_274()
     {
         System.Boolean local_IsMoving_System_Boolean_copy_d = default(System.Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_274.True(ref local_IsMoving_System_Boolean_copy_d);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_274.True(out local_IsMoving_System_Boolean_copy_d);
         local_IsMoving_System_Boolean = local_IsMoving_System_Boolean_copy_d;
 
         bool logic_uScriptAct_SetBool_uScriptAct_SetBool_274_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_274.SetTrue;
@@ -565,7 +565,7 @@ public partial class HoverCameraControl : uScriptLogic
     void Relay_False_274()
     {
         System.Boolean local_IsMoving_System_Boolean_copy_d = default(System.Boolean);
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_274.False(ref local_IsMoving_System_Boolean_copy_d);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_274.False(out local_IsMoving_System_Boolean_copy_d);
         local_IsMoving_System_Boolean = local_IsMoving_System_Boolean_copy_d;
 
         bool logic_uScriptAct_SetBool_uScriptAct_SetBool_274_SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_274.SetTrue;
@@ -596,7 +596,7 @@ public partial class HoverCameraControl : uScriptLogic
          System.Single local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value = (System.Single)0.0f;
         local_Start_System_Single_copy_d = 0.0f;
         local_Interval_System_Single_copy_e = IdleOrbitDuration;
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Begin(local_Start_System_Single_copy_d, local_End_System_Single, local_Interval_System_Single_copy_e, local_Loop_uScript_Lerper_LoopType, local_Delay_System_Single, local_UseUnscaledTime_System_Boolean, local_ID_System_Int32, ref local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Begin(local_Start_System_Single_copy_d, local_End_System_Single, local_Interval_System_Single_copy_e, local_Loop_uScript_Lerper_LoopType, local_Delay_System_Single, local_UseUnscaledTime_System_Boolean, local_ID_System_Int32, out local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value);
         // Marking the node as driven lets Relay_Driven_276 keep pulling new angle values each
         // update.
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_276 = true;
@@ -635,7 +635,7 @@ public partial class HoverCameraControl : uScriptLogic
         System.Single local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value = (System.Single)0.0f;
         local_Start_System_Single_copy_d = 0.0f;
         local_Interval_System_Single_copy_e = IdleOrbitDuration;
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Stop(local_Start_System_Single_copy_d, local_End_System_Single, local_Interval_System_Single_copy_e, local_Loop_uScript_Lerper_LoopType, local_Delay_System_Single, local_UseUnscaledTime_System_Boolean, local_ID_System_Int32, ref local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Stop(local_Start_System_Single_copy_d, local_End_System_Single, local_Interval_System_Single_copy_e, local_Loop_uScript_Lerper_LoopType, local_Delay_System_Single, local_UseUnscaledTime_System_Boolean, local_ID_System_Int32, out local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value);
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_276 = true;
         local_OrbitAngle_System_Single = local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value;
 
@@ -670,7 +670,7 @@ public partial class HoverCameraControl : uScriptLogic
         System.Single local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value = (System.Single)0.0f;
         local_Start_System_Single_copy_d = 0.0f;
         local_Interval_System_Single_copy_e = IdleOrbitDuration;
-        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Resume(local_Start_System_Single_copy_d, local_End_System_Single, local_Interval_System_Single_copy_e, local_Loop_uScript_Lerper_LoopType, local_Delay_System_Single, local_UseUnscaledTime_System_Boolean, local_ID_System_Int32, ref local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Resume(local_Start_System_Single_copy_d, local_End_System_Single, local_Interval_System_Single_copy_e, local_Loop_uScript_Lerper_LoopType, local_Delay_System_Single, local_UseUnscaledTime_System_Boolean, local_ID_System_Int32, out local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value);
         logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_276 = true;
         local_OrbitAngle_System_Single = local_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276_Value;
 
@@ -696,7 +696,7 @@ public partial class HoverCameraControl : uScriptLogic
         //The caller of Driven should always check the output value of the op, in the event
         //the driving object is lost, or some other failure that prohibits us from invoking the 
         //driven operation.
-        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_276 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Driven(ref local_Value_System_Single);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_276 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_276.Driven(out local_Value_System_Single);
         // The angle and camera are updated only when Driven reports success. On failure,
         // OrbitAngle keeps its last value.
         if(logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_276)
@@ -724,7 +724,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_Angle_System_Single_copy_d = local_OrbitAngle_System_Single;
         local_279_UnityEngine_Vector3_copy_e = local_279_UnityEngine_Vector3;
         // This builds a rotation of OrbitAngle degrees about the axis in local_279.
-        logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_277.In(local_Angle_System_Single_copy_d, local_279_UnityEngine_Vector3_copy_e, ref local_UnityEngine_Quaternion_280_UnityEngine_Quaternion_copy_g);
+        logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_277.In(local_Angle_System_Single_copy_d, local_279_UnityEngine_Vector3_copy_e, out local_UnityEngine_Quaternion_280_UnityEngine_Quaternion_copy_g);
         local_280_UnityEngine_Quaternion = local_UnityEngine_Quaternion_280_UnityEngine_Quaternion_copy_g;
 
         bool logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_277_Out = logic_uScriptAct_AngleAxisRotationQuaternion_uScriptAct_AngleAxisRotationQuaternion_277.Out;
@@ -746,7 +746,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_IdleOrbitOffset_UnityEngine_Vector3_copy_e = IdleOrbitOffset;
         // The orbit offset is turned by the orbit rotation. If local_279 is the up axis (0,1,0),
         // then IdleOrbitOffset (0,2,-5) at 90 degrees becomes (-5,2,0).
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_281.In(local_280_UnityEngine_Quaternion_copy_d, local_IdleOrbitOffset_UnityEngine_Vector3_copy_e, ref local_UnityEngine_Vector3_OrientedOffset_UnityEngine_Vector3_copy_g);
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_281.In(local_280_UnityEngine_Quaternion_copy_d, local_IdleOrbitOffset_UnityEngine_Vector3_copy_e, out local_UnityEngine_Vector3_OrientedOffset_UnityEngine_Vector3_copy_g);
         local_OrientedOffset_UnityEngine_Vector3 = local_UnityEngine_Vector3_OrientedOffset_UnityEngine_Vector3_copy_g;
 
         bool logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_281_Out = logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_281.Out;
@@ -795,7 +795,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_OrientedOffset_UnityEngine_Vector3_copy_e = local_OrientedOffset_UnityEngine_Vector3;
         // The camera position is the target position plus the rotated offset, so the orbit is
         // centred on TargetPos.
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_290.In(local_TargetPos_UnityEngine_Vector3_copy_d, local_OrientedOffset_UnityEngine_Vector3_copy_e, ref local_UnityEngine_Vector3_CameraPos_UnityEngine_Vector3_copy_g);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_290.In(local_TargetPos_UnityEngine_Vector3_copy_d, local_OrientedOffset_UnityEngine_Vector3_copy_e, out local_UnityEngine_Vector3_CameraPos_UnityEngine_Vector3_copy_g);
         local_CameraPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_CameraPos_UnityEngine_Vector3_copy_g;
 
         bool logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_290_Out = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_290.Out;
@@ -838,7 +838,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_CameraPos_UnityEngine_Vector3_copy_e = local_CameraPos_UnityEngine_Vector3;
         // The result stored in LookAtPos here is the direction from the camera to the target, not
         // a point. Relay_In_293 turns this direction into the camera rotation.
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_295.In(local_TargetPos_UnityEngine_Vector3_copy_d, local_CameraPos_UnityEngine_Vector3_copy_e, ref local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_g);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_295.In(local_TargetPos_UnityEngine_Vector3_copy_d, local_CameraPos_UnityEngine_Vector3_copy_e, out local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_g);
         local_LookAtPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_g;
 
         bool logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_295_Out = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_295.Out;
@@ -879,7 +879,7 @@ public partial class HoverCameraControl : uScriptLogic
         // LookState is set to 4 before Relay_In_462 runs.
         System.Int32 local_Value_System_Int32_copy_d = (System.Int32)(4);
         System.Int32 local_LookState_System_Int32_copy_e = default(System.Int32);
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_303.In(local_Value_System_Int32_copy_d, ref local_LookState_System_Int32_copy_e);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_303.In(local_Value_System_Int32_copy_d, out local_LookState_System_Int32_copy_e);
         local_LookState_System_Int32 = local_LookState_System_Int32_copy_e;
 
         bool logic_uScriptAct_SetInt_uScriptAct_SetInt_303_Out = logic_uScriptAct_SetInt_uScriptAct_SetInt_303.Out;
@@ -903,7 +903,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_TransitionTime_System_Single_copy_g = local_TransitionTime_System_Single;
         // The look-at point and the camera position are blended with the same TransitionTime, so
         // the two stay in step.
-        logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_307.In(local_InterpPos_UnityEngine_Vector3_copy_d, local_TargetPos_UnityEngine_Vector3_copy_e, local_TransitionTime_System_Single_copy_g, ref local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_o);
+        logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_307.In(local_InterpPos_UnityEngine_Vector3_copy_d, local_TargetPos_UnityEngine_Vector3_copy_e, local_TransitionTime_System_Single_copy_g, out local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_o);
         local_LookAtPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_LookAtPos_UnityEngine_Vector3_copy_o;
 
         bool logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_307_Out = logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_307.Out;
@@ -924,7 +924,7 @@ public partial class HoverCameraControl : uScriptLogic
         // Before a transition, the start points are captured: InterpPos takes TargetPos and
         // InterpPosCam takes CameraPos. The blends in Relay_In_307 and Relay_In_317 then start
         // from these values.
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_312.In(local_TargetPos_UnityEngine_Vector3_copy_d, ref local_UnityEngine_Vector3_InterpPos_UnityEngine_Vector3_copy_e);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_312.In(local_TargetPos_UnityEngine_Vector3_copy_d, out local_UnityEngine_Vector3_InterpPos_UnityEngine_Vector3_copy_e);
         local_InterpPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_InterpPos_UnityEngine_Vector3_copy_e;
 
         bool logic_uScriptAct_SetVector3_uScriptAct_SetVector3_312_Out = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_312.Out;
@@ -942,7 +942,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 local_CameraPos_UnityEngine_Vector3_copy_d = default(UnityEngine.Vector3);
         UnityEngine.Vector3 local_UnityEngine_Vector3_InterpPosCam_UnityEngine_Vector3_copy_e = default(UnityEngine.Vector3);
         local_CameraPos_UnityEngine_Vector3_copy_d = local_CameraPos_UnityEngine_Vector3;
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_315.In(local_CameraPos_UnityEngine_Vector3_copy_d, ref local_UnityEngine_Vector3_InterpPosCam_UnityEngine_Vector3_copy_e);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_315.In(local_CameraPos_UnityEngine_Vector3_copy_d, out local_UnityEngine_Vector3_InterpPosCam_UnityEngine_Vector3_copy_e);
         local_InterpPosCam_UnityEngine_Vector3 = local_UnityEngine_Vector3_InterpPosCam_UnityEngine_Vector3_copy_e;
     }
 
@@ -957,7 +957,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_TransitionTime_System_Single_copy_g = local_TransitionTime_System_Single;
         // CameraPos is both an input and the output here. It is blended from InterpPosCam toward
         // its current value.
-        logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_317.In(local_InterpPosCam_UnityEngine_Vector3_copy_d, local_CameraPos_UnityEngine_Vector3_copy_e, local_TransitionTime_System_Single_copy_g, ref local_UnityEngine_Vector3_CameraPos_UnityEngine_Vector3_copy_o);
+        logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_317.In(local_InterpPosCam_UnityEngine_Vector3_copy_d, local_CameraPos_UnityEngine_Vector3_copy_e, local_TransitionTime_System_Single_copy_g, out local_UnityEngine_Vector3_CameraPos_UnityEngine_Vector3_copy_o);
         local_CameraPos_UnityEngine_Vector3 = local_UnityEngine_Vector3_CameraPos_UnityEngine_Vector3_copy_o;
 
         bool logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_317_Out = logic_uScriptAct_LerpVector3_uScriptAct_LerpVector3_317.Out;
@@ -997,7 +997,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_Delay_System_Single_copy_d = IdleOrbitDelay;
         // The idle wait lasts IdleOrbitDelay seconds. It uses scaled time because the
         // UseUnscaledTime copy stays at its false default.
-        logic_uScriptAct_Delay_uScriptAct_Delay_330.In(local_Delay_System_Single_copy_d, ref local_Remaining_System_Single, local_UseUnscaledTime_System_Boolean_copy_g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_330.In(local_Delay_System_Single_copy_d, out local_Remaining_System_Single, local_UseUnscaledTime_System_Boolean_copy_g);
         logic_uScriptAct_Delay_DrivenDelay_330 = true;
 
         bool logic_uScriptAct_Delay_uScriptAct_Delay_330_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_330.Immediate;
@@ -1035,7 +1035,7 @@ public partial class HoverCameraControl : uScriptLogic
         System.Single local_Remaining_System_Single = 0;
         System.Boolean local_UseUnscaledTime_System_Boolean_copy_g = default(System.Boolean);
         local_Delay_System_Single_copy_d = IdleOrbitDelay;
-        logic_uScriptAct_Delay_uScriptAct_Delay_330.Stop(local_Delay_System_Single_copy_d, ref local_Remaining_System_Single, local_UseUnscaledTime_System_Boolean_copy_g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_330.Stop(local_Delay_System_Single_copy_d, out local_Remaining_System_Single, local_UseUnscaledTime_System_Boolean_copy_g);
         logic_uScriptAct_Delay_DrivenDelay_330 = true;
 
         bool logic_uScriptAct_Delay_uScriptAct_Delay_330_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_330.Immediate;
@@ -1071,7 +1071,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_Delay_System_Single_copy_d = IdleOrbitDelay;
         // Querying the remaining time feeds the same output wiring as In and Stop, so any of its
         // outputs has the same effect.
-        logic_uScriptAct_Delay_uScriptAct_Delay_330.Remaining(local_Delay_System_Single_copy_d, ref local_Remaining_System_Single, local_UseUnscaledTime_System_Boolean_copy_g);
+        logic_uScriptAct_Delay_uScriptAct_Delay_330.Remaining(local_Delay_System_Single_copy_d, out local_Remaining_System_Single, local_UseUnscaledTime_System_Boolean_copy_g);
         logic_uScriptAct_Delay_DrivenDelay_330 = true;
 
         bool logic_uScriptAct_Delay_uScriptAct_Delay_330_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_330.Immediate;

@@ -10,7 +10,7 @@ public partial class HoverCameraControl : uScriptLogic
     private void Relay_DrivenDelay_330()
     {
         float driven_DrivenTime = (float)0;
-        this.logic_uScriptAct_Delay_DrivenDelay_330 = this.logic_uScriptAct_Delay_uScriptAct_Delay_330.DrivenDelay(ref driven_DrivenTime);
+        this.logic_uScriptAct_Delay_DrivenDelay_330 = this.logic_uScriptAct_Delay_uScriptAct_Delay_330.DrivenDelay(out driven_DrivenTime);
         if (this.logic_uScriptAct_Delay_DrivenDelay_330 == true)
         {
             // On the immediate output, the orbit angle is reset before 276 is stopped, so a
@@ -64,7 +64,7 @@ public partial class HoverCameraControl : uScriptLogic
         float local_SetFloat_System_Single = (float)0;
         float local_GetFloat_System_Single = (float)0;
 
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_335.In(local_SetFloat_System_Single, ref local_GetFloat_System_Single);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_335.In(local_SetFloat_System_Single, out local_GetFloat_System_Single);
         this.local_OrbitAngle_System_Single = (float)local_GetFloat_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_335.Out == true)
         {
@@ -89,7 +89,7 @@ public partial class HoverCameraControl : uScriptLogic
             IdleOrbitOrigin_previous = IdleOrbitOrigin;
         }
 
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_338.In(local_GameObject_UnityEngine_GameObject, local_WorldSpace_System_Boolean, ref local_Position_UnityEngine_Vector3, ref local_Rotation_UnityEngine_Quaternion, ref local_Forward_UnityEngine_Vector3, ref local_Backward_UnityEngine_Vector3, ref local_Right_UnityEngine_Vector3, ref local_Left_UnityEngine_Vector3);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_338.In(local_GameObject_UnityEngine_GameObject, local_WorldSpace_System_Boolean, out local_Position_UnityEngine_Vector3, out local_Rotation_UnityEngine_Quaternion, out local_Forward_UnityEngine_Vector3, out local_Backward_UnityEngine_Vector3, out local_Right_UnityEngine_Vector3, out local_Left_UnityEngine_Vector3);
         this.local_TargetPos_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Position_UnityEngine_Vector3;
         if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_338.Out == true)
         {
@@ -132,7 +132,7 @@ public partial class HoverCameraControl : uScriptLogic
     {
         int local_GetQuality_System_Int32 = (int)0;
 
-        logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_346.In(ref local_GetQuality_System_Int32);
+        logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_346.In(out local_GetQuality_System_Int32);
         this.local_QualityLevel_System_Int32 = (int)local_GetQuality_System_Int32;
         if (logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_346.Out == true)
         {
@@ -315,7 +315,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.GameObject local_GameObject_UnityEngine_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
         UnityEngine.GameObject local_ResultGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)null;
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_362.In(local_GameObject_UnityEngine_GameObject, ref local_ResultGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_362.In(local_GameObject_UnityEngine_GameObject, out local_ResultGameObject_UnityEngine_GameObject);
         this.local_SurfaceCurrent_UnityEngine_GameObject = (UnityEngine.GameObject)local_ResultGameObject_UnityEngine_GameObject;
         if (local_SurfaceCurrent_UnityEngine_GameObject_previous != local_SurfaceCurrent_UnityEngine_GameObject || !m_RegisteredForEvents)
         {
@@ -336,7 +336,7 @@ public partial class HoverCameraControl : uScriptLogic
         float local_SetFloat_System_Single = (float)1;
         float local_GetFloat_System_Single = (float)0;
 
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_366.In(local_SetFloat_System_Single, ref local_GetFloat_System_Single);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_366.In(local_SetFloat_System_Single, out local_GetFloat_System_Single);
         this.local_SpeedScale_System_Single = (float)local_GetFloat_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_366.Out == true)
         {
@@ -360,7 +360,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         // The position is read in local space, because world space is false here. It becomes the
         // base target that Relay_In_277 works from.
-        logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_368.In(ref local_DeltaTimeIn_System_Single, ref local_FixedDeltaTimeIn_System_Single, ref local_DeltaTimeOut_System_Single);
+        logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_368.In(out local_DeltaTimeIn_System_Single, out local_FixedDeltaTimeIn_System_Single, out local_DeltaTimeOut_System_Single);
         this.local_372_System_Single = (float)local_DeltaTimeOut_System_Single;
         if (logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_368.Out == true)
         {
@@ -380,7 +380,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_Value_B_System_Single = (float)local_DeltaTime_System_Single;
         // Only signals with the surface-object name update local_SurfaceCurrent. Other object
         // signals are ignored.
-        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_371.In(local_Value_A_System_Single, local_Value_B_System_Single, ref local_Value_System_Single);
+        logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_371.In(local_Value_A_System_Single, local_Value_B_System_Single, out local_Value_System_Single);
         this.local_DeltaTime_System_Single = (float)local_Value_System_Single;
     }
 
@@ -389,7 +389,7 @@ public partial class HoverCameraControl : uScriptLogic
         float local_SetFloat_System_Single = (float)0;
         float local_GetFloat_System_Single = (float)0;
 
-        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_373.In(local_SetFloat_System_Single, ref local_GetFloat_System_Single);
+        this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_373.In(local_SetFloat_System_Single, out local_GetFloat_System_Single);
         // The speed scale is reset to 1 before 94 runs.
         this.local_DeltaTime_System_Single = (float)local_GetFloat_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_373.Out == true)
@@ -416,7 +416,7 @@ public partial class HoverCameraControl : uScriptLogic
         // the same assignment through a separate node.
         local_TargetQuat_UnityEngine_Quaternion = (UnityEngine.Quaternion)local_SurfaceRotationTarget_UnityEngine_Quaternion;
         local_AngleDelta_System_Single = (float)this.local_AngleDelta_System_Single;
-        logic_uScriptAct_RotateTowardsQuaternion_uScriptAct_RotateTowardsQuaternion_377.In(local_Target_UnityEngine_Quaternion, local_TargetQuat_UnityEngine_Quaternion, local_AngleDelta_System_Single, ref local_Result_UnityEngine_Quaternion);
+        logic_uScriptAct_RotateTowardsQuaternion_uScriptAct_RotateTowardsQuaternion_377.In(local_Target_UnityEngine_Quaternion, local_TargetQuat_UnityEngine_Quaternion, local_AngleDelta_System_Single, out local_Result_UnityEngine_Quaternion);
         this.local_SurfaceRotation_UnityEngine_Quaternion = (UnityEngine.Quaternion)local_Result_UnityEngine_Quaternion;
         if (logic_uScriptAct_RotateTowardsQuaternion_uScriptAct_RotateTowardsQuaternion_377.Out == true)
         {
@@ -440,7 +440,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value_A_System_Single = (float)local_DeltaTime_System_Single;
         local_Value_B_System_Single = (float)OrientationMaxAngleDelta;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_379.In(local_Value_A_System_Single, local_Value_B_System_Single, ref local_Value_System_Single);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_379.In(local_Value_A_System_Single, local_Value_B_System_Single, out local_Value_System_Single);
         this.local_AngleDelta_System_Single = (float)local_Value_System_Single;
         // The radius is squared once so it can be compared directly with the squared distance from
         // Relay_In_403, which avoids a square root for every explosion. For example, a radius of
@@ -560,7 +560,7 @@ public partial class HoverCameraControl : uScriptLogic
         bool local_3__System_Boolean = (bool)true;
         UnityEngine.Vector3 local_Current_UnityEngine_Vector3 = new UnityEngine.Vector3();
 
-        logic_uScriptAct_ShakeVector3TimedDuration_uScriptAct_ShakeVector3TimedDuration_395.Begin(local_1__System_Single, local_Speed_System_Single, local_2__System_Single, local_UseUnscaled_System_Boolean, local_3__System_Boolean, ref local_Current_UnityEngine_Vector3);
+        logic_uScriptAct_ShakeVector3TimedDuration_uScriptAct_ShakeVector3TimedDuration_395.Begin(local_1__System_Single, local_Speed_System_Single, local_2__System_Single, local_UseUnscaled_System_Boolean, local_3__System_Boolean, out local_Current_UnityEngine_Vector3);
         this.logic_uScriptAct_ShakeVector3TimedDuration_DrivenUpdate_395 = true;
         this.local_ShakeOffset_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Current_UnityEngine_Vector3;
     }
@@ -574,7 +574,7 @@ public partial class HoverCameraControl : uScriptLogic
         bool local_3__System_Boolean = (bool)true;
         UnityEngine.Vector3 local_Current_UnityEngine_Vector3 = new UnityEngine.Vector3();
 
-        logic_uScriptAct_ShakeVector3TimedDuration_uScriptAct_ShakeVector3TimedDuration_395.Stop(local_1__System_Single, local_Speed_System_Single, local_2__System_Single, local_UseUnscaled_System_Boolean, local_3__System_Boolean, ref local_Current_UnityEngine_Vector3);
+        logic_uScriptAct_ShakeVector3TimedDuration_uScriptAct_ShakeVector3TimedDuration_395.Stop(local_1__System_Single, local_Speed_System_Single, local_2__System_Single, local_UseUnscaled_System_Boolean, local_3__System_Boolean, out local_Current_UnityEngine_Vector3);
         this.logic_uScriptAct_ShakeVector3TimedDuration_DrivenUpdate_395 = true;
         this.local_ShakeOffset_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Current_UnityEngine_Vector3;
     }
@@ -586,7 +586,7 @@ public partial class HoverCameraControl : uScriptLogic
     private void Relay_DrivenUpdate_395()
     {
         UnityEngine.Vector3 driven_Current_UnityEngine_Vector3 = new UnityEngine.Vector3();
-        this.logic_uScriptAct_ShakeVector3TimedDuration_DrivenUpdate_395 = this.logic_uScriptAct_ShakeVector3TimedDuration_uScriptAct_ShakeVector3TimedDuration_395.DrivenUpdate(ref driven_Current_UnityEngine_Vector3);
+        this.logic_uScriptAct_ShakeVector3TimedDuration_DrivenUpdate_395 = this.logic_uScriptAct_ShakeVector3TimedDuration_uScriptAct_ShakeVector3TimedDuration_395.DrivenUpdate(out driven_Current_UnityEngine_Vector3);
         if (this.logic_uScriptAct_ShakeVector3TimedDuration_DrivenUpdate_395 == true)
         {
             this.local_ShakeOffset_UnityEngine_Vector3 = (UnityEngine.Vector3)driven_Current_UnityEngine_Vector3;
@@ -606,7 +606,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.Vector3 local_Position_UnityEngine_Vector3 = new UnityEngine.Vector3();
         UnityEngine.Space local_Space_UnityEngine_Space = (UnityEngine.Space)UnityEngine.Space.World;
 
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_396.In(local_GameObject_UnityEngine_GameObject, ref local_Position_UnityEngine_Vector3, local_Space_UnityEngine_Space);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_396.In(local_GameObject_UnityEngine_GameObject, out local_Position_UnityEngine_Vector3, local_Space_UnityEngine_Space);
         this.local_ExplosionPos_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Position_UnityEngine_Vector3;
         if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_396.Out == true)
         {
@@ -622,7 +622,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value1_UnityEngine_Vector3 = (UnityEngine.Vector3)local_ExplosionPos_UnityEngine_Vector3;
         local_Value2_UnityEngine_Vector3 = (UnityEngine.Vector3)local_CameraPos_UnityEngine_Vector3;
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_400.In(local_Value1_UnityEngine_Vector3, local_Value2_UnityEngine_Vector3, ref local_Result_UnityEngine_Vector3);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_400.In(local_Value1_UnityEngine_Vector3, local_Value2_UnityEngine_Vector3, out local_Result_UnityEngine_Vector3);
         this.local_402_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Result_UnityEngine_Vector3;
         if (logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_400.Out == true)
         {
@@ -638,7 +638,7 @@ public partial class HoverCameraControl : uScriptLogic
         float local_SquaredMagnitude_System_Single = (float)0;
 
         local_Vector3_UnityEngine_Vector3 = (UnityEngine.Vector3)local_402_UnityEngine_Vector3;
-        logic_uScriptAct_SquaredMagnitudeVector3_uScriptAct_SquaredMagnitudeVector3_403.In(local_Vector3_UnityEngine_Vector3, ref local_SquaredMagnitude_System_Single);
+        logic_uScriptAct_SquaredMagnitudeVector3_uScriptAct_SquaredMagnitudeVector3_403.In(local_Vector3_UnityEngine_Vector3, out local_SquaredMagnitude_System_Single);
         this.local_ExplosionDist_System_Single = (float)local_SquaredMagnitude_System_Single;
         if (logic_uScriptAct_SquaredMagnitudeVector3_uScriptAct_SquaredMagnitudeVector3_403.Out == true)
         {
@@ -656,7 +656,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value_A_System_Single = (float)ExplosionShakeDistanceMax;
         local_Value_B_System_Single = (float)ExplosionShakeDistanceMax;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_405.In(local_Value_A_System_Single, local_Value_B_System_Single, ref local_Value_System_Single);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_405.In(local_Value_A_System_Single, local_Value_B_System_Single, out local_Value_System_Single);
         this.local_ExplosionDistMax_System_Single = (float)local_Value_System_Single;
     }
 
@@ -685,7 +685,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value_A_System_Single = (float)local_ExplosionDist_System_Single;
         local_Value_B_System_Single = (float)local_ExplosionDistMax_System_Single;
-        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_412.In(local_Value_A_System_Single, local_Value_B_System_Single, ref local_Value_System_Single, ref local_Mode_System_Int32);
+        logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_412.In(local_Value_A_System_Single, local_Value_B_System_Single, out local_Value_System_Single, out local_Mode_System_Int32);
         this.local_IntensityNorm_System_Single = (float)local_Value_System_Single;
         if (logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_412.Out == true)
         {
@@ -703,7 +703,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value_A_System_Single = (float)local_IntensityNorm_System_Single;
         local_Value_B_System_Single = (float)local_EventFloat_System_Single;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_414.In(local_Value_A_System_Single, local_Value_B_System_Single, ref local_Value_System_Single);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_414.In(local_Value_A_System_Single, local_Value_B_System_Single, out local_Value_System_Single);
         this.local_ShakeIntensity_System_Single = (float)local_Value_System_Single;
         if (logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_414.Out == true)
         {
@@ -737,7 +737,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value1_UnityEngine_Vector3 = (UnityEngine.Vector3)local_ShakeOffset_UnityEngine_Vector3;
         local_Value2_UnityEngine_Vector3 = (UnityEngine.Vector3)local_CameraPos_UnityEngine_Vector3;
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_424.In(local_Value1_UnityEngine_Vector3, local_Value2_UnityEngine_Vector3, ref local_Result_UnityEngine_Vector3);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_424.In(local_Value1_UnityEngine_Vector3, local_Value2_UnityEngine_Vector3, out local_Result_UnityEngine_Vector3);
         this.local_CameraPos_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Result_UnityEngine_Vector3;
         if (logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_424.Out == true)
         {
@@ -756,7 +756,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value_A_System_Single = (float)local_427_System_Single;
         local_Value_B_System_Single = (float)local_IntensityNorm_System_Single;
-        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_426.In(local_Value_A_System_Single, local_Value_B_System_Single, ref local_Value_System_Single, ref local_Mode_System_Int32);
+        logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_426.In(local_Value_A_System_Single, local_Value_B_System_Single, out local_Value_System_Single, out local_Mode_System_Int32);
         this.local_IntensityNorm_System_Single = (float)local_Value_System_Single;
         if (logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_426.Out == true)
         {
@@ -772,7 +772,7 @@ public partial class HoverCameraControl : uScriptLogic
         float local_Time_System_Single = (float)local_IntensityNorm_System_Single;
         float local_2__System_Single = (float)0;
 
-        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_429.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, ref local_2__System_Single);
+        logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_429.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, out local_2__System_Single);
         this.local_IntensityNorm_System_Single = (float)local_2__System_Single;
         if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_429.Out == true)
         {
@@ -790,7 +790,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_A_UnityEngine_Quaternion = (UnityEngine.Quaternion)local_SurfaceRotation_UnityEngine_Quaternion;
         local_B_UnityEngine_Vector3 = (UnityEngine.Vector3)HoverCraftCernterOffset;
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_434.In(local_A_UnityEngine_Quaternion, local_B_UnityEngine_Vector3, ref local_Result_UnityEngine_Vector3);
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_434.In(local_A_UnityEngine_Quaternion, local_B_UnityEngine_Vector3, out local_Result_UnityEngine_Vector3);
         this.local_436_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Result_UnityEngine_Vector3;
         if (logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_434.Out == true)
         {
@@ -808,7 +808,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value1_UnityEngine_Vector3 = (UnityEngine.Vector3)local_436_UnityEngine_Vector3;
         local_Value2_UnityEngine_Vector3 = (UnityEngine.Vector3)local_TargetPos_UnityEngine_Vector3;
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_437.In(local_Value1_UnityEngine_Vector3, local_Value2_UnityEngine_Vector3, ref local_Result_UnityEngine_Vector3);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_437.In(local_Value1_UnityEngine_Vector3, local_Value2_UnityEngine_Vector3, out local_Result_UnityEngine_Vector3);
         this.local_TargetPos_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Result_UnityEngine_Vector3;
         if (logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_437.Out == true)
         {
@@ -847,7 +847,7 @@ public partial class HoverCameraControl : uScriptLogic
         float local_GetFloat_System_Single = (float)0;
 
         local_SetFloat_System_Single = (float)local_SignalFloat_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_445.In(local_SetFloat_System_Single, ref local_GetFloat_System_Single);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_445.In(local_SetFloat_System_Single, out local_GetFloat_System_Single);
         this.local_EventFloat_System_Single = (float)local_GetFloat_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_445.Out == true)
         {
@@ -924,7 +924,7 @@ public partial class HoverCameraControl : uScriptLogic
         UnityEngine.GameObject local_GameObject_UnityEngine_GameObject = (UnityEngine.GameObject)this.HoverCraft;
         UnityEngine.GameObject local_ResultGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)null;
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_452.In(local_GameObject_UnityEngine_GameObject, ref local_ResultGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_452.In(local_GameObject_UnityEngine_GameObject, out local_ResultGameObject_UnityEngine_GameObject);
         // For impacts, the craft itself becomes the event sender. The distance check in the shared
         // explosion path therefore measures from the craft to the camera.
         this.local_EventSender_UnityEngine_GameObject = (UnityEngine.GameObject)local_ResultGameObject_UnityEngine_GameObject;
@@ -951,7 +951,7 @@ public partial class HoverCameraControl : uScriptLogic
 
         local_Value_A_System_Single = (float)ImpactShakeScale;
         local_Value_B_System_Single = (float)local_EventFloat_System_Single;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_454.In(local_Value_A_System_Single, local_Value_B_System_Single, ref local_Value_System_Single);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_454.In(local_Value_A_System_Single, local_Value_B_System_Single, out local_Value_System_Single);
         this.local_EventFloat_System_Single = (float)local_Value_System_Single;
         if (logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_454.Out == true)
         {
@@ -972,7 +972,7 @@ public partial class HoverCameraControl : uScriptLogic
         local_Value_System_Single = (float)local_EventFloat_System_Single;
         local_Min_System_Single = (float)ImpactShakeMin;
         local_Max_System_Single = (float)ImpactShakeMax;
-        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_457.In(local_Value_System_Single, local_Min_System_Single, local_Max_System_Single, ref local_Value_System, ref local_OverUnder_System_Int32);
+        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_457.In(local_Value_System_Single, local_Min_System_Single, local_Max_System_Single, out local_Value_System, out local_OverUnder_System_Int32);
         this.local_EventFloat_System_Single = (float)local_Value_System;
         if (logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_457.Out == true)
         {

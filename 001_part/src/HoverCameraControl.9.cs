@@ -591,7 +591,7 @@ public partial class HoverCameraControl : uScriptLogic
       System.Single param_From = (float) 0;
       System.Single param_To = (float) 1;
       System.Single param_Time = (float) 0;
-      uScript_Lerper.LoopType param_Loop = uScript_Lerper.LoopType.Once;
+      uScript_Lerper.LoopType param_Loop = uScript_Lerper.LoopType.None;
       System.Single param_Offset = (float) 0;
       System.Boolean param_Relative = (bool) true;
       System.Int32 param_PingPongSetStart = (int) -1;
@@ -602,7 +602,7 @@ public partial class HoverCameraControl : uScriptLogic
       param_From = (float) 0;
       param_To = (float) 1;
       param_Time = (float) this.IdleToGameplayTransition;
-      param_Loop = uScript_Lerper.LoopType.Once;
+      param_Loop = uScript_Lerper.LoopType.None;
       param_Offset = (float) (float) 0;
       param_Relative = (bool) true;
       param_PingPongSetStart = (int) -1;
@@ -636,7 +636,7 @@ public partial class HoverCameraControl : uScriptLogic
       System.Single param_From = (float) 0;
       System.Single param_To = (float) 1;
       System.Single param_Time = (float) 0;
-      uScript_Lerper.LoopType param_Loop = uScript_Lerper.LoopType.Once;
+      uScript_Lerper.LoopType param_Loop = uScript_Lerper.LoopType.None;
       System.Single param_Offset = (float) 0;
       System.Boolean param_Relative = (bool) true;
       System.Int32 param_PingPongSetStart = (int) -1;
@@ -647,7 +647,7 @@ public partial class HoverCameraControl : uScriptLogic
       param_From = (float) 0;
       param_To = (float) 1;
       param_Time = (float) this.IdleToGameplayTransition;
-      param_Loop = uScript_Lerper.LoopType.Once;
+      param_Loop = uScript_Lerper.LoopType.None;
       param_Offset = (float) (float) 0;
       param_Relative = (bool) true;
       param_PingPongSetStart = (int) -1;
@@ -677,7 +677,7 @@ public partial class HoverCameraControl : uScriptLogic
       System.Single param_From = (float) 0;
       System.Single param_To = (float) 1;
       System.Single param_Time = (float) 0;
-      uScript_Lerper.LoopType param_Loop = uScript_Lerper.LoopType.Once;
+      uScript_Lerper.LoopType param_Loop = uScript_Lerper.LoopType.None;
       System.Single param_Offset = (float) 0;
       System.Boolean param_Relative = (bool) true;
       System.Int32 param_PingPongSetStart = (int) -1;
@@ -688,7 +688,7 @@ public partial class HoverCameraControl : uScriptLogic
       param_From = (float) 0;
       param_To = (float) 1;
       param_Time = (float) this.IdleToGameplayTransition;
-      param_Loop = uScript_Lerper.LoopType.Once;
+      param_Loop = uScript_Lerper.LoopType.None;
       param_Offset = (float) (float) 0;
       param_Relative = (bool) true;
       param_PingPongSetStart = (int) -1;

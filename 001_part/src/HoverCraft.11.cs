@@ -9,7 +9,7 @@ public partial class HoverCraft : uScriptLogic
       local_UnityEngine_Vector3_NewVector3 = this.local_ModelExtent_UnityEngine_Vector3;
       float local_Multiplier_System_Single = (float) 2;
       UnityEngine.Vector3 local_UnityEngine_Vector3_Value = new UnityEngine.Vector3();
-      this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_421.In(local_UnityEngine_Vector3_NewVector3, local_Multiplier_System_Single, ref local_UnityEngine_Vector3_Value);
+      this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_421.In(local_UnityEngine_Vector3_NewVector3, local_Multiplier_System_Single, out local_UnityEngine_Vector3_Value);
       this.local_ModelSize_UnityEngine_Vector3 = local_UnityEngine_Vector3_Value;
       bool test_0 = this.logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_421.Out;
       if ( test_0 == true )
@@ -27,7 +27,7 @@ public partial class HoverCraft : uScriptLogic
       UnityEngine.Vector3 local_UnityEngine_Vector3_Min = new Vector3(0f, 0f, 0f);
       UnityEngine.Vector3 local_UnityEngine_Vector3_Max = new Vector3(0f, 0f, 0f);
       UnityEngine.Vector3 local_UnityEngine_Vector3_Size = new Vector3(0f, 0f, 0f);
-      this.logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_426.In(local_UnityEngine_Bounds_Bounds, ref local_UnityEngine_Vector3_Center, ref local_UnityEngine_Vector3_Extents, ref local_UnityEngine_Vector3_Min, ref local_UnityEngine_Vector3_Max, ref local_UnityEngine_Vector3_Size);
+      this.logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_426.In(local_UnityEngine_Bounds_Bounds, out local_UnityEngine_Vector3_Center, out local_UnityEngine_Vector3_Extents, out local_UnityEngine_Vector3_Min, out local_UnityEngine_Vector3_Max, out local_UnityEngine_Vector3_Size);
       this.local_CenterForCollision_UnityEngine_Vector3 = local_UnityEngine_Vector3_Center;
       this.local_ExtentForCollision_UnityEngine_Vector3 = local_UnityEngine_Vector3_Extents;
       bool test_0 = this.logic_uScriptAct_GetBoundsInfo_uScriptAct_GetBoundsInfo_426.Out;
@@ -44,7 +44,7 @@ public partial class HoverCraft : uScriptLogic
       UnityEngine.Vector3 local_UnityEngine_Vector3_B = new UnityEngine.Vector3();
       local_UnityEngine_Vector3_B = this.local_CenterForCollision_UnityEngine_Vector3;
       UnityEngine.Vector3 local_UnityEngine_Vector3_Value = new UnityEngine.Vector3();
-      this.logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_432.In(local_UnityEngine_Vector3_A, local_UnityEngine_Vector3_B, ref local_UnityEngine_Vector3_Value);
+      this.logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_432.In(local_UnityEngine_Vector3_A, local_UnityEngine_Vector3_B, out local_UnityEngine_Vector3_Value);
       this.local_CenterForCollision_UnityEngine_Vector3 = local_UnityEngine_Vector3_Value;
       bool test_0 = this.logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_432.Out;
       if ( test_0 == true )
@@ -60,7 +60,7 @@ public partial class HoverCraft : uScriptLogic
       UnityEngine.Vector3 local_UnityEngine_Vector3_B = new UnityEngine.Vector3();
       local_UnityEngine_Vector3_B = this.local_ExtentForCollision_UnityEngine_Vector3;
       UnityEngine.Vector3 local_UnityEngine_Vector3_Value = new UnityEngine.Vector3();
-      this.logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_434.In(local_UnityEngine_Vector3_A, local_UnityEngine_Vector3_B, ref local_UnityEngine_Vector3_Value);
+      this.logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_434.In(local_UnityEngine_Vector3_A, local_UnityEngine_Vector3_B, out local_UnityEngine_Vector3_Value);
       this.local_ExtentForCollision_UnityEngine_Vector3 = local_UnityEngine_Vector3_Value;
       bool test_0 = this.logic_uScriptAct_MultiplyTwoVector3s_uScriptAct_MultiplyTwoVector3s_434.Out;
       if ( test_0 == true )
@@ -304,7 +304,7 @@ public partial class HoverCraft : uScriptLogic
       // The helper object is created at the world origin; its position plays no part in the loop.
       UnityEngine.Vector3 local_AtPosition_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
       UnityEngine.GameObject local_TargetNode_UnityEngine_GameObject = null;
-      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_463.In(local_Name_System_String, local_AtPosition_UnityEngine_Vector3, ref local_TargetNode_UnityEngine_GameObject);
+      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_463.In(local_Name_System_String, local_AtPosition_UnityEngine_Vector3, out local_TargetNode_UnityEngine_GameObject);
       // The new iterator object is wired to the voxel loop events before Out fires. Anything
       // started from Relay_In_794 can therefore run the loop straight away.
       this.local_VoxelRegisterIterator_UnityEngine_GameObject = local_TargetNode_UnityEngine_GameObject;
@@ -423,7 +423,7 @@ public partial class HoverCraft : uScriptLogic
       local_Name_System_String = this.local_484_System_String;
       UnityEngine.Vector3 local_AtPosition_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
       UnityEngine.GameObject local_TargetNode_UnityEngine_GameObject = null;
-      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_483.In(local_Name_System_String, local_AtPosition_UnityEngine_Vector3, ref local_TargetNode_UnityEngine_GameObject);
+      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_483.In(local_Name_System_String, local_AtPosition_UnityEngine_Vector3, out local_TargetNode_UnityEngine_GameObject);
       // The core-disable iterator is wired to the power-core loop events in the same way as the
       // voxel iterator, and this is done before Relay_In_184 runs.
       this.local_CoreDisableIterator_UnityEngine_GameObject = local_TargetNode_UnityEngine_GameObject;
@@ -619,7 +619,7 @@ public partial class HoverCraft : uScriptLogic
       System.Array.Copy(InstanceArray,0,local_ListToAddTo_UnityEngine_GameObjectArray,0 + InstanceArrayIndex,(InstanceArray.Length-0));
       InstanceArrayIndex += (InstanceArray.Length-0);
       }
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.AddToList(local_ItemsToAdd_UnityEngine_GameObjectArray, ref local_ListToAddTo_UnityEngine_GameObjectArray, ref local_AtIndex_System_Int32);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.AddToList(local_ItemsToAdd_UnityEngine_GameObjectArray, ref local_ListToAddTo_UnityEngine_GameObjectArray, out local_AtIndex_System_Int32);
       // The list returned by the modify node replaces the stored power-core array.
       this.local_VoxelPowerCores_UnityEngine_GameObjectArray = local_ListToAddTo_UnityEngine_GameObjectArray;
       bool test_0 = this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.Out;
@@ -644,7 +644,7 @@ public partial class HoverCraft : uScriptLogic
       System.Array.Copy(InstanceArray,0,local_ListToRemoveFrom_UnityEngine_GameObjectArray,0 + InstanceArrayIndex,(InstanceArray.Length-0));
       InstanceArrayIndex += (InstanceArray.Length-0);
       }
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.RemoveFromList(local_ItemsToRemove_UnityEngine_GameObjectArray, ref local_ListToRemoveFrom_UnityEngine_GameObjectArray, ref local_AtIndex_System_Int32);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.RemoveFromList(local_ItemsToRemove_UnityEngine_GameObjectArray, ref local_ListToRemoveFrom_UnityEngine_GameObjectArray, out local_AtIndex_System_Int32);
       // The list returned after removal replaces the stored array the same way.
       this.local_VoxelPowerCores_UnityEngine_GameObjectArray = local_ListToRemoveFrom_UnityEngine_GameObjectArray;
       bool test_0 = this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.Out;
@@ -671,7 +671,7 @@ public partial class HoverCraft : uScriptLogic
       }
       // The emptied list is written back into VoxelPowerCores, so later loops over the cores see
       // no entries until the list is filled again.
-      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.EmptyList(local_ItemsToRemove_UnityEngine_GameObjectArray, ref local_ListToRemoveFrom_UnityEngine_GameObjectArray, ref local_AtIndex_System_Int32);
+      this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.EmptyList(local_ItemsToRemove_UnityEngine_GameObjectArray, ref local_ListToRemoveFrom_UnityEngine_GameObjectArray, out local_AtIndex_System_Int32);
       this.local_VoxelPowerCores_UnityEngine_GameObjectArray = local_ListToRemoveFrom_UnityEngine_GameObjectArray;
       bool test_0 = this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_495.Out;
       if ( test_0 == true )
@@ -695,7 +695,7 @@ public partial class HoverCraft : uScriptLogic
    private void Relay_True_499()
    {
       System.Boolean local_BValue_System_Boolean = false;
-      this.logic_uScriptAct_SetBool_uScriptAct_SetBool_499.True(ref local_BValue_System_Boolean);
+      this.logic_uScriptAct_SetBool_uScriptAct_SetBool_499.True(out local_BValue_System_Boolean);
       this.local_ModelLoaded_System_Boolean = local_BValue_System_Boolean;
       // ModelLoaded and PhysicsReady are always set together to the same value, so one cannot be
       // true while the other is false through this node.
@@ -710,7 +710,7 @@ public partial class HoverCraft : uScriptLogic
    private void Relay_False_499()
    {
       System.Boolean local_BValue_System_Boolean = false;
-      this.logic_uScriptAct_SetBool_uScriptAct_SetBool_499.False(ref local_BValue_System_Boolean);
+      this.logic_uScriptAct_SetBool_uScriptAct_SetBool_499.False(out local_BValue_System_Boolean);
       // The false path clears both flags together, which blocks both the distance check and the
       // launch check.
       this.local_ModelLoaded_System_Boolean = local_BValue_System_Boolean;

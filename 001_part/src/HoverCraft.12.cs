@@ -16,7 +16,7 @@ public partial class HoverCraft : uScriptLogic
         // These locals are reset on every call, so nothing carries over from an earlier save.
         string mostRecentTarget = string.Empty;
         string defaultData = "Default";
-        PersistentData.DataType setType = PersistentData.DataType.Key;
+        PersistentData.DataType setType = PersistentData.DataType.Persistent;
         float data = (float)0F;
 
         mostRecentTarget = local_506_System_String;
@@ -44,7 +44,7 @@ public partial class HoverCraft : uScriptLogic
     {
         string mostRecentTarget = string.Empty;
         string defaultData = "Default";
-        PersistentData.DataType setType = PersistentData.DataType.Key;
+        PersistentData.DataType setType = PersistentData.DataType.Temporary;
         bool data = (bool)true;
 
         mostRecentTarget = local_508_System_String;
@@ -558,7 +558,7 @@ public partial class HoverCraft : uScriptLogic
     {
         string mostRecentTarget = string.Empty;
         string defaultData = "Default";
-        PersistentData.DataType setType = PersistentData.DataType.Key;
+        PersistentData.DataType setType = PersistentData.DataType.Persistent;
         bool data = (bool)false;
         bool getData = (bool)false;
 
@@ -703,7 +703,7 @@ public partial class HoverCraft : uScriptLogic
     }
 
     /// <summary>
-    /// Reads the model name from Hoard data using key 545 and previous key 542; an empty default
+    /// Reads the model name from Persistent data using key 545 and previous key 542; an empty default
     /// means a missing entry yields an empty name, which later becomes the previous key in
     /// Relay_In_548.
     /// </summary>
@@ -711,7 +711,7 @@ public partial class HoverCraft : uScriptLogic
     {
         string mostRecentTarget = string.Empty;
         string previousKey = string.Empty;
-        PersistentData.DataType getType = PersistentData.DataType.Hoard;
+        PersistentData.DataType getType = PersistentData.DataType.Persistent;
         string defaultData = string.Empty;
         string getData = string.Empty;
 
@@ -738,7 +738,7 @@ public partial class HoverCraft : uScriptLogic
     {
         string mostRecentTarget = string.Empty;
         string previousKey = string.Empty;
-        PersistentData.DataType getType = PersistentData.DataType.Hoard;
+        PersistentData.DataType getType = PersistentData.DataType.Persistent;
         int defaultData = (int)0;
         int getData = (int)0;
 
@@ -1046,7 +1046,7 @@ public partial class HoverCraft : uScriptLogic
     {
         string previousHoardKey = string.Empty;
         string mostRecentTarget = string.Empty;
-        PersistentData.DataType setType = PersistentData.DataType.Key;
+        PersistentData.DataType setType = PersistentData.DataType.Persistent;
         string data = string.Empty;
         previousHoardKey = local_PhysicsRecordingKey_System_String;
 

@@ -75,7 +75,7 @@ public partial class HoverCraft : uScriptLogic
    {
       string loc_Key = string.Empty;
       string loc_Collection = string.Empty;
-      PersistentData.DataType loc_DataType = PersistentData.DataType.NotSet;
+      PersistentData.DataType loc_DataType = PersistentData.DataType.Temporary;
       string loc_DefaultValue = string.Empty;
       string loc_Value = string.Empty;
       
@@ -1004,7 +1004,7 @@ public partial class HoverCraft : uScriptLogic
    {
       string loc_Key = string.Empty;
       string loc_Collection = string.Empty;
-      PersistentData.DataType loc_DataType = PersistentData.DataType.NotSet;
+      PersistentData.DataType loc_DataType = PersistentData.DataType.Temporary;
       float loc_DefaultValue = (float)0 ;
       float loc_Value = (float)0 ;
       loc_Key = local_674_System_String;

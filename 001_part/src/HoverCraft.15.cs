@@ -98,7 +98,7 @@ public partial class HoverCraft : uScriptLogic
     void Relay_True_866()
     {
         bool local_SetBool_System_Boolean = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_866.True(ref local_SetBool_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_866.True(out local_SetBool_System_Boolean);
         local_PhysicsReady_System_Boolean = (System.Boolean)local_SetBool_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_866.Out == true)
         {
@@ -113,7 +113,7 @@ public partial class HoverCraft : uScriptLogic
     void Relay_False_866()
     {
         bool local_SetBool_System_Boolean = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_866.False(ref local_SetBool_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_866.False(out local_SetBool_System_Boolean);
         local_PhysicsReady_System_Boolean = (System.Boolean)local_SetBool_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_866.Out == true)
         {
@@ -125,14 +125,14 @@ public partial class HoverCraft : uScriptLogic
     {
         /* local variables for Get Persistent Data Float */
         string local_Key_System_String = "";
-        // The setting is read from the "Default" category in SETTINGS; a missing key yields the
+        // The setting is read from the "Default" category in Temporary data; a missing key yields the
         // default of 1, which leaves the force scale unchanged.
         string local_Category_System_String = "Default";
-        PersistentData.DataType local_DataLocation_UnityEngine_PersistentData_DataType = PersistentData.DataType.SETTINGS;
+        PersistentData.DataType local_DataLocation_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         float local_DefaultValue_System_Single = (float)1;
         float local_Value_System_Single = (float)0;
         local_Key_System_String = (System.String)local_HovercraftForceScale_System_String;
-        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_869.In(local_Key_System_String, local_Category_System_String, local_DataLocation_UnityEngine_PersistentData_DataType, local_DefaultValue_System_Single, ref local_Value_System_Single);
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_869.In(local_Key_System_String, local_Category_System_String, local_DataLocation_UnityEngine_PersistentData_DataType, local_DefaultValue_System_Single, out local_Value_System_Single);
         // The read value is kept in local_871 so the multiply step can take it as its first
         // factor.
         local_871_System_Single = local_Value_System_Single;
@@ -150,7 +150,7 @@ public partial class HoverCraft : uScriptLogic
         float local_Product_System_Single = (float)0;
         local_X_System_Single = (System.Single)local_871_System_Single;
         local_Y_System_Single = (System.Single)local_ForceScale_System_Single;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_870.In(local_X_System_Single, local_Y_System_Single, ref local_Product_System_Single);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_870.In(local_X_System_Single, local_Y_System_Single, out local_Product_System_Single);
         // The product overwrites ForceScale, so each pass through this chain compounds the scale:
         // a setting of 1.5 on a scale of 2 gives 3, and a second pass gives 4.5.
         local_ForceScale_System_Single = local_Product_System_Single;
@@ -165,7 +165,7 @@ public partial class HoverCraft : uScriptLogic
         /* local variables for Get Persistent Data Bool */
         string local_Key_System_String = "";
         string local_Category_System_String = "";
-        PersistentData.DataType local_DataLocation_UnityEngine_PersistentData_DataType = PersistentData.DataType.SETTINGS;
+        PersistentData.DataType local_DataLocation_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         // With the key absent the session counts as single-player, so LaunchDelay is chosen.
         bool local_DefaultValue_System_Boolean = (bool)false;
         bool local_Value_System_Boolean = (bool)false;
@@ -174,7 +174,7 @@ public partial class HoverCraft : uScriptLogic
         ~*/
         local_Key_System_String = (System.String)local_MPActive_System_String;
         local_Category_System_String = (System.String)local_MPCollection_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_876.In(local_Key_System_String, local_Category_System_String, local_DataLocation_UnityEngine_PersistentData_DataType, local_DefaultValue_System_Boolean, ref local_Value_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_876.In(local_Key_System_String, local_Category_System_String, local_DataLocation_UnityEngine_PersistentData_DataType, local_DefaultValue_System_Boolean, out local_Value_System_Boolean);
         // Stored in MultiSession before the compare so the branch below reads the fresh value.
         local_MultiSession_System_Boolean = local_Value_System_Boolean;
         if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_876.Out == true)
@@ -211,7 +211,7 @@ public partial class HoverCraft : uScriptLogic
         // A multiplayer session uses LaunchDelayMulti; every path continues into Relay_In_665 with
         // Delay set.
         local_Target_System_Single = (System.Single)LaunchDelayMulti;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_878.In(local_Target_System_Single, ref local_Out_System_Single);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_878.In(local_Target_System_Single, out local_Out_System_Single);
         local_Delay_System_Single = local_Out_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_878.Out == true)
         {
@@ -225,7 +225,7 @@ public partial class HoverCraft : uScriptLogic
         float local_Target_System_Single = (float)0;
         float local_Out_System_Single = (float)0;
         local_Target_System_Single = (System.Single)LaunchDelay;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_882.In(local_Target_System_Single, ref local_Out_System_Single);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_882.In(local_Target_System_Single, out local_Out_System_Single);
         local_Delay_System_Single = local_Out_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_882.Out == true)
         {
@@ -243,7 +243,7 @@ public partial class HoverCraft : uScriptLogic
         float local_Target_System_Single = (float)0;
         float local_Out_System_Single = (float)0;
         local_Target_System_Single = (System.Single)LaunchDelay;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_888.In(local_Target_System_Single, ref local_Out_System_Single);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_888.In(local_Target_System_Single, out local_Out_System_Single);
         local_Delay_System_Single = local_Out_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_888.Out == true)
         {

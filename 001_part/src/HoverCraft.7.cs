@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
-[FriendlyName("Hover Craft","")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class HoverCraft : uScriptLogic
 {
 	private void uScriptCon_SequentialGate3Way_Output3_17(System.Object o, System.EventArgs e)
@@ -955,7 +952,7 @@ public partial class HoverCraft : uScriptLogic
 			
 			Left = this.local_171_UnityEngine_Vector3;
 			Right = this.local_CurrentUp_UnityEngine_Vector3;
-			logic_uScriptAct_DotVector3_uScriptAct_DotVector3_73.In(Left, Right, out ResultValue);
+			logic_uScriptAct_DotVector3_uScriptAct_DotVector3_73.In(Left, Right, ref ResultValue);
 			
 			this.local_71_System_Single = ResultValue;
 			

@@ -32,7 +32,7 @@ public partial class HoverCraft : uScriptLogic
 			// Vector3 uScriptAct_GetAngleVector3_ToDirection
 			local_118_UnityEngine_Vector3,
 			// Single uScriptAct_GetAngleVector3_Angle
-			ref local_140_System_Single);
+			out local_140_System_Single);
 		
 		
 		// YawAngle is kept in a field so that Relay_In_151 can read it after this method returns.
@@ -73,7 +73,7 @@ public partial class HoverCraft : uScriptLogic
 			// Vector3 uScriptAct_SubtractVector3_B
 			local_145_UnityEngine_Vector3,
 			// Vector3 uScriptAct_SubtractVector3_Result
-			ref local_143_UnityEngine_Vector3);
+			out local_143_UnityEngine_Vector3);
 		
 		
 		local_ProjUpward_UnityEngine_Vector3 = local_143_UnityEngine_Vector3;
@@ -104,7 +104,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_InvertFloat_Value
 			local_137_System_Single,
 			// Single uScriptAct_InvertFloat_Result
-			ref local_138_System_Single);
+			out local_138_System_Single);
 		
 		
 		local_PushScale_System_Single = local_138_System_Single;
@@ -144,7 +144,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_MultiplyVector3WithFloat_B
 			local_149_System_Single,
 			// Vector3 uScriptAct_MultiplyVector3WithFloat_Result
-			ref local_147_UnityEngine_Vector3);
+			out local_147_UnityEngine_Vector3);
 		
 		
 		local_ProjForward_UnityEngine_Vector3 = local_147_UnityEngine_Vector3;
@@ -184,7 +184,7 @@ public partial class HoverCraft : uScriptLogic
 			// Vector3 uScriptAct_MultiplyQuaternionVector3_B
 			local_127_UnityEngine_Vector3,
 			// Vector3 uScriptAct_MultiplyQuaternionVector3_Result
-			ref local_126_UnityEngine_Vector3);
+			out local_126_UnityEngine_Vector3);
 		
 		
 		local_DesiredUpward_UnityEngine_Vector3 = local_126_UnityEngine_Vector3;
@@ -274,7 +274,7 @@ public partial class HoverCraft : uScriptLogic
 			// Vector3 uScriptAct_GetAngleVector3_ToDirection
 			local_150_UnityEngine_Vector3,
 			// Single uScriptAct_GetAngleVector3_Angle
-			ref local_167_System_Single);
+			out local_167_System_Single);
 		
 		
 		local_PushAngle_System_Single = local_167_System_Single;
@@ -309,7 +309,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_MultiplyTwoFloats_B
 			local_158_System_Single,
 			// Single uScriptAct_MultiplyTwoFloats_Result
-			ref local_156_System_Single);
+			out local_156_System_Single);
 		
 		
 		local_PushScale_System_Single = local_156_System_Single;
@@ -345,7 +345,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_MultiplyTwoFloats_B
 			local_161_System_Single,
 			// Single uScriptAct_MultiplyTwoFloats_Result
-			ref local_159_System_Single);
+			out local_159_System_Single);
 		
 		
 		local_YawScale_System_Single = local_159_System_Single;
@@ -385,7 +385,7 @@ public partial class HoverCraft : uScriptLogic
 			// Vector3 uScriptAct_MultiplyQuaternionVector3_B
 			local_170_UnityEngine_Vector3,
 			// Vector3 uScriptAct_MultiplyQuaternionVector3_Result
-			ref local_171_UnityEngine_Vector3);
+			out local_171_UnityEngine_Vector3);
 		
 		
 		// PushForce is overwritten in place. If this step ran twice on the same value, the
@@ -427,7 +427,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_SampleAnimationCurve_Time
 			local_181_System_Single,
 			// Single uScriptAct_SampleAnimationCurve_Value
-			ref local_180_System_Single);
+			out local_180_System_Single);
 		
 		
 		// This overwrites YawScale. Any earlier value is lost, so this must run before
@@ -456,7 +456,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_Abs_Value
 			local_183_System_Single,
 			// Single uScriptAct_Abs_Abs
-			ref local_182_System_Single );
+			out local_182_System_Single );
 		
 		
 		local_AngleNorm_System_Single = local_182_System_Single;
@@ -482,7 +482,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_Ceiling_Value
 			local_183_System_Single,
 			// Single uScriptAct_Ceiling_Ceiling
-			ref local_182_System_Single );
+			out local_182_System_Single );
 		
 		
 		local_AngleNorm_System_Single = local_182_System_Single;
@@ -508,7 +508,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_Floor_Value
 			local_183_System_Single,
 			// Single uScriptAct_Floor_Floor
-			ref local_182_System_Single );
+			out local_182_System_Single );
 		
 		
 		local_AngleNorm_System_Single = local_182_System_Single;
@@ -534,7 +534,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_Round_Value
 			local_183_System_Single,
 			// Single uScriptAct_Round_Round
-			ref local_182_System_Single );
+			out local_182_System_Single );
 		
 		
 		local_AngleNorm_System_Single = local_182_System_Single;
@@ -560,7 +560,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_Sign_Value
 			local_183_System_Single,
 			// Single uScriptAct_Sign_Sign
-			ref local_182_System_Single );
+			out local_182_System_Single );
 		
 		
 		local_AngleNorm_System_Single = local_182_System_Single;
@@ -586,7 +586,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_Sqrt_Value
 			local_183_System_Single,
 			// Single uScriptAct_Sqrt_Sqrt
-			ref local_182_System_Single );
+			out local_182_System_Single );
 		
 		
 		local_AngleNorm_System_Single = local_182_System_Single;
@@ -664,7 +664,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_SampleAnimationCurve_Time
 			local_188_System_Single,
 			// Single uScriptAct_SampleAnimationCurve_Value
-			ref local_189_System_Single);
+			out local_189_System_Single);
 		
 		
 		// This overwrites PushScale. The later gain, inversion and multiply steps all read it, so
@@ -702,9 +702,9 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_DivideFloat_B
 			local_192_System_Single,
 			// Single uScriptAct_DivideFloat_Result
-			ref local_190_System_Single,
+			out local_190_System_Single,
 			// Int32 uScriptAct_DivideFloat_Remainder
-			ref local_229_System_Int32);
+			out local_229_System_Int32);
 		
 		
 		local_AngleNorm_System_Single = local_190_System_Single;
@@ -832,7 +832,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_MultiplyVector3WithFloat_B
 			local_221_System_Single,
 			// Vector3 uScriptAct_MultiplyVector3WithFloat_Result
-			ref local_222_UnityEngine_Vector3);
+			out local_222_UnityEngine_Vector3);
 		
 		
 		local_PushForce_UnityEngine_Vector3 = local_222_UnityEngine_Vector3;
@@ -872,7 +872,7 @@ public partial class HoverCraft : uScriptLogic
 			// Vector3 uScriptAct_MultiplyQuaternionVector3_B
 			local_202_UnityEngine_Vector3,
 			// Vector3 uScriptAct_MultiplyQuaternionVector3_Result
-			ref local_203_UnityEngine_Vector3);
+			out local_203_UnityEngine_Vector3);
 		
 		
 		// local_Force is overwritten with the rotated value. It must be re-set before each pass,
@@ -986,7 +986,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_AddTwoFloats_B
 			local_217_System_Single,
 			// Single uScriptAct_AddTwoFloats_Result
-			ref local_215_System_Single);
+			out local_215_System_Single);
 		
 		
 		local_YawScale_System_Single = local_215_System_Single;
@@ -1026,7 +1026,7 @@ public partial class HoverCraft : uScriptLogic
 			// Single uScriptAct_MultiplyTwoFloats_B
 			local_219_System_Single,
 			// Single uScriptAct_MultiplyTwoFloats_Result
-			ref local_213_System_Single);
+			out local_213_System_Single);
 		
 		
 		// SpeedTorque is stored before YawScale is changed by Relay_In_136. Relay_In_174 needs
@@ -1075,7 +1075,7 @@ public partial class HoverCraft : uScriptLogic
 			// Vector3 uScriptAct_CreateGameObject_position
 			local_234_UnityEngine_Vector3,
 			// GameObject uScriptAct_CreateGameObject_newGameObject
-			ref local_219_UnityEngine_GameObject);
+			out local_219_UnityEngine_GameObject);
 		
 		
 		local_CenterOfMassIterator_UnityEngine_GameObject = local_219_UnityEngine_GameObject;

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using Random = UnityEngine.Random;
 
-[System.Serializable]
 public partial class HoverCraftCollisionHandling : uScriptLogic
 {
     /// <summary>

@@ -628,7 +628,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
         // The key is written as a boolean in the Default group. Readers have to use the same group
         // and type to see the value.
         System.String uScriptAct_SetPersistentDataBool_Group = (string)"Default";
-        PersistentData.DataType uScriptAct_SetPersistentDataBool_Type = PersistentData.DataType.Boolean;
+        PersistentData.DataType uScriptAct_SetPersistentDataBool_Type = PersistentData.DataType.Temporary;
         // The value is always true. Nothing on this path writes false, so a listener that compares
         // against a target sees the collided state set.
         System.Boolean uScriptAct_SetPersistentDataBool_Value = (bool)true;

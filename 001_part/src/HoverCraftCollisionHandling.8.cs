@@ -2,10 +2,7 @@ using System;
 using UnityEngine.Networking;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Hover Craft Collision Handling", "")]
 public partial class HoverCraftCollisionHandling : uScriptLogic
 {
    /// <summary>
@@ -37,7 +34,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
             System.Array.Copy(TempArray, 0, local_158_UnityEngine_GameObject__uScriptAct_ModifyListGameObject_result_3_rOpBtuJe0ESE1p7qug_xJwArray, DestinationIndex, TempArray.Length);
             DestinationIndex += TempArray.Length;
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.EmptyList( local_157_UnityEngine_GameObject__uScriptAct_ModifyListGameObject_newList_3_rOpBtuJe0ESE1p7qug_xJwArray, ref local_158_UnityEngine_GameObject__uScriptAct_ModifyListGameObject_result_3_rOpBtuJe0ESE1p7qug_xJwArray, ref local_159_System_Int32__uScriptAct_ModifyListGameObject_resultLength_3_rOpBtuJe0ESE1p7qug_xJw );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_129.EmptyList( local_157_UnityEngine_GameObject__uScriptAct_ModifyListGameObject_newList_3_rOpBtuJe0ESE1p7qug_xJwArray, ref local_158_UnityEngine_GameObject__uScriptAct_ModifyListGameObject_result_3_rOpBtuJe0ESE1p7qug_xJwArray, out local_159_System_Int32__uScriptAct_ModifyListGameObject_resultLength_3_rOpBtuJe0ESE1p7qug_xJw );
       {
          // FreeVoxels and FreeVoxelCount are both taken from the node's outputs. This keeps the
          // array and its count in step; other steps rely on that pairing when they compare the
@@ -70,7 +67,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       // example, 80 - 100 gives -20.
       local_134_System_Int32 = (int)(local_FreeVoxelCount_System_Int32);
       local_135_System_Int32 = (int)(local_MaxFree_System_Int32);
-      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_132.In( local_134_System_Int32, local_135_System_Int32, ref local_136_System_Int32, ref local_141_System_Single );
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_132.In( local_134_System_Int32, local_135_System_Int32, out local_136_System_Int32, out local_141_System_Single );
       local_RemoveCount_System_Int32 = (int)(local_136_System_Int32);
       {
          bool test = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_132.Out;
@@ -113,7 +110,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
             System.Array.Copy(TempArray, 0, local_144_UnityEngine_GameObject__uScriptAct_RemoveRangeFromListGameObject_newList_uScriptAct_RemoveRangeFromListGameObject_Target_System_Collections_Generic_ListTUnityEngine_GameObject_, DestinationIndex, TempArray.Length);
             DestinationIndex += TempArray.Length;
       }
-      logic_uScriptAct_RemoveRangeFromListGameObject_uScriptAct_RemoveRangeFromListGameObject_136.In( local_142_System_Int32, local_143_System_Int32, ref local_144_UnityEngine_GameObject__uScriptAct_RemoveRangeFromListGameObject_newList_uScriptAct_RemoveRangeFromListGameObject_Target_System_Collections_Generic_ListTUnityEngine_GameObject_, ref local_145_System_Int32__uScriptAct_RemoveRangeFromListGameObject_newListLength_uScriptAct_RemoveRangeFromListGameObject_Target_System_Collections_Generic_ListTUnityEngine_GameObject_, ref local_146_UnityEngine_GameObject__uScriptAct_RemoveRangeFromListGameObject_removedItems_uScriptAct_RemoveRangeFromListGameObject_Target_System_Collections_Generic_ListTUnityEngine_GameObject_ );
+      logic_uScriptAct_RemoveRangeFromListGameObject_uScriptAct_RemoveRangeFromListGameObject_136.In( local_142_System_Int32, local_143_System_Int32, ref local_144_UnityEngine_GameObject__uScriptAct_RemoveRangeFromListGameObject_newList_uScriptAct_RemoveRangeFromListGameObject_Target_System_Collections_Generic_ListTUnityEngine_GameObject_, out local_145_System_Int32__uScriptAct_RemoveRangeFromListGameObject_newListLength_uScriptAct_RemoveRangeFromListGameObject_Target_System_Collections_Generic_ListTUnityEngine_GameObject_, out local_146_UnityEngine_GameObject__uScriptAct_RemoveRangeFromListGameObject_removedItems_uScriptAct_RemoveRangeFromListGameObject_Target_System_Collections_Generic_ListTUnityEngine_GameObject_ );
       {
          // Three outputs are written back together: the shortened list, its new length, and the
          // removed items. FreeVoxelCount must follow the list, or the next overflow check would
@@ -146,7 +143,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       Vector3 local_155_UnityEngine_Vector3 = new Vector3(0.0f, 0.0f, 0.0f);
       GameObject local_156_UnityEngine_GameObject = (GameObject)null;
       local_154_System_String = (string)(local_139_System_String);
-      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_141.In( local_154_System_String, local_155_UnityEngine_Vector3, ref local_156_UnityEngine_GameObject );
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_141.In( local_154_System_String, local_155_UnityEngine_Vector3, out local_156_UnityEngine_GameObject );
       local_DismissalIterator_UnityEngine_GameObject = (GameObject)local_156_UnityEngine_GameObject;
       // The handlers are rewired only when the iterator object has changed, or when this graph has
       // not yet registered for events. This avoids adding the same Iterate and Finally handlers
@@ -359,14 +356,14 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    private void Relay_True_157()
    {
       System.Boolean local_263_System_Boolean = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_157.True( ref local_263_System_Boolean );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_157.True( out local_263_System_Boolean );
       local_ShouldRecalculate_System_Boolean = (bool)(local_263_System_Boolean);
    }
    
    private void Relay_False_157()
    {
       System.Boolean local_265_System_Boolean = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_157.False( ref local_265_System_Boolean );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_157.False( out local_265_System_Boolean );
       local_ShouldRecalculate_System_Boolean = (bool)(local_265_System_Boolean);
    }
    
@@ -399,7 +396,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_162_System_Single = (float)0;
       System.Single local_163_System_Single = (float)0;
       System.Boolean local_164_System_Boolean = (bool)(bool)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_160.In(local_162_System_Single, ref local_163_System_Single, local_164_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_160.In(local_162_System_Single, out local_163_System_Single, local_164_System_Boolean);
       // The driven-delay flag is set so that Relay_DrivenDelay_160 keeps polling the node until it
       // reports completion.
       logic_uScriptAct_Delay_DrivenDelay_160 = (bool)true;
@@ -424,7 +421,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_162_System_Single = (float)0;
       System.Single local_163_System_Single = (float)0;
       System.Boolean local_164_System_Boolean = (bool)(bool)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_160.Stop( local_162_System_Single, ref local_163_System_Single, local_164_System_Boolean );
+      logic_uScriptAct_Delay_uScriptAct_Delay_160.Stop( local_162_System_Single, out local_163_System_Single, local_164_System_Boolean );
       logic_uScriptAct_Delay_DrivenDelay_160 = (bool)true;
       {
          bool test_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_160.Immediate;
@@ -445,7 +442,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_162_System_Single = (float)0;
       System.Single local_163_System_Single = (float)0;
       System.Boolean local_164_System_Boolean = (bool)(bool)true;
-      logic_uScriptAct_Delay_uScriptAct_Delay_160.Remaining( local_162_System_Single, ref local_163_System_Single, local_164_System_Boolean );
+      logic_uScriptAct_Delay_uScriptAct_Delay_160.Remaining( local_162_System_Single, out local_163_System_Single, local_164_System_Boolean );
       logic_uScriptAct_Delay_DrivenDelay_160 = (bool)true;
       {
          bool test_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_160.Immediate;
@@ -471,7 +468,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       {
          {
             System.Single Temp_In = (System.Single)0;
-            System.Boolean Temp_Out = logic_uScriptAct_Delay_uScriptAct_Delay_160.DrivenDelay( ref Temp_In );
+            System.Boolean Temp_Out = logic_uScriptAct_Delay_uScriptAct_Delay_160.DrivenDelay( out Temp_In );
             logic_uScriptAct_Delay_DrivenDelay_160 = Temp_Out;
             local_161_System_Single = Temp_In;
          }
@@ -510,7 +507,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    private void Relay_True_163()
    {
       System.Boolean local_272_System_Boolean = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_163.True( ref local_272_System_Boolean );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_163.True( out local_272_System_Boolean );
       local_ShouldRecalculate_System_Boolean = (bool)(local_272_System_Boolean);
       {
          bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_163.Out;
@@ -528,7 +525,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    private void Relay_False_163()
    {
       System.Boolean local_274_System_Boolean = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_163.False( ref local_274_System_Boolean );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_163.False( out local_274_System_Boolean );
       local_ShouldRecalculate_System_Boolean = (bool)(local_274_System_Boolean);
       {
          bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_163.Out;
@@ -572,7 +569,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    private void Relay_In_167()
    {
       int local_248_System_Int32 = (int)0;
-      logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_167.In(ref local_248_System_Int32);
+      logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_167.In(out local_248_System_Int32);
       local_QualityLevel_System_Int32 = (int)(local_248_System_Int32);
       {
          bool test = logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_167.Out;
@@ -591,14 +588,14 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    {
       System.String local_168_System_String = "";
       System.String local_170_System_String = "";
-      PersistentData.DataType local_173_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+      PersistentData.DataType local_173_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Temporary);
       System.Int32 local_178_System_Int32 = (int)0;
       int local_179_System_Int32 = (int)0;
       local_168_System_String = (string)(local_171_System_String);
       local_170_System_String = (string)(local_169_System_String);
       // The two string parameters are passed here as 171 then 169. Relay_In_174 and Relay_In_182
       // use their own key variables in their own order.
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_172.In(local_168_System_String, local_170_System_String, local_173_PersistentData_DataType, local_178_System_Int32, ref local_179_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_172.In(local_168_System_String, local_170_System_String, local_173_PersistentData_DataType, local_178_System_Int32, out local_179_System_Int32);
       local_MaxFree_System_Int32 = (int)(local_179_System_Int32);
    }
    
@@ -606,12 +603,12 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    {
       System.String local_170_System_String = "";
       System.String local_171_System_String = "";
-      PersistentData.DataType local_173_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+      PersistentData.DataType local_173_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Temporary);
       System.Int32 local_178_System_Int32 = (int)0;
       int local_179_System_Int32 = (int)0;
       local_170_System_String = (string)(local_175_System_String);
       local_171_System_String = (string)(local_176_System_String);
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_174.In(local_170_System_String, local_171_System_String, local_173_PersistentData_DataType, local_178_System_Int32, ref local_179_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_174.In(local_170_System_String, local_171_System_String, local_173_PersistentData_DataType, local_178_System_Int32, out local_179_System_Int32);
       local_MaxFree_System_Int32 = (int)(local_179_System_Int32);
    }
    
@@ -644,12 +641,12 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    {
       System.String local_170_System_String = "";
       System.String local_171_System_String = "";
-      PersistentData.DataType local_173_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+      PersistentData.DataType local_173_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Temporary);
       System.Int32 local_178_System_Int32 = (int)0;
       int local_179_System_Int32 = (int)0;
       local_170_System_String = (string)(local_181_System_String);
       local_171_System_String = (string)(local_180_System_String);
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_182.In(local_170_System_String, local_171_System_String, local_173_PersistentData_DataType, local_178_System_Int32, ref local_179_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_182.In(local_170_System_String, local_171_System_String, local_173_PersistentData_DataType, local_178_System_Int32, out local_179_System_Int32);
       local_MaxFree_System_Int32 = (int)(local_179_System_Int32);
    }
    
@@ -705,7 +702,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
             local_191_System_Object[Index++] =(object)(System.Int32)(local_Dura_System_Int32);
          }
       }
-      logic_uScriptAct_StringFormat_uScriptAct_StringFormat_188.In(local_184_System_String, local_191_System_Object, ref local_192_System_String);
+      logic_uScriptAct_StringFormat_uScriptAct_StringFormat_188.In(local_184_System_String, local_191_System_Object, out local_192_System_String);
       local_DuraLvl_System_String = (string)(local_192_System_String);
       {
          bool test = logic_uScriptAct_StringFormat_uScriptAct_StringFormat_188.Out;
@@ -724,12 +721,12 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    {
       System.String local_185_System_String = "";
       System.String local_186_System_String = "";
-      PersistentData.DataType local_187_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+      PersistentData.DataType local_187_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Temporary);
       System.Single local_194_System_Single = (float)0;
       float local_195_System_Single = (float)0;
       local_185_System_String = (string)(local_DuraLvl_System_String);
       local_186_System_String = (string)(local_Upgrades_System_String);
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_190.In(local_185_System_String, local_186_System_String, local_187_PersistentData_DataType, local_194_System_Single, ref local_195_System_Single);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_190.In(local_185_System_String, local_186_System_String, local_187_PersistentData_DataType, local_194_System_Single, out local_195_System_Single);
       local_DuraValue_System_Single = (float)(local_195_System_Single);
       {
          bool test = logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_190.Out;
@@ -802,7 +799,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
          ImpactLocation_previous = ImpactLocation;
       }
       local_204_UnityEngine_GameObject = (GameObject)ImpactLocation;
-      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_203.In(local_204_UnityEngine_GameObject, ref local_206_UnityEngine_Vector3, local_207_UnityEngine_Space);
+      logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_203.In(local_204_UnityEngine_GameObject, out local_206_UnityEngine_Vector3, local_207_UnityEngine_Space);
       local_HitPosition_UnityEngine_Vector3 = (UnityEngine.Vector3)(local_206_UnityEngine_Vector3);
       {
          bool test = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_203.Out;
@@ -820,7 +817,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
    {
       System.String local_169_System_String = "";
       System.String local_170_System_String = "";
-      PersistentData.DataType local_171_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Int);
+      PersistentData.DataType local_171_PersistentData_DataType = (PersistentData.DataType)(PersistentData.DataType.Temporary);
       System.Single local_173_System_Single = (float)0;
       local_169_System_String = (string)(local_ImpactDistance_System_String);
       local_170_System_String = (string)(local_Gameplay_System_String);
@@ -846,7 +843,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       float local_302_System_Single = (float)0;
       float local_303_System_Single = (float)0;
       local_299_UnityEngine_GameObject = (GameObject)owner_Connection_208;
-      logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_209.In(local_299_UnityEngine_GameObject, ref local_300_UnityEngine_Vector3, ref local_301_System_Single, ref local_302_System_Single, ref local_303_System_Single);
+      logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_209.In(local_299_UnityEngine_GameObject, out local_300_UnityEngine_Vector3, out local_301_System_Single, out local_302_System_Single, out local_303_System_Single);
       local_211_System_Single = (float)(local_301_System_Single);
       local_212_System_Single = (float)(local_302_System_Single);
       local_213_System_Single = (float)(local_303_System_Single);
@@ -912,7 +909,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Int32 local_312_System_Int32 = (int)0;
       local_309_System_Single = (float)(local_214_System_Single);
       local_310_System_Single = (float)(local_216_System_Single);
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_215.In(local_309_System_Single, local_310_System_Single, ref local_311_System_Single, ref local_312_System_Int32);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_215.In(local_309_System_Single, local_310_System_Single, out local_311_System_Single, out local_312_System_Int32);
       local_ImpactScale_System_Single = (float)(local_311_System_Single);
       {
          bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_215.Out;
@@ -936,7 +933,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Int32 local_318_System_Int32 = (int)0;
       local_315_System_Single = (float)(local_ImpactRadiusMax_System_Single);
       local_316_System_Single = (float)(local_ImpactScale_System_Single);
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_218.In(local_315_System_Single, local_316_System_Single, ref local_317_System_Single, ref local_318_System_Int32);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_218.In(local_315_System_Single, local_316_System_Single, out local_317_System_Single, out local_318_System_Int32);
       local_ImpactRadiusMax_System_Single = (float)(local_317_System_Single);
       {
          bool test = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_218.Out;
@@ -976,7 +973,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_326_System_Single = (float)0;
       System.Boolean local_327_System_Boolean = (bool)(bool)false;
       local_325_System_Single = (float)(ImpactScaleDelay);
-      logic_uScriptAct_Delay_uScriptAct_Delay_223.In(local_325_System_Single, ref local_326_System_Single, local_327_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_223.In(local_325_System_Single, out local_326_System_Single, local_327_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_223 = (bool)true;
       {
          bool test_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_223.Immediate;
@@ -998,7 +995,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_326_System_Single = (float)0;
       System.Boolean local_327_System_Boolean = (bool)(bool)false;
       local_325_System_Single = (float)(ImpactScaleDelay);
-      logic_uScriptAct_Delay_uScriptAct_Delay_223.Stop( local_325_System_Single, ref local_326_System_Single, local_327_System_Boolean );
+      logic_uScriptAct_Delay_uScriptAct_Delay_223.Stop( local_325_System_Single, out local_326_System_Single, local_327_System_Boolean );
       logic_uScriptAct_Delay_DrivenDelay_223 = (bool)true;
       {
          bool test_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_223.Immediate;
@@ -1020,7 +1017,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_326_System_Single = (float)0;
       System.Boolean local_327_System_Boolean = (bool)(bool)false;
       local_325_System_Single = (float)(ImpactScaleDelay);
-      logic_uScriptAct_Delay_uScriptAct_Delay_223.Remaining( local_325_System_Single, ref local_326_System_Single, local_327_System_Boolean );
+      logic_uScriptAct_Delay_uScriptAct_Delay_223.Remaining( local_325_System_Single, out local_326_System_Single, local_327_System_Boolean );
       logic_uScriptAct_Delay_DrivenDelay_223 = (bool)true;
       {
          bool test_Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_223.Immediate;
@@ -1042,7 +1039,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       {
          {
             System.Single Temp_In = (System.Single)0;
-            System.Boolean Temp_Out = logic_uScriptAct_Delay_uScriptAct_Delay_223.DrivenDelay( ref Temp_In );
+            System.Boolean Temp_Out = logic_uScriptAct_Delay_uScriptAct_Delay_223.DrivenDelay( out Temp_In );
             logic_uScriptAct_Delay_DrivenDelay_223 = Temp_Out;
             local_324_System_Single = Temp_In;
          }
@@ -1077,7 +1074,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_330_System_Single = (float)0;
       local_328_System_Single = (float)(local_ImpactRadiusMax_System_Single);
       local_329_System_Single = (float)(ImpactScaleAdd);
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_225.In(local_328_System_Single, local_329_System_Single, ref local_330_System_Single);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_225.In(local_328_System_Single, local_329_System_Single, out local_330_System_Single);
       local_ImpactRadiusMax_System_Single = (float)(local_330_System_Single);
       {
          bool test = logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_225.Out;
@@ -1097,7 +1094,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_333_System_Single = (float)0;
       System.Single local_335_System_Single = (float)0;
       local_333_System_Single = (float)(local_ImpactRadiusMax_System_Single);
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_228.In(local_333_System_Single, ref local_335_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_228.In(local_333_System_Single, out local_335_System_Single);
       local_ImpactDefault_System_Single = (float)(local_335_System_Single);
    }
    
@@ -1109,7 +1106,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_337_System_Single = (float)0;
       System.Single local_340_System_Single = (float)0;
       local_337_System_Single = (float)(local_ImpactDefault_System_Single);
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_233.In(local_337_System_Single, ref local_340_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_233.In(local_337_System_Single, out local_340_System_Single);
       local_ImpactRadiusMax_System_Single = (float)(local_340_System_Single);
    }
    
@@ -1185,7 +1182,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
       System.Single local_356_System_Single = (float)0;
       local_354_System_Single = (float)(local_SignalFloat_System_Single);
       local_355_System_Single = (float)(DamageRadiusScale);
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_242.In(local_354_System_Single, local_355_System_Single, ref local_356_System_Single);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_242.In(local_354_System_Single, local_355_System_Single, out local_356_System_Single);
       local_Radius_System_Single = (float)(local_356_System_Single);
       {
          bool test = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_242.Out;

@@ -496,7 +496,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
     {
         string loc_string_0 = (string) "";
         string loc_string_1 = (string) "";
-        PersistentData.DataType loc_DataType_3 = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType loc_DataType_3 = (PersistentData.DataType) PersistentData.DataType.Persistent;
         string loc_string_4 = (string) "";
         string loc_string_5 = (string) "";
         loc_string_0 = local_LastModelKey_System_String;
@@ -514,7 +514,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
     {
         string loc_string_0 = (string) "";
         string loc_string_1 = (string) "";
-        PersistentData.DataType loc_DataType_3 = (PersistentData.DataType) PersistentData.DataType.String;
+        PersistentData.DataType loc_DataType_3 = (PersistentData.DataType) PersistentData.DataType.Temporary;
         string loc_string_4 = (string) "";
         string loc_string_5 = (string) "";
         loc_string_0 = local_297_System_String;
@@ -687,7 +687,7 @@ public partial class HoverCraftCollisionHandling : uScriptLogic
     {
         string loc_string_0 = (string) "";
         string loc_string_1 = (string) "Default";
-        PersistentData.DataType loc_DataType_2 = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType loc_DataType_2 = (PersistentData.DataType) PersistentData.DataType.Persistent;
         int loc_int_3 = (int) 0;
         int loc_int_4 = (int) 0;
         loc_string_0 = local_HovercraftImpacts_System_String;

@@ -76,7 +76,7 @@ public partial class HoverCraft : uScriptLogic
       bool bool_2 = default (bool);
       string string_1 = string.Empty;
       string_0 = local_SignalString_System_String;
-      this.logic_uScriptAct_SetString_uScriptAct_SetString_696.In(string_0, bool_0, bool_1, bool_2, ref string_1);
+      this.logic_uScriptAct_SetString_uScriptAct_SetString_696.In(string_0, bool_0, bool_1, bool_2, out string_1);
       local_RecordingCollection_System_String = string_1;
       bool bool_3 = logic_uScriptAct_SetString_uScriptAct_SetString_696.Out;
       if (bool_3)
@@ -85,18 +85,18 @@ public partial class HoverCraft : uScriptLogic
    
    /// <summary>
    /// Reads the integer speed stored under the level-speed key in the recording collection, with
-   /// the DataType given as String. The result overwrites local_Speed before Relay_In_676 runs.
+   /// the DataType given as Persistent. The result overwrites local_Speed before Relay_In_676 runs.
    /// </summary>
    private void Relay_In_703()
    {
       string string_0;
       string string_1;
-      PersistentData.DataType enum_0 = PersistentData.DataType.String;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Persistent;
       int int_0 = 0;
       int int_1 = 0;
       string_0 = local_LevelSpeed_System_String;
       string_1 = local_RecordingCollection_System_String;
-      this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_703.In(string_0, string_1, enum_0, int_0, ref int_1);
+      this.logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_703.In(string_0, string_1, enum_0, int_0, out int_1);
       local_Speed_System_Int32 = int_1;
       bool bool_0 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_703.Out;
       if (bool_0)
@@ -107,11 +107,11 @@ public partial class HoverCraft : uScriptLogic
    {
       string string_0;
       string string_1;
-      PersistentData.DataType enum_0 = PersistentData.DataType.Bool;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Persistent;
       bool bool_0 = default (bool);
       bool bool_1 = false;
       string_0 = local_705_System_String;
-      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_704.In(string_0, string_1 = "Default", enum_0, bool_0, ref bool_1);
+      this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_704.In(string_0, string_1 = "Default", enum_0, bool_0, out bool_1);
       // Reads the flag from the "Default" group with a fallback of false, so a key that was never
       // saved reads as false and leaves the speed unchanged.
       local_706_System_Boolean = bool_1;
@@ -161,7 +161,7 @@ public partial class HoverCraft : uScriptLogic
    {
       int int_0 = 6;
       int int_1 = 0;
-      this.logic_uScriptAct_SetInt_uScriptAct_SetInt_709.In(int_0, ref int_1);
+      this.logic_uScriptAct_SetInt_uScriptAct_SetInt_709.In(int_0, out int_1);
       local_Speed_System_Int32 = int_1;
       bool bool_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_709.Out;
       if (bool_0)
@@ -190,7 +190,7 @@ public partial class HoverCraft : uScriptLogic
       float float_0 = 0.5f;
       float float_1 = 0f;
       bool bool_0 = default (bool);
-      this.logic_uScriptAct_Delay_uScriptAct_Delay_714.In(float_0, ref float_1, bool_0);
+      this.logic_uScriptAct_Delay_uScriptAct_Delay_714.In(float_0, out float_1, bool_0);
       logic_uScriptAct_Delay_DrivenDelay_714 = true;
       bool bool_1 = logic_uScriptAct_Delay_uScriptAct_Delay_714.Immediate;
       bool bool_2 = logic_uScriptAct_Delay_uScriptAct_Delay_714.AfterDelay;
@@ -205,7 +205,7 @@ public partial class HoverCraft : uScriptLogic
       float float_0 = 0.5f;
       float float_1 = 0f;
       bool bool_0 = default (bool);
-      this.logic_uScriptAct_Delay_uScriptAct_Delay_714.Stop(float_0, ref float_1, bool_0);
+      this.logic_uScriptAct_Delay_uScriptAct_Delay_714.Stop(float_0, out float_1, bool_0);
       logic_uScriptAct_Delay_DrivenDelay_714 = true;
       bool bool_1 = logic_uScriptAct_Delay_uScriptAct_Delay_714.Immediate;
       bool bool_2 = logic_uScriptAct_Delay_uScriptAct_Delay_714.AfterDelay;
@@ -220,7 +220,7 @@ public partial class HoverCraft : uScriptLogic
       float float_0 = 0.5f;
       float float_1 = 0f;
       bool bool_0 = default (bool);
-      this.logic_uScriptAct_Delay_uScriptAct_Delay_714.Remaining(float_0, ref float_1, bool_0);
+      this.logic_uScriptAct_Delay_uScriptAct_Delay_714.Remaining(float_0, out float_1, bool_0);
       logic_uScriptAct_Delay_DrivenDelay_714 = true;
       bool bool_1 = logic_uScriptAct_Delay_uScriptAct_Delay_714.Immediate;
       bool bool_2 = logic_uScriptAct_Delay_uScriptAct_Delay_714.AfterDelay;
@@ -238,7 +238,7 @@ public partial class HoverCraft : uScriptLogic
    {
       float float_0 = 0;
       
-      logic_uScriptAct_Delay_DrivenDelay_714 = this.logic_uScriptAct_Delay_uScriptAct_Delay_714.DrivenDelay(ref float_0);
+      logic_uScriptAct_Delay_DrivenDelay_714 = this.logic_uScriptAct_Delay_uScriptAct_Delay_714.DrivenDelay(out float_0);
       if (logic_uScriptAct_Delay_DrivenDelay_714)
       {
          bool bool_0 = logic_uScriptAct_Delay_uScriptAct_Delay_714.Immediate;
@@ -290,7 +290,7 @@ public partial class HoverCraft : uScriptLogic
       float_3 = RigidBodyVelocityMax;
       float_4 = local_RigidBodyVelocityMin_System_Single;
       float_5 = RigidBodyVelocityMax;
-      this.logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_721.In(vector3_0, bool_0, float_0, float_1, bool_1, float_2, float_3, bool_2, float_4, float_5, ref vector3_1);
+      this.logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_721.In(vector3_0, bool_0, float_0, float_1, bool_1, float_2, float_3, bool_2, float_4, float_5, out vector3_1);
       local_ClampedVel_UnityEngine_Vector3 = vector3_1;
       bool bool_3 = logic_uScriptAct_ClampVector3_uScriptAct_ClampVector3_721.Out;
       if (bool_3)
@@ -315,7 +315,7 @@ public partial class HoverCraft : uScriptLogic
       float float_0;
       float float_1 = 0f;
       float_0 = RigidBodyVelocityMax;
-      this.logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_725.In(float_0, ref float_1);
+      this.logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_725.In(float_0, out float_1);
       local_RigidBodyVelocityMin_System_Single = float_1;
       bool bool_0 = logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_725.Out;
       if (bool_0)
@@ -335,7 +335,7 @@ public partial class HoverCraft : uScriptLogic
       float_0 = local_Speed_System_Single;
       float_1 = local_RigidBodyVelocityMin_System_Single;
       float_2 = RigidBodyVelocityMax;
-      this.logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_726.In(float_0, float_1, float_2, ref float_3, ref int_0);
+      this.logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_726.In(float_0, float_1, float_2, out float_3, out int_0);
       local_Speed_System_Single = float_3;
       bool bool_0 = logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_726.Out;
       if (bool_0)
@@ -351,7 +351,7 @@ public partial class HoverCraft : uScriptLogic
       float float_0;
       float float_1 = 0f;
       float_0 = RigidBodyVelocityMax;
-      this.logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_734.In(float_0, ref float_1);
+      this.logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_734.In(float_0, out float_1);
       local_RigidBodyVelocityMin_System_Single = float_1;
    }
    
@@ -367,7 +367,7 @@ public partial class HoverCraft : uScriptLogic
       float float_2 = 0f;
       float_0 = local_ForceLevel_System_Single;
       float_1 = local_738_System_Single;
-      this.logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_736.In(float_0, float_1, ref float_2);
+      this.logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_736.In(float_0, float_1, out float_2);
       RigidBodyVelocityMax = float_2;
       bool bool_0 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_736.Out;
       if (bool_0)
@@ -378,7 +378,7 @@ public partial class HoverCraft : uScriptLogic
    {
       string string_0;
       string string_1;
-      PersistentData.DataType enum_0 = PersistentData.DataType.Bool;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Temporary;
       bool bool_0 = true;
       string_0 = local_740_System_String;
       this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_739.In(string_0, string_1 = "Default", enum_0, bool_0);
@@ -413,7 +413,7 @@ public partial class HoverCraft : uScriptLogic
          ModelObject_previous = ModelObject;
       }
       gameObject_0 = ModelObject;
-      this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_744.In(gameObject_0, ref gameObject_1, ref gameObject_2, ref int_0);
+      this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_744.In(gameObject_0, out gameObject_1, out gameObject_2, out int_0);
       local_ModelVoxels_UnityEngine_GameObjectArray = gameObject_2;
       bool bool_0 = logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_744.Out;
       if (bool_0)
@@ -431,7 +431,7 @@ public partial class HoverCraft : uScriptLogic
          ModelObject_previous = ModelObject;
       }
       gameObject_0 = ModelObject;
-      this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_745.In(gameObject_0, ref gameObject_1, ref gameObject_2, ref int_0);
+      this.logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_745.In(gameObject_0, out gameObject_1, out gameObject_2, out int_0);
       local_ModelVoxels_UnityEngine_GameObjectArray = gameObject_2;
       local_ChildCount_System_Int32 = int_0;
       bool bool_0 = logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_745.Out;
@@ -617,13 +617,13 @@ public partial class HoverCraft : uScriptLogic
    {
       string string_0;
       string string_1;
-      PersistentData.DataType enum_0 = PersistentData.DataType.String;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Persistent;
       string string_2 = string.Empty;
       string string_3 = string.Empty;
       string_0 = local_768_System_String;
       // The model name itself is used as the group for this lookup, so the lookup depends on
       // local_ModelName being set beforehand.
-      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_767.In(string_0, string_1 = local_ModelName_System_String, enum_0, string_2, ref string_3);
+      this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_767.In(string_0, string_1 = local_ModelName_System_String, enum_0, string_2, out string_3);
       local_BaseModel_System_String = string_3;
       bool bool_0 = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_767.Out;
       if (bool_0)
@@ -655,7 +655,7 @@ public partial class HoverCraft : uScriptLogic
       bool bool_2 = default (bool);
       string string_1 = string.Empty;
       string_0 = local_BaseModel_System_String;
-      this.logic_uScriptAct_SetString_uScriptAct_SetString_771.In(string_0, bool_0, bool_1, bool_2, ref string_1);
+      this.logic_uScriptAct_SetString_uScriptAct_SetString_771.In(string_0, bool_0, bool_1, bool_2, out string_1);
       local_ModelName_System_String = string_1;
       bool bool_3 = logic_uScriptAct_SetString_uScriptAct_SetString_771.Out;
       if (bool_3)
@@ -665,7 +665,7 @@ public partial class HoverCraft : uScriptLogic
    private void Relay_In_776()
    {
       string string_0;
-      PersistentData.DataType enum_0 = PersistentData.DataType.String;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Persistent;
       bool bool_0 = true;
       string_0 = local_CoresOnlineKey_System_String;
       this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_776.In(string_0, "Default", enum_0, bool_0);
@@ -674,7 +674,7 @@ public partial class HoverCraft : uScriptLogic
    private void Relay_In_779()
    {
       string string_0;
-      PersistentData.DataType enum_0 = PersistentData.DataType.String;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Persistent;
       bool bool_0 = false;
       string_0 = local_CoresOnlineKey_System_String;
       this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_779.In(string_0, "Default", enum_0, bool_0);
@@ -683,7 +683,7 @@ public partial class HoverCraft : uScriptLogic
    private void Relay_In_781()
    {
       string string_0;
-      PersistentData.DataType enum_0 = PersistentData.DataType.String;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Persistent;
       bool bool_0 = false;
       string_0 = local_CoresOnlineKey_System_String;
       this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_781.In(string_0, "Default", enum_0, bool_0);
@@ -731,7 +731,7 @@ public partial class HoverCraft : uScriptLogic
          System.Array.Copy(_g_array_0, 0, gameObject_1, _g_arrayWrite_0, _g_array_0.Length);
          _g_arrayWrite_0 += _g_array_0.Length;
       }
-      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.RemoveFromList(gameObject_0, int_0, ref gameObject_1, ref int_1);
+      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.RemoveFromList(gameObject_0, int_0, ref gameObject_1, out int_1);
       local_VoxelPowerCores_UnityEngine_GameObjectArray = gameObject_1;
       local_788_System_Int32 = int_1;
       bool bool_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.Out;
@@ -758,7 +758,7 @@ public partial class HoverCraft : uScriptLogic
          System.Array.Copy(_g_array_0, 0, gameObject_1, _g_arrayWrite_0, _g_array_0.Length);
          _g_arrayWrite_0 += _g_array_0.Length;
       }
-      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.RemoveFromEnd(gameObject_0, int_0, ref gameObject_1, ref int_1);
+      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.RemoveFromEnd(gameObject_0, int_0, ref gameObject_1, out int_1);
       local_VoxelPowerCores_UnityEngine_GameObjectArray = gameObject_1;
       local_788_System_Int32 = int_1;
       bool bool_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.Out;
@@ -785,7 +785,7 @@ public partial class HoverCraft : uScriptLogic
          System.Array.Copy(_g_array_0, 0, gameObject_1, _g_arrayWrite_0, _g_array_0.Length);
          _g_arrayWrite_0 += _g_array_0.Length;
       }
-      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.RemoveAtIndex(gameObject_0, int_0, ref gameObject_1, ref int_1);
+      this.logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.RemoveAtIndex(gameObject_0, int_0, ref gameObject_1, out int_1);
       local_VoxelPowerCores_UnityEngine_GameObjectArray = gameObject_1;
       local_788_System_Int32 = int_1;
       bool bool_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_785.Out;
@@ -811,7 +811,7 @@ public partial class HoverCraft : uScriptLogic
    private void Relay_In_791()
    {
       string string_0;
-      PersistentData.DataType enum_0 = PersistentData.DataType.String;
+      PersistentData.DataType enum_0 = PersistentData.DataType.Persistent;
       bool bool_0 = false;
       string_0 = local_CoresOnlineKey_System_String;
       this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_791.In(string_0, "Default", enum_0, bool_0);

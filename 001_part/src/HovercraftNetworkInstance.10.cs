@@ -601,7 +601,7 @@ private void Relay_Done_222()
                     }
                     Array.Copy(l_variants_222, 0, variants_222, l_variants_arraySize_222, l_variants_222.Length);
                     l_variants_arraySize_222 += l_variants_222.Length;
-            logic_WeaponLoadoutIO_WeaponLoadoutIO_222.Save(payload_222, out values_222, out types_222, out variants_222);
+            logic_WeaponLoadoutIO_WeaponLoadoutIO_222.Save(payload_222, ref values_222, ref types_222, ref variants_222);
         }
         
         /// <summary>
@@ -648,7 +648,7 @@ private void Relay_Done_222()
                     }
                     Array.Copy(l_variants_222, 0, variants_222, l_variants_arraySize_222, l_variants_222.Length);
                     l_variants_arraySize_222 += l_variants_222.Length;
-            logic_WeaponLoadoutIO_WeaponLoadoutIO_222.Load(url_222, out values_222, out types_222, out variants_222);
+            logic_WeaponLoadoutIO_WeaponLoadoutIO_222.Load(url_222, ref values_222, ref types_222, ref variants_222);
         }
         
         /// <summary>

@@ -782,7 +782,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
       string local_299_collection_System_String = string.Empty;
       local_299_collection_System_String = local_ModelDataCollection_System_String;
       PersistentData.DataType local_299_DataType_PersistentData_DataType = default(PersistentData.DataType);
-      local_299_DataType_PersistentData_DataType = PersistentData.DataType.Global;
+      local_299_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
       string local_299_defaultValue_System_String = string.Empty;
       local_299_defaultValue_System_String = "";
       string local_ModelCollection_System_String_299 = default(string);
@@ -807,7 +807,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
       string local_303_collection_System_String = string.Empty;
       local_303_collection_System_String = local_TestLoadoutCollection_System_String;
       PersistentData.DataType local_303_DataType_PersistentData_DataType = default(PersistentData.DataType);
-      local_303_DataType_PersistentData_DataType = PersistentData.DataType.Scene;
+      local_303_DataType_PersistentData_DataType = PersistentData.DataType.Temporary;
       string local_303_defaultValue_System_String = string.Empty;
       local_303_defaultValue_System_String = "";
       string local_309_System_String = default(string);

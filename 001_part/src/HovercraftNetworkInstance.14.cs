@@ -824,7 +824,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 			}
 			System.Array.Copy(properties, 0, local_826_UnityEngine_GameObjectArray, 0, properties.Length);
 			// logic.AddToListGameObject
-			logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddToEnd(local_832_UnityEngine_GameObject, local_830_System_Int32, out local_826_UnityEngine_GameObjectArray, out local_834_System_Int32 );
+			logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddToEnd(local_832_UnityEngine_GameObject, local_830_System_Int32, ref local_826_UnityEngine_GameObjectArray, out local_834_System_Int32 );
 			// The member now points at the array returned by the node, not the copy made above.
 			local_HardPointSystems_UnityEngine_GameObjectArray = local_826_UnityEngine_GameObjectArray;
 		}
@@ -854,7 +854,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 			}
 			System.Array.Copy(properties, 0, local_826_UnityEngine_GameObjectArray, 0, properties.Length);
 			// logic.AddToListGameObject
-			logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddAtIndex(local_832_UnityEngine_GameObject, local_830_System_Int32, out local_826_UnityEngine_GameObjectArray, out local_834_System_Int32 );
+			logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_500.AddAtIndex(local_832_UnityEngine_GameObject, local_830_System_Int32, ref local_826_UnityEngine_GameObjectArray, out local_834_System_Int32 );
 			local_HardPointSystems_UnityEngine_GameObjectArray = local_826_UnityEngine_GameObjectArray;
 		}
 	}

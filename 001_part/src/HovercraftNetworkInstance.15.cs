@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Networking;
 
-[Serializable]
-[FriendlyName("Hovercraft Network Instance", "")]
-[NodePath("Graphs")]
 public partial class HovercraftNetworkInstance : uScriptLogic
 {
     /// <summary>
@@ -29,9 +26,9 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         }
         Array.Copy(src, 0, target, copyIndex, src.Length);
         copyIndex += src.Length;
-        // The node takes the target and the index by ref. The field is assigned only after the
+        // The node takes the target by ref and hands the index back through out. The field is assigned only after the
         // call, so a node that hands back a different array still ends up stored.
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.EmptyList(emptyList2, ref target, ref emptyIndex);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.EmptyList(emptyList2, ref target, out emptyIndex);
         this.local_HardPointSystems_UnityEngine_GameObjectArray = target;
         bool bOut = this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_504.Out;
         if (bOut)
@@ -107,19 +104,19 @@ public partial class HovercraftNetworkInstance : uScriptLogic
 
     /// <summary>
     /// Sets local readiness through the SetBool node instead of assigning directly. The node writes
-    /// the value through the ref parameter.
+    /// the value through the out parameter.
     /// </summary>
     private void Relay_True_519()
     {
         bool bValue = false;
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.True(ref bValue);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.True(out bValue);
         this.local_LocalHovercraftReady_System_Boolean = bValue;
     }
 
     private void Relay_False_519()
     {
         bool bValue = false;
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.False(ref bValue);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_519.False(out bValue);
         this.local_LocalHovercraftReady_System_Boolean = bValue;
     }
 
@@ -254,7 +251,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_True_528()
     {
         bool bValue = false;
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_528.True(ref bValue);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_528.True(out bValue);
         this.local_SessionActive_System_Boolean = bValue;
         bool bSetTrue = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_528.SetTrue;
         if (bSetTrue)
@@ -266,7 +263,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_False_528()
     {
         bool bValue = false;
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_528.False(ref bValue);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_528.False(out bValue);
         this.local_SessionActive_System_Boolean = bValue;
         bool bSetTrue = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_528.SetTrue;
         if (bSetTrue)
@@ -383,7 +380,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         Vector3 InstancePosition = new Vector3(0f, 0f, 0f);
         GameObject Instance = null;
         Resource = this.local_548_System_String;
-        this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_547.In(Resource, InstancePosition, ref Instance);
+        this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_547.In(Resource, InstancePosition, out Instance);
         this.local_WeaponDisableIterator_UnityEngine_GameObject = Instance;
         // Handlers are removed from the old iterator before they are added to the new one. Without
         // this, a replaced iterator would keep firing Iterate and Finally into this graph. Hooking
@@ -590,7 +587,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     {
         int iValue = 0;
         int iOut = 0;
-        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_562.In(iValue, ref iOut);
+        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_562.In(iValue, out iOut);
         this.local_VoxelsAdded_System_Int32 = iOut;
         this.local_VoxelsTotal_System_Int32 = iOut;
         bool bOut = this.logic_uScriptAct_SetInt_uScriptAct_SetInt_562.Out;
@@ -609,7 +606,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         int iB = 0;
         int iOut = 0;
         iB = this.local_VoxelsTotal_System_Int32;
-        this.logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_565.In(iA, iB, ref iOut);
+        this.logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_565.In(iA, iB, out iOut);
         this.local_VoxelsTotal_System_Int32 = iOut;
         bool bOut = this.logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_565.Out;
         if (bOut)
@@ -678,7 +675,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_True_577()
     {
         bool bValue = false;
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.True(ref bValue);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.True(out bValue);
         this.local_ModelIsValid_System_Boolean = bValue;
         bool bSetTrue = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.SetTrue;
         bool bSetFalse = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.SetFalse;
@@ -695,7 +692,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_False_577()
     {
         bool bValue = false;
-        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.False(ref bValue);
+        this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.False(out bValue);
         this.local_ModelIsValid_System_Boolean = bValue;
         bool bSetTrue = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.SetTrue;
         bool bSetFalse = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_577.SetFalse;
@@ -716,7 +713,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     {
         int iValue = 0;
         int iOut = 0;
-        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_579.In(iValue, ref iOut);
+        this.logic_uScriptAct_SetInt_uScriptAct_SetInt_579.In(iValue, out iOut);
         this.local_VoxelsTotal_System_Int32 = iOut;
         bool bOut = this.logic_uScriptAct_SetInt_uScriptAct_SetInt_579.Out;
         if (bOut)
@@ -731,7 +728,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         int iB = 0;
         int iOut = 0;
         iB = this.local_VoxelsTotal_System_Int32;
-        this.logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_581.In(iA, iB, ref iOut);
+        this.logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_581.In(iA, iB, out iOut);
         this.local_VoxelsTotal_System_Int32 = iOut;
         bool bOut = this.logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_581.Out;
         if (bOut)
@@ -862,7 +859,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         float fDuration = 0f;
         float fRemainingTime = 0f;
         bool bDrivenTick = true;
-        this.logic_uScriptAct_Delay_uScriptAct_Delay_603.In(fDuration, ref fRemainingTime, bDrivenTick);
+        this.logic_uScriptAct_Delay_uScriptAct_Delay_603.In(fDuration, out fRemainingTime, bDrivenTick);
         this.logic_uScriptAct_Delay_DrivenDelay_603 = true;
         bool bAfterDelay = this.logic_uScriptAct_Delay_uScriptAct_Delay_603.AfterDelay;
         if (bAfterDelay)
@@ -876,7 +873,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         float fDuration = 0f;
         float fRemainingTime = 0f;
         bool bDrivenTick = true;
-        this.logic_uScriptAct_Delay_uScriptAct_Delay_603.Stop(fDuration, ref fRemainingTime, bDrivenTick);
+        this.logic_uScriptAct_Delay_uScriptAct_Delay_603.Stop(fDuration, out fRemainingTime, bDrivenTick);
         this.logic_uScriptAct_Delay_DrivenDelay_603 = true;
         bool bAfterDelay = this.logic_uScriptAct_Delay_uScriptAct_Delay_603.AfterDelay;
         if (bAfterDelay)
@@ -890,7 +887,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         float fDuration = 0f;
         float fRemainingTime = 0f;
         bool bDrivenTick = true;
-        this.logic_uScriptAct_Delay_uScriptAct_Delay_603.Remaining(fDuration, ref fRemainingTime, bDrivenTick);
+        this.logic_uScriptAct_Delay_uScriptAct_Delay_603.Remaining(fDuration, out fRemainingTime, bDrivenTick);
         this.logic_uScriptAct_Delay_DrivenDelay_603 = true;
         bool bAfterDelay = this.logic_uScriptAct_Delay_uScriptAct_Delay_603.AfterDelay;
         if (bAfterDelay)
@@ -905,7 +902,7 @@ public partial class HovercraftNetworkInstance : uScriptLogic
     private void Relay_DrivenDelay_603()
     {
         float drivenTime = 0f;
-        this.logic_uScriptAct_Delay_DrivenDelay_603 = this.logic_uScriptAct_Delay_uScriptAct_Delay_603.DrivenDelay(ref drivenTime);
+        this.logic_uScriptAct_Delay_DrivenDelay_603 = this.logic_uScriptAct_Delay_uScriptAct_Delay_603.DrivenDelay(out drivenTime);
         if (this.logic_uScriptAct_Delay_DrivenDelay_603 && this.logic_uScriptAct_Delay_uScriptAct_Delay_603.AfterDelay)
         {
             this.Relay_In_609();

@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Serialization;
 using MonoBehaviour=UnityEngine.MonoBehaviour;
-using uScriptRuntime;
 
 public partial class HovercraftNetworkInstance : uScriptLogic
 {

@@ -2,13 +2,10 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 /// <summary>
-/// The first attribute sets the name this graph shows under in the uScript editor, and NodePath
-/// files it under "Graphs". Keep both if the class is renamed, or existing graph references lose
-/// their label.
+/// A further piece of the graph. Its class attributes (FriendlyName, NodePath, Serializable) are
+/// declared once, on HovercraftNetworkInstanceMovement.cs.
 /// </summary>
-[FriendlyNameAttribute("Hovercraft Network Instance Movement", "")][NodePath("Graphs")]
-[System.Serializable]
-public class HovercraftNetworkInstanceMovement : uScriptLogic
+public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 {
     /// <summary>
     /// This is a public tunable, so a value set in the Inspector overrides this default.

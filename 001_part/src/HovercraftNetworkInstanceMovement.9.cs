@@ -3,7 +3,6 @@ using System.Linq;
 
 using UnityEngine;
 using UnityEngine.Networking;
-using MultiplayerNetwork.Data;
 
 public partial class HovercraftNetworkInstanceMovement : uScriptLogic
 {
@@ -276,7 +275,7 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
       // how much catch-up is applied for a given gap.
       string local_4_System_String = string.Empty;
       string local_5_System_String = string.Empty;
-      PersistentData.DataType local_6_PersistentData_DataType = PersistentData.DataType.Network;
+      PersistentData.DataType local_6_PersistentData_DataType = PersistentData.DataType.Temporary;
       float local_7_System_Single = 0f;
       float local_8_System_Single = 0f;
       {
@@ -285,8 +284,8 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
          local_4_System_String = local_MPLowestDist_System_String;
          // ( System.String )
          local_5_System_String = local_MPCollection_System_String;
-         // ( MultiplayerNetwork.Data.PersistentData+DataType )
-         local_6_PersistentData_DataType = PersistentData.DataType.Network;
+         // ( PersistentData+DataType )
+         local_6_PersistentData_DataType = PersistentData.DataType.Temporary;
          // ( System.Single )
          local_7_System_Single = 0f;
          // Pass Local Variable(s) to Logic Node(s)...
@@ -441,14 +440,14 @@ public partial class HovercraftNetworkInstanceMovement : uScriptLogic
    {
       string local_2_System_String = string.Empty;
       string local_4_System_String = "Default";
-      PersistentData.DataType local_5_PersistentData_DataType = PersistentData.DataType.Network;
+      PersistentData.DataType local_5_PersistentData_DataType = PersistentData.DataType.Temporary;
       float local_6_System_Single = 0f;
       {
          // Set Values for: (get) String
          // ( System.String )
          local_2_System_String = local_LocalHovercraftForceScale_System_String;
-         // ( MultiplayerNetwork.Data.PersistentData+DataType )
-         local_5_PersistentData_DataType = PersistentData.DataType.Network;
+         // ( PersistentData+DataType )
+         local_5_PersistentData_DataType = PersistentData.DataType.Temporary;
          // ( System.Single )
          local_6_System_Single = local_SpeedScale_System_Single;
          // Pass Local Variable(s) to Logic Node(s)...

@@ -91,7 +91,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         UnityEngine.GameObject Target_UnityEngine_GameObject = null;
         // The node copies the source into Target, so the callback becomes the emitter, or null if
         // the signal carried no emitter.
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.In(HCSpawnCallback_UnityEngine_GameObject, ref Target_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_18.In(HCSpawnCallback_UnityEngine_GameObject, out Target_UnityEngine_GameObject);
         local_SpawnCallback_UnityEngine_GameObject = Target_UnityEngine_GameObject;
         if ( local_SpawnCallback_UnityEngine_GameObject_previous != local_SpawnCallback_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -113,7 +113,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         UnityEngine.GameObject Target_UnityEngine_GameObject = null;
         // Passing null clears the callback, so a spawn started from here has no object to report
         // back to.
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.In(null, ref Target_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_21.In(null, out Target_UnityEngine_GameObject);
         local_SpawnCallback_UnityEngine_GameObject = Target_UnityEngine_GameObject;
         if ( local_SpawnCallback_UnityEngine_GameObject_previous != local_SpawnCallback_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -194,7 +194,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         UnityEngine.GameObject Instance_UnityEngine_GameObject = null;
         // The instance is created at the origin. The prefab supplies nothing else here, because
         // Position and Rotation are passed literally.
-        logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_30.In(Original_UnityEngine_GameObject, Position_UnityEngine_Vector3, Rotation_UnityEngine_Quaternion, false, ref Instance_UnityEngine_GameObject);
+        logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_30.In(Original_UnityEngine_GameObject, Position_UnityEngine_Vector3, Rotation_UnityEngine_Quaternion, false, out Instance_UnityEngine_GameObject);
         // From here on ObjToSpawn holds the new instance, not a template. The SetPlayer,
         // SetVoxelManager and list add steps all target this object.
         local_ObjToSpawn_UnityEngine_GameObject = Instance_UnityEngine_GameObject;
@@ -298,7 +298,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         System.Int32 IndexOut_System_Int32Out = (int)0;
         // The returned index becomes the instance count, so the count reflects the node's output,
         // not the local copy's length.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddToEnd(AddedObject_UnityEngine_GameObject, Index_System_Int32, ref List_UnityEngine_GameObjectArray, ref IndexOut_System_Int32Out);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddToEnd(AddedObject_UnityEngine_GameObject, Index_System_Int32, ref List_UnityEngine_GameObjectArray, out IndexOut_System_Int32Out);
         // The list field is swapped for the node's result array, not mutated in place.
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])List_UnityEngine_GameObjectArray;
         local_InstanceCount_System_Int32 = (int)IndexOut_System_Int32Out;
@@ -334,7 +334,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         OldListLength = NewListVal.Length;
         //call the node with actual values in our local variables
         System.Int32 IndexOut_System_Int32Out = (int)0;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddAtIndex(AddedObject_UnityEngine_GameObject, Index_System_Int32, ref List_UnityEngine_GameObjectArray, ref IndexOut_System_Int32Out);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_42.AddAtIndex(AddedObject_UnityEngine_GameObject, Index_System_Int32, ref List_UnityEngine_GameObjectArray, out IndexOut_System_Int32Out);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])List_UnityEngine_GameObjectArray;
         local_InstanceCount_System_Int32 = (int)IndexOut_System_Int32Out;
         //if we have an outgoing connection, call the next node
@@ -416,7 +416,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         System.Int32 OutputCount_InstanceCount_System_Int32Out = (int)0;
         // The added array is always empty here. The node's effect comes only from the concatenated
         // list and the count it returns.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.AddToList(AddedObjects_UnityEngine_GameObjectArray, ref List_UnityEngine_GameObjectArray, ref OutputCount_InstanceCount_System_Int32Out);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.AddToList(AddedObjects_UnityEngine_GameObjectArray, ref List_UnityEngine_GameObjectArray, out OutputCount_InstanceCount_System_Int32Out);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])List_UnityEngine_GameObjectArray;
         // Afterwards both list fields hold the same array. A later change through one field is
         // seen through the other.
@@ -462,7 +462,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         System.Int32 OutputCount_InstanceCount_System_Int32Out = (int)0;
         // As with AddToList, the removed array is empty. The result still replaces both lists with
         // the merged array.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.RemoveFromList(RemovedObjects_UnityEngine_GameObjectArray, ref List_UnityEngine_GameObjectArray, ref OutputCount_InstanceCount_System_Int32Out);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.RemoveFromList(RemovedObjects_UnityEngine_GameObjectArray, ref List_UnityEngine_GameObjectArray, out OutputCount_InstanceCount_System_Int32Out);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])List_UnityEngine_GameObjectArray;
         local_ValidPlayers_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])List_UnityEngine_GameObjectArray;
         local_InstanceCount_System_Int32 = (int)OutputCount_InstanceCount_System_Int32Out;
@@ -502,7 +502,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         OldListLength += NewListVal.Length;
         //call the node with actual values in our local variables
         System.Int32 OutputCount_InstanceCount_System_Int32Out = (int)0;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.EmptyList(Target_UnityEngine_GameObjectArray, ref List_UnityEngine_GameObjectArray, ref OutputCount_InstanceCount_System_Int32Out);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_49.EmptyList(Target_UnityEngine_GameObjectArray, ref List_UnityEngine_GameObjectArray, out OutputCount_InstanceCount_System_Int32Out);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])List_UnityEngine_GameObjectArray;
         local_ValidPlayers_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])List_UnityEngine_GameObjectArray;
         local_InstanceCount_System_Int32 = (int)OutputCount_InstanceCount_System_Int32Out;
@@ -554,7 +554,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         UnityEngine.GameObject NewGameObject_UnityEngine_GameObject = null;
         // A fresh empty object is made on each call. It hosts the loop component for the distance
         // iteration.
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_55.In(Name_System_String, Position_UnityEngine_Vector3, ref NewGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_55.In(Name_System_String, Position_UnityEngine_Vector3, out NewGameObject_UnityEngine_GameObject);
         local_DistanceIterator_UnityEngine_GameObject = NewGameObject_UnityEngine_GameObject;
         // The new object is always a different reference, so the loop component's Iterate and
         // Finally handlers are moved to it each time. The previous iterator stops calling this

@@ -6,9 +6,6 @@ using UnityEngine.Networking;
 #pragma warning disable 219
 #pragma warning disable 162
 
-[FriendlyNameAttribute("Hovercraft Spawning Handler","")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class HovercraftSpawningHandler : uScriptLogic
 {
    
@@ -441,7 +438,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
    {
       System.String local_68_System_String_persistentDataFloat = (System.String)this.local_MPLatency_System_String;
       System.String local_68_System_String_DataCollectionName = (System.String)this.local_MPCollection_System_String;
-      PersistentData.DataType local_68_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Local;
+      PersistentData.DataType local_68_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Temporary;
       // If no latency is stored the default is 0. In that case the later delay completes with no
       // wait.
       System.Single local_68_System_Single_defaultValue = (System.Single)0f;
@@ -577,7 +574,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
    {
       System.String local_77_System_String_persistentDataBool = (System.String)this.local_MPHost_System_String;
       System.String local_77_System_String_DataCollectionName = (System.String)this.local_MPCollection_System_String;
-      PersistentData.DataType local_77_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Local;
+      PersistentData.DataType local_77_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Temporary;
       System.Boolean local_77_System_Boolean_defaultValue = (System.Boolean)false;
       System.Boolean local_77_System_Boolean_value = (System.Boolean)this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_77_value_OutBoolean;
       {
@@ -741,7 +738,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
    {
       System.String local_99_System_String_persistentDataInt = (System.String)this.local_MPCount_System_String;
       System.String local_99_System_String_DataCollectionName = (System.String)this.local_MPCollection_System_String;
-      PersistentData.DataType local_99_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Local;
+      PersistentData.DataType local_99_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Temporary;
       System.Int32 local_99_System_Int32_value = (System.Int32)this.local_PlayerCount_System_Int32;
       {
       }
@@ -756,7 +753,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
    {
       System.String local_102_System_String_persistentDataInt = (System.String)this.local_MPCount_System_String;
       System.String local_102_System_String_DataCollectionName = (System.String)this.local_MPCollection_System_String;
-      PersistentData.DataType local_102_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Local;
+      PersistentData.DataType local_102_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Temporary;
       System.Int32 local_102_System_Int32_value = (System.Int32)1;
       // The second value, 0, is passed through to the add action as given.
       System.Int32 local_102_System_Int32_value_1 = (System.Int32)0;
@@ -777,7 +774,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
    {
       System.String local_107_System_String_persistentDataInt = (System.String)this.local_MPCount_System_String;
       System.String local_107_System_String_DataCollectionName = (System.String)this.local_MPCollection_System_String;
-      PersistentData.DataType local_107_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Local;
+      PersistentData.DataType local_107_SupLogic_PersistentData_DataType_LocalType = PersistentData.DataType.Temporary;
       System.Int32 local_107_System_Int32_value = (System.Int32)(-1);
       System.Int32 local_107_System_Int32_value_1 = (System.Int32)0;
       {

@@ -62,7 +62,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             i += g.Length;
          }
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromList(local_60_UnityEngine_GameObject, local_61_System_Int32, out local_112_UnityEngine_GameObjectArray, out local_113_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromList(local_60_UnityEngine_GameObject, local_61_System_Int32, ref local_112_UnityEngine_GameObjectArray, out local_113_System_Int32);
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_112_UnityEngine_GameObjectArray;
       local_InstanceCount_System_Int32 = (System.Int32)local_113_System_Int32;
       System.Boolean test_116 = (System.Boolean)logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.Out;
@@ -101,7 +101,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             i += g.Length;
          }
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromEnd(local_60_UnityEngine_GameObject, local_61_System_Int32, out local_112_UnityEngine_GameObjectArray, out local_113_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveFromEnd(local_60_UnityEngine_GameObject, local_61_System_Int32, ref local_112_UnityEngine_GameObjectArray, out local_113_System_Int32);
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_112_UnityEngine_GameObjectArray;
       local_InstanceCount_System_Int32 = (System.Int32)local_113_System_Int32;
       System.Boolean test_116 = (System.Boolean)logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.Out;
@@ -140,7 +140,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             i += g.Length;
          }
       }
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveAtIndex(local_60_UnityEngine_GameObject, local_61_System_Int32, out local_112_UnityEngine_GameObjectArray, out local_113_System_Int32);
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.RemoveAtIndex(local_60_UnityEngine_GameObject, local_61_System_Int32, ref local_112_UnityEngine_GameObjectArray, out local_113_System_Int32);
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_112_UnityEngine_GameObjectArray;
       local_InstanceCount_System_Int32 = (System.Int32)local_113_System_Int32;
       System.Boolean test_116 = (System.Boolean)logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_112.Out;

@@ -38,7 +38,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          ArrayOffset22 += PropertySetter22_Source_Array.Length;
          // The new list and its count come back together and are both written below. This keeps
          // NewPlayerCount equal to the length of NewPlayers, which Relay_In_224 depends on.
-         logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddToEnd( local_207_UnityEngine_GameObject, local_207_System_Int32, out local_207_UnityEngine_GameObject_Array, out local_207_System_Int32_1 );
+         logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddToEnd( local_207_UnityEngine_GameObject, local_207_System_Int32, ref local_207_UnityEngine_GameObject_Array, out local_207_System_Int32_1 );
          // NewPlayers and NewPlayerCount must always be written as a pair. Relay_In_224 decides
          // whether to loop by reading the count, not the array.
          local_NewPlayers_UnityEngine_GameObjectArray = (GameObject[])local_207_UnityEngine_GameObject_Array;
@@ -71,7 +71,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          Array.Copy(PropertySetter22_Source_Array, 0, (System.Array)local_207_UnityEngine_GameObject_Array, ArrayOffset22, PropertySetter22_Source_Array.Length);
          ArrayOffset22 += PropertySetter22_Source_Array.Length;
          // The result overwrites NewPlayers and NewPlayerCount together, exactly as in AddToEnd.
-         logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddAtIndex( local_207_UnityEngine_GameObject, local_207_System_Int32, out local_207_UnityEngine_GameObject_Array, out local_207_System_Int32_1 );
+         logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_207.AddAtIndex( local_207_UnityEngine_GameObject, local_207_System_Int32, ref local_207_UnityEngine_GameObject_Array, out local_207_System_Int32_1 );
          local_NewPlayers_UnityEngine_GameObjectArray = (GameObject[])local_207_UnityEngine_GameObject_Array;
          local_NewPlayerCount_System_Int32 = (int)local_207_System_Int32_1;
       }
@@ -552,7 +552,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          }
          Array.Copy(PropertySetter242_Source_Array, 0, (System.Array)local_240_UnityEngine_GameObject_Array, ArrayOffset242, PropertySetter242_Source_Array.Length);
          ArrayOffset242 += PropertySetter242_Source_Array.Length;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromList( local_240_UnityEngine_GameObject, local_240_System_Int32, out local_240_UnityEngine_GameObject_Array, out local_240_System_Int32_1 );
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromList( local_240_UnityEngine_GameObject, local_240_System_Int32, ref local_240_UnityEngine_GameObject_Array, out local_240_System_Int32_1 );
          local_NewPlayers_UnityEngine_GameObjectArray = (GameObject[])local_240_UnityEngine_GameObject_Array;
          local_NewPlayerCount_System_Int32 = (int)local_240_System_Int32_1;
       }
@@ -580,7 +580,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          }
          Array.Copy(PropertySetter242_Source_Array, 0, (System.Array)local_240_UnityEngine_GameObject_Array, ArrayOffset242, PropertySetter242_Source_Array.Length);
          ArrayOffset242 += PropertySetter242_Source_Array.Length;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromEnd( local_240_UnityEngine_GameObject, local_240_System_Int32, out local_240_UnityEngine_GameObject_Array, out local_240_System_Int32_1 );
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveFromEnd( local_240_UnityEngine_GameObject, local_240_System_Int32, ref local_240_UnityEngine_GameObject_Array, out local_240_System_Int32_1 );
          local_NewPlayers_UnityEngine_GameObjectArray = (GameObject[])local_240_UnityEngine_GameObject_Array;
          local_NewPlayerCount_System_Int32 = (int)local_240_System_Int32_1;
       }
@@ -608,7 +608,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
          }
          Array.Copy(PropertySetter242_Source_Array, 0, (System.Array)local_240_UnityEngine_GameObject_Array, ArrayOffset242, PropertySetter242_Source_Array.Length);
          ArrayOffset242 += PropertySetter242_Source_Array.Length;
-         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveAtIndex( local_240_UnityEngine_GameObject, local_240_System_Int32, out local_240_UnityEngine_GameObject_Array, out local_240_System_Int32_1 );
+         logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_240.RemoveAtIndex( local_240_UnityEngine_GameObject, local_240_System_Int32, ref local_240_UnityEngine_GameObject_Array, out local_240_System_Int32_1 );
          local_NewPlayers_UnityEngine_GameObjectArray = (GameObject[])local_240_UnityEngine_GameObject_Array;
          local_NewPlayerCount_System_Int32 = (int)local_240_System_Int32_1;
       }

@@ -94,7 +94,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     {
         string key = string.Empty;
         string collection = string.Empty;
-        PersistentData.DataType dataType = PersistentData.DataType.Int;
+        PersistentData.DataType dataType = PersistentData.DataType.Temporary;
         int value = (int)0;
 
         key = this.local_MPPing_System_String;
@@ -732,7 +732,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     {
         string key = string.Empty;
         string collection = string.Empty;
-        PersistentData.DataType dataType = PersistentData.DataType.Int;
+        PersistentData.DataType dataType = PersistentData.DataType.Temporary;
         int playerCount = (int)0;
 
         key = this.local_MPValidPlayers_System_String;
@@ -745,7 +745,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     {
         string key = string.Empty;
         string collection = string.Empty;
-        PersistentData.DataType dataType = PersistentData.DataType.Int;
+        PersistentData.DataType dataType = PersistentData.DataType.Temporary;
         int playerCount = (int)0;
 
         key = this.local_MPValidPlayers_System_String;

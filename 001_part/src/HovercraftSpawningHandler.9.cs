@@ -13,7 +13,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
     private void Relay_DrivenDelay_363()
     {
         float startDelay_uScriptAct_Delay_363 = (float)0;
-        logic_uScriptAct_Delay_DrivenDelay_363 = logic_uScriptAct_Delay_uScriptAct_Delay_363.DrivenDelay( ref startDelay_uScriptAct_Delay_363 );
+        logic_uScriptAct_Delay_DrivenDelay_363 = logic_uScriptAct_Delay_uScriptAct_Delay_363.DrivenDelay( out startDelay_uScriptAct_Delay_363 );
         // Both flags must hold: a driven tick that is still waiting returns true but leaves
         // AfterDelay false, and starting the loop then would walk the list too early.
         if ( logic_uScriptAct_Delay_DrivenDelay_363 == true && logic_uScriptAct_Delay_uScriptAct_Delay_363.AfterDelay == true )
@@ -62,7 +62,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
         string inTag_uScriptAct_CreateGameObject_366 = (string)local_367_System_String;
         UnityEngine.Vector3 inPosition_uScriptAct_CreateGameObject_366 = new Vector3( (float)0, (float)0, (float)0 );
         UnityEngine.GameObject outInstance_uScriptAct_CreateGameObject_366 = (UnityEngine.GameObject)null;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_366.In( inTag_uScriptAct_CreateGameObject_366, inPosition_uScriptAct_CreateGameObject_366, ref outInstance_uScriptAct_CreateGameObject_366 );
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_366.In( inTag_uScriptAct_CreateGameObject_366, inPosition_uScriptAct_CreateGameObject_366, out outInstance_uScriptAct_CreateGameObject_366 );
         local_PlayerSpriteIterator_UnityEngine_GameObject = (UnityEngine.GameObject)outInstance_uScriptAct_CreateGameObject_366;
         // When the iterator object changes, the loop handlers move from the old object to the new
         // one. Detaching first keeps a replaced iterator from still firing Iterate and Finally
@@ -390,7 +390,7 @@ public partial class HovercraftSpawningHandler : uScriptLogic
             Array.Resize<UnityEngine.GameObject>( ref ioList_uScriptAct_GetIndexInListGameObject_391, 0 + _localArray.Length );
         }
         Array.Copy( _localArray, 0, (Array)ioList_uScriptAct_GetIndexInListGameObject_391, 0, _localArray.Length );
-        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_391.In( inObject_uScriptAct_GetIndexInListGameObject_391, ref ioList_uScriptAct_GetIndexInListGameObject_391, ref outIndex_uScriptAct_GetIndexInListGameObject_391 );
+        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_391.In( inObject_uScriptAct_GetIndexInListGameObject_391, ref ioList_uScriptAct_GetIndexInListGameObject_391, out outIndex_uScriptAct_GetIndexInListGameObject_391 );
         // The node takes the list by ref, so its result is written back to ValidPlayers.
         local_ValidPlayers_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])ioList_uScriptAct_GetIndexInListGameObject_391;
         if ( logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_391.InList == true )

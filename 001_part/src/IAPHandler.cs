@@ -1297,7 +1297,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_Collection_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.String DefaultValue_p3 = (System.String)string.Empty;
     System.String Data_p4 = (System.String)string.Empty;
     logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_25.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -1536,7 +1536,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_PurchaseCollection_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean Value_p3 = (System.Boolean)true;
     logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_63.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_63.Out == true )
@@ -1934,7 +1934,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_PurchaseCollection_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean DefaultValue_p3 = (System.Boolean)false;
     System.Boolean Data_p4 = (System.Boolean)false;
     logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_115.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2135,7 +2135,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_Collection_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 DefaultValue_p3 = (System.Int32)1;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_154.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2185,7 +2185,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_162_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_161.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2200,7 +2200,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_165_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)0;
     System.Int32 StartValue_p4 = (System.Int32)0;
     AddToValue_p3 = local_Value_System_Int32;
@@ -2242,7 +2242,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_173_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean Value_p3 = (System.Boolean)true;
     logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_172.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_172.Out == true )
@@ -2269,7 +2269,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_178_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)0;
     System.Int32 StartValue_p4 = (System.Int32)0;
     AddToValue_p3 = local_Value_System_Int32;
@@ -2284,7 +2284,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_181_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_180.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2299,7 +2299,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_188_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)0;
     System.Int32 StartValue_p4 = (System.Int32)0;
     AddToValue_p3 = local_Value_System_Int32;
@@ -2314,7 +2314,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_185_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_186.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2329,7 +2329,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_196_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_191.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2344,7 +2344,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_194_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)0;
     System.Int32 StartValue_p4 = (System.Int32)0;
     AddToValue_p3 = local_Value_System_Int32;
@@ -2359,7 +2359,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_200_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.String DefaultValue_p3 = (System.String)string.Empty;
     System.String Data_p4 = (System.String)string.Empty;
     logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_198.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2374,7 +2374,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_202_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean Value_p3 = (System.Boolean)true;
     logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_201.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_201.Out == true )
@@ -2387,7 +2387,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_204_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.String DefaultValue_p3 = (System.String)string.Empty;
     System.String Data_p4 = (System.String)string.Empty;
     logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_205.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2420,7 +2420,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_224_System_String;
     System.String Collection_p1 = (System.String)local_239_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Temporary;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_216.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2435,7 +2435,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_215_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 Value_p3 = (System.Int32)2;
     logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_218.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_218.Out == true )
@@ -2464,7 +2464,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_221_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 Value_p3 = (System.Int32)1;
     logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_222.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_222.Out == true )
@@ -2492,7 +2492,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_251_System_String;
     System.String Collection_p1 = (System.String)local_235_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)1;
     System.Int32 StartValue_p4 = (System.Int32)0;
     logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_234.In(Value_p0, Collection_p1, Type_p2, AddToValue_p3, StartValue_p4);
@@ -2506,7 +2506,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_265_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Temporary;
     System.Int32 AddToValue_p3 = (System.Int32)0;
     System.Int32 StartValue_p4 = (System.Int32)0;
     AddToValue_p3 = local_264_System_Int32;
@@ -2521,7 +2521,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_246_System_String;
     System.String Collection_p1 = (System.String)local_245_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)1;
     System.Int32 StartValue_p4 = (System.Int32)0;
     logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_237.In(Value_p0, Collection_p1, Type_p2, AddToValue_p3, StartValue_p4);
@@ -2535,7 +2535,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_248_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 Value_p3 = (System.Int32)1;
     logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_238.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_238.Out == true )
@@ -2564,7 +2564,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_227_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)1;
     System.Int32 StartValue_p4 = (System.Int32)0;
     logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_241.In(Value_p0, Collection_p1, Type_p2, AddToValue_p3, StartValue_p4);
@@ -2578,7 +2578,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_260_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Temporary;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_242.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2593,7 +2593,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_211_System_String;
     System.String Collection_p1 = (System.String)local_DataKey_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Temporary;
     System.String DefaultValue_p3 = (System.String)string.Empty;
     System.String Data_p4 = (System.String)string.Empty;
     logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_243.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2608,7 +2608,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_212_System_String;
     System.String Collection_p1 = (System.String)local_217_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)1;
     System.Int32 StartValue_p4 = (System.Int32)0;
     logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_244.In(Value_p0, Collection_p1, Type_p2, AddToValue_p3, StartValue_p4);
@@ -2638,7 +2638,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_256_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean DefaultValue_p3 = (System.Boolean)false;
     System.Boolean Data_p4 = (System.Boolean)false;
     logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_249.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2671,7 +2671,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_228_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_254.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2686,7 +2686,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_ProductId_System_String;
     System.String Collection_p1 = (System.String)local_289_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Saved;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.String DefaultValue_p3 = (System.String)string.Empty;
     System.String Data_p4 = (System.String)string.Empty;
     logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_267.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2717,7 +2717,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_273_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Temporary;
     System.Int32 AddToValue_p3 = (System.Int32)0;
     System.Int32 StartValue_p4 = (System.Int32)0;
     AddToValue_p3 = local_287_System_Int32;
@@ -2732,7 +2732,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_300_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 Value_p3 = (System.Int32)1;
     logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_277.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_277.Out == true )
@@ -2745,7 +2745,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_298_System_String;
     System.String Collection_p1 = (System.String)local_286_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)1;
     System.Int32 StartValue_p4 = (System.Int32)0;
     logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_281.In(Value_p0, Collection_p1, Type_p2, AddToValue_p3, StartValue_p4);
@@ -2759,7 +2759,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_292_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 Value_p3 = (System.Int32)2;
     logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_283.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_283.Out == true )
@@ -2772,7 +2772,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_268_System_String;
     System.String Collection_p1 = (System.String)local_271_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 AddToValue_p3 = (System.Int32)1;
     System.Int32 StartValue_p4 = (System.Int32)0;
     logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_288.In(Value_p0, Collection_p1, Type_p2, AddToValue_p3, StartValue_p4);
@@ -2802,7 +2802,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_278_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Temporary;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_294.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2833,7 +2833,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_DataKey_System_String;
     System.String Collection_p1 = (System.String)local_285_System_String;
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Int32 DefaultValue_p3 = (System.Int32)0;
     System.Int32 Data_p4 = (System.Int32)0;
     logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_301.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2862,7 +2862,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_305_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean Value_p3 = (System.Boolean)true;
     logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_304.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_304.Out == true )
@@ -2875,7 +2875,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_306_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean Value_p3 = (System.Boolean)true;
     logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_307.In(Value_p0, Collection_p1, Type_p2, Value_p3);
     if ( logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_307.Out == true )
@@ -2903,7 +2903,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_310_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean DefaultValue_p3 = (System.Boolean)false;
     System.Boolean Data_p4 = (System.Boolean)false;
     logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_309.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);
@@ -2928,7 +2928,7 @@ owner_Connection_1 = parentGameObject;owner_Connection_13 = parentGameObject;own
     {
     System.String Value_p0 = (System.String)local_314_System_String;
     System.String Collection_p1 = (System.String)"Default";
-    PersistentData.DataType Type_p2 = PersistentData.DataType.Default;
+    PersistentData.DataType Type_p2 = PersistentData.DataType.Persistent;
     System.Boolean DefaultValue_p3 = (System.Boolean)false;
     System.Boolean Data_p4 = (System.Boolean)false;
     logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_313.In(Value_p0, Collection_p1, Type_p2, DefaultValue_p3, out Data_p4);

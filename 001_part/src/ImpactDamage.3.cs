@@ -100,7 +100,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.DamageRecipient
                // UnityEngine.GameObject value
-               ,ref local_DamageRecipientOut_UnityEngine_GameObject
+               ,out local_DamageRecipientOut_UnityEngine_GameObject
          );
          // Type is: UnityEngine.GameObject, TargetParamCount 0
          local_DamageRecipient_UnityEngine_GameObject = local_DamageRecipientOut_UnityEngine_GameObject;
@@ -253,7 +253,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.DamageRecipient
                // UnityEngine.GameObject value
-               ,ref local_58_System_Object
+               ,out local_58_System_Object
          );
          // This overwrites any recipient set by a trigger hit. The most recent call wins.
          local_DamageRecipient_UnityEngine_GameObject = local_58_System_Object;
@@ -352,7 +352,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.DamageRecipient
                // UnityEngine.GameObject value
-               ,ref local_62_System_Object
+               ,out local_62_System_Object
          );
          // Type is: UnityEngine.GameObject, TargetParamCount 0
          local_DamageRecipient_UnityEngine_GameObject = local_62_System_Object;
@@ -387,7 +387,7 @@ public partial class ImpactDamage : uScriptLogic
          // uScript SetBool ( Connection ) : Type: bool in package: UScriptAct_SetBool Category:  GUID: 6de0182f-cbcf-4cd6-a9c1-9c98d6151799
            
          //True
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True(ref local_83_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_44.True(out local_83_System_Boolean);
          //flow to any connected nodes when complete
          local_ShouldDisable_System_Boolean = local_83_System_Boolean;
          
@@ -411,7 +411,7 @@ public partial class ImpactDamage : uScriptLogic
          // uScript SetBool ( Connection ) : Type: bool in package: UScriptAct_SetBool Category:  GUID: cdaaaa95-9437-4a86-a0c1-983f7b642518
            
          //False
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False(ref local_85_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_44.False(out local_85_System_Boolean);
          //flow to any connected nodes when complete
          local_ShouldDisable_System_Boolean = local_85_System_Boolean;
          
@@ -435,7 +435,7 @@ public partial class ImpactDamage : uScriptLogic
          // uScript SetBool ( Connection ) : Type: bool in package: UScriptAct_SetBool Category:  GUID: 6de0182f-cbcf-4cd6-a9c1-9c98d6151799
            
          //True
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_45.True(ref local_87_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_45.True(out local_87_System_Boolean);
          //flow to any connected nodes when complete
          local_ShouldDisable_System_Boolean = local_87_System_Boolean;
          
@@ -459,7 +459,7 @@ public partial class ImpactDamage : uScriptLogic
          // uScript SetBool ( Connection ) : Type: bool in package: UScriptAct_SetBool Category:  GUID: cdaaaa95-9437-4a86-a0c1-983f7b642518
            
          //False
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_45.False(ref local_89_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_45.False(out local_89_System_Boolean);
          //flow to any connected nodes when complete
          local_ShouldDisable_System_Boolean = local_89_System_Boolean;
          
@@ -599,7 +599,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.Damage
                // Single SetValue
-               ,ref local_78_System_Single
+               ,out local_78_System_Single
          );
          // Type is: System.Single, TargetParamCount 0
          Damage = local_78_System_Single;
@@ -626,7 +626,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.DamageForce
                // Single SetValue
-               ,ref local_80_System_Single
+               ,out local_80_System_Single
          );
          // Type is: System.Single, TargetParamCount 0
          DamageForce = local_80_System_Single;
@@ -871,7 +871,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.ParticleInstance
                // System.Object particleObjOut
-               ,ref local_ParticleInstanceOut_UnityEngine_GameObject
+               ,out local_ParticleInstanceOut_UnityEngine_GameObject
          );
          // Type is: UnityEngine.GameObject, UnityEngine.Vector3, System.Boolean, UnityEngine.Transform, System.Boolean, TargetParamCount 4
          local_ParticleInstance_UnityEngine_GameObject = local_ParticleInstanceOut_UnityEngine_GameObject;
@@ -953,7 +953,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.ParticleInstance
                // System.Object particleObjOut
-               ,ref local_ParticleInstanceOut_UnityEngine_GameObject
+               ,out local_ParticleInstanceOut_UnityEngine_GameObject
          );
          // Type is: UnityEngine.GameObject, UnityEngine.Vector3, System.Boolean, UnityEngine.Transform, System.Boolean, TargetParamCount 4
          local_ParticleInstance_UnityEngine_GameObject = local_ParticleInstanceOut_UnityEngine_GameObject;
@@ -1111,7 +1111,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.ParticleParent
                // UnityEngine.Transform transform
-               ,ref local_130_UnityEngine_Transform
+               ,out local_130_UnityEngine_Transform
          );
          // Type is: UnityEngine.GameObject, TargetParamCount 0
          local_ParticleParent_UnityEngine_Transform = local_130_UnityEngine_Transform;
@@ -1153,7 +1153,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.ParticleParent
                // UnityEngine.Transform transform
-               ,ref local_132_UnityEngine_Transform
+               ,out local_132_UnityEngine_Transform
          );
          // Type is: UnityEngine.GameObject, TargetParamCount 0
          local_ParticleParent_UnityEngine_Transform = local_132_UnityEngine_Transform;
@@ -1349,7 +1349,7 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.Position
                // UnityEngine.Vector3 SetValue
-               ,ref local_152_UnityEngine_Vector3
+               ,out local_152_UnityEngine_Vector3
          );
          // Type is: UnityEngine.Vector3, TargetParamCount 0
          local_Position_UnityEngine_Vector3 = local_152_UnityEngine_Vector3;
@@ -1566,7 +1566,7 @@ public partial class ImpactDamage : uScriptLogic
          // uScript SetBool ( Connection ) : Type: bool in package: UScriptAct_SetBool Category:  GUID: 6de0182f-cbcf-4cd6-a9c1-9c98d6151799
            
          //True
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_115.True(ref local_164_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_115.True(out local_164_System_Boolean);
          //flow to any connected nodes when complete
          local_ShouldDisable_System_Boolean = local_164_System_Boolean;
          
@@ -1583,7 +1583,7 @@ public partial class ImpactDamage : uScriptLogic
          // uScript SetBool ( Connection ) : Type: bool in package: UScriptAct_SetBool Category:  GUID: cdaaaa95-9437-4a86-a0c1-983f7b642518
            
          //False
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_115.False(ref local_162_System_Boolean);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_115.False(out local_162_System_Boolean);
          //flow to any connected nodes when complete
          local_ShouldDisable_System_Boolean = local_162_System_Boolean;
          
@@ -1689,9 +1689,9 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.PoolRoot
                // UnityEngine.GameObject value
-               ,ref local_197_System_Object
+               ,out local_197_System_Object
          );
-         // The value is copied out of the ref output and then synced, before Relay_In_158 reads
+         // The value is copied out of the node output and then synced, before Relay_In_158 reads
          // it.
          local_PoolRoot_UnityEngine_GameObject = local_197_System_Object;
          if ((null == local_PoolRoot_UnityEngine_GameObject_previous || !local_PoolRoot_UnityEngine_GameObject_previous.Equals(local_PoolRoot_UnityEngine_GameObject)) || !m_RegisteredForEvents)
@@ -1831,32 +1831,32 @@ public partial class ImpactDamage : uScriptLogic
             
             // local var is not used, ImpactDamage.Position
                // UnityEngine.Vector3 position
-               ,ref local_258_UnityEngine_Vector3
+               ,out local_258_UnityEngine_Vector3
                //,
             
             // local var is not used, ImpactDamage.29
                // UnityEngine.Quaternion rotation
-               ,ref local_259_UnityEngine_Quaternion
+               ,out local_259_UnityEngine_Quaternion
                //,
             
             // local var is not used, ImpactDamage.5
                // UnityEngine.Vector3 localPosition
-               ,ref local_260_UnityEngine_Vector3
+               ,out local_260_UnityEngine_Vector3
                //,
             
             // local var is not used, ImpactDamage.ImpactNormal
                // UnityEngine.Vector3 forward
-               ,ref local_261_UnityEngine_Vector3
+               ,out local_261_UnityEngine_Vector3
                //,
             
             // local var is not used, ImpactDamage.6
                // UnityEngine.Vector3 up
-               ,ref local_262_UnityEngine_Vector3
+               ,out local_262_UnityEngine_Vector3
                //,
             
             // local var is not used, ImpactDamage.7
                // UnityEngine.Vector3 right
-               ,ref local_263_UnityEngine_Vector3
+               ,out local_263_UnityEngine_Vector3
          );
          // Type is: UnityEngine.GameObject, System.Boolean, TargetParamCount 6
          local_Position_UnityEngine_Vector3 = local_258_UnityEngine_Vector3;

@@ -28,7 +28,7 @@ public partial class ImpactDamage : uScriptLogic
          }
          // The node copies Target into SetValue, so the collision object becomes the damage
          // recipient.
-         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_311.In(local_Target_UnityEngine_GameObject, ref local_SetValue_UnityEngine_GameObject);
+         logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_311.In(local_Target_UnityEngine_GameObject, out local_SetValue_UnityEngine_GameObject);
          {
             // The copied value is written back to the graph-level recipient variable, so later
             // nodes such as the position lookup and the signal sends read the struck object.
@@ -75,7 +75,7 @@ public partial class ImpactDamage : uScriptLogic
          }
          // The position is taken in world space, so the distance check below compares world-space
          // positions.
-         logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_275.In(local_Target_UnityEngine_GameObject, ref local_Position_UnityEngine_Vector3, local_RelativeTo_UnityEngine_Space);
+         logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_275.In(local_Target_UnityEngine_GameObject, out local_Position_UnityEngine_Vector3, local_RelativeTo_UnityEngine_Space);
          // The recipient position is stored in the graph variable 277. This becomes operand A of
          // the distance calculation.
          local_277_UnityEngine_Vector3 = local_Position_UnityEngine_Vector3;
@@ -137,7 +137,7 @@ public partial class ImpactDamage : uScriptLogic
             local_A_System_Single = local_282_System_Single;
             local_B_System_Single = local_Falloff_System_Single;
          }
-         logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_278.In(local_A_System_Single, local_B_System_Single, ref local_FloatResult_System_Single, ref local_IntResult_System_Int32);
+         logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_278.In(local_A_System_Single, local_B_System_Single, out local_FloatResult_System_Single, out local_IntResult_System_Int32);
          // local_Falloff is both an input and the output here, so this node must run before the
          // curve sample reads it.
          local_Falloff_System_Single = local_FloatResult_System_Single;
@@ -168,7 +168,7 @@ public partial class ImpactDamage : uScriptLogic
             local_Curve_UnityEngine_AnimationCurve = SplashDamageFalloff;
             local_Time_System_Single = local_Falloff_System_Single;
          }
-         logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_286.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, ref local_Value_System_Single);
+         logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_286.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, out local_Value_System_Single);
          // Both the damage and the force multipliers below read this sampled value. Changing the
          // order of these nodes would scale damage and force by an unsampled number.
          local_Falloff_System_Single = local_Value_System_Single;
@@ -198,7 +198,7 @@ public partial class ImpactDamage : uScriptLogic
             local_A_System_Single = local_Falloff_System_Single;
             local_B_System_Single = Damage;
          }
-         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_290.In(local_A_System_Single, local_B_System_Single, ref local_FloatResult_System_Single);
+         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_290.In(local_A_System_Single, local_B_System_Single, out local_FloatResult_System_Single);
          local_ActualDamage_System_Single = local_FloatResult_System_Single;
          bool test_0 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_290.Out;
          if ( true == test_0 )
@@ -226,7 +226,7 @@ public partial class ImpactDamage : uScriptLogic
             local_Vector_UnityEngine_Vector3 = local_Force_UnityEngine_Vector3;
             local_Float_System_Single = local_Falloff_System_Single;
          }
-         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_294.In(local_Vector_UnityEngine_Vector3, local_Float_System_Single, ref local_Result_UnityEngine_Vector3);
+         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_294.In(local_Vector_UnityEngine_Vector3, local_Float_System_Single, out local_Result_UnityEngine_Vector3);
          local_ActualForce_UnityEngine_Vector3 = local_Result_UnityEngine_Vector3;
          bool test_0 = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_294.Out;
          if ( true == test_0 )
@@ -340,7 +340,7 @@ public partial class ImpactDamage : uScriptLogic
             local_A_System_Single = local_271_System_Single;
             local_B_System_Single = local_ColliderRadius_System_Single;
          }
-         logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_304.In(local_A_System_Single, local_B_System_Single, ref local_FloatResult_System_Single, ref local_IntResult_System_Int32);
+         logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_304.In(local_A_System_Single, local_B_System_Single, out local_FloatResult_System_Single, out local_IntResult_System_Int32);
          local_305_System_Single = local_FloatResult_System_Single;
          bool test_0 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_304.Out;
          if ( true == test_0 )
@@ -533,7 +533,7 @@ public partial class ImpactDamage : uScriptLogic
             // validated, so zero or negative values are accepted.
             local_Target_System_Single = local_Data_System_Single;
          }
-         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_316.In(local_Target_System_Single, ref local_SetValue_System_Single);
+         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_316.In(local_Target_System_Single, out local_SetValue_System_Single);
          SplashDamageRadius = local_SetValue_System_Single;
          bool test_0 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_316.Out;
          if ( true == test_0 )
@@ -563,7 +563,7 @@ public partial class ImpactDamage : uScriptLogic
             local_A_System_Single = SplashDamageRadius;
             local_B_System_Single = SplashRadiusImpactScale;
          }
-         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_318.In(local_A_System_Single, local_B_System_Single, ref local_FloatResult_System_Single);
+         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_318.In(local_A_System_Single, local_B_System_Single, out local_FloatResult_System_Single);
          local_320_System_Single = local_FloatResult_System_Single;
          bool test_0 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_318.Out;
          if ( true == test_0 )
@@ -678,7 +678,7 @@ public partial class ImpactDamage : uScriptLogic
             local_Y_System_Single = local_320_System_Single;
             local_Z_System_Single = local_320_System_Single;
          }
-         logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_326.In(local_X_System_Single, local_Y_System_Single, local_Z_System_Single, ref local_Vector3_UnityEngine_Vector3);
+         logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_326.In(local_X_System_Single, local_Y_System_Single, local_Z_System_Single, out local_Vector3_UnityEngine_Vector3);
          // Only the vector is stored here. Nothing continues from this node, and the scale is
          // applied on the next impact.
          local_ImpactScale_UnityEngine_Vector3 = local_Vector3_UnityEngine_Vector3;
@@ -847,7 +847,7 @@ public partial class ImpactDamage : uScriptLogic
          {
             local_LayerMask_UnityEngine_LayerMask = DamageLayers;
          }
-         logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_343.In(local_LayerMask_UnityEngine_LayerMask, ref local_Int_System_Int32);
+         logic_uScriptAct_ConvertLayerMaskToInt_uScriptAct_ConvertLayerMaskToInt_343.In(local_LayerMask_UnityEngine_LayerMask, out local_Int_System_Int32);
          // The mask integer is only stored here. The SendSignal_340 node that sends it is
          // triggered from another path.
          local_MaskInt_System_Int32 = local_Int_System_Int32;
@@ -869,7 +869,7 @@ public partial class ImpactDamage : uScriptLogic
          
          {
          }
-         logic_uScriptAct_Delay_uScriptAct_Delay_346.In(local_Delay_System_Single, ref local_CurrentTime_System_Single, local_Realtime_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_346.In(local_Delay_System_Single, out local_CurrentTime_System_Single, local_Realtime_System_Boolean);
          // This flag tells the update loop to keep driving the delay through Relay_DrivenDelay_346
          // until it finishes.
          logic_uScriptAct_Delay_DrivenDelay_346 = true;
@@ -892,7 +892,7 @@ public partial class ImpactDamage : uScriptLogic
          
          {
          }
-         logic_uScriptAct_Delay_uScriptAct_Delay_346.Stop(local_Delay_System_Single, ref local_CurrentTime_System_Single, local_Realtime_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_346.Stop(local_Delay_System_Single, out local_CurrentTime_System_Single, local_Realtime_System_Boolean);
          logic_uScriptAct_Delay_DrivenDelay_346 = true;
          bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_346.AfterDelay;
          if ( true == test_0 )
@@ -913,7 +913,7 @@ public partial class ImpactDamage : uScriptLogic
          
          {
          }
-         logic_uScriptAct_Delay_uScriptAct_Delay_346.Remaining(local_Delay_System_Single, ref local_CurrentTime_System_Single, local_Realtime_System_Boolean);
+         logic_uScriptAct_Delay_uScriptAct_Delay_346.Remaining(local_Delay_System_Single, out local_CurrentTime_System_Single, local_Realtime_System_Boolean);
          logic_uScriptAct_Delay_DrivenDelay_346 = true;
          bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_346.AfterDelay;
          if ( true == test_0 )
@@ -934,7 +934,7 @@ public partial class ImpactDamage : uScriptLogic
          }
          // The flag is cleared when DrivenDelay returns false, so polling stops once the delay no
          // longer needs driving.
-         logic_uScriptAct_Delay_DrivenDelay_346 = logic_uScriptAct_Delay_uScriptAct_Delay_346.DrivenDelay(ref local_CurrentTime_System_Single);
+         logic_uScriptAct_Delay_DrivenDelay_346 = logic_uScriptAct_Delay_uScriptAct_Delay_346.DrivenDelay(out local_CurrentTime_System_Single);
          // The signal is sent only when the delay is still being driven and has elapsed, so one In
          // call fires it only once.
          if (logic_uScriptAct_Delay_DrivenDelay_346 && logic_uScriptAct_Delay_uScriptAct_Delay_346.AfterDelay)

@@ -9,7 +9,7 @@ using UnityEngine;
 [FriendlyNameAttribute("Impact Damage", "")]
 [NodePath("Graphs")]
 [System.SerializableAttribute()]
-public class ImpactDamage : uScriptLogic
+public partial class ImpactDamage : uScriptLogic
 {
     /// <summary>
     /// LayerMask is a bit set with one bit per layer. The value 1 sets only bit 0, so only layer 0

@@ -710,7 +710,7 @@ public class Init : uScriptLogic
    }
 
    void Relay_In_9() {
-      uScriptAct_SetSystemUIVisibility.Mode visibility = uScriptAct_SetSystemUIVisibility.Mode.Hidden;
+      uScriptAct_SetSystemUIVisibility.Mode visibility = uScriptAct_SetSystemUIVisibility.Mode.FullScreen;
 
 
 
@@ -728,7 +728,7 @@ public class Init : uScriptLogic
    }
 
    void Relay_In_11() {
-      uScriptAct_SetSystemUIVisibility.Mode visibility = uScriptAct_SetSystemUIVisibility.Mode.Hidden;
+      uScriptAct_SetSystemUIVisibility.Mode visibility = uScriptAct_SetSystemUIVisibility.Mode.FullScreen;
 
 
       logic_uScriptAct_SetSystemUIVisibility_uScriptAct_SetSystemUIVisibility_11.In(visibility);
@@ -1001,7 +1001,7 @@ public class Init : uScriptLogic
    void Relay_In_43() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.String;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.String Value = (string) string.Empty;
       Key = local_45_System_String;
       Group = local_Settings_System_String;
@@ -1666,7 +1666,7 @@ public class Init : uScriptLogic
    void Relay_In_93() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.String;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Boolean Value = (bool) false;
       Key = local_LowMemoryDevice_System_String;
       Group = local_Settings_System_String;
@@ -1716,7 +1716,7 @@ public class Init : uScriptLogic
    void Relay_In_97() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.String;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Single Value = (float) 0.0f;
       Key = local_100_System_String;
       Group = local_Settings_System_String;
@@ -1796,7 +1796,7 @@ public class Init : uScriptLogic
    void Relay_In_107() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.String;
+      PersistentData.DataType Type = PersistentData.DataType.Persistent;
       System.Boolean Value = (bool) false;
       Key = local_ReducedAdsDevice_System_String;
       Group = local_Ads_System_String;
@@ -1875,7 +1875,7 @@ public class Init : uScriptLogic
    void Relay_In_117() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.Int;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Int32 Value = (System.Int32) 2;
       System.Int32 Result = (System.Int32) 0;
       Key = local_118_System_String;
@@ -1899,7 +1899,7 @@ public class Init : uScriptLogic
    void Relay_In_121() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.Int;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Int32 Value = (System.Int32) 2;
       System.Int32 Result = (System.Int32) 0;
       Key = local_122_System_String;
@@ -1949,7 +1949,7 @@ public class Init : uScriptLogic
    void Relay_In_127() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.Int;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Int32 Value = (System.Int32) 2;
       System.Int32 Result = (System.Int32) 0;
       Key = local_128_System_String;
@@ -2022,7 +2022,7 @@ public class Init : uScriptLogic
    void Relay_In_131() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.Int;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Int32 Value = (System.Int32) 2;
       System.Int32 Result = (System.Int32) 0;
       Key = local_133_System_String;
@@ -2139,7 +2139,7 @@ public class Init : uScriptLogic
    void Relay_In_144() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.String;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Boolean Value = (bool) false;
       Key = local_ReducedFeaturesDevice_System_String;
       Group = local_Settings_System_String;
@@ -2281,7 +2281,7 @@ public class Init : uScriptLogic
    void Relay_In_153() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.String;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Boolean Value = (bool) false;
       Key = local_HighPerformanceDevice_System_String;
       Group = local_Settings_System_String;
@@ -2340,7 +2340,7 @@ public class Init : uScriptLogic
    void Relay_In_166() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.Int;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Int32 Value = (System.Int32) 2;
       System.Int32 Result = (System.Int32) 0;
       Key = local_168_System_String;
@@ -2364,7 +2364,7 @@ public class Init : uScriptLogic
    void Relay_In_172() {
       System.String Key = (string) string.Empty;
       System.String Group = (string) string.Empty;
-      PersistentData.DataType Type = PersistentData.DataType.Int;
+      PersistentData.DataType Type = PersistentData.DataType.Temporary;
       System.Int32 Value = (System.Int32) 2;
       System.Int32 Result = (System.Int32) 0;
       Key = local_170_System_String;

@@ -1093,7 +1093,7 @@ public class Load : uScriptLogic
 
     void Relay_In_8()
     {
-        uScriptAct_SetSystemUIVisibility.Mode local_6_UnityEngine_uScriptAct_SetSystemUIVisibility_Mode = (uScriptAct_SetSystemUIVisibility.Mode) uScriptAct_SetSystemUIVisibility.Mode.VISIBLE;
+        uScriptAct_SetSystemUIVisibility.Mode local_6_UnityEngine_uScriptAct_SetSystemUIVisibility_Mode = (uScriptAct_SetSystemUIVisibility.Mode) uScriptAct_SetSystemUIVisibility.Mode.Default;
         logic_uScriptAct_SetSystemUIVisibility_uScriptAct_SetSystemUIVisibility_8.In(local_6_UnityEngine_uScriptAct_SetSystemUIVisibility_Mode);
     }
 
@@ -1465,7 +1465,7 @@ public class Load : uScriptLogic
     {
         string local_94_System_String = (string) string.Empty;
         string local_95_System_String = (string) string.Empty;
-        PersistentData.DataType local_96_CoreSystem_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Player;
+        PersistentData.DataType local_96_CoreSystem_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Temporary;
         string local_97_System_String = (string) string.Empty;
         string local_98_System_String = (string) string.Empty;
         local_94_System_String = local_48_System_String;
@@ -2914,7 +2914,7 @@ public class Load : uScriptLogic
     {
         string local_241_System_String = (string) string.Empty;
         string local_242_System_String = (string) string.Empty;
-        PersistentData.DataType local_243_CoreSystem_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Player;
+        PersistentData.DataType local_243_CoreSystem_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Temporary;
         float local_244_System_Single = (float) 1;
         float local_245_System_Single = (float) 0;
         local_241_System_String = local_219_System_String;
@@ -3147,7 +3147,7 @@ public class Load : uScriptLogic
     {
         string local_253_System_String = (string) string.Empty;
         string local_254_System_String = (string) string.Empty;
-        PersistentData.DataType local_255_CoreSystem_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Player;
+        PersistentData.DataType local_255_CoreSystem_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Temporary;
         bool local_256_System_Boolean = (bool) false;
         bool local_257_System_Boolean = (bool) false;
         local_253_System_String = local_MPSupported_System_String;

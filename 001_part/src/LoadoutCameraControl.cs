@@ -1757,7 +1757,7 @@ public class LoadoutCameraControl : uScriptLogic
         local_183_UnityEngine_Quaternion = new Quaternion();
         local_134_UnityEngine_Vector3 = local_NewLook_UnityEngine_Vector3;
         local_135_UnityEngine_Vector3 = local_137_UnityEngine_Vector3;
-        logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_136.In(local_134_UnityEngine_Vector3, local_135_UnityEngine_Vector3, out local_183_UnityEngine_Quaternion);
+        logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_136.In(local_134_UnityEngine_Vector3, local_135_UnityEngine_Vector3, ref local_183_UnityEngine_Quaternion);
         local_MeshOrientation_UnityEngine_Quaternion = local_183_UnityEngine_Quaternion;
         if ( (bool)logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_136.Out ) { Relay_In_140(); }
     }

@@ -1,5 +1,4 @@
 using System;
-using uScriptCode;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 using LogType = UnityEngine.LogType;
@@ -14,7 +13,7 @@ using Char = System.Char;
 /// from signals sent back to it by the loadout manager.
 /// </summary>
 [FriendlyNameAttribute("Loadout Controller","")]
-[NodePathAttribute("Graphs")]
+[NodePath("Graphs")]
 [System.SerializableAttribute()]
 public class LoadoutController : uScriptLogic
 {
@@ -786,7 +785,7 @@ public class LoadoutController : uScriptLogic
         // This read uses the fixed "Default" collection, not a stored collection name. If the key
         // is missing, ModelName becomes the empty default.
         string Collection_37 = "Default";
-        PersistentData.DataType DataType_37 = PersistentData.DataType.String;
+        PersistentData.DataType DataType_37 = PersistentData.DataType.Temporary;
         string DefaultValue_37 = (string)"";
         string Output_37 = (string)"";
         LoadedModel_37 = local_3_System_String;
@@ -1376,7 +1375,7 @@ public class LoadoutController : uScriptLogic
     {
         string LoadedModel_60 = string.Empty;
         string Collection_60 = string.Empty;
-        PersistentData.DataType DataType_60 = PersistentData.DataType.Int;
+        PersistentData.DataType DataType_60 = PersistentData.DataType.Persistent;
         string DefaultValue_60 = (string)"";
         string Output_60 = (string)"";
         LoadedModel_60 = local_LastLoadedModel_System_String;
@@ -1421,7 +1420,7 @@ public class LoadoutController : uScriptLogic
     {
         string NodeName_67 = string.Empty;
         string Collection_67 = string.Empty;
-        PersistentData.DataType DataType_67 = PersistentData.DataType.String;
+        PersistentData.DataType DataType_67 = PersistentData.DataType.Persistent;
         bool Data_67 = (bool)true;
         NodeName_67 = local_LoadoutChanged_System_String;
         Collection_67 = local_GameplayCollection_System_String;
@@ -1804,7 +1803,7 @@ public class LoadoutController : uScriptLogic
     private void Relay_In_131()
     {
         string Collection_131 = string.Empty;
-        PersistentData.DataType Type_131 = PersistentData.DataType.String;
+        PersistentData.DataType Type_131 = PersistentData.DataType.Persistent;
         Collection_131 = local_LoadoutCounts_System_String;
         logic_uScriptAct_ClearPersistentDataCollection_uScriptAct_ClearPersistentDataCollection_131.In(Collection_131, Type_131);
         bool uScriptAct_ClearPersistentDataCollection_131_Out = logic_uScriptAct_ClearPersistentDataCollection_uScriptAct_ClearPersistentDataCollection_131.Out;
@@ -2039,7 +2038,7 @@ public class LoadoutController : uScriptLogic
     {
         string LoadedModel_170 = string.Empty;
         string Collection_170 = string.Empty;
-        PersistentData.DataType DataType_170 = PersistentData.DataType.String;
+        PersistentData.DataType DataType_170 = PersistentData.DataType.Temporary;
         string DefaultValue_170 = (string)"";
         string Output_170 = (string)"";
         LoadedModel_170 = local_171_System_String;

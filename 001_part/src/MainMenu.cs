@@ -2021,7 +2021,7 @@ public class MainMenu : uScriptLogic
     void Relay_In_37()
     {
                 {
-            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_37.In(local_38_System_String, local_229_System_String, PersistentData.DataType.Session, "", out local_DefaultModel_System_String);
+            logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_37.In(local_38_System_String, local_229_System_String, PersistentData.DataType.Persistent, "", out local_DefaultModel_System_String);
             if ( logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_37.Out )
                 {
                     Relay_In_40();
@@ -2826,7 +2826,7 @@ public class MainMenu : uScriptLogic
     void Relay_In_152()
     {
                 {
-            logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_152.In(local_153_System_String, "Default", PersistentData.DataType.Session, 1, 0);
+            logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_152.In(local_153_System_String, "Default", PersistentData.DataType.Temporary, 1, 0);
             if ( logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_152.Out )
                 {
                     Relay_SendSignal_115();
@@ -3222,7 +3222,7 @@ public class MainMenu : uScriptLogic
     void Relay_In_231()
     {
                 {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.In(local_MPActive_System_String, local_MPCollection_System_String, PersistentData.DataType.Session, false, out local_MultiSession_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.In(local_MPActive_System_String, local_MPCollection_System_String, PersistentData.DataType.Temporary, false, out local_MultiSession_System_Boolean);
             if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_231.Out )
                 {
                     Relay_In_286();
@@ -3237,7 +3237,7 @@ public class MainMenu : uScriptLogic
     void Relay_In_236()
     {
                 {
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_236.In(local_MPSupported_System_String, local_MPCollection_System_String, PersistentData.DataType.Session, false, out local_Multiplayer_System_Boolean);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_236.In(local_MPSupported_System_String, local_MPCollection_System_String, PersistentData.DataType.Temporary, false, out local_Multiplayer_System_Boolean);
             if ( logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_236.Out )
                 {
                     Relay_SendCustomEvent_148();

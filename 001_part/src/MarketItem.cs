@@ -547,7 +547,7 @@ void Relay_In_2()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.String;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Temporary;
 string local_Value_System_String = string.Empty;
 string local_Out_System_String = string.Empty;
 local_Key_System_String = (string)local_PrizeIcon1_System_String;
@@ -587,7 +587,7 @@ void Relay_In_11()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.String;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Temporary;
 string local_Value_System_String = string.Empty;
 string local_Out_System_String = string.Empty;
 local_Key_System_String = (string)local_PrizeQty1_System_String;
@@ -609,7 +609,7 @@ void Relay_In_14()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.String;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Temporary;
 string local_Value_System_String = string.Empty;
 string local_Out_System_String = string.Empty;
 local_Key_System_String = (string)local_PrizeRarity1_System_String;
@@ -718,7 +718,7 @@ void Relay_In_23()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.String;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Temporary;
 string local_Value_System_String = string.Empty;
 string local_Out_System_String = string.Empty;
 local_Key_System_String = (string)local_PrizeDesc1_System_String;
@@ -737,7 +737,7 @@ void Relay_In_24()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.String;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Temporary;
 string local_Value_System_String = string.Empty;
 string local_Out_System_String = string.Empty;
 local_Key_System_String = (string)local_PrizeCat1_System_String;
@@ -910,7 +910,7 @@ void Relay_In_48()
 {
 string local_MarketItemName_System_String = string.Empty;
 string local_Profile_UnityEngine_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.String;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 int local_DefaultValue_System_Int32 = (int)0;
 int local_Value_System_Int32 = (int)0;
 local_MarketItemName_System_String = (string)local_MarketPrice1_System_String;
@@ -1090,7 +1090,7 @@ void Relay_In_78()
 {
 string local_MarketItemName_System_String = string.Empty;
 string local_Profile_UnityEngine_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Int;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 int local_DefaultValue_System_Int32 = (int)0;
 int local_Value_System_Int32 = (int)0;
 local_MarketItemName_System_String = (string)local_74_System_String;
@@ -1148,7 +1148,7 @@ void Relay_In_81()
 {
 string local_MarketItemName_System_String = string.Empty;
 string local_Profile_UnityEngine_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Int;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 int local_Value_System_Int32 = (int)0;
 local_MarketItemName_System_String = (string)local_75_System_String;
 local_Value_System_Int32 = (int)local_Coins_System_Int32;
@@ -1247,7 +1247,7 @@ void Relay_In_93()
 {
 string local_MarketItemName_System_String = string.Empty;
 string local_Profile_UnityEngine_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Int;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 int local_DefaultValue_System_Int32 = (int)0;
 int local_Value_System_Int32 = (int)0;
 local_MarketItemName_System_String = (string)local_MarketQty1_System_String;
@@ -1555,7 +1555,7 @@ void Relay_In_129()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Int;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 string local_Value_System_String = string.Empty;
 local_Key_System_String = (string)local_OwnerCatName_System_String;
 local_Value_System_String = (string)local_Parent_System_String;
@@ -1590,7 +1590,7 @@ void Relay_In_134()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Int;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 bool local_DefaultValue_System_Boolean = (bool)false;
 bool local_Value_System_Boolean = (bool)false;
 local_Key_System_String = (string)local_135_System_String;
@@ -1818,7 +1818,7 @@ void Relay_In_158()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Int;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 bool local_DefaultValue_System_Boolean = (bool)false;
 bool local_Value_System_Boolean = (bool)false;
 local_Key_System_String = (string)local_159_System_String;
@@ -1842,7 +1842,7 @@ void Relay_In_160()
 {
 string local_Key_System_String = string.Empty;
 string local_Profile_System_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Int;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
 bool local_Value_System_Boolean = (bool)true;
 local_Key_System_String = (string)local_161_System_String;
 logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_160.In(local_Key_System_String, local_Profile_System_String, local_Type_PersistentData_DataType, local_Value_System_Boolean);

@@ -9,7 +9,7 @@ using UnityEngine;
 /// </summary>
 [Serializable]
 [FriendlyNameAttribute("Untitled", "")]
-[NodePathAttribute("Graphs")]
+[NodePath("Graphs")]
 public class MarketItemSelected : uScriptLogic
 {
     /// <summary>
@@ -968,7 +968,7 @@ public class MarketItemSelected : uScriptLogic
 		bool local_var4 = (bool)Convert.ToBoolean(0);
 		System.String local_var5 = System.String.Empty;
 		local_var1 = Key;
-		logic_uScriptAct_SetString_uScriptAct_SetString_9.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_SetString_uScriptAct_SetString_9.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_Desc_System_String = local_var5;
 		bool local_Out_out = logic_uScriptAct_SetString_uScriptAct_SetString_9.Out;
 	if ( local_Out_out == true )
@@ -991,7 +991,7 @@ public class MarketItemSelected : uScriptLogic
 		local_var1 = Key;
 		local_var2 = Collection;
 		local_var3 = DataType;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_12.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_12.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_VarQty_System_Int32 = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_12.Out;
 	if ( local_Out_out == true )
@@ -1010,7 +1010,7 @@ public class MarketItemSelected : uScriptLogic
 		local_var1 = Key;
 		local_var2 = Collection;
 		local_var3 = DataType;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_Have_System_Boolean = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.Out;
 	if ( local_Out_out == true )
@@ -1030,7 +1030,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_16.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_16.In(local_var1, out local_var2, out local_var3);
 		local_D2_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_16.Out;
 	if ( local_Out_out == true )
@@ -1072,7 +1072,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_20.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_20.In(local_var1, out local_var2, out local_var3);
 		local_Desc_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_20.Out;
 	if ( local_Out_out == true )
@@ -1178,7 +1178,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_29.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_29.In(local_var1, out local_var2, out local_var3);
 		local_Desc_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_29.Out;
 	if ( local_Out_out == true )
@@ -1244,7 +1244,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var1 = (int)0;
 		System.String local_var2 = System.String.Empty;
 		local_var1 = Quantity;
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_41.In(local_var1, ref local_var2);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_41.In(local_var1, out local_var2);
 		local_QtyTxt_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_41.Out;
 	if ( local_Out_out == true )
@@ -1334,7 +1334,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var4 = (int)0;
 		int local_var5 = (int)0;
 		local_var1 = VariantBaseWeapon;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_58.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_58.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_BaseWepQty_System_Int32 = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_58.Out;
 	if ( local_Out_out == true )
@@ -1379,7 +1379,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_69.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_69.In(local_var1, out local_var2, out local_var3);
 		local_D1_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_69.Out;
 	if ( local_Out_out == true )
@@ -1437,7 +1437,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var5 = (int)0;
 		local_var1 = local_47_System_String;
 		local_var2 = local_31_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_77.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_77.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_WeaponMax_System_Int32 = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_77.Out;
 	if ( local_Out_out == true )
@@ -1458,7 +1458,7 @@ public class MarketItemSelected : uScriptLogic
 		System.String local_var5 = System.String.Empty;
 		local_var1 = local_59_System_String;
 		local_var2 = Key;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_79.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_79.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_FileName_System_String = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_79.Out;
 	if ( local_Out_out == true )
@@ -1478,7 +1478,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_81.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_81.In(local_var1, out local_var2, out local_var3);
 		local_Desc_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_81.Out;
 	if ( local_Out_out == true )
@@ -1525,7 +1525,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var3 = (System.String)(" ");
 		System.String local_var4 = System.String.Empty;
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_88.In(local_var1, local_var2, local_var3, ref local_var4);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_88.In(local_var1, local_var2, local_var3, out local_var4);
 		local_Desc_System_String = local_var4;
 		bool local_Out_out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_88.Out;
 	if ( local_Out_out == true )
@@ -1580,7 +1580,7 @@ public class MarketItemSelected : uScriptLogic
 		local_var1 = Key;
 		local_var2 = Collection;
 		local_var3 = DataType;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_96.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_96.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_WepQty_System_Int32 = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_96.Out;
 	if ( local_Out_out == true )
@@ -1600,7 +1600,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_102.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_102.In(local_var1, out local_var2, out local_var3);
 		local_Cat_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_102.Out;
 	if ( local_Out_out == true )
@@ -1691,7 +1691,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var5 = (int)0;
 		local_var1 = Key;
 		local_var2 = local_198_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_121.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_121.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_NotifState_System_Int32 = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_121.Out;
 	if ( local_Out_out == true )
@@ -1740,7 +1740,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var3 = System.String.Empty;
 		System.String local_var4 = System.String.Empty;
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.In(local_var1, local_var2, local_var3, ref local_var4);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.In(local_var1, local_var2, local_var3, out local_var4);
 		local_189_System_String = local_var4;
 		bool local_Out_out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_127.Out;
 	if ( local_Out_out == true )
@@ -1767,7 +1767,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var3 = System.String.Empty;
 		System.String local_var4 = System.String.Empty;
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_130.In(local_var1, local_var2, local_var3, ref local_var4);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_130.In(local_var1, local_var2, local_var3, out local_var4);
 		local_172_System_String = local_var4;
 		bool local_Out_out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_130.Out;
 	if ( local_Out_out == true )
@@ -1817,7 +1817,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var3 = System.String.Empty;
 		System.String local_var4 = System.String.Empty;
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139.In(local_var1, local_var2, local_var3, ref local_var4);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139.In(local_var1, local_var2, local_var3, out local_var4);
 		local_208_System_String = local_var4;
 		bool local_Out_out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139.Out;
 	if ( local_Out_out == true )
@@ -1980,7 +1980,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var3 = System.String.Empty;
 		System.String local_var4 = System.String.Empty;
-		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_171.In(local_var1, local_var2, local_var3, ref local_var4);
+		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_171.In(local_var1, local_var2, local_var3, out local_var4);
 		local_203_System_String = local_var4;
 		bool local_Out_out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_171.Out;
 	if ( local_Out_out == true )
@@ -1998,7 +1998,7 @@ public class MarketItemSelected : uScriptLogic
 		System.String local_var5 = System.String.Empty;
 		local_var1 = local_120_System_String;
 		local_var2 = Key;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_173.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_173.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_BaseModel_System_String = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_173.Out;
 	if ( local_Out_out == true )
@@ -2431,7 +2431,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_239.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_239.In(local_var1, out local_var2, out local_var3);
 		local_Cat_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_239.Out;
 	if ( local_Out_out == true )
@@ -2445,7 +2445,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var1 = (int)0;
 		System.String local_var2 = System.String.Empty;
 		local_var1 = Quantity;
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_241.In(local_var1, ref local_var2);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_241.In(local_var1, out local_var2);
 		local_QtyTxt_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_241.Out;
 	if ( local_Out_out == true )
@@ -2532,7 +2532,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_257.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_257.In(local_var1, out local_var2, out local_var3);
 		local_Cat_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_257.Out;
 	if ( local_Out_out == true )
@@ -2546,7 +2546,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var1 = (int)0;
 		System.String local_var2 = System.String.Empty;
 		local_var1 = Quantity;
-		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_259.In(local_var1, ref local_var2);
+		logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_259.In(local_var1, out local_var2);
 		local_QtyTxt_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_259.Out;
 	if ( local_Out_out == true )
@@ -2639,7 +2639,7 @@ public class MarketItemSelected : uScriptLogic
 		float local_var1 = (float)0;
 		float local_var2 = (float)0;
 		bool local_var3 = (bool)Convert.ToBoolean(1);
-		logic_uScriptAct_Delay_uScriptAct_Delay_268.In(local_var1, ref local_var2, local_var3);
+		logic_uScriptAct_Delay_uScriptAct_Delay_268.In(local_var1, out local_var2, local_var3);
 		logic_uScriptAct_Delay_DrivenDelay_268 = true;
 		bool local_AfterDelay_out = logic_uScriptAct_Delay_uScriptAct_Delay_268.AfterDelay;
 	if ( local_AfterDelay_out == true )
@@ -2653,7 +2653,7 @@ public class MarketItemSelected : uScriptLogic
 		float local_var1 = (float)0;
 		float local_var2 = (float)0;
 		bool local_var3 = (bool)Convert.ToBoolean(1);
-		logic_uScriptAct_Delay_uScriptAct_Delay_268.Stop(local_var1, ref local_var2, local_var3);
+		logic_uScriptAct_Delay_uScriptAct_Delay_268.Stop(local_var1, out local_var2, local_var3);
 		logic_uScriptAct_Delay_DrivenDelay_268 = true;
 		bool local_AfterDelay_out = logic_uScriptAct_Delay_uScriptAct_Delay_268.AfterDelay;
 	if ( local_AfterDelay_out == true )
@@ -2667,7 +2667,7 @@ public class MarketItemSelected : uScriptLogic
 		float local_var1 = (float)0;
 		float local_var2 = (float)0;
 		bool local_var3 = (bool)Convert.ToBoolean(1);
-		logic_uScriptAct_Delay_uScriptAct_Delay_268.Remaining(local_var1, ref local_var2, local_var3);
+		logic_uScriptAct_Delay_uScriptAct_Delay_268.Remaining(local_var1, out local_var2, local_var3);
 		logic_uScriptAct_Delay_DrivenDelay_268 = true;
 		bool local_AfterDelay_out = logic_uScriptAct_Delay_uScriptAct_Delay_268.AfterDelay;
 	if ( local_AfterDelay_out == true )
@@ -2682,7 +2682,7 @@ public class MarketItemSelected : uScriptLogic
 	void Relay_DrivenDelay_268()
 	{
 		float local_DrivenDelay_out = (float)0;
-	logic_uScriptAct_Delay_DrivenDelay_268 = logic_uScriptAct_Delay_uScriptAct_Delay_268.DrivenDelay(ref local_DrivenDelay_out);
+	logic_uScriptAct_Delay_DrivenDelay_268 = logic_uScriptAct_Delay_uScriptAct_Delay_268.DrivenDelay(out local_DrivenDelay_out);
 	if ( logic_uScriptAct_Delay_DrivenDelay_268 == true && logic_uScriptAct_Delay_uScriptAct_Delay_268.AfterDelay == true )
 	{
 		Relay_SendSignal_278();
@@ -2796,7 +2796,7 @@ public class MarketItemSelected : uScriptLogic
 		local_var1 = Key;
 		local_var2 = Collection;
 		local_var3 = DataType;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_285.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_285.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_PUQty_System_Int32 = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_285.Out;
 	if ( local_Out_out == true )
@@ -2824,7 +2824,7 @@ public class MarketItemSelected : uScriptLogic
 		float local_var4 = (float)0;
 		local_var1 = local_WeaponMax_System_Int32;
 		local_var2 = local_WepQty_System_Int32;
-		logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_292.In(local_var1, local_var2, ref local_var3, ref local_var4);
+		logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_292.In(local_var1, local_var2, out local_var3, out local_var4);
 		local_NewQTY_System_Int32 = local_var3;
 		bool local_Out_out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_292.Out;
 	if ( local_Out_out == true )
@@ -2841,7 +2841,7 @@ public class MarketItemSelected : uScriptLogic
 		System.Int32 local_var1 = new System.Int32();
 		local_var1 = (int)1;
 		System.Int32 local_var2 = new System.Int32();
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_296.In(local_var1, ref local_var2);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_296.In(local_var1, out local_var2);
 		SellQTY = local_var2;
 		bool local_Out_out = logic_uScriptAct_SetInt_uScriptAct_SetInt_296.Out;
 	if ( local_Out_out == true )
@@ -2855,7 +2855,7 @@ public class MarketItemSelected : uScriptLogic
 		System.Int32 local_var1 = new System.Int32();
 		local_var1 = (int)1;
 		System.Int32 local_var2 = new System.Int32();
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_299.In(local_var1, ref local_var2);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_299.In(local_var1, out local_var2);
 		SellQTY = local_var2;
 		bool local_Out_out = logic_uScriptAct_SetInt_uScriptAct_SetInt_299.Out;
 	if ( local_Out_out == true )
@@ -3096,7 +3096,7 @@ public class MarketItemSelected : uScriptLogic
 		bool local_var4 = (bool)Convert.ToBoolean(0);
 		bool local_var5 = (bool)Convert.ToBoolean(0);
 		local_var1 = local_330_System_String;
-		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_329.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_329.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_Recheck_System_Boolean = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_329.Out;
 	if ( local_Out_out == true )
@@ -3222,7 +3222,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var4 = (int)0;
 		int local_var5 = (int)0;
 		local_var1 = local_338_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_346.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_346.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		SellQTY = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_346.Out;
 	if ( local_Out_out == true )
@@ -3239,7 +3239,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var4 = (int)0;
 		int local_var5 = (int)0;
 		local_var1 = local_334_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_347.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_347.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		SellQTY = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_347.Out;
 	if ( local_Out_out == true )
@@ -3256,7 +3256,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var4 = (int)0;
 		int local_var5 = (int)0;
 		local_var1 = local_335_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_348.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_348.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		SellQTY = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_348.Out;
 	if ( local_Out_out == true )
@@ -3301,7 +3301,7 @@ public class MarketItemSelected : uScriptLogic
 		System.Int32 local_var1 = new System.Int32();
 		local_var1 = (int)0;
 		System.Int32 local_var2 = new System.Int32();
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_357.In(local_var1, ref local_var2);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_357.In(local_var1, out local_var2);
 		SellQTY = local_var2;
 		bool local_Out_out = logic_uScriptAct_SetInt_uScriptAct_SetInt_357.Out;
 	if ( local_Out_out == true )
@@ -3336,7 +3336,7 @@ public class MarketItemSelected : uScriptLogic
 		System.Int32 local_var1 = new System.Int32();
 		local_var1 = (int)0;
 		System.Int32 local_var2 = new System.Int32();
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_361.In(local_var1, ref local_var2);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_361.In(local_var1, out local_var2);
 		SellQTY = local_var2;
 		bool local_Out_out = logic_uScriptAct_SetInt_uScriptAct_SetInt_361.Out;
 	if ( local_Out_out == true )
@@ -3372,7 +3372,7 @@ public class MarketItemSelected : uScriptLogic
 		System.Int32 local_var1 = new System.Int32();
 		local_var1 = (int)0;
 		System.Int32 local_var2 = new System.Int32();
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_365.In(local_var1, ref local_var2);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_365.In(local_var1, out local_var2);
 		SellQTY = local_var2;
 		bool local_Out_out = logic_uScriptAct_SetInt_uScriptAct_SetInt_365.Out;
 	if ( local_Out_out == true )
@@ -3414,7 +3414,7 @@ public class MarketItemSelected : uScriptLogic
 		System.String local_var4 = System.String.Empty;
 		System.String local_var5 = System.String.Empty;
 		local_var1 = local_CardName_System_String;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_369.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_369.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_ItemName_System_String = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_369.Out;
 	if ( local_Out_out == true )
@@ -3456,7 +3456,7 @@ public class MarketItemSelected : uScriptLogic
 		UnityEngine.GameObject local_var1 = (UnityEngine.GameObject)null;
 		System.String local_var2 = System.String.Empty;
 		local_var1 = owner_Connection_374;
-		logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_373.In(local_var1, ref local_var2);
+		logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_373.In(local_var1, out local_var2);
 		local_OwnerName_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_373.Out;
 	if ( local_Out_out == true )
@@ -3511,7 +3511,7 @@ public class MarketItemSelected : uScriptLogic
 			local_Card_UnityEngine_GameObject_previous = local_Card_UnityEngine_GameObject;
 		}
 		local_var1 = local_Card_UnityEngine_GameObject;
-		logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_382.In(local_var1, ref local_var2);
+		logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_382.In(local_var1, out local_var2);
 		local_CardName_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_382.Out;
 	if ( local_Out_out == true )
@@ -3549,7 +3549,7 @@ public class MarketItemSelected : uScriptLogic
 		System.Int32 local_var1 = new System.Int32();
 		local_var1 = (int)local_NewQTY_System_Int32;
 		System.Int32 local_var2 = new System.Int32();
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_386.In(local_var1, ref local_var2);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_386.In(local_var1, out local_var2);
 		SellQTY = local_var2;
 		bool local_Out_out = logic_uScriptAct_SetInt_uScriptAct_SetInt_386.Out;
 	if ( local_Out_out == true )
@@ -3657,7 +3657,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var4 = (int)0;
 		int local_var5 = (int)0;
 		local_var1 = local_398_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_403.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_403.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		SellQTY = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_403.Out;
 	if ( local_Out_out == true )
@@ -3674,7 +3674,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var4 = (int)0;
 		int local_var5 = (int)0;
 		local_var1 = local_397_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_404.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_404.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		SellQTY = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_404.Out;
 	if ( local_Out_out == true )
@@ -3691,7 +3691,7 @@ public class MarketItemSelected : uScriptLogic
 		int local_var4 = (int)0;
 		int local_var5 = (int)0;
 		local_var1 = local_399_System_String;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_405.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_405.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		SellQTY = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_405.Out;
 	if ( local_Out_out == true )
@@ -3746,7 +3746,7 @@ public class MarketItemSelected : uScriptLogic
 		local_var1 = Key;
 		local_var2 = Collection;
 		local_var3 = DataType;
-		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_415.In(local_var1, local_var2, local_var3, local_var4, ref local_var5);
+		logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_415.In(local_var1, local_var2, local_var3, local_var4, out local_var5);
 		local_WepQty_System_Int32 = local_var5;
 		bool local_Out_out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_415.Out;
 	if ( local_Out_out == true )
@@ -3774,7 +3774,7 @@ public class MarketItemSelected : uScriptLogic
 	void Relay_True_420()
 	{
 		bool local_True_Result = (bool)Convert.ToBoolean(0);
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_420.True(ref local_True_Result);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_420.True(out local_True_Result);
 		local_Rerolled_System_Boolean = local_True_Result;
 		bool local_Out_out = logic_uScriptAct_SetBool_uScriptAct_SetBool_420.Out;
 	if ( local_Out_out == true )
@@ -3786,7 +3786,7 @@ public class MarketItemSelected : uScriptLogic
 	void Relay_False_420()
 	{
 		bool local_False_Result = (bool)Convert.ToBoolean(0);
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_420.False(ref local_False_Result);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_420.False(out local_False_Result);
 		local_Rerolled_System_Boolean = local_False_Result;
 	bool local_Out_out = logic_uScriptAct_SetBool_uScriptAct_SetBool_420.Out;
 		if ( local_Out_out == true )
@@ -3798,14 +3798,14 @@ public class MarketItemSelected : uScriptLogic
 	void Relay_True_423()
 	{
 		bool local_True_Result = (bool)Convert.ToBoolean(0);
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_423.True(ref local_True_Result);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_423.True(out local_True_Result);
 		local_Rerolled_System_Boolean = local_True_Result;
 	}
 
 	void Relay_False_423()
 	{
 		bool local_False_Result = (bool)Convert.ToBoolean(0);
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_423.False(ref local_False_Result);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_423.False(out local_False_Result);
 		local_Rerolled_System_Boolean = local_False_Result;
 	}
 
@@ -3904,7 +3904,7 @@ public class MarketItemSelected : uScriptLogic
 
 		System.String local_var2 = System.String.Empty;
 		System.String[] local_var3 = new System.String[]{};
-		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_915.In(local_var1, ref local_var2, ref local_var3);
+		logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_915.In(local_var1, out local_var2, out local_var3);
 		local_Desc_System_String = local_var2;
 		bool local_Out_out = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_915.Out;
 	if ( local_Out_out == true )

@@ -1607,7 +1607,7 @@ public class MenuHandler : uScriptLogic
         float In = 0.0F;
         float Out = 0.0F;
         In = (float)local_SignalParam_System_Single;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_84.In(In, ref Out);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_84.In(In, out Out);
         local_Delay_System_Single = (float)Out;
     }
     /// <summary>
@@ -1643,7 +1643,7 @@ public class MenuHandler : uScriptLogic
         float TimeLeft = 0.0F;
         bool UnscaledTime = (bool)false;
         Duration = (float)local_Delay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_89.In(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_89.In(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_89 = true;
         bool Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_89.Immediate;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_89.AfterDelay;
@@ -1666,7 +1666,7 @@ public class MenuHandler : uScriptLogic
         float TimeLeft = 0.0F;
         bool UnscaledTime = (bool)false;
         Duration = (float)local_Delay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_89.Stop(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_89.Stop(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_89 = true;
         bool Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_89.Immediate;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_89.AfterDelay;
@@ -1685,7 +1685,7 @@ public class MenuHandler : uScriptLogic
         float TimeLeft = 0.0F;
         bool UnscaledTime = (bool)false;
         Duration = (float)local_Delay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_89.Remaining(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_89.Remaining(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_89 = true;
         bool Immediate = logic_uScriptAct_Delay_uScriptAct_Delay_89.Immediate;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_89.AfterDelay;
@@ -1705,7 +1705,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_DrivenDelay_89()
     {
         float TimeLeft = 0.0F;
-        logic_uScriptAct_Delay_DrivenDelay_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_89 = logic_uScriptAct_Delay_uScriptAct_Delay_89.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_89)
         {
             if (logic_uScriptAct_Delay_uScriptAct_Delay_89.Immediate)
@@ -1765,7 +1765,7 @@ public class MenuHandler : uScriptLogic
         float TimeLeft = 0.0F;
         bool UnscaledTime = (bool)false;
         Duration = (float)local_Delay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_93.In(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_93.In(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_93 = true;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay;
         if (AfterDelay)
@@ -1779,7 +1779,7 @@ public class MenuHandler : uScriptLogic
         float TimeLeft = 0.0F;
         bool UnscaledTime = (bool)false;
         Duration = (float)local_Delay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_93.Stop(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_93.Stop(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_93 = true;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay;
         if (AfterDelay)
@@ -1793,7 +1793,7 @@ public class MenuHandler : uScriptLogic
         float TimeLeft = 0.0F;
         bool UnscaledTime = (bool)false;
         Duration = (float)local_Delay_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_93.Remaining(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_93.Remaining(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_93 = true;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay;
         if (AfterDelay)
@@ -1804,7 +1804,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_DrivenDelay_93()
     {
         float TimeLeft = 0.0F;
-        logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_93 = logic_uScriptAct_Delay_uScriptAct_Delay_93.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_93 && logic_uScriptAct_Delay_uScriptAct_Delay_93.AfterDelay)
         {
             Relay_False_137();
@@ -1972,7 +1972,7 @@ public class MenuHandler : uScriptLogic
     {
         float In = 0.0F;
         float Out = 0.0F;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115.In(In, ref Out);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_115.In(In, out Out);
         local_Delay_System_Single = (float)Out;
     }
     /// <summary>
@@ -1982,7 +1982,7 @@ public class MenuHandler : uScriptLogic
     {
         float In = 0.0F;
         float Out = 0.0F;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(In, ref Out);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.In(In, out Out);
         local_Delay_System_Single = (float)Out;
         bool Out_True = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_117.Out;
         if (Out_True)
@@ -1997,7 +1997,7 @@ public class MenuHandler : uScriptLogic
     {
         float In = 0.0F;
         float Out = 0.0F;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_119.In(In, ref Out);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_119.In(In, out Out);
         local_Delay_System_Single = (float)Out;
         bool Out_True = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_119.Out;
         if (Out_True)
@@ -2060,7 +2060,7 @@ public class MenuHandler : uScriptLogic
         float Duration = 0.0F;
         float TimeLeft = 0.0F;
         bool UnscaledTime = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_124.In(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_124.In(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_124 = true;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_124.AfterDelay;
         if (AfterDelay)
@@ -2073,7 +2073,7 @@ public class MenuHandler : uScriptLogic
         float Duration = 0.0F;
         float TimeLeft = 0.0F;
         bool UnscaledTime = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_124.Stop(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_124.Stop(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_124 = true;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_124.AfterDelay;
         if (AfterDelay)
@@ -2086,7 +2086,7 @@ public class MenuHandler : uScriptLogic
         float Duration = 0.0F;
         float TimeLeft = 0.0F;
         bool UnscaledTime = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_124.Remaining(Duration, ref TimeLeft, UnscaledTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_124.Remaining(Duration, out TimeLeft, UnscaledTime);
         logic_uScriptAct_Delay_DrivenDelay_124 = true;
         bool AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_124.AfterDelay;
         if (AfterDelay)
@@ -2097,7 +2097,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_DrivenDelay_124()
     {
         float TimeLeft = 0.0F;
-        logic_uScriptAct_Delay_DrivenDelay_124 = logic_uScriptAct_Delay_uScriptAct_Delay_124.DrivenDelay(ref TimeLeft);
+        logic_uScriptAct_Delay_DrivenDelay_124 = logic_uScriptAct_Delay_uScriptAct_Delay_124.DrivenDelay(out TimeLeft);
         if (logic_uScriptAct_Delay_DrivenDelay_124 && logic_uScriptAct_Delay_uScriptAct_Delay_124.AfterDelay)
         {
             Relay_In_119();
@@ -2150,7 +2150,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_132()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_132.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_132.True(out Out);
         local_Closing_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_132.SetFalse;
         if (SetFalse)
@@ -2165,7 +2165,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_132()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_132.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_132.False(out Out);
         local_Closing_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_132.SetFalse;
         if (SetFalse)
@@ -2176,7 +2176,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_135()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_135.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_135.True(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_135.SetFalse;
         if (SetFalse)
@@ -2192,7 +2192,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_135()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_135.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_135.False(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_135.SetFalse;
         if (SetFalse)
@@ -2204,7 +2204,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_137()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_137.SetFalse;
         if (SetFalse)
@@ -2219,7 +2219,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_137()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_137.SetFalse;
         if (SetFalse)
@@ -2234,7 +2234,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_139()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_139.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_139.True(out Out);
         local_Closing_System_Boolean = (bool)Out;
         bool SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_139.SetTrue;
         if (SetTrue)
@@ -2245,7 +2245,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_139()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_139.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_139.False(out Out);
         local_Closing_System_Boolean = (bool)Out;
         bool SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_139.SetTrue;
         if (SetTrue)
@@ -2260,7 +2260,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_141()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_141.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_141.True(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_141.SetTrue;
         if (SetTrue)
@@ -2271,7 +2271,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_141()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_141.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_141.False(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_141.SetTrue;
         if (SetTrue)
@@ -2350,7 +2350,7 @@ public class MenuHandler : uScriptLogic
             local_SignalsObj_UnityEngine_GameObject_previous = local_SignalsObj_UnityEngine_GameObject;
         }
         In = (GameObject)local_SignalsObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_153.In(In, ref Out);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_153.In(In, out Out);
         PreviousMenu = (GameObject)Out;
         if (PreviousMenu_previous != PreviousMenu || m_RegisteredForEvents == false)
         {
@@ -2472,7 +2472,7 @@ public class MenuHandler : uScriptLogic
     {
         GameObject In = null;
         GameObject Out = null;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_170.In(In, ref Out);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_170.In(In, out Out);
         PreviousMenu = (GameObject)Out;
         if (PreviousMenu_previous != PreviousMenu || m_RegisteredForEvents == false)
         {
@@ -2512,7 +2512,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_176()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_176.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_176.True(out Out);
         local_IgnorePrevious_System_Boolean = (bool)Out;
         bool Out_True = logic_uScriptAct_SetBool_uScriptAct_SetBool_176.Out;
         if (Out_True)
@@ -2523,7 +2523,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_176()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_176.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_176.False(out Out);
         local_IgnorePrevious_System_Boolean = (bool)Out;
         bool Out_True = logic_uScriptAct_SetBool_uScriptAct_SetBool_176.Out;
         if (Out_True)
@@ -2576,7 +2576,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_183()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_183.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_183.True(out Out);
         local_Closing_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_183.SetFalse;
         if (SetFalse)
@@ -2587,7 +2587,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_183()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_183.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_183.False(out Out);
         local_Closing_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_183.SetFalse;
         if (SetFalse)
@@ -2598,7 +2598,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_185()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_185.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_185.True(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_185.SetFalse;
         if (SetFalse)
@@ -2609,7 +2609,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_185()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_185.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_185.False(out Out);
         local_Opening_System_Boolean = (bool)Out;
         bool SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_185.SetFalse;
         if (SetFalse)
@@ -2732,7 +2732,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_True_205()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_205.True(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_205.True(out Out);
         local_OpenState_System_Boolean = (bool)Out;
         bool Out_True = logic_uScriptAct_SetBool_uScriptAct_SetBool_205.Out;
         if (Out_True)
@@ -2743,7 +2743,7 @@ public class MenuHandler : uScriptLogic
     private void Relay_False_205()
     {
         bool Out = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_205.False(ref Out);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_205.False(out Out);
         local_OpenState_System_Boolean = (bool)Out;
         bool Out_True = logic_uScriptAct_SetBool_uScriptAct_SetBool_205.Out;
         if (Out_True)
@@ -3247,7 +3247,7 @@ public class MenuHandler : uScriptLogic
         GameObject OUT_Overlay = null;
         GameObject OUT_Prev_Input = null;
         GameObject OUT_Input = null;
-        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_262.In(ref OUT_Overlay, ref OUT_Prev_Input, ref OUT_Input);
+        logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_262.In(out OUT_Overlay, out OUT_Prev_Input, out OUT_Input);
         PreviousSelection = (GameObject)OUT_Prev_Input;
         if (PreviousSelection_previous != PreviousSelection || m_RegisteredForEvents == false)
         {

@@ -377,7 +377,7 @@ public class ModelCounter : uScriptLogic
    {
       // Keys are read from global data, while the counts live in local data under the "Default"
       // slot.
-      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_13.In(local_1_System_String, PersistentData.DataType.Global, out local_ModelList_System_StringArray );
+      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_13.In(local_1_System_String, PersistentData.DataType.Persistent, out local_ModelList_System_StringArray );
       bool test = logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_13.Out;
       if ( test == true )
       {
@@ -389,13 +389,13 @@ public class ModelCounter : uScriptLogic
    {
       // Saves the owned count after the label is set. If the label step does not report Out,
       // nothing is saved.
-      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_14.In(local_16_System_String, "Default", PersistentData.DataType.Local, local_OwnedCount_System_Int32);
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_14.In(local_16_System_String, "Default", PersistentData.DataType.Temporary, local_OwnedCount_System_Int32);
    }
 
    void Relay_In_18()
    {
       // A missing purchase entry reads as 0, which still shows an owned count of 1.
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.In(local_17_System_String, "Default", PersistentData.DataType.Local, (int)0, out local_OwnedCount_System_Int32 );
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.In(local_17_System_String, "Default", PersistentData.DataType.Temporary, (int)0, out local_OwnedCount_System_Int32 );
       bool test = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_18.Out;
       if ( test == true )
       {

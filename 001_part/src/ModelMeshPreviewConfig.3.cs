@@ -413,10 +413,10 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
         bool index3 = false;
         string index4 = string.Empty;
         index0 = local_SignalString_System_String;
-        // The SetString node writes its result through the ref argument. Copying index4 into
+        // The SetString node writes its result through the out argument. Copying index4 into
         // local_CurrentFileName_System_String right after the call is what stores the signal's
         // event data as the current file name.
-        logic_uScriptAct_SetString_uScriptAct_SetString_24.In(index0, index1, index2, index3, ref index4);
+        logic_uScriptAct_SetString_uScriptAct_SetString_24.In(index0, index1, index2, index3, out index4);
         local_CurrentFileName_System_String = index4;
         bool test = logic_uScriptAct_SetString_uScriptAct_SetString_24.Out;
         if (test == true) {

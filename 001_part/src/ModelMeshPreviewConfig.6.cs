@@ -842,9 +842,9 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
     {
         string local_Key_System_String = string.Empty;
         string local_Filename_System_String = string.Empty;
-        // The value is read from Prefs, with SelectedVariant as the key and Source as the file
+        // The value is read from Persistent data, with SelectedVariant as the key and Source as the file
         // name. No folder is given.
-        PersistentData.DataType local_Destination_DataType = (PersistentData.DataType)PersistentData.DataType.Prefs;
+        PersistentData.DataType local_Destination_DataType = (PersistentData.DataType)PersistentData.DataType.Persistent;
         string local_Folder_System_String = string.Empty;
         string local_Data_System_String = string.Empty;
         local_Key_System_String = local_SelectedVariant_System_String;

@@ -46,7 +46,7 @@ public partial class ModelMeshPreviewConfig : uScriptLogic
         local_227_System_String = local_BaseModel_System_String;
         string local_3_System_String = string.Empty;
         local_3_System_String = local_CurrentFileName_System_String;
-        PersistentData.DataType local_25_PersistentData_DataType = PersistentData.DataType.Project;
+        PersistentData.DataType local_25_PersistentData_DataType = PersistentData.DataType.Temporary;
         string local_17_System_String = string.Empty;
         local_17_System_String = local_17_System_String ?? string.Empty;
 

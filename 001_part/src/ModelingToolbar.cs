@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-[NodePathAttribute("Graphs")]
+[NodePath("Graphs")]
 [FriendlyNameAttribute("ModelingToolbar", "")]
 [Serializable]
 public class ModelingToolbar : uScriptLogic

@@ -744,7 +744,7 @@ public partial class ModellingInput : uScriptLogic
          // Target: Key
          string TargetVariable = (string)SourceVariable;
       
-      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_60.In(TargetVariable, "Modelling", PersistentData.DataType.Value, 0.0f, out local_Spacing_System_Single);
+      logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_60.In(TargetVariable, "Modelling", PersistentData.DataType.Temporary, 0.0f, out local_Spacing_System_Single);
 
       bool test_0 = (bool) logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_60.Out;
 
@@ -1068,7 +1068,7 @@ public partial class ModellingInput : uScriptLogic
          UnityEngine.Quaternion TargetVariable_2 = (UnityEngine.Quaternion)SourceVariable_2;
       
       UnityEngine.Quaternion Out_Product = new UnityEngine.Quaternion();
-      logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_102.In(TargetVariable, TargetVariable_2, out Out_Product);
+      logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_102.In(TargetVariable, TargetVariable_2, ref Out_Product);
       local_RotFinal_UnityEngine_Quaternion = (UnityEngine.Quaternion)Out_Product;
 
       bool test_0 = (bool) logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_102.Out;

@@ -3,7 +3,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 [Serializable]
-[FriendlyNameAttribute("More Games", ""), NodePathAttribute("Graphs")]
+[FriendlyNameAttribute("More Games", ""), NodePath("Graphs")]
 public class MoreGames : uScriptLogic
 {
    private GameObject parentGameObject;
@@ -276,11 +276,11 @@ public class MoreGames : uScriptLogic
    {
       string local_4_System_String = string.Empty;
       string local_5_System_String = (string)"Settings";
-      PersistentData.DataType local_7_PersistentData_DataType = PersistentData.DataType.String;
+      PersistentData.DataType local_7_PersistentData_DataType = PersistentData.DataType.Temporary;
       string local_9_System_String = string.Empty;
       string local_MoreGames_out = string.Empty;
       local_4_System_String = this.local_3_System_String;
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_2.In(local_4_System_String, local_5_System_String, local_7_PersistentData_DataType, local_9_System_String, ref local_MoreGames_out);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_2.In(local_4_System_String, local_5_System_String, local_7_PersistentData_DataType, local_9_System_String, out local_MoreGames_out);
       this.local_MoreGames_System_String = local_MoreGames_out;
       if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_2.Out)
       {
@@ -378,11 +378,11 @@ public class MoreGames : uScriptLogic
    {
       string local_17_System_String = string.Empty;
       string local_18_System_String = (string)"Default";
-      PersistentData.DataType local_20_PersistentData_DataType = PersistentData.DataType.String;
+      PersistentData.DataType local_20_PersistentData_DataType = PersistentData.DataType.Persistent;
       int local_22_System_Int32 = (int)0;
       int local_ShowIndex_out = (int)0;
       local_17_System_String = this.local_16_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_15.In(local_17_System_String, local_18_System_String, local_20_PersistentData_DataType, local_22_System_Int32, ref local_ShowIndex_out);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_15.In(local_17_System_String, local_18_System_String, local_20_PersistentData_DataType, local_22_System_Int32, out local_ShowIndex_out);
       this.local_ShowIndex_System_Int32 = local_ShowIndex_out;
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_15.Out)
       {
@@ -420,11 +420,11 @@ public class MoreGames : uScriptLogic
    {
       string local_25_System_String = string.Empty;
       string local_26_System_String = (string)"Default";
-      PersistentData.DataType local_28_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_28_PersistentData_DataType = PersistentData.DataType.Persistent;
       int local_30_System_Int32 = (int)0;
       int local_SawIndex_out = (int)0;
       local_25_System_String = this.local_21_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.In(local_25_System_String, local_26_System_String, local_28_PersistentData_DataType, local_30_System_Int32, ref local_SawIndex_out);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.In(local_25_System_String, local_26_System_String, local_28_PersistentData_DataType, local_30_System_Int32, out local_SawIndex_out);
       this.local_SawIndex_System_Int32 = local_SawIndex_out;
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.Out)
       {
@@ -442,7 +442,7 @@ public class MoreGames : uScriptLogic
    {
       string local_26_System_String = string.Empty;
       string local_27_System_String = (string)"Default";
-      PersistentData.DataType local_29_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_29_PersistentData_DataType = PersistentData.DataType.Persistent;
       int local_31_System_Int32 = (int)0;
       local_26_System_String = this.local_25_System_String;
       local_31_System_Int32 = this.local_ShowIndex_System_Int32;

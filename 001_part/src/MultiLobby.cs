@@ -1480,7 +1480,7 @@ public class MultiLobby : uScriptLogic
         // persistent-data listeners, including this graph's, receive the change.
         System.String uScriptAct_SetPersistentDataBool_Key_89 = (System.String)local_88_System_String;
         System.String uScriptAct_SetPersistentDataBool_PersistenceKey_89 = "Default";
-        PersistentData.DataType uScriptAct_SetPersistentDataBool_PersistenceType_89 = PersistentData.DataType.LOCAL;
+        PersistentData.DataType uScriptAct_SetPersistentDataBool_PersistenceType_89 = PersistentData.DataType.Persistent;
         System.Boolean uScriptAct_SetPersistentDataBool_BroadcastPersistentDataEvent_89 = (bool)true;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_89.In(uScriptAct_SetPersistentDataBool_Key_89, uScriptAct_SetPersistentDataBool_PersistenceKey_89, uScriptAct_SetPersistentDataBool_PersistenceType_89, uScriptAct_SetPersistentDataBool_BroadcastPersistentDataEvent_89);
         System.Boolean logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_89_Out = logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_89.Out;

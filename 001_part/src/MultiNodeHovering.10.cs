@@ -31,7 +31,7 @@ public partial class MultiNodeHovering : uScriptLogic
       }
       // Index 0 is passed here, but AddToEnd appends, so the index has no effect on where Node
       // goes. The output array takes the place of the copy made above.
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddToEnd( local_342_UnityEngine_GameObject, local_343_System_Int32, out local_344_UnityEngine_GameObject_Array, out logic_uScriptAct_AddToListGameObject_Out_NewSize_342 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddToEnd( local_342_UnityEngine_GameObject, local_343_System_Int32, ref local_344_UnityEngine_GameObject_Array, out logic_uScriptAct_AddToListGameObject_Out_NewSize_342 );
       // ForceNodes and NodeCount are both set from the action's outputs. That way the count always
       // matches the list the action returned, even if the list did not grow.
       ForceNodes = local_344_UnityEngine_GameObject_Array;
@@ -73,7 +73,7 @@ public partial class MultiNodeHovering : uScriptLogic
       }
       // With index 0, a new node goes in front of the nodes already there. The new size is written
       // to NodeCount just after this.
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddAtIndex( local_342_UnityEngine_GameObject, local_343_System_Int32, out local_344_UnityEngine_GameObject_Array, out logic_uScriptAct_AddToListGameObject_Out_NewSize_342 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.AddAtIndex( local_342_UnityEngine_GameObject, local_343_System_Int32, ref local_344_UnityEngine_GameObject_Array, out logic_uScriptAct_AddToListGameObject_Out_NewSize_342 );
       ForceNodes = local_344_UnityEngine_GameObject_Array;
       local_NodeCount_System_Int32 = logic_uScriptAct_AddToListGameObject_Out_NewSize_342;
       if ( logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_340.Out == true )
@@ -305,7 +305,7 @@ public partial class MultiNodeHovering : uScriptLogic
       local_372_UnityEngine_Vector3 = local_371_UnityEngine_Vector3;
       local_375_UnityEngine_Vector3 = local_SurfaceHitNormal_UnityEngine_Vector3;
 
-      logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_368.In(local_372_UnityEngine_Vector3, local_375_UnityEngine_Vector3, out logic_uScriptAct_LookAtQuaternion_Out_TargetRotation_368);
+      logic_uScriptAct_LookAtQuaternion_uScriptAct_LookAtQuaternion_368.In(local_372_UnityEngine_Vector3, local_375_UnityEngine_Vector3, ref logic_uScriptAct_LookAtQuaternion_Out_TargetRotation_368);
       // ForceOrientation is written before the signal goes out. Anything reacting to the signal
       // therefore sees the new value.
       local_ForceOrientation_UnityEngine_Quaternion = logic_uScriptAct_LookAtQuaternion_Out_TargetRotation_368;

@@ -1,8 +1,5 @@
 using System;
 
-[FriendlyNameAttribute("Multi Node Hovering", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class MultiNodeHovering : uScriptLogic {
 
 

@@ -136,7 +136,7 @@ public partial class MultiNodeHovering : uScriptLogic
          float fltY = -1f;
          float fltResult = 0f;
          fltX = local_Mass_System_Single;
-         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_1.In(fltX, fltY, ref fltResult);
+         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_1.In(fltX, fltY, out fltResult);
          // Assign local variable variable 
          local_MassInv_System_Single = fltResult;
          
@@ -163,7 +163,7 @@ public partial class MultiNodeHovering : uScriptLogic
          UnityEngine.Vector3 varResult = local_UnityEngine_Vector3_39_StorageObject;
          varX = local_Gravity_UnityEngine_Vector3;
          varY = local_ScaledMass_System_Single;
-         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_3.In(varX, varY, ref varResult);
+         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_3.In(varX, varY, out varResult);
          // Assign local variable variable 
          local_AntiGrav_UnityEngine_Vector3 = varResult;
          
@@ -189,7 +189,7 @@ public partial class MultiNodeHovering : uScriptLogic
          UnityEngine.Vector3 varResult = local_UnityEngine_Vector3_51_StorageObject;
          varX = local_AntiGrav_UnityEngine_Vector3;
          varY = local_ForceScalar_System_Single;
-         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_6.In(varX, varY, ref varResult);
+         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_6.In(varX, varY, out varResult);
          // Assign local variable variable 
          local_AntiGrav_UnityEngine_Vector3 = varResult;
          
@@ -263,7 +263,7 @@ public partial class MultiNodeHovering : uScriptLogic
          float varResult = local_System_Single_24_StorageObject;
          // The velocity output is stored in Force and later overwritten with the damping force.
          // The speed output of the same node is not used.
-         logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_15.In(target, ref velocity, ref varResult);
+         logic_uScriptAct_GetRigidbodyVelocity_uScriptAct_GetRigidbodyVelocity_15.In(target, out velocity, out varResult);
          // Assign local variable variable 
          local_Force_UnityEngine_Vector3 = velocity;
          
@@ -288,7 +288,7 @@ public partial class MultiNodeHovering : uScriptLogic
          UnityEngine.Vector3 varResult = local_UnityEngine_Vector3_428_StorageObject;
          varX = local_Force_UnityEngine_Vector3;
          varY = local_MassInv_System_Single;
-         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_18.In(varX, varY, ref varResult);
+         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_18.In(varX, varY, out varResult);
          // Assign local variable variable 
          local_Force_UnityEngine_Vector3 = varResult;
          
@@ -342,7 +342,7 @@ public partial class MultiNodeHovering : uScriptLogic
       int local_uScriptAct_GetListSizeGameObject_25 = (int)0;
       
       // GetListSize: In (22)
-      logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_23.In(local_UnityEngine_GameObject_27_Array, ref local_uScriptAct_GetListSizeGameObject_25);
+      logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_23.In(local_UnityEngine_GameObject_27_Array, out local_uScriptAct_GetListSizeGameObject_25);
       // Cache assignments as variables
       local_NodeCount_System_Int32 = local_uScriptAct_GetListSizeGameObject_25;
       
@@ -366,7 +366,7 @@ public partial class MultiNodeHovering : uScriptLogic
          // division.
          varIn = local_NodeCount_System_Int32;
          float varOut = local_System_Single_33_StorageObject;
-         logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_26.In(varIn, ref varOut);
+         logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_26.In(varIn, out varOut);
          // Assign local variable variable 
          local_NodeCountFloat_System_Single = varOut;
          
@@ -395,7 +395,7 @@ public partial class MultiNodeHovering : uScriptLogic
          float varResult = local_uScriptAct_DivideFloat_29;
          int errorCode = local_uScriptAct_DivideFloat_29DividetByZero;
          varY = local_NodeCountFloat_System_Single;
-         logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_29.In(varX, varY, ref varResult, ref errorCode);
+         logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_29.In(varX, varY, out varResult, out errorCode);
          // Assign local variable variable 
          local_ForceScalar_System_Single = varResult;
       }
@@ -506,7 +506,7 @@ public partial class MultiNodeHovering : uScriptLogic
       float resolution = 1f;
       int axis = 2;
       float param = 0f;
-      logic_uScriptAct_GetClosestPointParamOnSpline_uScriptAct_GetClosestPointParamOnSpline_44.In(target, pos, error, resolution, axis, ref param);
+      logic_uScriptAct_GetClosestPointParamOnSpline_uScriptAct_GetClosestPointParamOnSpline_44.In(target, pos, error, resolution, axis, out param);
       // Cache assignments as variables
       local_SplineParam_System_Single = param;
       
@@ -533,7 +533,7 @@ public partial class MultiNodeHovering : uScriptLogic
          UnityEngine.Vector3 varB = local_UnityEngine_Vector3_410_StorageObject;
          varB = local_Position_UnityEngine_Vector3;
          UnityEngine.Vector3 varResult = local_UnityEngine_Vector3_55_StorageObject;
-         logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_45.In(varA, varB, ref varResult);
+         logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_45.In(varA, varB, out varResult);
          // Cache assignments as variables
          local_RayCastEnd_UnityEngine_Vector3 = varResult;
          
@@ -560,7 +560,7 @@ public partial class MultiNodeHovering : uScriptLogic
          UnityEngine.GameObject target = local_UnityEngine_GameObject_48_ParentGameObject;
          target = local_PlatformCollider_UnityEngine_GameObject;
          UnityEngine.Transform varResult = local_UnityEngine_Transform_UnityEngine_Transform_GetTransform_Out_uScriptAct_GetTransform_47;
-         logic_uScriptAct_GetTransform_uScriptAct_GetTransform_47.In(target, ref varResult);
+         logic_uScriptAct_GetTransform_uScriptAct_GetTransform_47.In(target, out varResult);
          // Assign local variable variable 
          local_PlatformXForm_UnityEngine_Transform = varResult;
          
@@ -608,7 +608,7 @@ public partial class MultiNodeHovering : uScriptLogic
          UnityEngine.Vector3 varResult = local_UnityEngine_Vector3_513_StorageObject;
          varX = local_Up_UnityEngine_Vector3;
          varY = local_Range_System_Single;
-         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_56.In(varX, varY, ref varResult);
+         logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_56.In(varX, varY, out varResult);
          // Cache assignments as variables
          local_59_UnityEngine_Vector3 = varResult;
          
@@ -631,7 +631,7 @@ public partial class MultiNodeHovering : uScriptLogic
          // graph is enabled.
          UnityEngine.Quaternion varA = local_45_UnityEngine_Quaternion;
          UnityEngine.Quaternion varB = local_UnityEngine_Quaternion_64_StorageObject;
-         logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_61.In(varA, ref varB);
+         logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_61.In(varA, out varB);
          // Assign local variable variable 
          local_ForceOrientation_UnityEngine_Quaternion = varB;
          
@@ -692,7 +692,7 @@ public partial class MultiNodeHovering : uScriptLogic
       // SetBool: True (91)
       {
          bool boolOut = false;
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_71.True( ref boolOut);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_71.True( out boolOut);
          // Cache assignments as variables
          local_OverSurface_System_Boolean = boolOut;
          
@@ -721,7 +721,7 @@ public partial class MultiNodeHovering : uScriptLogic
       // SetBool: False (94)
       {
          bool boolOut = false;
-         logic_uScriptAct_SetBool_uScriptAct_SetBool_71.False( ref boolOut);
+         logic_uScriptAct_SetBool_uScriptAct_SetBool_71.False( out boolOut);
          // Cache assignments as variables
          local_OverSurface_System_Boolean = boolOut;
          
@@ -755,7 +755,7 @@ public partial class MultiNodeHovering : uScriptLogic
          varWasTrue = local_OverSurface_System_Boolean;
          bool varWasFalse = local_System_Boolean_534_StorageObject;
          varWasFalse = local_OverSurfacePrev_System_Boolean;
-         logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_73.In(varWasTrue, ref varWasFalse);
+         logic_uScriptCon_CompareBoolState_uScriptCon_CompareBoolState_73.In(varWasTrue, out varWasFalse);
          // Cache assignments as variables
          local_OverSurfacePrev_System_Boolean = varWasFalse;
          
@@ -851,7 +851,7 @@ public partial class MultiNodeHovering : uScriptLogic
          float vecInX = local_System_Single_415_StorageObject;
          float vecInY = local_System_Single_89_StorageObject;
          float vecInZ = local_System_Single_90_StorageObject;
-         logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_85.In(vecIn, ref vecInX, ref vecInY, ref vecInZ);
+         logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_85.In(vecIn, out vecInX, out vecInY, out vecInZ);
          // Cache assignments as variables
          local_Y_System_Single = vecInY;
          
@@ -876,7 +876,7 @@ public partial class MultiNodeHovering : uScriptLogic
          float varB = local_System_Single_96_StorageObject;
          varB = local_TargetY_System_Single;
          float varResult = local_System_Single_97_StorageObject;
-         logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_89.In(varA, varB, ref varResult);
+         logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_89.In(varA, varB, out varResult);
          // Cache assignments as variables
          local_Height_System_Single = varResult;
          
@@ -898,7 +898,7 @@ public partial class MultiNodeHovering : uScriptLogic
          float scaleY = 0f;
          float scaleZ = 0f;
          rootObject = owner_Connection_96;
-         logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_92.In(rootObject, ref localScale, ref scaleX, ref scaleY, ref scaleZ);
+         logic_uScriptAct_GetGameObjectScale_uScriptAct_GetGameObjectScale_92.In(rootObject, out localScale, out scaleX, out scaleY, out scaleZ);
          // Cache assignments as variables
          local_95_System_Single = scaleY;
          
@@ -923,7 +923,7 @@ public partial class MultiNodeHovering : uScriptLogic
          float varY = local_System_Single_87_StorageObject;
          varY = local_Y_System_Single;
          float varResult = local_System_Single_91_StorageObject;
-         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_93.In(varX, varY, ref varResult);
+         logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_93.In(varX, varY, out varResult);
          // Cache assignments as variables
          local_Y_System_Single = varResult;
          
@@ -996,7 +996,7 @@ public partial class MultiNodeHovering : uScriptLogic
          int varIntB = local_System_Int32_100_StorageObject;
          varIntB = local_ActiveNodeCount_System_Int32;
          int varResult = local_uScriptAct_AddTwoInts_106_IntResult;
-         logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_104.In(varIntA, varIntB, ref varResult);
+         logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_104.In(varIntA, varIntB, out varResult);
          // Cache assignments as variables
          local_ActiveNodeCount_System_Int32 = varResult;
       }
@@ -1014,7 +1014,7 @@ public partial class MultiNodeHovering : uScriptLogic
          // Sets ActiveNodeCount to zero so each pass counts its active nodes from scratch.
          int varA = local_System_Int32_101_StorageObject;
          int varTargetNode = local_uScriptAct_SetInt_103_TargetNode;
-         logic_uScriptAct_SetInt_uScriptAct_SetInt_105.In(varA, ref varTargetNode);
+         logic_uScriptAct_SetInt_uScriptAct_SetInt_105.In(varA, out varTargetNode);
          // Cache assignments as variables
          local_ActiveNodeCount_System_Int32 = varTargetNode;
       }
@@ -1080,7 +1080,7 @@ public partial class MultiNodeHovering : uScriptLogic
          // The raycast range is negated here and then multiplied onto Up.
          varIn = PlatformRayCastRange;
          float varOut = local_System_Single_422_StorageObject;
-         logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_113.In(varIn, ref varOut);
+         logic_uScriptAct_InvertFloat_uScriptAct_InvertFloat_113.In(varIn, out varOut);
          // Cache assignments as variables
          local_Range_System_Single = varOut;
          

@@ -362,7 +362,7 @@ public partial class MultiNodeHovering : uScriptLogic
     {
         string temp_DataLabel_System_String = string.Empty;
         string temp_Collection_System_String = string.Empty;
-        PersistentData.DataType temp_Type_PersistentData_DataType = PersistentData.DataType.Float;
+        PersistentData.DataType temp_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
         float temp_amount_System_Single = (float)0;
         float temp_Ret_System_Single = (float)0;
         temp_DataLabel_System_String = local_164_System_String;
@@ -387,7 +387,7 @@ public partial class MultiNodeHovering : uScriptLogic
     {
         string temp_DataLabel_System_String = string.Empty;
         string temp_Collection_System_String = string.Empty;
-        PersistentData.DataType temp_Type_PersistentData_DataType = PersistentData.DataType.Float;
+        PersistentData.DataType temp_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
         float temp_amount_System_Single = (float)0;
         float temp_Ret_System_Single = (float)0;
         temp_DataLabel_System_String = local_165_System_String;
@@ -807,7 +807,7 @@ public partial class MultiNodeHovering : uScriptLogic
         }
         // The array comes back through an out parameter, so the copy of ForceNodes placed in it
         // above is replaced by the action's result.
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.AddToList(temp_addToArray_1_UnityEngine_GameObject, out temp_array_UnityEngine_GameObject, out temp_count_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.AddToList(temp_addToArray_1_UnityEngine_GameObject, ref temp_array_UnityEngine_GameObject, out temp_count_System_Int32);
 
 
         ForceNodes = temp_array_UnityEngine_GameObject;
@@ -843,7 +843,7 @@ public partial class MultiNodeHovering : uScriptLogic
             Array.Copy(array, 0, temp_removeFrom, extCurLen, arrayLength);
             extCurLen += arrayLength;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.RemoveFromList(temp_removeFrom_GameObjectArray, out temp_removeFrom, out temp_count_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_202.RemoveFromList(temp_removeFrom_GameObjectArray, ref temp_removeFrom, out temp_count_System_Int32);
 
 
         ForceNodes = temp_removeFrom;

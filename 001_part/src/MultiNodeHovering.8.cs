@@ -221,7 +221,7 @@ public partial class MultiNodeHovering : uScriptLogic
         System.String local_231_System_String_DataFile = local_206_System_String;
         System.String local_231_System_String_Key = DataCollection;
         System.Single local_231_System_Single_NC_2 = (float)0;
-        PersistentData.DataType local_231_PersistentData_DataType_Type = PersistentData.DataType.Float;
+        PersistentData.DataType local_231_PersistentData_DataType_Type = PersistentData.DataType.Persistent;
         logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_231.In( local_231_System_String_DataFile, local_231_System_String_Key, local_231_PersistentData_DataType_Type, local_231_System_Single_NC_2 );
         bool test = logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_231.Out;
         if ( test == true )
@@ -770,7 +770,7 @@ public partial class MultiNodeHovering : uScriptLogic
     {
         System.String local_268_System_String_FileName = local_NodeRecordingKey_System_String;
         System.String local_268_System_String_Key = local_LastSessionRecording_System_String;
-        PersistentData.DataType local_268_PersistentData_DataType_Type = PersistentData.DataType.String;
+        PersistentData.DataType local_268_PersistentData_DataType_Type = PersistentData.DataType.Persistent;
         System.String local_268_System_String_InputString = local_NodeRecording_System_String;
         logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_268.In( local_268_System_String_FileName, local_268_System_String_Key, local_268_PersistentData_DataType_Type, local_268_System_String_InputString );
     }

@@ -4,8 +4,6 @@ using UnityEngine;
 
 
 
-using MessagingSystem;
-using PersistentData;
 
 
 public partial class MultiNodeHovering : uScriptLogic

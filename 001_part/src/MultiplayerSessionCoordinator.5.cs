@@ -223,7 +223,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 
 
         local_169_System_Int32 = this.local_ServerMode_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_3.In(local_169_System_Int32, ref result_In_3);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_3.In(local_169_System_Int32, out result_In_3);
 
         local_Mode_System_Int32 = result_In_3;
         bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_3.Out;
@@ -240,7 +240,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 
 
         local_169_System_Int32 = this.local_ClientMode_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_7.In(local_169_System_Int32, ref result_In_7);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_7.In(local_169_System_Int32, out result_In_7);
 
         local_Mode_System_Int32 = result_In_7;
         bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_7.Out;
@@ -254,7 +254,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         System.Int32 result_In_9 = (int) 0;
 
-        logic_uScriptAct_ClientConfigure_uScriptAct_ClientConfigure_9.In(ref result_In_9);
+        logic_uScriptAct_ClientConfigure_uScriptAct_ClientConfigure_9.In(out result_In_9);
 
         // Set Local Variable
         local_MaxConnections_System_Int32 = result_In_9;
@@ -295,7 +295,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         System.Int32 result_In_15 = (int) 0;
 
-        logic_uScriptAct_ServerConfigure_uScriptAct_ServerConfigure_15.In(ref result_In_15);
+        logic_uScriptAct_ServerConfigure_uScriptAct_ServerConfigure_15.In(out result_In_15);
 
         // Set Local Variable
         local_MaxConnections_System_Int32 = result_In_15;
@@ -344,7 +344,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_FirstArg_System_String = this.local_IPAddress_System_String;
 
-        logic_uScriptAct_SetString_uScriptAct_SetString_19.In(local_FirstArg_System_String, local_False_System_Boolean, local_True_1_System_Boolean, local_True_2_System_Boolean, ref result_In_19);
+        logic_uScriptAct_SetString_uScriptAct_SetString_19.In(local_FirstArg_System_String, local_False_System_Boolean, local_True_1_System_Boolean, local_True_2_System_Boolean, out result_In_19);
 
         // Set Local Variable
         local_ServerIP_System_String = result_In_19;
@@ -416,7 +416,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_34_System_String = this.local_34_System_String;
 
-        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_33.In(local_34_System_String, ref result_In_33);
+        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_33.In(local_34_System_String, out result_In_33);
 
         // Set Local Variable
         local_AddPlayerId_System_Int32 = result_In_33;
@@ -436,7 +436,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_36_System_String = this.local_36_System_String;
 
-        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_37.In(local_36_System_String, ref result_In_37);
+        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_37.In(local_36_System_String, out result_In_37);
 
         // Set Local Variable
         local_RemovePlayerId_System_Int32 = result_In_37;
@@ -456,7 +456,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_40_System_String = this.local_40_System_String;
 
-        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_41.In(local_40_System_String, ref result_In_41);
+        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_41.In(local_40_System_String, out result_In_41);
 
         // Set Local Variable
         local_ConnectId_System_Int32 = result_In_41;
@@ -476,7 +476,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_42_System_String = this.local_42_System_String;
 
-        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_44.In(local_42_System_String, ref result_In_44);
+        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_44.In(local_42_System_String, out result_In_44);
 
         // Set Local Variable
         local_DisconnectId_System_Int32 = result_In_44;
@@ -570,7 +570,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
 		{
 			local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
 		}
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_60.In(local_GameObject_UnityEngine_GameObject, ref result_In_60);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_60.In(local_GameObject_UnityEngine_GameObject, out result_In_60);
 
         // Set Local Variable
         local_NewPlayer_UnityEngine_GameObject = result_In_60;
@@ -584,7 +584,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.GameObject local_GameObject_UnityEngine_GameObject = (UnityEngine.GameObject) null;
         UnityEngine.GameObject result_In_63 = (UnityEngine.GameObject) null;
 
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_63.In(local_GameObject_UnityEngine_GameObject, ref result_In_63);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_63.In(local_GameObject_UnityEngine_GameObject, out result_In_63);
 
         // Set Local Variable
         local_NewPlayer_UnityEngine_GameObject = result_In_63;
@@ -783,7 +783,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_242_System_Int32 = this.local_242_System_Int32;
 
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_87.In(local_242_System_Int32, ref result_In_87);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_87.In(local_242_System_Int32, out result_In_87);
 
         // Set Local Variable
         local_Mode_System_Int32 = result_In_87;
@@ -834,7 +834,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_NetMsg_UnityEngine_Networking_NetworkMessage = this.local_MessageObj_UnityEngine_Networking_NetworkMessage;
 
-        logic_uScriptAct_ProcessErrorMessage_uScriptAct_ProcessErrorMessage_90.In(local_NetMsg_UnityEngine_Networking_NetworkMessage, ref result_ErrorString_In_90, ref result_ErrorCode_In_90);
+        logic_uScriptAct_ProcessErrorMessage_uScriptAct_ProcessErrorMessage_90.In(local_NetMsg_UnityEngine_Networking_NetworkMessage, out result_ErrorString_In_90, out result_ErrorCode_In_90);
 
         // Set Local Variable
         local_176_System_String = result_ErrorString_In_90;
@@ -854,7 +854,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         // Get Local Variable
         local_91_System_String = this.local_91_System_String;
 
-        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_92.In(local_91_System_String, ref result_In_92);
+        logic_uScriptAct_ResolveMessageTypeNameToId_uScriptAct_ResolveMessageTypeNameToId_92.In(local_91_System_String, out result_In_92);
 
         // Set Local Variable
         local_ErrorId_System_Int32 = result_In_92;
@@ -899,7 +899,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         System.Single result_In_100 = (float) 0;
         System.Boolean local_Realtime_System_Boolean = (bool) false;
 
-        logic_uScriptAct_Delay_uScriptAct_Delay_100.In(local_Duration_System_Single, ref result_In_100, local_Realtime_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_100.In(local_Duration_System_Single, out result_In_100, local_Realtime_System_Boolean);
 
         logic_uScriptAct_Delay_DrivenDelay_100 = true;
         bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_100.AfterDelay;

@@ -12,7 +12,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         float local_Seconds_System_Single = (float)1;
         float local_Remaining_System_Single = (float)0;
         bool bool_RemoveUniqueId_Input_100 = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_100.Stop(local_Seconds_System_Single, ref local_Remaining_System_Single, bool_RemoveUniqueId_Input_100);
+        logic_uScriptAct_Delay_uScriptAct_Delay_100.Stop(local_Seconds_System_Single, out local_Remaining_System_Single, bool_RemoveUniqueId_Input_100);
         // Keeps the per-tick driver calling DrivenDelay, which lets the delay fire Relay_In_3
         // later even when AfterDelay is not yet true here.
         logic_uScriptAct_Delay_DrivenDelay_100 = true;
@@ -29,7 +29,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         float local_Seconds_System_Single = (float)1;
         float local_Remaining_System_Single = (float)0;
         bool bool_RemoveUniqueId_Input_100 = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_100.Remaining(local_Seconds_System_Single, ref local_Remaining_System_Single, bool_RemoveUniqueId_Input_100);
+        logic_uScriptAct_Delay_uScriptAct_Delay_100.Remaining(local_Seconds_System_Single, out local_Remaining_System_Single, bool_RemoveUniqueId_Input_100);
         logic_uScriptAct_Delay_DrivenDelay_100 = true;
         // Check to see if the after delay flag has been set to true.
         bool bool_AfterDelay_Output_100 = logic_uScriptAct_Delay_uScriptAct_Delay_100.AfterDelay;
@@ -44,7 +44,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         float local_Remaining_System_Single = (float)0;
         // Updated from the delay node on each drive. Once it returns false, the AfterDelay check
         // is skipped.
-        logic_uScriptAct_Delay_DrivenDelay_100 = logic_uScriptAct_Delay_uScriptAct_Delay_100.DrivenDelay(ref local_Remaining_System_Single);
+        logic_uScriptAct_Delay_DrivenDelay_100 = logic_uScriptAct_Delay_uScriptAct_Delay_100.DrivenDelay(out local_Remaining_System_Single);
 
         if (logic_uScriptAct_Delay_DrivenDelay_100 == true)
         {
@@ -63,7 +63,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         float local_Seconds_System_Single = (float)1;
         float local_Remaining_System_Single = (float)0;
         bool bool_RemoveUniqueId_Input_101 = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_101.In(local_Seconds_System_Single, ref local_Remaining_System_Single, bool_RemoveUniqueId_Input_101);
+        logic_uScriptAct_Delay_uScriptAct_Delay_101.In(local_Seconds_System_Single, out local_Remaining_System_Single, bool_RemoveUniqueId_Input_101);
         // Same 1 second delay as node 100, but on completion it leads to Relay_In_7.
         logic_uScriptAct_Delay_DrivenDelay_101 = true;
         // Check to see if the after delay flag has been set to true.
@@ -79,7 +79,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         float local_Seconds_System_Single = (float)1;
         float local_Remaining_System_Single = (float)0;
         bool bool_RemoveUniqueId_Input_101 = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_101.Stop(local_Seconds_System_Single, ref local_Remaining_System_Single, bool_RemoveUniqueId_Input_101);
+        logic_uScriptAct_Delay_uScriptAct_Delay_101.Stop(local_Seconds_System_Single, out local_Remaining_System_Single, bool_RemoveUniqueId_Input_101);
         logic_uScriptAct_Delay_DrivenDelay_101 = true;
         // Check to see if the after delay flag has been set to true.
         bool bool_AfterDelay_Output_101 = logic_uScriptAct_Delay_uScriptAct_Delay_101.AfterDelay;
@@ -94,7 +94,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         float local_Seconds_System_Single = (float)1;
         float local_Remaining_System_Single = (float)0;
         bool bool_RemoveUniqueId_Input_101 = (bool)false;
-        logic_uScriptAct_Delay_uScriptAct_Delay_101.Remaining(local_Seconds_System_Single, ref local_Remaining_System_Single, bool_RemoveUniqueId_Input_101);
+        logic_uScriptAct_Delay_uScriptAct_Delay_101.Remaining(local_Seconds_System_Single, out local_Remaining_System_Single, bool_RemoveUniqueId_Input_101);
         logic_uScriptAct_Delay_DrivenDelay_101 = true;
         // Check to see if the after delay flag has been set to true.
         bool bool_AfterDelay_Output_101 = logic_uScriptAct_Delay_uScriptAct_Delay_101.AfterDelay;
@@ -107,7 +107,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void Relay_DrivenDelay_101()
     {
         float local_Remaining_System_Single = (float)0;
-        logic_uScriptAct_Delay_DrivenDelay_101 = logic_uScriptAct_Delay_uScriptAct_Delay_101.DrivenDelay(ref local_Remaining_System_Single);
+        logic_uScriptAct_Delay_DrivenDelay_101 = logic_uScriptAct_Delay_uScriptAct_Delay_101.DrivenDelay(out local_Remaining_System_Single);
 
         if (logic_uScriptAct_Delay_DrivenDelay_101 == true)
         {
@@ -162,7 +162,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         bool bool_110_NotifyComponents_Input_108 = (bool)false;
         string string_110_Output_108 = (string)"";
         local_Value_System_String = local_110_System_String;
-        logic_uScriptAct_SetString_uScriptAct_SetString_108.In(local_Value_System_String, bool_110_NotifyDescendants_Input_108, bool_110_NotifyAncestors_Input_108, bool_110_NotifyComponents_Input_108, ref string_110_Output_108);
+        logic_uScriptAct_SetString_uScriptAct_SetString_108.In(local_Value_System_String, bool_110_NotifyDescendants_Input_108, bool_110_NotifyAncestors_Input_108, bool_110_NotifyComponents_Input_108, out string_110_Output_108);
         // The string set by node 108 is stored as IPAddress before Relay_In_9 uses it.
         local_IPAddress_System_String = string_110_Output_108;
         bool Out_108 = logic_uScriptAct_SetString_uScriptAct_SetString_108.Out;
@@ -241,14 +241,14 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     private void Relay_True_121()
     {
         bool local_Target_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.True(ref local_Target_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.True(out local_Target_System_Boolean);
         local_AppQuit_System_Boolean = local_Target_System_Boolean;
     }
 
     private void Relay_False_121()
     {
         bool local_Target_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.False(ref local_Target_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_121.False(out local_Target_System_Boolean);
         local_AppQuit_System_Boolean = local_Target_System_Boolean;
     }
 
@@ -278,7 +278,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         int local_Value_System_Int32 = (int)0;
         local_Filename_System_String = local_MostRecentSeed_System_String;
         local_Collection_System_String = local_DefaultCollection_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_126.In(local_Filename_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_DataInput_System_Int32, ref local_Value_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_126.In(local_Filename_System_String, local_Collection_System_String, local_Type_PersistentData_DataType, local_DataInput_System_Int32, out local_Value_System_Int32);
         // Seed is overwritten before Relay_In_18 runs, so what follows sees the stored seed.
         local_Seed_System_Int32 = local_Value_System_Int32;
         bool Out_126 = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_126.Out;
@@ -346,7 +346,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         }
         local_NetworkMessageHandlerGameObject_UnityEngine_GameObject = ClientMessageHandler;
         local_TypeIndex_System_Int32 = local_132_System_Int32;
-        logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_130.In(local_NetworkMessageHandlerGameObject_UnityEngine_GameObject, local_TypeIndex_System_Int32, ref local_TypeId_System_Int32);
+        logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_130.In(local_NetworkMessageHandlerGameObject_UnityEngine_GameObject, local_TypeIndex_System_Int32, out local_TypeId_System_Int32);
         // The type id found at this index is used both to send the seed message (Relay_In_129) and
         // to recognise it on arrival (Relay_In_137). Sender and receiver must resolve the same
         // index, or the seed message is never matched.
@@ -381,9 +381,9 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         object local_Data_System_Object = (object)"";
         UnityEngine.GameObject local_Sender_UnityEngine_GameObject = (UnityEngine.GameObject)null;
         local_NetMsg_UnityEngine_Networking_NetworkMessage = local_MessageObj_UnityEngine_Networking_NetworkMessage;
-        // The payload and sender come out through ref parameters. Only the payload is kept, as
+        // The payload and sender come back through out parameters. Only the payload is kept, as
         // MessageData, for the reader.
-        logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_140.In(local_NetMsg_UnityEngine_Networking_NetworkMessage, ref local_Data_System_Object, ref local_Sender_UnityEngine_GameObject);
+        logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_140.In(local_NetMsg_UnityEngine_Networking_NetworkMessage, out local_Data_System_Object, out local_Sender_UnityEngine_GameObject);
         local_MessageData_System_Object = local_Data_System_Object;
         bool Out_140 = logic_uScriptAct_ProcessCustomMessage_uScriptAct_ProcessCustomMessage_140.Out;
         if (true == Out_140)
@@ -404,7 +404,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Vector4 local_Vector4Data_UnityEngine_Vector4 = new Vector4( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Color local_ColorData_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         local_StreamData_System_Object = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadByte(local_StreamData_System_Object, ref local_LastByteReadLength_System_Int32, ref local_ByteData_System_Int32, ref local_FloatData_System_Single, ref local_Vector3Data_UnityEngine_Vector3, ref local_Vector4Data_UnityEngine_Vector4, ref local_ColorData_UnityEngine_Color);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadByte(local_StreamData_System_Object, out local_LastByteReadLength_System_Int32, out local_ByteData_System_Int32, out local_FloatData_System_Single, out local_Vector3Data_UnityEngine_Vector3, out local_Vector4Data_UnityEngine_Vector4, out local_ColorData_UnityEngine_Color);
         // Every reader entry point copies the int output into Seed, so whichever read runs last
         // decides the seed.
         local_Seed_System_Int32 = local_ByteData_System_Int32;
@@ -426,7 +426,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Vector4 local_Vector4Data_UnityEngine_Vector4 = new Vector4( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Color local_ColorData_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         local_StreamData_System_Object = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadInt(local_StreamData_System_Object, ref local_LastIntReadLength_System_Int32, ref local_ByteData_System_Int32, ref local_FloatData_System_Single, ref local_Vector3Data_UnityEngine_Vector3, ref local_Vector4Data_UnityEngine_Vector4, ref local_ColorData_UnityEngine_Color);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadInt(local_StreamData_System_Object, out local_LastIntReadLength_System_Int32, out local_ByteData_System_Int32, out local_FloatData_System_Single, out local_Vector3Data_UnityEngine_Vector3, out local_Vector4Data_UnityEngine_Vector4, out local_ColorData_UnityEngine_Color);
         local_Seed_System_Int32 = local_ByteData_System_Int32;
         bool bool_EndOfStream_Output_142 = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream;
         // Check to see if the end of the stream has been reached
@@ -446,7 +446,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Vector4 local_Vector4Data_UnityEngine_Vector4 = new Vector4( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Color local_ColorData_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         local_StreamData_System_Object = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadFloat(local_StreamData_System_Object, ref local_StreamByteLength_System_Int32, ref local_ByteData_System_Int32, ref local_FloatData_System_Single, ref local_Vector3Data_UnityEngine_Vector3, ref local_Vector4Data_UnityEngine_Vector4, ref local_ColorData_UnityEngine_Color);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadFloat(local_StreamData_System_Object, out local_StreamByteLength_System_Int32, out local_ByteData_System_Int32, out local_FloatData_System_Single, out local_Vector3Data_UnityEngine_Vector3, out local_Vector4Data_UnityEngine_Vector4, out local_ColorData_UnityEngine_Color);
         local_Seed_System_Int32 = local_ByteData_System_Int32;
         bool bool_EndOfStream_Output_142 = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream;
         // Check to see if the end of the stream has been reached
@@ -466,7 +466,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Vector4 local_Vector4Data_UnityEngine_Vector4 = new Vector4( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Color local_ColorData_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         local_StreamData_System_Object = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector3(local_StreamData_System_Object, ref local_StreamByteLength_System_Int32, ref local_ByteData_System_Int32, ref local_FloatData_System_Single, ref local_Vector3Data_UnityEngine_Vector3, ref local_Vector4Data_UnityEngine_Vector4, ref local_ColorData_UnityEngine_Color);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector3(local_StreamData_System_Object, out local_StreamByteLength_System_Int32, out local_ByteData_System_Int32, out local_FloatData_System_Single, out local_Vector3Data_UnityEngine_Vector3, out local_Vector4Data_UnityEngine_Vector4, out local_ColorData_UnityEngine_Color);
         local_Seed_System_Int32 = local_ByteData_System_Int32;
         bool bool_EndOfStream_Output_142 = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream;
         // Check to see if the end of the stream has been reached
@@ -486,7 +486,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Vector4 local_Vector4Data_UnityEngine_Vector4 = new Vector4( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Color local_ColorData_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         local_StreamData_System_Object = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector4(local_StreamData_System_Object, ref local_StreamByteLength_System_Int32, ref local_ByteData_System_Int32, ref local_FloatData_System_Single, ref local_Vector3Data_UnityEngine_Vector3, ref local_Vector4Data_UnityEngine_Vector4, ref local_ColorData_UnityEngine_Color);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadVector4(local_StreamData_System_Object, out local_StreamByteLength_System_Int32, out local_ByteData_System_Int32, out local_FloatData_System_Single, out local_Vector3Data_UnityEngine_Vector3, out local_Vector4Data_UnityEngine_Vector4, out local_ColorData_UnityEngine_Color);
         local_Seed_System_Int32 = local_ByteData_System_Int32;
         bool bool_EndOfStream_Output_142 = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream;
         // Check to see if the end of the stream has been reached
@@ -506,7 +506,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Vector4 local_Vector4Data_UnityEngine_Vector4 = new Vector4( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Color local_ColorData_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         local_StreamData_System_Object = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadColor(local_StreamData_System_Object, ref local_StreamByteLength_System_Int32, ref local_ByteData_System_Int32, ref local_FloatData_System_Single, ref local_Vector3Data_UnityEngine_Vector3, ref local_Vector4Data_UnityEngine_Vector4, ref local_ColorData_UnityEngine_Color);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ReadColor(local_StreamData_System_Object, out local_StreamByteLength_System_Int32, out local_ByteData_System_Int32, out local_FloatData_System_Single, out local_Vector3Data_UnityEngine_Vector3, out local_Vector4Data_UnityEngine_Vector4, out local_ColorData_UnityEngine_Color);
         local_Seed_System_Int32 = local_ByteData_System_Int32;
         bool bool_EndOfStream_Output_142 = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream;
         // Check to see if the end of the stream has been reached
@@ -526,7 +526,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Vector4 local_Vector4Data_UnityEngine_Vector4 = new Vector4( (float)0, (float)0, (float)0, (float)0 );
         UnityEngine.Color local_ColorData_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         local_StreamData_System_Object = local_MessageData_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ResetRead(local_StreamData_System_Object, ref local_StreamByteLength_System_Int32, ref local_ByteData_System_Int32, ref local_FloatData_System_Single, ref local_Vector3Data_UnityEngine_Vector3, ref local_Vector4Data_UnityEngine_Vector4, ref local_ColorData_UnityEngine_Color);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.ResetRead(local_StreamData_System_Object, out local_StreamByteLength_System_Int32, out local_ByteData_System_Int32, out local_FloatData_System_Single, out local_Vector3Data_UnityEngine_Vector3, out local_Vector4Data_UnityEngine_Vector4, out local_ColorData_UnityEngine_Color);
         local_Seed_System_Int32 = local_ByteData_System_Int32;
         bool bool_EndOfStream_Output_142 = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_142.EndOfStream;
         // Check to see if the end of the stream has been reached
@@ -547,7 +547,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         object local_StreamData_System_Object = (object)"";
         // The seed is always the value fed to the writer, whichever write method is called.
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteByte(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteByte(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         // The message is sent only once the writer reports FlushedToData. The stream object is
         // copied into MessageData on every call, but it is sent only at that point.
@@ -569,7 +569,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Color local_InputColor_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         object local_StreamData_System_Object = (object)"";
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteInt(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteInt(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         bool bool_FlushedToData_Output_146 = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData;
         // When true fire logic here
@@ -589,7 +589,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Color local_InputColor_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         object local_StreamData_System_Object = (object)"";
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteFloat(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteFloat(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         bool bool_FlushedToData_Output_146 = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData;
         // When true fire logic here
@@ -609,7 +609,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Color local_InputColor_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         object local_StreamData_System_Object = (object)"";
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector3(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector3(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         bool bool_FlushedToData_Output_146 = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData;
         // When true fire logic here
@@ -629,7 +629,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Color local_InputColor_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         object local_StreamData_System_Object = (object)"";
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector4(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteVector4(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         bool bool_FlushedToData_Output_146 = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData;
         // When true fire logic here
@@ -649,7 +649,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Color local_InputColor_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         object local_StreamData_System_Object = (object)"";
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteColor(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.WriteColor(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         bool bool_FlushedToData_Output_146 = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData;
         // When true fire logic here
@@ -669,7 +669,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Color local_InputColor_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         object local_StreamData_System_Object = (object)"";
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushToData(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushToData(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         bool bool_FlushedToData_Output_146 = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData;
         // When true fire logic here
@@ -689,7 +689,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
         UnityEngine.Color local_InputColor_UnityEngine_Color = new Color( (float)0f, (float)0f, (float)0f, (float)1f );
         object local_StreamData_System_Object = (object)"";
         local_InputByte_System_Int32 = local_Seed_System_Int32;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.ResetWrite(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, ref local_StreamData_System_Object);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.ResetWrite(local_LastValueWritten_System_Int32, local_InputByte_System_Int32, local_InputFloat_System_Single, local_InputVector3_UnityEngine_Vector3, local_InputVector4_UnityEngine_Vector4, local_InputColor_UnityEngine_Color, out local_StreamData_System_Object);
         local_MessageData_System_Object = local_StreamData_System_Object;
         bool bool_FlushedToData_Output_146 = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_146.FlushedToData;
         // When true fire logic here

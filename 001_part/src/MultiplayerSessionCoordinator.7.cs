@@ -7,7 +7,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    {
       System.String key = string.Empty;
       System.String collection = string.Empty;
-      PersistentData.DataType dataType = PersistentData.DataType.bool_type;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = true;
       key = local_MPActive_System_String;
       collection = local_MPCollection_System_String;
@@ -54,7 +54,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    {
       System.String key = string.Empty;
       System.String collection = string.Empty;
-      PersistentData.DataType dataType = PersistentData.DataType.bool_type;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = true;
       key = local_MPHost_System_String;
       collection = local_MPCollection_System_String;
@@ -69,7 +69,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    {
       System.String key = string.Empty;
       System.String collection = string.Empty;
-      PersistentData.DataType dataType = PersistentData.DataType.bool_type;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = false;
       key = local_MPHost_System_String;
       collection = local_MPCollection_System_String;
@@ -79,7 +79,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    void Relay_True_188()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_188.True(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_188.True(out result);
       local_DiscoveryActive_System_Boolean = result;
       local_SessionActive_System_Boolean = result;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_188.SetFalse)
@@ -91,7 +91,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    void Relay_False_188()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_188.False(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_188.False(out result);
       local_DiscoveryActive_System_Boolean = result;
       local_SessionActive_System_Boolean = result;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_188.SetFalse)
@@ -216,7 +216,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
       UnityEngine.Vector3 position = new Vector3(0.0f, 0.0f, 0.0f);
       UnityEngine.GameObject createdObject = null;
       objectName = local_197_System_String;
-      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_199.In(objectName, position, ref createdObject);
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_199.In(objectName, position, out createdObject);
       local_RemovePlayerIterator_UnityEngine_GameObject = createdObject;
       if (local_RemovePlayerIterator_UnityEngine_GameObject_previous != local_RemovePlayerIterator_UnityEngine_GameObject || m_RegisteredForEvents == false)
       {
@@ -406,7 +406,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
       System.Boolean isReady = false;
       UnityEngine.GameObject[] playerObjects = new UnityEngine.GameObject[0];
       message = local_MessageObj_UnityEngine_Networking_NetworkMessage;
-      logic_uScriptAct_GetMessageConnectionInfo_uScriptAct_GetMessageConnectionInfo_210.In(message, ref connectionId, ref hostId, ref address, ref isReady, ref playerObjects);
+      logic_uScriptAct_GetMessageConnectionInfo_uScriptAct_GetMessageConnectionInfo_210.In(message, out connectionId, out hostId, out address, out isReady, out playerObjects);
       local_193_UnityEngine_GameObjectArray = playerObjects;
       if (logic_uScriptAct_GetMessageConnectionInfo_uScriptAct_GetMessageConnectionInfo_210.Out)
       {
@@ -440,7 +440,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    void Relay_True_217()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_217.True(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_217.True(out result);
       local_DiscoveryActive_System_Boolean = result;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_217.SetFalse)
       {
@@ -451,7 +451,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    void Relay_False_217()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_217.False(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_217.False(out result);
       local_DiscoveryActive_System_Boolean = result;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_217.SetFalse)
       {
@@ -473,7 +473,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    void Relay_True_221()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_221.True(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_221.True(out result);
       local_DiscoveryActive_System_Boolean = result;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_221.SetFalse)
       {
@@ -484,7 +484,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    void Relay_False_221()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_221.False(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_221.False(out result);
       local_DiscoveryActive_System_Boolean = result;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_221.SetFalse)
       {
@@ -507,12 +507,12 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    {
       System.String key = string.Empty;
       System.String collection = string.Empty;
-      PersistentData.DataType dataType = PersistentData.DataType.bool_type;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       System.Int32 defaultValue = 0;
       System.Int32 value = 0;
       key = local_MPCount_System_String;
       collection = local_MPCollection_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_229.In(key, collection, dataType, defaultValue, ref value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_229.In(key, collection, dataType, defaultValue, out value);
       local_PlayerCount_System_Int32 = value;
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_229.Out)
       {
@@ -582,7 +582,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
       System.Int32 value = 0;
       System.Int32 result = 0;
       value = local_243_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_240.In(value, ref result);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_240.In(value, out result);
       local_Seed_System_Int32 = result;
       if (logic_uScriptAct_SetInt_uScriptAct_SetInt_240.Out)
       {
@@ -595,7 +595,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
       System.Int32 value = 0;
       System.Int32 result = 0;
       value = local_KeyValue_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_244.In(value, ref result);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_244.In(value, out result);
       local_ValidPlayerCount_System_Int32 = result;
       if (logic_uScriptAct_SetInt_uScriptAct_SetInt_244.Out)
       {
@@ -633,7 +633,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    {
       System.String key = string.Empty;
       System.String collection = string.Empty;
-      PersistentData.DataType dataType = PersistentData.DataType.bool_type;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       bool value = false;
       key = local_SeedRandom_System_String;
       collection = local_DefaultCollection_System_String;
@@ -648,7 +648,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    {
       System.String key = string.Empty;
       System.String collection = string.Empty;
-      PersistentData.DataType dataType = PersistentData.DataType.bool_type;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       System.Int32 value = 0;
       key = local_MostRecentSeed_System_String;
       collection = local_DefaultCollection_System_String;
@@ -710,7 +710,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
       }
       handler = ClientMessageHandler;
       index = local_265_System_Int32;
-      logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_264.In(handler, index, ref typeId);
+      logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_264.In(handler, index, out typeId);
       local_StartSessionId_System_Int32 = typeId;
       if (logic_uScriptAct_GetMessageHandlerTypeIdAtIndex_uScriptAct_GetMessageHandlerTypeIdAtIndex_264.Out)
       {
@@ -721,14 +721,14 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    void Relay_True_267()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_267.True(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_267.True(out result);
       local_SessionActive_System_Boolean = result;
    }
    
    void Relay_False_267()
    {
       System.Boolean result = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_267.False(ref result);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_267.False(out result);
       local_SessionActive_System_Boolean = result;
    }
    
@@ -792,12 +792,12 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic {
    {
       System.String key = string.Empty;
       System.String collection = string.Empty;
-      PersistentData.DataType dataType = PersistentData.DataType.int_type;
+      PersistentData.DataType dataType = PersistentData.DataType.Temporary;
       System.Int32 defaultValue = 0;
       System.Int32 value = 0;
       key = local_MPDiscoveryPort_System_String;
       collection = local_MPCollection_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_280.In(key, collection, dataType, defaultValue, ref value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_280.In(key, collection, dataType, defaultValue, out value);
       local_DiscoveryPort_System_Int32 = value;
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_280.Out)
       {

@@ -8,7 +8,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         string local_292_System_String = string.Empty;
         string local_291_System_String = string.Empty;
-        PersistentData.DataType local_303_UnityEngine_PersistentData_DataType = PersistentData.DataType.Session;
+        PersistentData.DataType local_303_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         System.Int32 local_340_System_Int32 = (int)0;
         System.Int32 local_339_System_Int32 = 0;
         local_292_System_String = local_MPListenPort_System_String;

@@ -92,7 +92,7 @@ local_437_System_Single = uScr_Mathf.add(logic_uScriptAct_Delay_uScriptAct_Delay
 // decides when the signal fires.
 local_438_System_Single = logic_uScriptAct_Delay_uScriptAct_Delay_435.Delay;
 }
-logic_uScriptAct_Delay_uScriptAct_Delay_435.In(local_437_System_Single, ref local_438_System_Single, local_440_System_Boolean);
+logic_uScriptAct_Delay_uScriptAct_Delay_435.In(local_437_System_Single, out local_438_System_Single, local_440_System_Boolean);
 // Marks the delay as driven, so the per-frame DrivenDelay relay keeps ticking it.
 logic_uScriptAct_Delay_DrivenDelay_435 = true;
 if (true == logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay)
@@ -105,7 +105,7 @@ private void Relay_Stop_435()
 float local_437_System_Single = 0f;
 float local_438_System_Single = 0.1f;
 bool local_440_System_Boolean = true;
-logic_uScriptAct_Delay_uScriptAct_Delay_435.Stop(local_437_System_Single, ref local_438_System_Single, local_440_System_Boolean);
+logic_uScriptAct_Delay_uScriptAct_Delay_435.Stop(local_437_System_Single, out local_438_System_Single, local_440_System_Boolean);
 logic_uScriptAct_Delay_DrivenDelay_435 = true;
 if (true == logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay)
 {
@@ -117,7 +117,7 @@ private void Relay_Remaining_435()
 float local_437_System_Single = 0f;
 float local_438_System_Single = 0.1f;
 bool local_440_System_Boolean = true;
-logic_uScriptAct_Delay_uScriptAct_Delay_435.Remaining(local_437_System_Single, ref local_438_System_Single, local_440_System_Boolean);
+logic_uScriptAct_Delay_uScriptAct_Delay_435.Remaining(local_437_System_Single, out local_438_System_Single, local_440_System_Boolean);
 logic_uScriptAct_Delay_DrivenDelay_435 = true;
 if (true == logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay)
 {
@@ -127,7 +127,7 @@ Relay_SendSignal_296();
 private void Relay_DrivenDelay_435()
 {
 float local_437_System_Single = 0f;
-logic_uScriptAct_Delay_DrivenDelay_435 = logic_uScriptAct_Delay_uScriptAct_Delay_435.DrivenDelay(ref local_437_System_Single);
+logic_uScriptAct_Delay_DrivenDelay_435 = logic_uScriptAct_Delay_uScriptAct_Delay_435.DrivenDelay(out local_437_System_Single);
 // The signal fires only when the tick succeeded and the delay has elapsed.
 if (logic_uScriptAct_Delay_DrivenDelay_435 && logic_uScriptAct_Delay_uScriptAct_Delay_435.AfterDelay)
 {

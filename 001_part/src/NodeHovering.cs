@@ -601,7 +601,7 @@ public class NodeHovering : uScriptLogic
         local_71_System_Boolean = (System.Boolean)false;
         // All three flags are passed as false. The result is stored back into OffsetForce, which
         // Relay_In_27 applies next.
-        this.logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_67.In(local_68_UnityEngine_Vector3, local_69_System_Boolean, local_70_System_Boolean, local_71_System_Boolean, out local_72_UnityEngine_Vector3);
+        this.logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_67.In(local_68_UnityEngine_Vector3, local_69_System_Boolean, local_70_System_Boolean, local_71_System_Boolean, ref local_72_UnityEngine_Vector3);
         this.local_OffsetForce_UnityEngine_Vector3 = local_72_UnityEngine_Vector3;
         if ( logic_uScriptAct_InvertVector3_uScriptAct_InvertVector3_67.Out )
         {
@@ -658,7 +658,7 @@ public class NodeHovering : uScriptLogic
         // Only the sign of this dot product is used, to decide the push direction. The force is
         // normalized so the result depends only on direction, not on the curve-scaled strength. If
         // Down is zero, or the force normalizes to zero, Dot is 0.
-        this.logic_uScriptAct_DotVector3_uScriptAct_DotVector3_75.In(local_79_UnityEngine_Vector3, local_80_UnityEngine_Vector3, out local_81_System_Single);
+        this.logic_uScriptAct_DotVector3_uScriptAct_DotVector3_75.In(local_79_UnityEngine_Vector3, local_80_UnityEngine_Vector3, ref local_81_System_Single);
         this.local_Dot_System_Single = (System.Single)local_81_System_Single;
         if ( logic_uScriptAct_DotVector3_uScriptAct_DotVector3_75.Out )
         {

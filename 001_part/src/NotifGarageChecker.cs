@@ -914,7 +914,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_0()
    {
       System.String local_Preference_System_String = "Default";
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_0.In(local_6_System_String, local_Preference_System_String, PersistentData.DataType.User, (int) 0, ref local_UP_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_0.In(local_6_System_String, local_Preference_System_String, PersistentData.DataType.Persistent, (int) 0, out local_UP_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_0.Out == true)
       {
          Relay_In_31();
@@ -978,7 +978,7 @@ public class NotifGarageChecker : uScriptLogic
    /// </summary>
    void Relay_In_10()
    {
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_10.In(local_11_System_String, local_12_System_String, PersistentData.DataType.Game, (int) 0, ref local_DefaultMinCost_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_10.In(local_11_System_String, local_12_System_String, PersistentData.DataType.Temporary, (int) 0, out local_DefaultMinCost_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_10.Out == true)
       {
          Relay_In_0();
@@ -1042,7 +1042,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_15()
    {
       System.String[] local_Keys_2TEMP = new System.String[]{};
-      logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_15.In(local_16_System_String, PersistentData.DataType.User, ref local_Keys_2TEMP);
+      logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_15.In(local_16_System_String, PersistentData.DataType.Persistent, out local_Keys_2TEMP);
       local_GameModels_System_StringArray = (System.String[]) local_Keys_2TEMP;
       if (logic_uScriptAct_GetPersistentDataBoolKeys_uScriptAct_GetPersistentDataBoolKeys_15.Out == true)
       {
@@ -1057,7 +1057,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_22()
    {
       System.String[] local_Keys_2TEMP_1 = new System.String[]{};
-      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_22.In(local_18_System_String, PersistentData.DataType.User, ref local_Keys_2TEMP_1);
+      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_22.In(local_18_System_String, PersistentData.DataType.Persistent, out local_Keys_2TEMP_1);
       local_UserModels_System_StringArray = (System.String[]) local_Keys_2TEMP_1;
       if (logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_22.Out == true)
       {
@@ -1073,7 +1073,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       System.String local_Preference_System_String = local_ModelName_System_String;
       int local_DefaultValue_System_Int32 = (int) local_DefaultMinCost_System_Int32;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.In(local_3_System_String, local_Preference_System_String, PersistentData.DataType.User, local_DefaultValue_System_Int32, ref local_MinCost_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.In(local_3_System_String, local_Preference_System_String, PersistentData.DataType.Persistent, local_DefaultValue_System_Int32, out local_MinCost_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_23.Out == true)
       {
          Relay_In_43();
@@ -1135,7 +1135,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       int local_B_1TEMP = (int) 1;
       local_A_2TEMP = local_AffordCount_System_Int32;
-      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_29.In(local_A_2TEMP, local_B_1TEMP, ref local_AffordCount_System_Int32);
+      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_29.In(local_A_2TEMP, local_B_1TEMP, out local_AffordCount_System_Int32);
       if (logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_29.Out == true)
       {
          Relay_In_179();
@@ -1145,7 +1145,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_31()
    {
       int local_Variable_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_31.In(local_Variable_System_Int32, ref local_AffordCount_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_31.In(local_Variable_System_Int32, out local_AffordCount_System_Int32);
       if (logic_uScriptAct_SetInt_uScriptAct_SetInt_31.Out == true)
       {
          Relay_In_15();
@@ -1233,7 +1233,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_46()
    {
       int local_DefaultValue_System_Int32 = (int) 0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_46.In(local_NotifWeps_System_String, local_53_System_String, PersistentData.DataType.User, local_DefaultValue_System_Int32, ref local_Count_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_46.In(local_NotifWeps_System_String, local_53_System_String, PersistentData.DataType.Persistent, local_DefaultValue_System_Int32, out local_Count_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_46.Out == true)
       {
          Relay_In_59();
@@ -1365,7 +1365,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_70()
    {
       System.String local_Preference_System_String = "Default";
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_70.In(local_72_System_String, local_Preference_System_String, PersistentData.DataType.User, (int) 0, ref local_BP_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_70.In(local_72_System_String, local_Preference_System_String, PersistentData.DataType.Persistent, (int) 0, out local_BP_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_70.Out == true)
       {
          Relay_In_89();
@@ -1379,7 +1379,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_73()
    {
       System.String local_Preference_System_String = local_ModelName_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_73.In(local_60_System_String, local_Preference_System_String, PersistentData.DataType.Game, (int) 0, ref local_ModelCost_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_73.In(local_60_System_String, local_Preference_System_String, PersistentData.DataType.Temporary, (int) 0, out local_ModelCost_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_73.Out == true)
       {
          Relay_In_74();
@@ -1427,7 +1427,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_78()
    {
       System.String[] local_Keys_3TEMP = new System.String[]{};
-      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_78.In(local_76_System_String, PersistentData.DataType.Game, ref local_Keys_3TEMP);
+      logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_78.In(local_76_System_String, PersistentData.DataType.Persistent, out local_Keys_3TEMP);
       local_GameModels_System_StringArray = (System.String[]) local_Keys_3TEMP;
       if (logic_uScriptAct_GetPersistentDataTimeKeys_uScriptAct_GetPersistentDataTimeKeys_78.Out == true)
       {
@@ -1486,7 +1486,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       System.String local_Preference_System_String = local_ModelName_System_String;
       bool local_DefaultValue_System_Boolean = (bool) false;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_81.In(local_Preference_System_String, local_82_System_String, PersistentData.DataType.User, local_DefaultValue_System_Boolean, ref local_Purchased_System_Boolean);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_81.In(local_Preference_System_String, local_82_System_String, PersistentData.DataType.Persistent, local_DefaultValue_System_Boolean, out local_Purchased_System_Boolean);
       if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_81.Out == true)
       {
          Relay_In_85();
@@ -1510,13 +1510,13 @@ public class NotifGarageChecker : uScriptLogic
    {
       int local_B_2TEMP = (int) 1;
       local_A_2TEMP_1 = local_AffordCount_System_Int32;
-      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_86.In(local_A_2TEMP_1, local_B_2TEMP, ref local_AffordCount_System_Int32);
+      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_86.In(local_A_2TEMP_1, local_B_2TEMP, out local_AffordCount_System_Int32);
    }
 
    void Relay_In_89()
    {
       int local_Variable_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_89.In(local_Variable_System_Int32, ref local_AffordCount_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_89.In(local_Variable_System_Int32, out local_AffordCount_System_Int32);
       if (logic_uScriptAct_SetInt_uScriptAct_SetInt_89.Out == true)
       {
          Relay_In_78();
@@ -1582,7 +1582,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       System.String local_Preference_System_String = local_NotifWepVars_System_String;
       int local_DefaultValue_System_Int32 = (int) 0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_98.In(local_Preference_System_String, "Notifs", PersistentData.DataType.User, local_DefaultValue_System_Int32, ref local_WepVarInts_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_98.In(local_Preference_System_String, "Notifs", PersistentData.DataType.Persistent, local_DefaultValue_System_Int32, out local_WepVarInts_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_98.Out == true)
       {
          Relay_In_101();
@@ -1724,7 +1724,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       local_A_2TEMP_2 = new System.Object[]{local_114_System_String};
       local_B_1TEMP = new System.Object[]{local_ModelName_System_String};
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.In(local_A_2TEMP_2, local_B_1TEMP, "", ref local_116_System_String);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.In(local_A_2TEMP_2, local_B_1TEMP, "", out local_116_System_String);
       if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.Out == true)
       {
          Relay_In_117();
@@ -1735,7 +1735,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       local_A_2TEMP_3 = new System.Object[]{local_116_System_String};
       local_B_1TEMP_1 = new System.Object[]{local_118_System_String};
-      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_117.In(local_A_2TEMP_3, local_B_1TEMP_1, "", ref local_119_System_String);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_117.In(local_A_2TEMP_3, local_B_1TEMP_1, "", out local_119_System_String);
       if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_117.Out == true)
       {
          Relay_In_120();
@@ -1745,7 +1745,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_120()
    {
       int local_DefaultValue_System_Int32 = (int) 0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_120.In(local_119_System_String, local_121_System_String, PersistentData.DataType.User, local_DefaultValue_System_Int32, ref local_VarNotifs_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_120.In(local_119_System_String, local_121_System_String, PersistentData.DataType.Persistent, local_DefaultValue_System_Int32, out local_VarNotifs_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_120.Out == true)
       {
          Relay_In_123();
@@ -1811,13 +1811,13 @@ public class NotifGarageChecker : uScriptLogic
    {
       int local_B_3TEMP = (int) 1;
       local_A_2TEMP_4 = local_NewVar_System_Int32;
-      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_129.In(local_A_2TEMP_4, local_B_3TEMP, ref local_NewVar_System_Int32);
+      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_129.In(local_A_2TEMP_4, local_B_3TEMP, out local_NewVar_System_Int32);
    }
 
    void Relay_In_131()
    {
       int local_Variable_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_131.In(local_Variable_System_Int32, ref local_NewVar_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_131.In(local_Variable_System_Int32, out local_NewVar_System_Int32);
       if (logic_uScriptAct_SetInt_uScriptAct_SetInt_131.Out == true)
       {
          Relay_In_111();
@@ -1904,7 +1904,7 @@ public class NotifGarageChecker : uScriptLogic
    void Relay_In_143()
    {
       int local_Variable_System_Int32 = (int) local_SignalInt_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_143.In(local_Variable_System_Int32, ref local_ModelWeps_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_143.In(local_Variable_System_Int32, out local_ModelWeps_System_Int32);
       if (logic_uScriptAct_SetInt_uScriptAct_SetInt_143.Out == true)
       {
          Relay_In_164();
@@ -1926,7 +1926,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       System.String local_Preference_System_String = local_155_System_String;
       int local_DefaultValue_System_Int32 = (int) 0;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_156.In(local_Preference_System_String, local_153_System_String, PersistentData.DataType.User, local_DefaultValue_System_Int32, ref local_CurrentWeps_System_Int32);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_156.In(local_Preference_System_String, local_153_System_String, PersistentData.DataType.Temporary, local_DefaultValue_System_Int32, out local_CurrentWeps_System_Int32);
       if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_156.Out == true)
       {
          Relay_SendSignal_158();
@@ -1960,7 +1960,7 @@ public class NotifGarageChecker : uScriptLogic
       int local_B_4TEMP = (int)0;
       local_B_4TEMP = local_CurrentWeps_System_Int32;
       float local_FloatResult_165TEMP = (float)0;
-      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_164.In(local_A_2TEMP_5, local_B_4TEMP, ref local_Delta_System_Int32, ref local_FloatResult_165TEMP);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_164.In(local_A_2TEMP_5, local_B_4TEMP, out local_Delta_System_Int32, out local_FloatResult_165TEMP);
       if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_164.Out == true)
       {
          Relay_In_166();
@@ -1991,7 +1991,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       System.String local_Preference_System_String = local_ModelName_System_String;
       bool local_DefaultValue_System_Boolean = (bool) false;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_169.In(local_Preference_System_String, local_170_System_String, PersistentData.DataType.User, local_DefaultValue_System_Boolean, ref local_172_System_Boolean);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_169.In(local_Preference_System_String, local_170_System_String, PersistentData.DataType.Persistent, local_DefaultValue_System_Boolean, out local_172_System_Boolean);
       if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_169.Out == true)
       {
          Relay_In_173();
@@ -2014,7 +2014,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       System.String local_value_System_String = local_ModelName_System_String;
       System.String local_DefaultValue_System_String = "";
-      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_174.In(local_176_System_String, local_value_System_String, PersistentData.DataType.Game, local_DefaultValue_System_String, ref local_177_System_String);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_174.In(local_176_System_String, local_value_System_String, PersistentData.DataType.Temporary, local_DefaultValue_System_String, out local_177_System_String);
       if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_174.Out == true)
       {
          Relay_In_178();
@@ -2080,7 +2080,7 @@ public class NotifGarageChecker : uScriptLogic
    {
       System.String local_Preference_System_String = "Default";
       bool local_DefaultValue_System_Boolean = (bool) false;
-      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_379.In(local_378_System_String, local_Preference_System_String, PersistentData.DataType.User, local_DefaultValue_System_Boolean, ref local_375_System_Boolean);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_379.In(local_378_System_String, local_Preference_System_String, PersistentData.DataType.Persistent, local_DefaultValue_System_Boolean, out local_375_System_Boolean);
       if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_379.Out == true)
       {
          Relay_In_376();

@@ -366,7 +366,7 @@ uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_Com
       GetPersistentDataInt_5_Key = (string)local_13_System_String;
       GetPersistentDataInt_5_Target_ObjectID = (string)local_ModelName_System_String;
       GetPersistentDataInt_5_DefaultValue = (int)local_DefaultMinCost_System_Int32;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_5.In(GetPersistentDataInt_5_Key, GetPersistentDataInt_5_Target_ObjectID, GetPersistentDataInt_5_Target, GetPersistentDataInt_5_DefaultValue, ref GetPersistentDataInt_5_Value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_5.In(GetPersistentDataInt_5_Key, GetPersistentDataInt_5_Target_ObjectID, GetPersistentDataInt_5_Target, GetPersistentDataInt_5_DefaultValue, out GetPersistentDataInt_5_Value);
       
       // Overwritten even if the read fails, because the value is copied before Out is checked.
       local_MinCost_System_Int32 = (System.Int32)GetPersistentDataInt_5_Value;
@@ -412,7 +412,7 @@ uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_Com
       int GetPersistentDataInt_11_Value = (int)0;
       GetPersistentDataInt_11_Key = (string)local_15_System_String;
       GetPersistentDataInt_11_Target_ObjectID = (string)local_0_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_11.In(GetPersistentDataInt_11_Key, GetPersistentDataInt_11_Target_ObjectID, GetPersistentDataInt_11_Target, GetPersistentDataInt_11_DefaultValue, ref GetPersistentDataInt_11_Value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_11.In(GetPersistentDataInt_11_Key, GetPersistentDataInt_11_Target_ObjectID, GetPersistentDataInt_11_Target, GetPersistentDataInt_11_DefaultValue, out GetPersistentDataInt_11_Value);
       
       local_DefaultMinCost_System_Int32 = (System.Int32)GetPersistentDataInt_11_Value;
       
@@ -431,7 +431,7 @@ uScriptCon_CompareIntEquality logic_uScriptCon_CompareIntEquality_uScriptCon_Com
       int GetPersistentDataInt_14_DefaultValue = (int)0;
       int GetPersistentDataInt_14_Value = (int)0;
       GetPersistentDataInt_14_Key = (string)local_9_System_String;
-      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_14.In(GetPersistentDataInt_14_Key, GetPersistentDataInt_14_Target_ObjectID, GetPersistentDataInt_14_Target, GetPersistentDataInt_14_DefaultValue, ref GetPersistentDataInt_14_Value);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_14.In(GetPersistentDataInt_14_Key, GetPersistentDataInt_14_Target_ObjectID, GetPersistentDataInt_14_Target, GetPersistentDataInt_14_DefaultValue, out GetPersistentDataInt_14_Value);
       
       local_UP_System_Int32 = (System.Int32)GetPersistentDataInt_14_Value;
       

@@ -625,7 +625,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(local_6_System_String);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Default;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         bool defaultValue = false;
         bool returnValue = (bool)(local_RemindersOff__System_Boolean);
         logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_8.In(theKey, defaultField, theType, defaultValue, out returnValue);
@@ -1680,7 +1680,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(local_LastSession_System_String);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Default;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.String defaultValue = System.String.Empty;
         System.String returnValue = (System.String)(local_LastSessionDateTime_System_String);
         System.String dateTimeFormat1 = "G";
@@ -1706,7 +1706,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(local_LastSession_System_String);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Default;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.Int32 resultYears = (System.Int32)(0);
         System.Int32 resultMonths = (System.Int32)(0);
         System.Int32 resultDays = (System.Int32)(0);
@@ -1803,7 +1803,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(ReActivation1RewardKey);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Int;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.String defaultValue = System.String.Empty;
         System.String returnValue = (System.String)(local_RewardType_System_String);
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_139.In(theKey, defaultField, theType, defaultValue, out returnValue);
@@ -1821,7 +1821,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(ReActivation1RewardKey);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Int;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.Int32 defaultValue = (System.Int32)(0);
         System.Int32 returnValue = (System.Int32)(local_Reward_System_Int32);
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_141.In(theKey, defaultField, theType, defaultValue, out returnValue);
@@ -1839,7 +1839,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(ReActivation2RewardKey);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Int;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.String defaultValue = System.String.Empty;
         System.String returnValue = (System.String)(local_RewardType_System_String);
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_148.In(theKey, defaultField, theType, defaultValue, out returnValue);
@@ -1857,7 +1857,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(ReActivation2RewardKey);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Int;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.Int32 defaultValue = (System.Int32)(0);
         System.Int32 returnValue = (System.Int32)(local_Reward_System_Int32);
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_149.In(theKey, defaultField, theType, defaultValue, out returnValue);
@@ -1875,7 +1875,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(ReActivation3RewardKey);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Int;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.String defaultValue = System.String.Empty;
         System.String returnValue = (System.String)(local_RewardType_System_String);
         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_150.In(theKey, defaultField, theType, defaultValue, out returnValue);
@@ -1893,7 +1893,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(ReActivation3RewardKey);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Int;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.Int32 defaultValue = (System.Int32)(0);
         System.Int32 returnValue = (System.Int32)(local_Reward_System_Int32);
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_153.In(theKey, defaultField, theType, defaultValue, out returnValue);
@@ -1989,7 +1989,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.AddToList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.AddToList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.Out;
         
@@ -2011,7 +2011,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.RemoveFromList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.RemoveFromList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.Out;
         
@@ -2036,7 +2036,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.EmptyList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.EmptyList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_158.Out;
         
@@ -2065,7 +2065,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.AddToList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.AddToList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.Out;
         
@@ -2090,7 +2090,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.RemoveFromList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.RemoveFromList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.Out;
         
@@ -2115,7 +2115,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.EmptyList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.EmptyList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_160.Out;
         
@@ -2140,7 +2140,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.AddToList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.AddToList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.Out;
         
@@ -2165,7 +2165,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.RemoveFromList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.RemoveFromList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.Out;
         
@@ -2190,7 +2190,7 @@ public class NotificationHandler : uScriptLogic
         if (theList.Length != local_theList_idx_0 + local_theList_copy_0.Length) System.Array.Resize(ref theList, local_theList_idx_0 + local_theList_copy_0.Length);
         System.Array.Copy(local_theList_copy_0, 0, theList, local_theList_idx_0, local_theList_copy_0.Length);
         local_theList_idx_0 += local_theList_copy_0.Length;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.EmptyList(listToAdd, out theList, out positionToOperate);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.EmptyList(listToAdd, ref theList, out positionToOperate);
         local_ReActivationPopUp_System_StringArray = (System.String[])(theList);
         bool logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167_Out = logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_167.Out;
         
@@ -2202,14 +2202,14 @@ public class NotificationHandler : uScriptLogic
     }
     
     /// <summary>
-    /// Sends "Display Prompt" to this same GameObject with the body and title list. Receivers on
+    /// Sends "Display Prompt" to this GameObject and its children with the body and title list. Receivers on
     /// this object handle the popup.
     /// </summary>
     void Relay_SendCustomEvent_172()
     {
         System.String sendEvent = "Display Prompt";
         System.String[] variableNames = (System.String[])(new System.String[]{});
-        uScriptCustomEvent.SendGroup sendTo = uScriptCustomEvent.SendGroup.Self;
+        uScriptCustomEvent.SendGroup sendTo = uScriptCustomEvent.SendGroup.Children;
         GameObject sendToTarget = (GameObject)(null);
         System.Array local_theList_copy_0;
         int local_theList_idx_0 = 0;
@@ -2235,7 +2235,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(local_RewardType_System_String);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Default;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.Int32 Value = (System.Int32)(local_Reward_System_Int32);
         System.Int32 defaultValue = (System.Int32)(0);
         logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_173.In(theKey, defaultField, theType, Value, defaultValue);
@@ -2364,7 +2364,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(local_LastSession_System_String);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Default;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.Int32 resultYears = (System.Int32)(0);
         System.Int32 resultMonths = (System.Int32)(0);
         System.Int32 resultDays = (System.Int32)(0);
@@ -2509,7 +2509,7 @@ public class NotificationHandler : uScriptLogic
     {
         System.String theKey = (System.String)(local_213_System_String);
         System.String defaultField = "Default";
-        PersistentData.DataType theType = PersistentData.DataType.Default;
+        PersistentData.DataType theType = PersistentData.DataType.Persistent;
         System.String defaultValue = System.String.Empty;
         System.String returnValue = System.String.Empty;
         System.String dateTimeFormat1 = "hh:mm:ss";

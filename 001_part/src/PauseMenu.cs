@@ -1447,13 +1447,13 @@ public class PauseMenu : uScriptLogic
     }
 
     /// <summary>
-    /// Writes false under the fixed key "Default" in the "in_gameplay" collection in PlayerPrefs,
+    /// Writes false under the fixed key "Default" in the "in_gameplay" collection in Temporary data,
     /// then tells the HUD "MenuClose". The collection comes from local_55_System_String.
     /// </summary>
     private void Relay_In_54() {
         string uScriptAct_SetPersistentDataBool_Collection_54 = string.Empty;
         string uScriptAct_SetPersistentDataBool_Key_54 = "Default";
-        PersistentData.DataType uScriptAct_SetPersistentDataBool_Type_54 = PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType uScriptAct_SetPersistentDataBool_Type_54 = PersistentData.DataType.Temporary;
         bool uScriptAct_SetPersistentDataBool_Value_54 = false;
         uScriptAct_SetPersistentDataBool_Collection_54 = local_55_System_String;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_54.In(uScriptAct_SetPersistentDataBool_Collection_54, uScriptAct_SetPersistentDataBool_Key_54, uScriptAct_SetPersistentDataBool_Type_54, uScriptAct_SetPersistentDataBool_Value_54);
@@ -1844,7 +1844,7 @@ public class PauseMenu : uScriptLogic
     private void Relay_In_100() {
         string uScriptAct_GetPersistentDataBool_Collection_100 = string.Empty;
         string uScriptAct_GetPersistentDataBool_Key_100 = string.Empty;
-        PersistentData.DataType uScriptAct_GetPersistentDataBool_Type_100 = PersistentData.DataType.File;
+        PersistentData.DataType uScriptAct_GetPersistentDataBool_Type_100 = PersistentData.DataType.Temporary;
         bool uScriptAct_GetPersistentDataBool_Default_100 = false;
         bool uScriptAct_GetPersistentDataBool_Value_100 = default(bool);
         uScriptAct_GetPersistentDataBool_Collection_100 = local_MPActive_System_String;
@@ -1903,7 +1903,7 @@ public class PauseMenu : uScriptLogic
     private void Relay_In_110() {
         string uScriptAct_GetPersistentDataBool_Collection_110 = string.Empty;
         string uScriptAct_GetPersistentDataBool_Key_110 = string.Empty;
-        PersistentData.DataType uScriptAct_GetPersistentDataBool_Type_110 = PersistentData.DataType.File;
+        PersistentData.DataType uScriptAct_GetPersistentDataBool_Type_110 = PersistentData.DataType.Temporary;
         bool uScriptAct_GetPersistentDataBool_Default_110 = false;
         bool uScriptAct_GetPersistentDataBool_Value_110 = default(bool);
         uScriptAct_GetPersistentDataBool_Collection_110 = local_MPActive_System_String;
@@ -1938,7 +1938,7 @@ public class PauseMenu : uScriptLogic
     private void Relay_In_116() {
         string uScriptAct_GetPersistentDataBool_Collection_116 = string.Empty;
         string uScriptAct_GetPersistentDataBool_Key_116 = string.Empty;
-        PersistentData.DataType uScriptAct_GetPersistentDataBool_Type_116 = PersistentData.DataType.File;
+        PersistentData.DataType uScriptAct_GetPersistentDataBool_Type_116 = PersistentData.DataType.Temporary;
         bool uScriptAct_GetPersistentDataBool_Default_116 = false;
         bool uScriptAct_GetPersistentDataBool_Value_116 = default(bool);
         uScriptAct_GetPersistentDataBool_Collection_116 = local_MPActive_System_String;

@@ -28,7 +28,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_2_System_StringArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListByIndexString_uScriptAct_ModifyListByIndexString_53.InsertIntoList(ref local_2_System_StringArray, local_3_System_Int32, local_4_System_StringArray, ref local_5_System_Int32);
+        this.logic_uScriptAct_ModifyListByIndexString_uScriptAct_ModifyListByIndexString_53.InsertIntoList(ref local_2_System_StringArray, local_3_System_Int32, local_4_System_StringArray, out local_5_System_Int32);
         // The field is overwritten whether or not Out fires, so the node's change to the list is
         // kept even if the flow stops here.
         this.local_TitleQueue_System_StringArray = (System.String[])(local_2_System_StringArray);
@@ -58,7 +58,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_2_System_StringArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListByIndexString_uScriptAct_ModifyListByIndexString_53.RemoveFromList(ref local_2_System_StringArray, local_3_System_Int32, local_4_System_StringArray, ref local_5_System_Int32);
+        this.logic_uScriptAct_ModifyListByIndexString_uScriptAct_ModifyListByIndexString_53.RemoveFromList(ref local_2_System_StringArray, local_3_System_Int32, local_4_System_StringArray, out local_5_System_Int32);
         this.local_TitleQueue_System_StringArray = (System.String[])(local_2_System_StringArray);
         if (logic_uScriptAct_ModifyListByIndexString_uScriptAct_ModifyListByIndexString_53.Out == true)
         {
@@ -255,7 +255,7 @@ public partial class PopUpDisplayManager : uScriptLogic
         }
         // MessageQueue is copied in but the node's out parameter replaces that copy, so only the
         // returned array reaches the field.
-        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.AddToList(local_2_System_StringArray, out local_3_System_StringArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.AddToList(local_2_System_StringArray, ref local_3_System_StringArray, out local_4_System_Int32);
         this.local_MessageQueue_System_StringArray = (System.String[])(local_3_System_StringArray);
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.Out == true)
         {
@@ -288,7 +288,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_StringArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.RemoveFromList(local_2_System_StringArray, out local_3_System_StringArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.RemoveFromList(local_2_System_StringArray, ref local_3_System_StringArray, out local_4_System_Int32);
         this.local_MessageQueue_System_StringArray = (System.String[])(local_3_System_StringArray);
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.Out == true)
         {
@@ -321,7 +321,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_StringArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.EmptyList(local_2_System_StringArray, out local_3_System_StringArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.EmptyList(local_2_System_StringArray, ref local_3_System_StringArray, out local_4_System_Int32);
         this.local_MessageQueue_System_StringArray = (System.String[])(local_3_System_StringArray);
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_65.Out == true)
         {
@@ -354,7 +354,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_StringArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.AddToList(local_2_System_StringArray, out local_3_System_StringArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.AddToList(local_2_System_StringArray, ref local_3_System_StringArray, out local_4_System_Int32);
         this.local_TitleQueue_System_StringArray = (System.String[])(local_3_System_StringArray);
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.Out == true)
         {
@@ -386,7 +386,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_StringArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.RemoveFromList(local_2_System_StringArray, out local_3_System_StringArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.RemoveFromList(local_2_System_StringArray, ref local_3_System_StringArray, out local_4_System_Int32);
         this.local_TitleQueue_System_StringArray = (System.String[])(local_3_System_StringArray);
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.Out == true)
         {
@@ -418,7 +418,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_StringArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.EmptyList(local_2_System_StringArray, out local_3_System_StringArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.EmptyList(local_2_System_StringArray, ref local_3_System_StringArray, out local_4_System_Int32);
         this.local_TitleQueue_System_StringArray = (System.String[])(local_3_System_StringArray);
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_66.Out == true)
         {
@@ -527,7 +527,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.AddToList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.AddToList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.Out == true)
         {
@@ -550,7 +550,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.RemoveFromList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.RemoveFromList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.Out == true)
         {
@@ -573,7 +573,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.EmptyList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.EmptyList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_73.Out == true)
         {
@@ -614,7 +614,7 @@ public partial class PopUpDisplayManager : uScriptLogic
         }
         // The node's output array replaces the field, so any earlier reference to the old
         // OpenerQueue array no longer sees new entries.
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.AddToList(local_2_UnityEngine_GameObjectArray, out local_3_UnityEngine_GameObjectArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.AddToList(local_2_UnityEngine_GameObjectArray, ref local_3_UnityEngine_GameObjectArray, out local_4_System_Int32);
         this.local_OpenerQueue_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])(local_3_UnityEngine_GameObjectArray);
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.Out == true)
         {
@@ -651,7 +651,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_UnityEngine_GameObjectArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.RemoveFromList(local_2_UnityEngine_GameObjectArray, out local_3_UnityEngine_GameObjectArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.RemoveFromList(local_2_UnityEngine_GameObjectArray, ref local_3_UnityEngine_GameObjectArray, out local_4_System_Int32);
         this.local_OpenerQueue_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])(local_3_UnityEngine_GameObjectArray);
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.Out == true)
         {
@@ -688,7 +688,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_UnityEngine_GameObjectArray, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.EmptyList(local_2_UnityEngine_GameObjectArray, out local_3_UnityEngine_GameObjectArray, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.EmptyList(local_2_UnityEngine_GameObjectArray, ref local_3_UnityEngine_GameObjectArray, out local_4_System_Int32);
         this.local_OpenerQueue_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])(local_3_UnityEngine_GameObjectArray);
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_74.Out == true)
         {
@@ -746,7 +746,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.AddToList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.AddToList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.Out == true)
         {
@@ -769,7 +769,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.RemoveFromList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.RemoveFromList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.Out == true)
         {
@@ -792,7 +792,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.EmptyList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.EmptyList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_82.Out == true)
         {
@@ -878,7 +878,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.AddToList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.AddToList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.Out == true)
         {
@@ -901,7 +901,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.RemoveFromList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.RemoveFromList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.Out == true)
         {
@@ -924,7 +924,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Array.Copy(temp_0, 0, local_3_System_Int32Array, index, temp_0.Length);
             index += temp_0.Length;
         }
-        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.EmptyList(local_2_System_Int32Array, out local_3_System_Int32Array, out local_4_System_Int32);
+        this.logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.EmptyList(local_2_System_Int32Array, ref local_3_System_Int32Array, ref local_4_System_Int32);
         this.local_PopUpTypeQueue_System_Int32Array = (System.Int32[])(local_3_System_Int32Array);
         if (logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_94.Out == true)
         {

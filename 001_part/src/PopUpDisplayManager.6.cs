@@ -61,8 +61,8 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize< UnityEngine.GameObject >(ref local_2_UnityEngine_GameObjectArray, index + 1);
       }
       local_2_UnityEngine_GameObjectArray[index++] = (UnityEngine.GameObject) local_PopUpPanel_UnityEngine_GameObject;
-      // The out flag is discarded, and this relay triggers nothing after the toggle.
-      logic_uScriptAct_Toggle_uScriptAct_Toggle_142.TurnOn( local_2_UnityEngine_GameObjectArray, out local_3_System_Boolean );
+      // The flag goes in as a plain value, and this relay triggers nothing after the toggle.
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_142.TurnOn( local_2_UnityEngine_GameObjectArray, local_3_System_Boolean );
    }
 
    /// <summary>
@@ -108,8 +108,8 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize< UnityEngine.GameObject >(ref local_2_UnityEngine_GameObjectArray, index + 1);
       }
       local_2_UnityEngine_GameObjectArray[index++] = (UnityEngine.GameObject) local_PopUpPanel_UnityEngine_GameObject;
-      // Nothing runs after this; the out flag is dropped.
-      logic_uScriptAct_Toggle_uScriptAct_Toggle_142.TurnOff( local_2_UnityEngine_GameObjectArray, out local_3_System_Boolean );
+      // Nothing runs after this; the flag goes in as a plain value.
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_142.TurnOff( local_2_UnityEngine_GameObjectArray, local_3_System_Boolean );
    }
 
    /// <summary>
@@ -155,7 +155,7 @@ public partial class PopUpDisplayManager : uScriptLogic
          Array.Resize< UnityEngine.GameObject >(ref local_2_UnityEngine_GameObjectArray, index + 1);
       }
       local_2_UnityEngine_GameObjectArray[index++] = (UnityEngine.GameObject) local_PopUpPanel_UnityEngine_GameObject;
-      logic_uScriptAct_Toggle_uScriptAct_Toggle_142.Toggle( local_2_UnityEngine_GameObjectArray, out local_3_System_Boolean );
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_142.Toggle( local_2_UnityEngine_GameObjectArray, local_3_System_Boolean );
    }
 
    /// <summary>
@@ -209,7 +209,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       local_3_System_Int32 = (System.Int32) PopUpTweenGroupOutro;
       // The two trailing true flags are handed to the reset action unchanged. The intro reset
       // passes true and false instead.
-      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_144.In( local_2_UnityEngine_GameObjectArray, local_3_System_Int32, out local_4_System_Boolean, local_5_System_Boolean, local_6_System_Boolean );
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_144.In( local_2_UnityEngine_GameObjectArray, local_3_System_Int32, local_4_System_Boolean, local_5_System_Boolean, local_6_System_Boolean );
    }
 
    /// <summary>
@@ -493,7 +493,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       local_2_UnityEngine_GameObjectArray[index++] = (UnityEngine.GameObject) local_PopUpPanel_UnityEngine_GameObject;
       // The intro group number selects which tweeners are reset before the intro plays.
       local_3_System_Int32 = (System.Int32) PopUpTweenGroupIntro;
-      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_157.In( local_2_UnityEngine_GameObjectArray, local_3_System_Int32, out local_4_System_Boolean, local_5_System_Boolean, local_6_System_Boolean );
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_157.In( local_2_UnityEngine_GameObjectArray, local_3_System_Int32, local_4_System_Boolean, local_5_System_Boolean, local_6_System_Boolean );
       bool test_0 = logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_157.Out;
       if ( test_0 == true )
       {
@@ -727,7 +727,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       System.String local_16_System_String = (string) "";
       // The string goes through the set action, and the value comes back through the out
       // parameter. The two false flags are handed over unchanged.
-      logic_uScriptAct_SetString_uScriptAct_SetString_171.In( local_12_System_String, out local_13_System_Boolean, local_14_System_Boolean, local_15_System_Boolean, out local_16_System_String );
+      logic_uScriptAct_SetString_uScriptAct_SetString_171.In( local_12_System_String, local_13_System_Boolean, local_14_System_Boolean, local_15_System_Boolean, out local_16_System_String );
       local_ConfirmationSignal_System_String = (System.String) local_16_System_String;
       bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_171.Out;
       if ( test_0 == true )
@@ -747,7 +747,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       System.Boolean local_14_System_Boolean = (bool) false;
       System.Boolean local_15_System_Boolean = (bool) false;
       System.String local_16_System_String = (string) "";
-      logic_uScriptAct_SetString_uScriptAct_SetString_173.In( local_12_System_String, out local_13_System_Boolean, local_14_System_Boolean, local_15_System_Boolean, out local_16_System_String );
+      logic_uScriptAct_SetString_uScriptAct_SetString_173.In( local_12_System_String, local_13_System_Boolean, local_14_System_Boolean, local_15_System_Boolean, out local_16_System_String );
       local_ConfirmationSignal_System_String = (System.String) local_16_System_String;
       bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_173.Out;
       if ( test_0 == true )

@@ -37,7 +37,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             // Only the First call is passed the type as an index. The Last, Random and AtIndex
             // relays below hand over exactly the same arguments, so they differ only in which
             // method of the action runs.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.First( local_11_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.First( local_11_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 // The chosen entry becomes the message label used by the later steps. The
@@ -82,7 +82,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
             // Same inputs as Relay_First_103; only the action method differs.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.Last( local_11_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.Last( local_11_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_MessageLabel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -120,7 +120,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
             // Same inputs as Relay_First_103; only the action method differs.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.Random( local_11_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.Random( local_11_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_MessageLabel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -159,7 +159,7 @@ public partial class PopUpDisplayManager : uScriptLogic
 
             // This is the entry used by the queue relays. Both Relay_InsertIntoList_119 and
             // Relay_RemoveFromList_119 continue here once the queue has been updated.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.AtIndex( local_11_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_103.AtIndex( local_11_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_MessageLabel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -202,7 +202,7 @@ public partial class PopUpDisplayManager : uScriptLogic
 
             // The index is the same type value used for PopUpMessages. A title array that is
             // shorter or ordered differently will pick the wrong title or none.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.First( local_12_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.First( local_12_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_TitleLabel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -241,7 +241,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             GameObject local_removedFromList_UnityEngine_GameObject = (GameObject)null;
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.Last( local_12_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.Last( local_12_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_TitleLabel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -278,7 +278,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             GameObject local_removedFromList_UnityEngine_GameObject = (GameObject)null;
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.Random( local_12_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.Random( local_12_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_TitleLabel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -319,7 +319,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             GameObject local_removedFromList_UnityEngine_GameObject = (GameObject)null;
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.AtIndex( local_12_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_108.AtIndex( local_12_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_TitleLabel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -362,7 +362,7 @@ public partial class PopUpDisplayManager : uScriptLogic
 
             // PopUpPanels is indexed by the same type as the messages and titles. It must stay
             // parallel with them.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.First( local_13_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.First( local_13_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_PopUpPanel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -439,7 +439,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
             // Same inputs and hook handling as Relay_First_113; only the action method differs.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.Last( local_13_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.Last( local_13_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_PopUpPanel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -498,7 +498,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
             // Same inputs and hook handling as Relay_First_113; only the action method differs.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.Random( local_13_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.Random( local_13_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_PopUpPanel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -560,7 +560,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             local_index_System_Int32  = (System.Int32)local_PopUpType_System_Int32;
 
             // This AtIndex lookup uses the same type value as the message and title lookups.
-            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.AtIndex( local_13_UnityEngine_GameObjectList, local_index_System_Int32, ref local_removedFromList_UnityEngine_GameObject );
+            logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_113.AtIndex( local_13_UnityEngine_GameObjectList, local_index_System_Int32, out local_removedFromList_UnityEngine_GameObject );
 
             {
                 local_PopUpPanel_UnityEngine_GameObject = local_removedFromList_UnityEngine_GameObject;
@@ -649,7 +649,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             System.Int32[] local_InList_System_Int32Array = new System.Int32[0] {};
             int local_index_System_Int32 = (int)0;
 
-            logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_119.InsertIntoList( ref local_43_System_Int32_Array, local_44_System_Int32, local_InList_System_Int32Array, ref local_index_System_Int32 );
+            logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_119.InsertIntoList( ref local_43_System_Int32_Array, local_44_System_Int32, local_InList_System_Int32Array, out local_index_System_Int32 );
 
             // The copy is written back before Out is checked, so the queue field is replaced even
             // when the chain does not continue.
@@ -686,7 +686,7 @@ public partial class PopUpDisplayManager : uScriptLogic
 
             // This uses the same fixed arguments as InsertIntoList_119 and changes the queue only
             // through the returned copy.
-            logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_119.RemoveFromList( ref local_43_System_Int32_Array, local_44_System_Int32, local_InList_System_Int32Array, ref local_index_System_Int32 );
+            logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_119.RemoveFromList( ref local_43_System_Int32_Array, local_44_System_Int32, local_InList_System_Int32Array, out local_index_System_Int32 );
 
             // The result is assigned back unconditionally, in the same way as the insert above.
             local_PopUpTypeQueue_System_Int32Array = local_43_System_Int32_Array;
@@ -726,7 +726,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             GameObject[] local_InList_UnityEngine_GameObjectList = new GameObject[0] {};
             int local_index_System_Int32 = (int)0;
 
-            logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_122.InsertIntoList( ref local_45_UnityEngine_GameObjectList, local_46_System_Int32, local_InList_UnityEngine_GameObjectList, ref local_index_System_Int32 );
+            logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_122.InsertIntoList( ref local_45_UnityEngine_GameObjectList, local_46_System_Int32, local_InList_UnityEngine_GameObjectList, out local_index_System_Int32 );
 
             // The opener queue is replaced even if Out turns out false.
             local_OpenerQueue_UnityEngine_GameObjectArray = local_45_UnityEngine_GameObjectList;
@@ -760,7 +760,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             int local_index_System_Int32 = (int)0;
 
             // This mirrors RemoveFromList_119 for the opener queue.
-            logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_122.RemoveFromList( ref local_45_UnityEngine_GameObjectList, local_46_System_Int32, local_InList_UnityEngine_GameObjectList, ref local_index_System_Int32 );
+            logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_122.RemoveFromList( ref local_45_UnityEngine_GameObjectList, local_46_System_Int32, local_InList_UnityEngine_GameObjectList, out local_index_System_Int32 );
 
             local_OpenerQueue_UnityEngine_GameObjectArray = local_45_UnityEngine_GameObjectList;
 

@@ -125,7 +125,7 @@ public class PowerupItems : uScriptLogic
    /// </summary>
    private string local_7_System_String = "x";
    /// <summary>
-   /// Read with DataType.Remote, unlike every other key here, which uses Local.
+   /// Read with DataType.Temporary.
    /// </summary>
    private string local_75_System_String = "PowerupDuration";
    private string local_93_System_String = "ActivePowerupCat";
@@ -712,10 +712,10 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = PUKey;
          System.String unityNamedCollectionValue = local_Collection_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Temporary;
          System.Int32 unityNamedDefaultValue = (System.Int32)0;
          System.Int32 unityNamedDataValue = (System.Int32)0;
-         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, ref unityNamedDataValue);
+         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, out unityNamedDataValue);
          local_Qty_System_Int32 = unityNamedDataValue;
          if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1.Out)
          {
@@ -734,7 +734,7 @@ public class PowerupItems : uScriptLogic
          System.Object[] unityNamedInputsB = new System.Object[] { local_Qty_System_Int32 };
          System.String unityNamedSeparator = string.Empty;
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_5.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, ref unityNamedResult);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_5.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, out unityNamedResult);
          local_QtyTxt_System_String = unityNamedResult;
          if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_5.Out)
          {
@@ -897,7 +897,7 @@ public class PowerupItems : uScriptLogic
          System.String[] unityNamedKey = new System.String[] { local_30_System_String };
          System.String unityNamed_NGUILocalizedValue_System_String = string.Empty;
          System.String[] unityNamed_InvalidKeys_System_String = new System.String[0];
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_26.In(unityNamedKey, ref unityNamed_NGUILocalizedValue_System_String, ref unityNamed_InvalidKeys_System_String);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_26.In(unityNamedKey, out unityNamed_NGUILocalizedValue_System_String, out unityNamed_InvalidKeys_System_String);
          local_NameTxt_System_String = unityNamed_NGUILocalizedValue_System_String;
          if (true == logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_26.Out)
          {
@@ -916,7 +916,7 @@ public class PowerupItems : uScriptLogic
          System.Object[] unityNamedInputsB = new System.Object[] { PUKey };
          System.String unityNamedSeparator = string.Empty;
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_28.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, ref unityNamedResult);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_28.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, out unityNamedResult);
          local_30_System_String = unityNamedResult;
          if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_28.Out)
          {
@@ -981,7 +981,7 @@ public class PowerupItems : uScriptLogic
          System.Object[] unityNamedInputsB = new System.Object[] { PUDescKey };
          System.String unityNamedSeparator = string.Empty;
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_41.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, ref unityNamedResult);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_41.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, out unityNamedResult);
          local_37_System_String = unityNamedResult;
          if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_41.Out)
          {
@@ -1004,7 +1004,7 @@ public class PowerupItems : uScriptLogic
          System.Object[] unityNamedInputsB = new System.Object[] { local_43_System_String };
          System.String unityNamedSeparator = string.Empty;
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_42.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, ref unityNamedResult);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_42.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, out unityNamedResult);
          local_44_System_String = unityNamedResult;
          if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_42.Out)
          {
@@ -1049,7 +1049,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_52_System_String;
          System.String unityNamedCollectionValue = "Default";
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.String unityNamedDataValue = PUKey;
          logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_51.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
          if (true == logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_51.Out)
@@ -1068,10 +1068,10 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_55_System_String;
          System.String unityNamedCollectionValue = "Default";
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.String unityNamedDefaultValue = string.Empty;
          System.String unityNamedDataValue = string.Empty;
-         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_54.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, ref unityNamedDataValue);
+         logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_54.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, out unityNamedDataValue);
          local_ActivePU_System_String = unityNamedDataValue;
          if (true == logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_54.Out)
          {
@@ -1252,7 +1252,7 @@ public class PowerupItems : uScriptLogic
          System.String unityNamedFormat = local_DescTxt_System_String;
          System.Object[] unityNamedInputs = new System.Object[] { local_DurTxt_System_String };
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_StringFormat_uScriptAct_StringFormat_74.In(unityNamedFormat, unityNamedInputs, ref unityNamedResult);
+         logic_uScriptAct_StringFormat_uScriptAct_StringFormat_74.In(unityNamedFormat, unityNamedInputs, out unityNamedResult);
          local_DescTxt_System_String = unityNamedResult;
          if (true == logic_uScriptAct_StringFormat_uScriptAct_StringFormat_74.Out)
          {
@@ -1310,7 +1310,7 @@ public class PowerupItems : uScriptLogic
          System.String[] unityNamedKey = new System.String[] { local_44_System_String };
          System.String unityNamed_NGUILocalizedValue_System_String = string.Empty;
          System.String[] unityNamed_InvalidKeys_System_String = new System.String[0];
-         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_84.In(unityNamedKey, ref unityNamed_NGUILocalizedValue_System_String, ref unityNamed_InvalidKeys_System_String);
+         logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_84.In(unityNamedKey, out unityNamed_NGUILocalizedValue_System_String, out unityNamed_InvalidKeys_System_String);
          local_DescTxt_System_String = unityNamed_NGUILocalizedValue_System_String;
          if (true == logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_84.Out)
          {
@@ -1404,7 +1404,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_93_System_String;
          System.String unityNamedCollectionValue = "Default";
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.String unityNamedDataValue = PUCatKey;
          logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_95.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
          if (true == logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_95.Out)
@@ -1420,7 +1420,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_97_System_String;
          System.String unityNamedCollectionValue = "Default";
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedDataValue = Rarity;
          logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_96.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
          if (true == logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_96.Out)
@@ -1440,10 +1440,10 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = PUKey;
          System.String unityNamedCollectionValue = local_101_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedDefaultValue = (System.Int32)0;
          System.Int32 unityNamedDataValue = (System.Int32)0;
-         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_99.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, ref unityNamedDataValue);
+         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_99.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, out unityNamedDataValue);
          local_NotifState_System_Int32 = unityNamedDataValue;
          if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_99.Out)
          {
@@ -1462,7 +1462,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = PUKey;
          System.String unityNamedCollectionValue = local_104_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedDataValue = local_NotifState_System_Int32;
          logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_103.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
          if (true == logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_103.Out)
@@ -1574,7 +1574,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = PUKey;
          System.String unityNamedCollectionValue = local_112_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedDataValue = (System.Int32)0;
          logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_113.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
          if (true == logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_113.Out)
@@ -1593,7 +1593,7 @@ public class PowerupItems : uScriptLogic
       {
          System.Int32 unityNamed_InputValue1_System_Int32 = (System.Int32)0;
          System.Int32 unityNamed_InputValue2_System_Int32 = (System.Int32)0;
-         logic_uScriptAct_SetInt_uScriptAct_SetInt_115.In(unityNamed_InputValue1_System_Int32, ref unityNamed_InputValue2_System_Int32);
+         logic_uScriptAct_SetInt_uScriptAct_SetInt_115.In(unityNamed_InputValue1_System_Int32, out unityNamed_InputValue2_System_Int32);
          local_NotifState_System_Int32 = unityNamed_InputValue2_System_Int32;
          if (true == logic_uScriptAct_SetInt_uScriptAct_SetInt_115.Out)
          {
@@ -1612,7 +1612,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_120_System_String;
          System.String unityNamedCollectionValue = local_119_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedAmount = (System.Int32)(-1);
          System.Int32 unityNamedDefaultValue = (System.Int32)0;
          logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_118.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedAmount, unityNamedDefaultValue);
@@ -1625,7 +1625,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_123_System_String;
          System.String unityNamedCollectionValue = local_121_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedAmount = (System.Int32)(-1);
          System.Int32 unityNamedDefaultValue = (System.Int32)0;
          logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_122.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedAmount, unityNamedDefaultValue);
@@ -1711,10 +1711,10 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = PUKey;
          System.String unityNamedCollectionValue = local_75_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Remote;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Temporary;
          System.Single unityNamedDefaultValue = (System.Single)0;
          System.Single unityNamedDataValue = (System.Single)0;
-         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_130.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, ref unityNamedDataValue);
+         logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_130.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, out unityNamedDataValue);
          local_Dur_System_Single = unityNamedDataValue;
          if (true == logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_130.Out)
          {
@@ -1758,7 +1758,7 @@ public class PowerupItems : uScriptLogic
          System.Int32 unityNamedRemainder = (System.Int32)0;
          unityNamedA = local_DurInt_System_Int32;
          unityNamedB = (System.Int32)60;
-         logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_134.In(unityNamedA, unityNamedB, ref unityNamedRemainder);
+         logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_134.In(unityNamedA, unityNamedB, out unityNamedRemainder);
          local_Secs_System_Int32 = unityNamedRemainder;
          if (true == logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_134.Out)
          {
@@ -1778,7 +1778,7 @@ public class PowerupItems : uScriptLogic
          System.Single unityNamedFloatIn = (System.Single)0;
          System.Int32 unityNamedIntOut = (System.Int32)0;
          unityNamedFloatIn = local_Dur_System_Single;
-         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_136.In(unityNamedFloatIn, ref unityNamedIntOut);
+         logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_136.In(unityNamedFloatIn, out unityNamedIntOut);
          local_DurInt_System_Int32 = unityNamedIntOut;
          if (true == logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_136.Out)
          {
@@ -1797,7 +1797,7 @@ public class PowerupItems : uScriptLogic
          System.String unityNamedNumericFormatInfo = string.Empty;
          System.String unityNamedStringData = string.Empty;
          unityNamedValue = local_Secs_System_Int32;
-         logic_uScriptAct_IntToString_uScriptAct_IntToString_138.In(unityNamedValue, unityNamedFormat, unityNamedPattern, unityNamedNumericFormatInfo, ref unityNamedStringData);
+         logic_uScriptAct_IntToString_uScriptAct_IntToString_138.In(unityNamedValue, unityNamedFormat, unityNamedPattern, unityNamedNumericFormatInfo, out unityNamedStringData);
          local_SecsTxt_System_String = unityNamedStringData;
          if (true == logic_uScriptAct_IntToString_uScriptAct_IntToString_138.Out)
          {
@@ -1816,7 +1816,7 @@ public class PowerupItems : uScriptLogic
          System.Object[] unityNamedInputsB = new System.Object[] { local_Secs_System_Int32 };
          System.String unityNamedSeparator = string.Empty;
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, ref unityNamedResult);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, out unityNamedResult);
          local_SecsTxt_System_String = unityNamedResult;
          if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_139.Out)
          {
@@ -1839,7 +1839,7 @@ public class PowerupItems : uScriptLogic
          System.Single unityNamedRemainder = (System.Single)0;
          unityNamedDend = local_DurInt_System_Int32;
          unityNamedDsor = (System.Int32)60;
-         logic_uScriptAct_DivideInt_uScriptAct_DivideInt_142.In(unityNamedDend, unityNamedDsor, ref unityNamedQuotient, ref unityNamedRemainder);
+         logic_uScriptAct_DivideInt_uScriptAct_DivideInt_142.In(unityNamedDend, unityNamedDsor, out unityNamedQuotient, out unityNamedRemainder);
          local_Mins_System_Int32 = unityNamedQuotient;
          if (true == logic_uScriptAct_DivideInt_uScriptAct_DivideInt_142.Out)
          {
@@ -1861,7 +1861,7 @@ public class PowerupItems : uScriptLogic
          System.Object[] unityNamedInputsB = new System.Object[] { local_SecsTxt_System_String };
          System.String unityNamedSeparator = ":";
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_149.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, ref unityNamedResult);
+         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_149.In(unityNamedInputsA, unityNamedInputsB, unityNamedSeparator, out unityNamedResult);
          local_DurTxt_System_String = unityNamedResult;
          if (true == logic_uScriptAct_Concatenate_uScriptAct_Concatenate_149.Out)
          {
@@ -1904,7 +1904,7 @@ public class PowerupItems : uScriptLogic
          System.String unityNamedFormat = local_DescTxt_System_String;
          System.Object[] unityNamedInputs = new System.Object[] { local_Dur_System_Single };
          System.String unityNamedResult = string.Empty;
-         logic_uScriptAct_StringFormat_uScriptAct_StringFormat_157.In(unityNamedFormat, unityNamedInputs, ref unityNamedResult);
+         logic_uScriptAct_StringFormat_uScriptAct_StringFormat_157.In(unityNamedFormat, unityNamedInputs, out unityNamedResult);
          local_DescTxt_System_String = unityNamedResult;
          if (true == logic_uScriptAct_StringFormat_uScriptAct_StringFormat_157.Out)
          {
@@ -1958,7 +1958,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_339_System_String;
          System.String unityNamedCollectionValue = "Default";
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.String unityNamedDataValue = string.Empty;
          logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_340.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
          if (true == logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_340.Out)
@@ -1977,7 +1977,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_344_System_String;
          System.String unityNamedCollectionValue = "Default";
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedDataValue = (System.Int32)0;
          logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_343.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
       }
@@ -1989,7 +1989,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = local_346_System_String;
          System.String unityNamedCollectionValue = "Default";
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Local;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.String unityNamedDataValue = string.Empty;
          logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_345.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDataValue);
          if (true == logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_345.Out)

@@ -8,7 +8,7 @@ using UnityEngine;
 /// graph's constant strings, and several of them repeat the same text because each node keeps its
 /// own copy.
 /// </summary>
-[NodePathAttribute("Graphs")]
+[NodePath("Graphs")]
 [FriendlyNameAttribute("Untitled", "")]
 [System.Serializable]
 public class PowerupManager : uScriptLogic

@@ -23,7 +23,7 @@ public class PrizeAward : uScriptLogic
     /// Storage type used for every read and write of Key inside Collection. The fixed-key writes
     /// (Notifs, Default, WeaponInventory) pass their own type instead.
     /// </summary>
-    public PersistentData.DataType DataType = PersistentData.DataType.Int;
+    public PersistentData.DataType DataType = PersistentData.DataType.Persistent;
     [UnityEngine.MultilineAttribute(3)]
     public string DescLocalizeKey = (string)("");
     [UnityEngine.MultilineAttribute(3)]
@@ -571,7 +571,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_18_System_String);
             string test_1 = (string)("Default");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.String);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             string test_3 = (string)(local_Cat_System_String);
             logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_16.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_16.Out == true)
@@ -590,7 +590,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_19_System_String);
             string test_1 = (string)("Default");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.String);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             string test_3 = (string)(local_Desc_System_String);
             logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_20.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_20.Out == true)
@@ -605,7 +605,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_22_System_String);
             string test_1 = (string)("Default");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.String);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             string test_3 = (string)(local_QtyTxt_System_String);
             logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_23.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_23.Out == true)
@@ -640,7 +640,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_29_System_String);
             string test_1 = (string)("Default");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.String);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             string test_3 = (string)(IconName);
             logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_28.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_28.Out == true)
@@ -810,7 +810,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_57_System_String);
             string test_1 = (string)(local_58_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             int test_3 = (int)0;
             int test_4 = (int)0;
             logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_56.In(test_0, test_1, test_2, test_3, out test_4);
@@ -878,7 +878,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(Key);
             string test_1 = (string)(local_71_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_69.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_69.Out == true)
@@ -916,7 +916,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(Key);
             string test_1 = (string)(local_76_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)2;
             logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_74.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_74.Out == true)
@@ -946,7 +946,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(Key);
             string test_1 = (string)(local_83_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_79.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_79.Out == true)
@@ -1042,7 +1042,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(Key);
             string test_1 = (string)(local_100_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)2;
             logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_99.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_99.Out == true)
@@ -1099,7 +1099,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_113_System_String);
             string test_1 = (string)(local_111_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_112.In(test_0, test_1, test_2, test_3, test_4);
@@ -1115,7 +1115,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_114_System_String);
             string test_1 = (string)(local_116_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_115.In(test_0, test_1, test_2, test_3, test_4);
@@ -1131,7 +1131,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_117_System_String);
             string test_1 = (string)(local_119_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_118.In(test_0, test_1, test_2, test_3, test_4);
@@ -1147,7 +1147,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_121_System_String);
             string test_1 = (string)(local_120_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_122.In(test_0, test_1, test_2, test_3, test_4);
@@ -1185,7 +1185,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(Key);
             string test_1 = (string)(local_127_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)0;
             int test_4 = (int)0;
             logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_125.In(test_0, test_1, test_2, test_3, out test_4);
@@ -1222,7 +1222,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_131_System_String);
             string test_1 = (string)(Key);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.String);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             string test_3 = (string)("");
             string test_4 = (string)("");
             logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_134.In(test_0, test_1, test_2, test_3, out test_4);
@@ -1279,7 +1279,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_157_System_String);
             string test_1 = (string)(local_144_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_145.In(test_0, test_1, test_2, test_3, test_4);
@@ -1295,7 +1295,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(Key);
             string test_1 = (string)(local_143_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_146.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_146.Out == true)
@@ -1314,7 +1314,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_149_System_String);
             string test_1 = (string)(Key);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.String);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             string test_3 = (string)("");
             string test_4 = (string)("");
             logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_147.In(test_0, test_1, test_2, test_3, out test_4);
@@ -1448,7 +1448,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(VariantBaseWeapon);
             string test_1 = (string)("WeaponInventory");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Temporary);
             int test_3 = (int)0;
             int test_4 = (int)0;
             logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_171.In(test_0, test_1, test_2, test_3, out test_4);
@@ -1662,7 +1662,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(Key);
             string test_1 = (string)(local_222_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_221.In(test_0, test_1, test_2, test_3);
             if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_221.Out == true)
@@ -1697,7 +1697,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_227_System_String);
             string test_1 = (string)(local_225_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_228.In(test_0, test_1, test_2, test_3, test_4);
@@ -1729,7 +1729,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_234_System_String);
             string test_1 = (string)(local_233_System_String);
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_232.In(test_0, test_1, test_2, test_3, test_4);
@@ -1749,7 +1749,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_236_System_String);
             string test_1 = (string)("Default");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)(Quantity);
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_235.In(test_0, test_1, test_2, test_3, test_4);
@@ -1765,7 +1765,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_239_System_String);
             string test_1 = (string)("Default");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_238.In(test_0, test_1, test_2, test_3, test_4);
@@ -1781,7 +1781,7 @@ public class PrizeAward : uScriptLogic
         {
             string test_0 = (string)(local_241_System_String);
             string test_1 = (string)("Default");
-            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType test_2 = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             int test_3 = (int)1;
             int test_4 = (int)0;
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_240.In(test_0, test_1, test_2, test_3, test_4);

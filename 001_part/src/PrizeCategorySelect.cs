@@ -911,7 +911,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_5_System_Int32 = (int)1;
         System.Int32 local_6_System_Int32 = (int)100;
         System.Int32 local_41_System_Int32 = (int)0;
-        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_4.In(local_5_System_Int32, local_6_System_Int32, ref local_41_System_Int32);
+        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_4.In(local_5_System_Int32, local_6_System_Int32, out local_41_System_Int32);
         this.local_Roll_System_Int32 = local_41_System_Int32;
         bool local_4_uScriptAct_SetRandomInt_Out = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_4.Out;
         if(local_4_uScriptAct_SetRandomInt_Out == true)
@@ -928,7 +928,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_10_System_Int32 = (int)0;
         System.Int32 local_9_uScriptAct_SetInt_System_Int321 = (int)0;
         local_10_System_Int32 = this.Cat1Percent;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_9.In(local_10_System_Int32, ref local_9_uScriptAct_SetInt_System_Int321);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_9.In(local_10_System_Int32, out local_9_uScriptAct_SetInt_System_Int321);
         this.local_Top1_System_Int32 = local_9_uScriptAct_SetInt_System_Int321;
         bool local_9_uScriptAct_SetInt_Out = logic_uScriptAct_SetInt_uScriptAct_SetInt_9.Out;
         if(local_9_uScriptAct_SetInt_Out == true)
@@ -947,7 +947,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_14_System_Int32 = (int)1;
         System.Int32 local_12_System_Int32 = (int)0;
         local_13_System_Int32 = this.local_Top1_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_12.In(local_13_System_Int32, local_14_System_Int32, ref local_12_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_12.In(local_13_System_Int32, local_14_System_Int32, out local_12_System_Int32);
         this.local_Bottom2_System_Int32 = local_12_System_Int32;
         bool local_12_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_12.Out;
         if(local_12_uScriptAct_AddTwoInts_Out == true)
@@ -967,7 +967,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_14_System_Int32 = (int)0;
         local_16_System_Int32 = this.local_Bottom2_System_Int32;
         local_17_System_Int32 = this.Cat2Percent;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_14.In(local_16_System_Int32, local_17_System_Int32, ref local_14_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_14.In(local_16_System_Int32, local_17_System_Int32, out local_14_System_Int32);
         this.local_15_System_Int32 = local_14_System_Int32;
         bool local_14_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_14.Out;
         if(local_14_uScriptAct_AddTwoInts_Out == true)
@@ -987,7 +987,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_16_System_Int32 = (int)0;
         System.Single local_16_System_Single = (float)0;
         local_20_System_Int32 = this.local_15_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_16.In(local_20_System_Int32, local_21_System_Int32, ref local_16_System_Int32, ref local_16_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_16.In(local_20_System_Int32, local_21_System_Int32, out local_16_System_Int32, out local_16_System_Single);
         this.local_Top2_System_Int32 = local_16_System_Int32;
         bool local_16_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_16.Out;
         if(local_16_uScriptAct_SubtractInt_Out == true)
@@ -1007,7 +1007,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_18_System_Int32 = (int)0;
         local_22_System_Int32 = this.local_Bottom3_System_Int32;
         local_23_System_Int32 = this.Cat3Percent;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_20.In(local_22_System_Int32, local_23_System_Int32, ref local_18_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_20.In(local_22_System_Int32, local_23_System_Int32, out local_18_System_Int32);
         this.local_18_System_Int32 = local_18_System_Int32;
         bool local_18_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_20.Out;
         if(local_18_uScriptAct_AddTwoInts_Out == true)
@@ -1022,7 +1022,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_25_System_Int32 = (int)1;
         System.Int32 local_21_System_Int32 = (int)0;
         local_24_System_Int32 = this.local_Top2_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_21.In(local_24_System_Int32, local_25_System_Int32, ref local_21_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_21.In(local_24_System_Int32, local_25_System_Int32, out local_21_System_Int32);
         this.local_Bottom3_System_Int32 = local_21_System_Int32;
         bool local_21_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_21.Out;
         if(local_21_uScriptAct_AddTwoInts_Out == true)
@@ -1038,7 +1038,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_23_System_Int32 = (int)0;
         System.Single local_23_System_Single = (float)0;
         local_26_System_Int32 = this.local_18_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_23.In(local_26_System_Int32, local_27_System_Int32, ref local_23_System_Int32, ref local_23_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_23.In(local_26_System_Int32, local_27_System_Int32, out local_23_System_Int32, out local_23_System_Single);
         this.local_Top3_System_Int32 = local_23_System_Int32;
         bool local_23_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_23.Out;
         if(local_23_uScriptAct_SubtractInt_Out == true)
@@ -1057,7 +1057,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_24_System_Int32 = (int)0;
         System.Single local_24_System_Single = (float)0;
         local_28_System_Int32 = this.local_28_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_24.In(local_28_System_Int32, local_29_System_Int32, ref local_24_System_Int32, ref local_24_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_24.In(local_28_System_Int32, local_29_System_Int32, out local_24_System_Int32, out local_24_System_Single);
         this.local_Top4_System_Int32 = local_24_System_Int32;
         bool local_24_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_24.Out;
         if(local_24_uScriptAct_SubtractInt_Out == true)
@@ -1072,7 +1072,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_31_System_Int32 = (int)1;
         System.Int32 local_25_System_Int32 = (int)0;
         local_30_System_Int32 = this.local_Top3_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_25.In(local_30_System_Int32, local_31_System_Int32, ref local_25_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_25.In(local_30_System_Int32, local_31_System_Int32, out local_25_System_Int32);
         this.local_Bottom4_System_Int32 = local_25_System_Int32;
         bool local_25_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_25.Out;
         if(local_25_uScriptAct_AddTwoInts_Out == true)
@@ -1088,7 +1088,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_28_System_Int32 = (int)0;
         local_32_System_Int32 = this.local_Bottom4_System_Int32;
         local_33_System_Int32 = this.Cat4Percent;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_27.In(local_32_System_Int32, local_33_System_Int32, ref local_28_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_27.In(local_32_System_Int32, local_33_System_Int32, out local_28_System_Int32);
         this.local_28_System_Int32 = local_28_System_Int32;
         bool local_28_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_27.Out;
         if(local_28_uScriptAct_AddTwoInts_Out == true)
@@ -1105,7 +1105,7 @@ public class PrizeCategorySelect : uScriptLogic
     {
         System.Int32 local_248_System_Int32 = (int)1;
         System.Int32 local_30_System_Int32 = (int)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_30.In(local_248_System_Int32, ref local_30_System_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_30.In(local_248_System_Int32, out local_30_System_Int32);
         this.local_Bottom1_System_Int32 = local_30_System_Int32;
         bool local_30_uScriptAct_SetInt_Out = logic_uScriptAct_SetInt_uScriptAct_SetInt_30.Out;
         if(local_30_uScriptAct_SetInt_Out == true)
@@ -1146,7 +1146,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_37_System_Int32 = (int)0;
         System.Single local_37_System_Single = (float)0;
         local_38_System_Int32 = this.local_36_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_37.In(local_38_System_Int32, local_39_System_Int32, ref local_37_System_Int32, ref local_37_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_37.In(local_38_System_Int32, local_39_System_Int32, out local_37_System_Int32, out local_37_System_Single);
         this.local_Top5_System_Int32 = local_37_System_Int32;
         bool local_37_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_37.Out;
         if(local_37_uScriptAct_SubtractInt_Out == true)
@@ -1161,7 +1161,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_41_System_Int32 = (int)1;
         System.Int32 local_38_System_Int32 = (int)0;
         local_40_System_Int32 = this.local_Top4_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_38.In(local_40_System_Int32, local_41_System_Int32, ref local_38_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_38.In(local_40_System_Int32, local_41_System_Int32, out local_38_System_Int32);
         this.local_Bottom5_System_Int32 = local_38_System_Int32;
         bool local_38_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_38.Out;
         if(local_38_uScriptAct_AddTwoInts_Out == true)
@@ -1177,7 +1177,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_36_System_Int32 = (int)0;
         local_42_System_Int32 = this.local_Bottom5_System_Int32;
         local_43_System_Int32 = this.Cat5Percent;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_39.In(local_42_System_Int32, local_43_System_Int32, ref local_36_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_39.In(local_42_System_Int32, local_43_System_Int32, out local_36_System_Int32);
         this.local_36_System_Int32 = local_36_System_Int32;
         bool local_36_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_39.Out;
         if(local_36_uScriptAct_AddTwoInts_Out == true)
@@ -1193,7 +1193,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_44_System_Int32 = (int)0;
         System.Single local_44_System_Single = (float)0;
         local_45_System_Int32 = this.local_43_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_44.In(local_45_System_Int32, local_46_System_Int32, ref local_44_System_Int32, ref local_44_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_44.In(local_45_System_Int32, local_46_System_Int32, out local_44_System_Int32, out local_44_System_Single);
         this.local_Top6_System_Int32 = local_44_System_Int32;
         bool local_44_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_44.Out;
         if(local_44_uScriptAct_SubtractInt_Out == true)
@@ -1208,7 +1208,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_48_System_Int32 = (int)1;
         System.Int32 local_45_System_Int32 = (int)0;
         local_47_System_Int32 = this.local_Top5_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_45.In(local_47_System_Int32, local_48_System_Int32, ref local_45_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_45.In(local_47_System_Int32, local_48_System_Int32, out local_45_System_Int32);
         this.local_Bottom6_System_Int32 = local_45_System_Int32;
         bool local_45_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_45.Out;
         if(local_45_uScriptAct_AddTwoInts_Out == true)
@@ -1224,7 +1224,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_43_System_Int32 = (int)0;
         local_49_System_Int32 = this.local_Bottom6_System_Int32;
         local_50_System_Int32 = this.Cat6Percent;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_46.In(local_49_System_Int32, local_50_System_Int32, ref local_43_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_46.In(local_49_System_Int32, local_50_System_Int32, out local_43_System_Int32);
         this.local_43_System_Int32 = local_43_System_Int32;
         bool local_43_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_46.Out;
         if(local_43_uScriptAct_AddTwoInts_Out == true)
@@ -1240,7 +1240,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_51_System_Int32 = (int)0;
         System.Single local_51_System_Single = (float)0;
         local_52_System_Int32 = this.local_50_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_51.In(local_52_System_Int32, local_53_System_Int32, ref local_51_System_Int32, ref local_51_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_51.In(local_52_System_Int32, local_53_System_Int32, out local_51_System_Int32, out local_51_System_Single);
         this.local_Top7_System_Int32 = local_51_System_Int32;
         bool local_51_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_51.Out;
         if(local_51_uScriptAct_SubtractInt_Out == true)
@@ -1255,7 +1255,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_55_System_Int32 = (int)1;
         System.Int32 local_52_System_Int32 = (int)0;
         local_54_System_Int32 = this.local_Top6_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_52.In(local_54_System_Int32, local_55_System_Int32, ref local_52_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_52.In(local_54_System_Int32, local_55_System_Int32, out local_52_System_Int32);
         this.local_Bottom7_System_Int32 = local_52_System_Int32;
         bool local_52_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_52.Out;
         if(local_52_uScriptAct_AddTwoInts_Out == true)
@@ -1271,7 +1271,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_50_System_Int32 = (int)0;
         local_56_System_Int32 = this.local_Bottom7_System_Int32;
         local_57_System_Int32 = this.Cat7Percent;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_53.In(local_56_System_Int32, local_57_System_Int32, ref local_50_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_53.In(local_56_System_Int32, local_57_System_Int32, out local_50_System_Int32);
         this.local_50_System_Int32 = local_50_System_Int32;
         bool local_50_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_53.Out;
         if(local_50_uScriptAct_AddTwoInts_Out == true)
@@ -1290,7 +1290,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_58_System_Int32 = (int)0;
         System.Single local_58_System_Single = (float)0;
         local_59_System_Int32 = this.local_57_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_58.In(local_59_System_Int32, local_60_System_Int32, ref local_58_System_Int32, ref local_58_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_58.In(local_59_System_Int32, local_60_System_Int32, out local_58_System_Int32, out local_58_System_Single);
         this.local_Top8_System_Int32 = local_58_System_Int32;
         bool local_58_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_58.Out;
         if(local_58_uScriptAct_SubtractInt_Out == true)
@@ -1305,7 +1305,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_62_System_Int32 = (int)1;
         System.Int32 local_59_System_Int32 = (int)0;
         local_61_System_Int32 = this.local_Top7_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_59.In(local_61_System_Int32, local_62_System_Int32, ref local_59_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_59.In(local_61_System_Int32, local_62_System_Int32, out local_59_System_Int32);
         this.local_Bottom8_System_Int32 = local_59_System_Int32;
         bool local_59_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_59.Out;
         if(local_59_uScriptAct_AddTwoInts_Out == true)
@@ -1321,7 +1321,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_57_System_Int32 = (int)0;
         local_63_System_Int32 = this.local_Bottom8_System_Int32;
         local_64_System_Int32 = this.Cat8Percent;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_60.In(local_63_System_Int32, local_64_System_Int32, ref local_57_System_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_60.In(local_63_System_Int32, local_64_System_Int32, out local_57_System_Int32);
         this.local_57_System_Int32 = local_57_System_Int32;
         bool local_57_uScriptAct_AddTwoInts_Out = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_60.Out;
         if(local_57_uScriptAct_AddTwoInts_Out == true)
@@ -1540,7 +1540,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Array.Copy(local_97_System_Array, 0, local_367_UnityEngine_GameObjectArray, (int)0
            , local_97_System_Array.Length);
         local_99_System_Int32 = this.local_RandomChild_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.First(local_367_UnityEngine_GameObjectArray, local_99_System_Int32, ref local_96_uScriptAct_AccessListGameObject_GameObject1);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.First(local_367_UnityEngine_GameObjectArray, local_99_System_Int32, out local_96_uScriptAct_AccessListGameObject_GameObject1);
         this.local_Prize_UnityEngine_GameObject = local_96_uScriptAct_AccessListGameObject_GameObject1;
         if(this.local_Prize_UnityEngine_GameObject_previous != this.local_Prize_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -1570,7 +1570,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Array.Copy(local_97_System_Array, 0, local_385_UnityEngine_GameObjectArray, (int)0
            , local_97_System_Array.Length);
         local_99_System_Int32 = this.local_RandomChild_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Last(local_385_UnityEngine_GameObjectArray, local_99_System_Int32, ref local_96_uScriptAct_AccessListGameObject_GameObject1);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Last(local_385_UnityEngine_GameObjectArray, local_99_System_Int32, out local_96_uScriptAct_AccessListGameObject_GameObject1);
         this.local_Prize_UnityEngine_GameObject = local_96_uScriptAct_AccessListGameObject_GameObject1;
         if(this.local_Prize_UnityEngine_GameObject_previous != this.local_Prize_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -1600,7 +1600,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Array.Copy(local_97_System_Array, 0, local_387_UnityEngine_GameObjectArray, (int)0
            , local_97_System_Array.Length);
         local_99_System_Int32 = this.local_RandomChild_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Random(local_387_UnityEngine_GameObjectArray, local_99_System_Int32, ref local_96_uScriptAct_AccessListGameObject_GameObject1);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Random(local_387_UnityEngine_GameObjectArray, local_99_System_Int32, out local_96_uScriptAct_AccessListGameObject_GameObject1);
         this.local_Prize_UnityEngine_GameObject = local_96_uScriptAct_AccessListGameObject_GameObject1;
         if(this.local_Prize_UnityEngine_GameObject_previous != this.local_Prize_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -1630,7 +1630,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Array.Copy(local_97_System_Array, 0, local_391_UnityEngine_GameObjectArray, (int)0
            , local_97_System_Array.Length);
         local_99_System_Int32 = this.local_RandomChild_System_Int32;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.AtIndex(local_391_UnityEngine_GameObjectArray, local_99_System_Int32, ref local_96_uScriptAct_AccessListGameObject_GameObject1);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.AtIndex(local_391_UnityEngine_GameObjectArray, local_99_System_Int32, out local_96_uScriptAct_AccessListGameObject_GameObject1);
         this.local_Prize_UnityEngine_GameObject = local_96_uScriptAct_AccessListGameObject_GameObject1;
         if(this.local_Prize_UnityEngine_GameObject_previous != this.local_Prize_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -1652,7 +1652,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_100_System_Int32 = (int)0;
         System.Int32 local_97_System_Int32 = (int)0;
         local_100_System_Int32 = this.local_100_System_Int32;
-        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_97.In(local_98_System_Int32, local_100_System_Int32, ref local_97_System_Int32);
+        logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_97.In(local_98_System_Int32, local_100_System_Int32, out local_97_System_Int32);
         this.local_RandomChild_System_Int32 = local_97_System_Int32;
         bool local_97_uScriptAct_SetRandomInt_Out = logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_97.Out;
         if(local_97_uScriptAct_SetRandomInt_Out == true)
@@ -1672,7 +1672,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_99_System_Int32 = (int)0;
         System.Single local_99_System_Single = (float)0;
         local_101_System_Int32 = this.local_ChildCount_System_Int32;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_99.In(local_101_System_Int32, local_102_System_Int32, ref local_99_System_Int32, ref local_99_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_99.In(local_101_System_Int32, local_102_System_Int32, out local_99_System_Int32, out local_99_System_Single);
         this.local_100_System_Int32 = local_99_System_Int32;
         bool local_99_uScriptAct_SubtractInt_Out = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_99.Out;
         if(local_99_uScriptAct_SubtractInt_Out == true)
@@ -1991,7 +1991,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_154_uScriptAct_GetPersistentDataInt_ReturnValue = (int)0;
         System.Int32 local_154_System_Int321 = (int)0;
         local_154_System_String = this.local_150_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_154.In(local_154_System_String, local_154_uScriptAct_GetPersistentDataInt_Type, local_154_PersistentDataType, local_154_uScriptAct_GetPersistentDataInt_ReturnValue, ref local_154_System_Int321);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_154.In(local_154_System_String, local_154_uScriptAct_GetPersistentDataInt_Type, local_154_PersistentDataType, local_154_uScriptAct_GetPersistentDataInt_ReturnValue, out local_154_System_Int321);
         this.local_CardNum_System_Int32 = local_154_System_Int321;
         bool local_154_uScriptAct_GetPersistentDataInt_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_154.Out;
         if(local_154_uScriptAct_GetPersistentDataInt_Out == true)
@@ -2095,7 +2095,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.String local_173_uScriptAct_GetPersistentDataString_ReturnValue = "";
         System.String local_173_System_String1 = "";
         local_173_System_String = this.local_Key_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_173.In(local_173_System_String, local_173_uScriptAct_GetPersistentDataString_Type, local_173_PersistentDataType, local_173_uScriptAct_GetPersistentDataString_ReturnValue, ref local_173_System_String1);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_173.In(local_173_System_String, local_173_uScriptAct_GetPersistentDataString_Type, local_173_PersistentDataType, local_173_uScriptAct_GetPersistentDataString_ReturnValue, out local_173_System_String1);
         this.local_ItemName_System_String = local_173_System_String1;
         bool local_173_uScriptAct_GetPersistentDataString_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_173.Out;
         if(local_173_uScriptAct_GetPersistentDataString_Out == true)
@@ -2146,7 +2146,7 @@ public class PrizeCategorySelect : uScriptLogic
             this.local_Data_UnityEngine_GameObject_previous = this.local_Data_UnityEngine_GameObject;
         }
         local_183_UnityEngine_GameObject = this.local_Data_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_179.In(local_183_UnityEngine_GameObject, ref local_184_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_179.In(local_183_UnityEngine_GameObject, out local_184_UnityEngine_GameObject);
         this.local_Card_UnityEngine_GameObject = local_184_UnityEngine_GameObject;
         if(this.local_Card_UnityEngine_GameObject_previous != this.local_Card_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -2172,7 +2172,7 @@ public class PrizeCategorySelect : uScriptLogic
             this.local_Data_UnityEngine_GameObject_previous = this.local_Data_UnityEngine_GameObject;
         }
         local_181_UnityEngine_GameObject = this.local_Data_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_183.In(local_181_UnityEngine_GameObject, ref local_182_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_183.In(local_181_UnityEngine_GameObject, out local_182_UnityEngine_GameObject);
         this.local_Card_UnityEngine_GameObject = local_182_UnityEngine_GameObject;
         if(this.local_Card_UnityEngine_GameObject_previous != this.local_Card_UnityEngine_GameObject || !this.m_RegisteredForEvents)
         {
@@ -2194,7 +2194,7 @@ public class PrizeCategorySelect : uScriptLogic
             this.local_Card_UnityEngine_GameObject_previous = this.local_Card_UnityEngine_GameObject;
         }
         local_186_UnityEngine_GameObject = this.local_Card_UnityEngine_GameObject;
-        logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_185.In(local_186_UnityEngine_GameObject, ref local_186_System_String);
+        logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_185.In(local_186_UnityEngine_GameObject, out local_186_System_String);
         this.local_Key_System_String = local_186_System_String;
         bool local_185_uScriptAct_GetGameObjectName_Out = logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_185.Out;
         if(local_185_uScriptAct_GetGameObjectName_Out == true)
@@ -2215,7 +2215,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.String local_189_uScriptAct_GetPersistentDataString_ReturnValue = "";
         System.String local_189_System_String = "";
         local_194_System_String = this.local_193_System_String;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_189.In(local_194_System_String, local_189_uScriptAct_GetPersistentDataString_Type, local_189_PersistentDataType, local_189_uScriptAct_GetPersistentDataString_ReturnValue, ref local_189_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_189.In(local_194_System_String, local_189_uScriptAct_GetPersistentDataString_Type, local_189_PersistentDataType, local_189_uScriptAct_GetPersistentDataString_ReturnValue, out local_189_System_String);
         this.local_CatName_System_String = local_189_System_String;
         bool local_189_uScriptAct_GetPersistentDataString_Out = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_189.Out;
         if(local_189_uScriptAct_GetPersistentDataString_Out == true)
@@ -2249,7 +2249,7 @@ public class PrizeCategorySelect : uScriptLogic
                 + (int)1);
         }
         local_191_System_ObjectArray[local_190_SecondIndex++] = this.local_192_System_String;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_190.In(local_190_System_ObjectArray, local_191_System_ObjectArray, local_190_System_String, ref local_190_System_String1);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_190.In(local_190_System_ObjectArray, local_191_System_ObjectArray, local_190_System_String, out local_190_System_String1);
         this.local_193_System_String = local_190_System_String1;
         bool local_190_uScriptAct_Concatenate_Out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_190.Out;
         if(local_190_uScriptAct_Concatenate_Out == true)
@@ -2284,7 +2284,7 @@ public class PrizeCategorySelect : uScriptLogic
                 + (int)1);
         }
         local_196_System_ObjectArray[local_195_SecondIndex++] = this.local_ItemName_System_String;
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_195.In(local_195_System_ObjectArray, local_196_System_ObjectArray, local_195_System_String, ref local_195_System_String1);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_195.In(local_195_System_ObjectArray, local_196_System_ObjectArray, local_195_System_String, out local_195_System_String1);
         this.local_ItemPath_System_String = local_195_System_String1;
         bool local_195_uScriptAct_Concatenate_Out = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_195.Out;
         if(local_195_uScriptAct_Concatenate_Out == true)
@@ -2359,7 +2359,7 @@ public class PrizeCategorySelect : uScriptLogic
         System.Int32 local_207_System_Int322 = (int)0;
         System.Int32 local_207_System_Int323 = (int)0;
         local_208_System_String = this.local_204_System_String;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_207.In(local_208_System_String, local_207_uScriptAct_GetPersistentDataTime_Type, local_207_PersistentDataType, local_207_uScriptAct_GetPersistentDataTime_ReturnValue, ref local_207_System_String, local_207_TimeFormat, ref local_207_System_String1, ref local_207_System_Int321, ref local_207_System_Int322, ref local_207_System_Int323);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_207.In(local_208_System_String, local_207_uScriptAct_GetPersistentDataTime_Type, local_207_PersistentDataType, local_207_uScriptAct_GetPersistentDataTime_ReturnValue, out local_207_System_String, local_207_TimeFormat, out local_207_System_String1, out local_207_System_Int321, out local_207_System_Int322, out local_207_System_Int323);
         bool local_207_uScriptAct_GetPersistentDataTime_InPast = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_207.InPast;
         bool local_207_uScriptAct_GetPersistentDataTime_InFuture = logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_207.InFuture;
         if(local_207_uScriptAct_GetPersistentDataTime_InPast == true)
@@ -2373,17 +2373,17 @@ public class PrizeCategorySelect : uScriptLogic
     }
 
     /// <summary>
-    /// Read with DataType.Bool under the "VidPrize" key.
+    /// Read with DataType.Persistent under the "VidPrize" key.
     /// </summary>
     void Relay_In_209()
     {
         System.String local_213_System_String = default(System.String);
         System.String local_209_uScriptAct_GetPersistentDataBool_Type = "Default";
-        PersistentData.DataType local_209_PersistentDataType = PersistentData.DataType.Bool;
+        PersistentData.DataType local_209_PersistentDataType = PersistentData.DataType.Persistent;
         System.Boolean local_209_uScriptAct_GetPersistentDataBool_ReturnValue = (bool)false;
         System.Boolean local_209_System_Boolean = (bool)false;
         local_213_System_String = this.local_208_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_209.In(local_213_System_String, local_209_uScriptAct_GetPersistentDataBool_Type, local_209_PersistentDataType, local_209_uScriptAct_GetPersistentDataBool_ReturnValue, ref local_209_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_209.In(local_213_System_String, local_209_uScriptAct_GetPersistentDataBool_Type, local_209_PersistentDataType, local_209_uScriptAct_GetPersistentDataBool_ReturnValue, out local_209_System_Boolean);
         this.local_VidPrize_System_Boolean = local_209_System_Boolean;
         bool local_209_uScriptAct_GetPersistentDataBool_Out = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_209.Out;
         if(local_209_uScriptAct_GetPersistentDataBool_Out == true)
@@ -2435,11 +2435,11 @@ public class PrizeCategorySelect : uScriptLogic
     {
         System.String local_479_System_String = default(System.String);
         System.String local_478_uScriptAct_GetPersistentDataInt_Type = "Default";
-        PersistentData.DataType local_478_PersistentDataType = PersistentData.DataType.Bool;
+        PersistentData.DataType local_478_PersistentDataType = PersistentData.DataType.Persistent;
         System.Int32 local_478_uScriptAct_GetPersistentDataInt_ReturnValue = (int)0;
         System.Int32 local_478_System_Int32 = (int)0;
         local_479_System_String = this.local_480_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_478.In(local_479_System_String, local_478_uScriptAct_GetPersistentDataInt_Type, local_478_PersistentDataType, local_478_uScriptAct_GetPersistentDataInt_ReturnValue, ref local_478_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_478.In(local_479_System_String, local_478_uScriptAct_GetPersistentDataInt_Type, local_478_PersistentDataType, local_478_uScriptAct_GetPersistentDataInt_ReturnValue, out local_478_System_Int32);
         this.local_Mins_System_Int32 = local_478_System_Int32;
         bool local_478_uScriptAct_GetPersistentDataInt_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_478.Out;
         if(local_478_uScriptAct_GetPersistentDataInt_Out == true)
@@ -2452,11 +2452,11 @@ public class PrizeCategorySelect : uScriptLogic
     {
         System.String local_484_System_String = default(System.String);
         System.String local_482_uScriptAct_GetPersistentDataInt_Type = "Default";
-        PersistentData.DataType local_482_PersistentDataType = PersistentData.DataType.Bool;
+        PersistentData.DataType local_482_PersistentDataType = PersistentData.DataType.Persistent;
         System.Int32 local_482_uScriptAct_GetPersistentDataInt_ReturnValue = (int)0;
         System.Int32 local_482_System_Int32 = (int)0;
         local_484_System_String = this.local_481_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_482.In(local_484_System_String, local_482_uScriptAct_GetPersistentDataInt_Type, local_482_PersistentDataType, local_482_uScriptAct_GetPersistentDataInt_ReturnValue, ref local_482_System_Int32);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_482.In(local_484_System_String, local_482_uScriptAct_GetPersistentDataInt_Type, local_482_PersistentDataType, local_482_uScriptAct_GetPersistentDataInt_ReturnValue, out local_482_System_Int32);
         this.local_Hours_System_Int32 = local_482_System_Int32;
         bool local_482_uScriptAct_GetPersistentDataInt_Out = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_482.Out;
         if(local_482_uScriptAct_GetPersistentDataInt_Out == true)
@@ -2494,7 +2494,7 @@ public class PrizeCategorySelect : uScriptLogic
     {
         System.String local_487_System_String = default(System.String);
         System.String local_486_uScriptAct_SetPersistentDataBool_Type = "Default";
-        PersistentData.DataType local_487_PersistentDataType = PersistentData.DataType.Bool;
+        PersistentData.DataType local_487_PersistentDataType = PersistentData.DataType.Persistent;
         System.Boolean local_487_System_Boolean = (bool)false;
         local_487_System_String = this.local_485_System_String;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_486.In(local_487_System_String, local_486_uScriptAct_SetPersistentDataBool_Type, local_487_PersistentDataType, local_487_System_Boolean);

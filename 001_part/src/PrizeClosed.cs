@@ -1190,14 +1190,14 @@ public class PrizeClosed : uScriptLogic
     {
         string uScriptAct_SetVariable = string.Empty;
         string uScriptAct_Group = "Default";
-        PersistentData.DataType uScriptAct_Type = PersistentData.DataType.TPlayer;
+        PersistentData.DataType uScriptAct_Type = PersistentData.DataType.Persistent;
         bool uScriptAct_OnlyIfExists = (bool)false;
         bool uScriptAct_StoreInLocal = (bool)false;
         bool Value = (bool)false;
         
         
         uScriptAct_SetVariable = local_SFX_OFF_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_35.In(uScriptAct_SetVariable, uScriptAct_Group, uScriptAct_Type, uScriptAct_OnlyIfExists, out Value, uScriptAct_StoreInLocal);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_35.In(uScriptAct_SetVariable, uScriptAct_Group, uScriptAct_Type, uScriptAct_OnlyIfExists, out Value);
         // Stored before the delay starts because the check runs only once the delay ends.
         local_SFXOff__System_Boolean = (bool)Value;
         

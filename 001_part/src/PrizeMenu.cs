@@ -1822,7 +1822,7 @@ public class PrizeMenu : uScriptLogic
     {
         string Key = string.Empty;
         string Scope = (string)"Default";
-        PersistentData.DataType Type = PersistentData.DataType.Int;
+        PersistentData.DataType Type = PersistentData.DataType.Temporary;
         int DefaultValue = (int)0;
         int out_Value = (int)0;
         Key = local_45_System_String;
@@ -2183,7 +2183,7 @@ public class PrizeMenu : uScriptLogic
     {
         string Key = string.Empty;
         string Scope = (string)"Default";
-        PersistentData.DataType Type = PersistentData.DataType.Bool;
+        PersistentData.DataType Type = PersistentData.DataType.Persistent;
         bool DefaultValue = (bool)false;
         bool out_Value = (bool)false;
         Key = local_SFX_OFF_System_String;

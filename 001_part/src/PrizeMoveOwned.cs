@@ -8,7 +8,7 @@ using System;
 /// moves it back.
 /// </summary>
 [FriendlyNameAttribute("Untitled", "")]
-[NodePathAttribute("Graphs")]
+[NodePath("Graphs")]
 [System.Serializable]
 public class PrizeMoveOwned : uScriptLogic
 {
@@ -23,7 +23,7 @@ public class PrizeMoveOwned : uScriptLogic
 
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
-    public PersistentData.DataType DataType = PersistentData.DataType.Collectible;
+    public PersistentData.DataType DataType = PersistentData.DataType.Persistent;
     [MultilineAttribute(1)]
     public System.String Collection = "";
     [MultilineAttribute(1)]
@@ -463,7 +463,7 @@ public UnityEngine.GameObject ListenerInt;
     {
         System.String local_Key_System_String = (string) "";
         System.String local_Collection_System_String = (string) "";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Collectible;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Int32 local_Default_System_Int32 = (int)0;
         System.Int32 local_Value_System_Int32 = (int)0;
         
@@ -585,7 +585,7 @@ public UnityEngine.GameObject ListenerInt;
     {
         System.String local_Key_System_String = (string) "";
         System.String local_Collection_System_String = (string) "";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Collectible;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Boolean local_Default_System_Boolean = (bool)false;
         System.Boolean local_Value_System_Boolean = (bool)false;
         

@@ -1724,7 +1724,7 @@ public class Projectile  :uScriptLogic
       UnityEngine.Quaternion local_2_UnityEngine_Quaternion = new UnityEngine.Quaternion( (float)(0), (float)(0), (float)(0), (float)(0) );
       local_0_UnityEngine_Quaternion = this.local_87_UnityEngine_Quaternion;
       local_1_UnityEngine_Quaternion = this.local_Rotation_UnityEngine_Quaternion;
-      this.logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_84.In(local_0_UnityEngine_Quaternion, local_1_UnityEngine_Quaternion, out local_2_UnityEngine_Quaternion);
+      this.logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_84.In(local_0_UnityEngine_Quaternion, local_1_UnityEngine_Quaternion, ref local_2_UnityEngine_Quaternion);
       this.local_Rotation_UnityEngine_Quaternion = local_2_UnityEngine_Quaternion;
       bool test_0 = this.logic_uScriptAct_MultiplyTwoQuaternions_uScriptAct_MultiplyTwoQuaternions_84.Out;
       if ( test_0 == true )

@@ -1668,7 +1668,7 @@ public class ProjectilePool : uScriptLogic
     {
         System.String KeyName_i_88 = "";
         System.String KeyScope_i_88 = "";
-        PersistentData.DataType KeyType_i_88 = PersistentData.DataType.Int;
+        PersistentData.DataType KeyType_i_88 = PersistentData.DataType.Persistent;
         System.Int32 DefaultValue_i_88 = (int)0;
         System.Int32 DataOut_i_88 = (int)0;
         KeyName_i_88  = (System.String)local_LevelForce_System_String;
@@ -1774,7 +1774,7 @@ public class ProjectilePool : uScriptLogic
     {
         System.String KeyName_i_95 = "";
         System.String KeyScope_i_95 = "";
-        PersistentData.DataType KeyType_i_95 = PersistentData.DataType.Int;
+        PersistentData.DataType KeyType_i_95 = PersistentData.DataType.Persistent;
         System.Int32 DefaultValue_i_95 = (int)0;
         System.Int32 DataOut_i_95 = (int)0;
         KeyName_i_95  = (System.String)local_LevelDamage_System_String;
@@ -1841,7 +1841,7 @@ public class ProjectilePool : uScriptLogic
     {
         System.String KeyName_i_112 = "";
         System.String KeyScope_i_112 = "";
-        PersistentData.DataType KeyType_i_112 = PersistentData.DataType.Float;
+        PersistentData.DataType KeyType_i_112 = PersistentData.DataType.Persistent;
         System.Single DefaultValue_i_112 = (float)0;
         System.Single DataOut_i_112 = (float)0;
         KeyName_i_112  = (System.String)local_100_System_String;
@@ -1862,7 +1862,7 @@ public class ProjectilePool : uScriptLogic
     {
         System.String KeyName_i_114 = "";
         System.String KeyScope_i_114 = "";
-        PersistentData.DataType KeyType_i_114 = PersistentData.DataType.Float;
+        PersistentData.DataType KeyType_i_114 = PersistentData.DataType.Persistent;
         System.Single DefaultValue_i_114 = (float)0;
         System.Single DataOut_i_114 = (float)0;
         KeyName_i_114  = (System.String)local_115_System_String;
@@ -2328,7 +2328,7 @@ public class ProjectilePool : uScriptLogic
     {
         System.String KeyName_i_163 = "";
         System.String KeyScope_i_163 = "";
-        PersistentData.DataType KeyType_i_163 = PersistentData.DataType.Int;
+        PersistentData.DataType KeyType_i_163 = PersistentData.DataType.Persistent;
         System.Int32 DefaultValue_i_163 = (int)0;
         System.Int32 DataOut_i_163 = (int)0;
         KeyName_i_163  = (System.String)local_LevelRange_System_String;
@@ -2369,7 +2369,7 @@ public class ProjectilePool : uScriptLogic
     {
         System.String KeyName_i_171 = "";
         System.String KeyScope_i_171 = "";
-        PersistentData.DataType KeyType_i_171 = PersistentData.DataType.Float;
+        PersistentData.DataType KeyType_i_171 = PersistentData.DataType.Persistent;
         System.Single DefaultValue_i_171 = (float)0;
         System.Single DataOut_i_171 = (float)0;
         KeyName_i_171  = (System.String)local_167_System_String;

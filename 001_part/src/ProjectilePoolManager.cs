@@ -2395,7 +2395,7 @@ public class ProjectilePoolManager : uScriptLogic
             System.Array.Copy( collection, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, count, collection.Length );
             count += collection.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.AddToList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Object, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Index);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.AddToList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Object, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Index);
         local_Pools_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.Out;
         if ( test_0 == true )
@@ -2423,7 +2423,7 @@ public class ProjectilePoolManager : uScriptLogic
             System.Array.Copy( collection, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, count, collection.Length );
             count += collection.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.RemoveFromList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Object, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Index);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.RemoveFromList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Object, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Index);
         local_Pools_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.Out;
         if ( test_0 == true )
@@ -2455,7 +2455,7 @@ public class ProjectilePoolManager : uScriptLogic
             System.Array.Copy( collection, 0, (System.Array)logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, count, collection.Length );
             count += collection.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.EmptyList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Object, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Index);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.EmptyList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Object, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_Index);
         local_Pools_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90_List;
         bool test_0 = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_90.Out;
         if ( test_0 == true )
@@ -2494,7 +2494,7 @@ public class ProjectilePoolManager : uScriptLogic
             System.Array.Copy( collection, 0, (System.Array)logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List, count, collection.Length );
             count += collection.Length;
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92.AddToEnd(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Object, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Index, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Count);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92.AddToEnd(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Object, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Index, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Count);
         local_Pools_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List;
         local_PoolCount_System_Int32 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Count;
         bool test_0 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92.Out;
@@ -2530,7 +2530,7 @@ public class ProjectilePoolManager : uScriptLogic
             System.Array.Copy( collection, 0, (System.Array)logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List, count, collection.Length );
             count += collection.Length;
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92.AddAtIndex(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Object, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Index, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Count);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92.AddAtIndex(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Object, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Index, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Count);
         local_Pools_UnityEngine_GameObjectArray = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_List;
         local_PoolCount_System_Int32 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92_Count;
         bool test_0 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_92.Out;
@@ -2787,7 +2787,7 @@ public class ProjectilePoolManager : uScriptLogic
             System.Array.Copy( collection, 0, (System.Array)logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_List_1, count, collection.Length );
             count += collection.Length;
         }
-        logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116.TestIfInList(logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_List, out logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_List_1, out logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_Index);
+        logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116.TestIfInList(logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_List, ref logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_List_1, ref logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_Index);
         // The lookup hands back the prefab list and it is written back to ProjectilePrefabs.
         ProjectilePrefabs = logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_List_1;
         local_Index_System_Int32 = logic_uScriptAct_IsInListGameObject_uScriptAct_IsInListGameObject_116_Index;

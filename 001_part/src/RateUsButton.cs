@@ -472,7 +472,7 @@ private string event_UnityEngine_GameObject_Signal_0 = (string)string.Empty;
    {
       System.String logic_uScriptAct_GetPersistentDataString_Key_11 = (string)string.Empty;
       System.String logic_uScriptAct_GetPersistentDataString_Section_11 = "Settings";
-      PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_11 = PersistentData.DataType.Local;
+      PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_11 = PersistentData.DataType.Temporary;
       System.String logic_uScriptAct_GetPersistentDataString_Default_11 = (string)string.Empty;
       System.String logic_uScriptAct_GetPersistentDataString_Out_11 = (string)string.Empty;
       logic_uScriptAct_GetPersistentDataString_Key_11 = local_13_System_String;
@@ -492,7 +492,7 @@ private string event_UnityEngine_GameObject_Signal_0 = (string)string.Empty;
    {
       System.String logic_uScriptAct_GetPersistentDataString_Key_12 = (string)string.Empty;
       System.String logic_uScriptAct_GetPersistentDataString_Section_12 = "Settings";
-      PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_12 = PersistentData.DataType.Local;
+      PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_12 = PersistentData.DataType.Temporary;
       System.String logic_uScriptAct_GetPersistentDataString_Default_12 = (string)string.Empty;
       System.String logic_uScriptAct_GetPersistentDataString_Out_12 = (string)string.Empty;
       logic_uScriptAct_GetPersistentDataString_Key_12 = local_14_System_String;
@@ -513,7 +513,7 @@ private string event_UnityEngine_GameObject_Signal_0 = (string)string.Empty;
    {
       System.String logic_uScriptAct_SetPersistentDataBool_Key_17 = (string)string.Empty;
       System.String logic_uScriptAct_SetPersistentDataBool_Section_17 = "Default";
-      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_DataType_17 = PersistentData.DataType.Global;
+      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_DataType_17 = PersistentData.DataType.Persistent;
       bool logic_uScriptAct_SetPersistentDataBool_Value_17 = (bool)true;
       logic_uScriptAct_SetPersistentDataBool_Key_17 = local_RateVKey_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_17.In(logic_uScriptAct_SetPersistentDataBool_Key_17, logic_uScriptAct_SetPersistentDataBool_Section_17, logic_uScriptAct_SetPersistentDataBool_DataType_17, logic_uScriptAct_SetPersistentDataBool_Value_17);
@@ -822,7 +822,7 @@ private string event_UnityEngine_GameObject_Signal_0 = (string)string.Empty;
    {
       System.String logic_uScriptAct_GetPersistentDataString_Key_43 = (string)string.Empty;
       System.String logic_uScriptAct_GetPersistentDataString_Section_43 = "Settings";
-      PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_43 = PersistentData.DataType.Local;
+      PersistentData.DataType logic_uScriptAct_GetPersistentDataString_DataType_43 = PersistentData.DataType.Temporary;
       System.String logic_uScriptAct_GetPersistentDataString_Default_43 = (string)string.Empty;
       System.String logic_uScriptAct_GetPersistentDataString_Out_43 = (string)string.Empty;
       logic_uScriptAct_GetPersistentDataString_Key_43 = local_41_System_String;
@@ -842,7 +842,7 @@ private string event_UnityEngine_GameObject_Signal_0 = (string)string.Empty;
    {
       System.String logic_uScriptAct_SetPersistentDataBool_Key_45 = (string)string.Empty;
       System.String logic_uScriptAct_SetPersistentDataBool_Section_45 = "Default";
-      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_DataType_45 = PersistentData.DataType.Global;
+      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_DataType_45 = PersistentData.DataType.Persistent;
       bool logic_uScriptAct_SetPersistentDataBool_Value_45 = (bool)true;
       logic_uScriptAct_SetPersistentDataBool_Key_45 = local_44_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_45.In(logic_uScriptAct_SetPersistentDataBool_Key_45, logic_uScriptAct_SetPersistentDataBool_Section_45, logic_uScriptAct_SetPersistentDataBool_DataType_45, logic_uScriptAct_SetPersistentDataBool_Value_45);

@@ -439,7 +439,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Int));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         int local_Default_System_Int32 = (int) 0;
         int local_Result_System_Int32 = (int) 0;
         local_uScriptGen_Key_System_String =  (string) local_CoinsKey_System_String;
@@ -454,7 +454,7 @@ public partial class RetryHandler : uScriptLogic
         }
     }
     /// <summary>
-    /// Reads the price for the current retry tier. This read uses the Float data type through the
+    /// Reads the price for the current retry tier. This read uses the Persistent data type through the
     /// int getter. If no price is stored, the result is 0, and with a cost of 0 the retry is free,
     /// since any balance passes the coins &gt;= cost test.
     /// </summary>
@@ -462,7 +462,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Float));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         int local_Default_System_Int32 = (int) 0;
         int local_Result_System_Int32 = (int) 0;
         local_uScriptGen_Key_System_String =  (string) local_117_System_String;
@@ -592,7 +592,7 @@ public partial class RetryHandler : uScriptLogic
         }
     }
     /// <summary>
-    /// Adds 1 to the stored retry count. The count is written with the Float data type, the same
+    /// Adds 1 to the stored retry count. The count is written with the Persistent data type, the same
     /// type used by the read in Relay_In_136 and the reset in Relay_In_153. Keep the three in step,
     /// or the increment and the read may refer to different stored values.
     /// </summary>
@@ -600,7 +600,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Float));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         int local_AddValueInt_System_Int32 = (int) 1;
         int local_AddValueFloat_System_Int32 = (int) 0;
         // The retry count is only incremented after the reduced coin balance is saved in
@@ -661,7 +661,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Float));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         int local_Default_System_Int32 = (int) 0;
         int local_Result_System_Int32 = (int) 0;
         local_uScriptGen_Key_System_String =  (string) local_RetryCount_System_String;
@@ -729,7 +729,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Int));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         int local_Value_System_Int32 = (int) 0;
         local_uScriptGen_Key_System_String =  (string) local_CoinsKey_System_String;
         local_Value_System_Int32 =  (int) local_Coins_System_Int32;
@@ -777,7 +777,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Float));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         int local_Value_System_Int32 = (int) 0;
         local_uScriptGen_Key_System_String =  (string) local_RetryCount_System_String;
         {
@@ -822,7 +822,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Float));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         float local_uScriptGen_Default_System_Single = (float) 0;
         float local_Result_System_Single = (float) 0;
         local_uScriptGen_Key_System_String =  (string) local_158_System_String;
@@ -950,15 +950,15 @@ public partial class RetryHandler : uScriptLogic
         }
     }
     /// <summary>
-    /// The high score is read through the float getter using the Int data type, unlike the Float
-    /// data type used for the total score. A missing value reads as 0, so any score of 0 or more
+    /// The high score is read through the float getter from Persistent data. A missing value
+    /// reads as 0, so any score of 0 or more
     /// counts as reaching it.
     /// </summary>
     private void Relay_In_174()
     {
         string local_uScriptGen_Key_System_String = (string) string.Empty;
         string local_Registry_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Int));
+        PersistentData.DataType local_DataType_PersistentData_DataType = (PersistentData.DataType) ((System.Enum) (PersistentData.DataType.Persistent));
         float local_uScriptGen_Default_System_Single = (float) 0;
         float local_Result_System_Single = (float) 0;
         local_uScriptGen_Key_System_String =  (string) local_176_System_String;

@@ -87,7 +87,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string sKey_String = string.Empty;
         string sCollection_String = "CoinValues";
-        PersistentData.DataType dataType = PersistentData.DataType.Global;
+        PersistentData.DataType dataType = PersistentData.DataType.Persistent;
         int iDefault_Int = 0;
         int iValue_Int = 0;
 
@@ -546,7 +546,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string sKey_String = string.Empty;
         string sCollection_String = "Default";
-        PersistentData.DataType dataType = PersistentData.DataType.Global;
+        PersistentData.DataType dataType = PersistentData.DataType.Persistent;
         int iDefault_Int = 0;
         int iValue_Int = 0;
 
@@ -661,7 +661,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string sKey_String = string.Empty;
         string sCollection_String = "Default";
-        PersistentData.DataType dataType = PersistentData.DataType.Global;
+        PersistentData.DataType dataType = PersistentData.DataType.Persistent;
         int iValue_Int = 0;
 
         sKey_String = local_CoinsSessionStart_System_String;
@@ -698,7 +698,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string sKey_String = string.Empty;
         string sCollection_String = "Default";
-        PersistentData.DataType dataType = PersistentData.DataType.Local;
+        PersistentData.DataType dataType = PersistentData.DataType.Persistent;
         int iDefault_Int = 0;
         int iValue_Int = 0;
 
@@ -746,7 +746,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string sKey_String = string.Empty;
         string sCollection_String = string.Empty;
-        PersistentData.DataType dataType = PersistentData.DataType.Local;
+        PersistentData.DataType dataType = PersistentData.DataType.Persistent;
         bool bDefault_Bool = false;
         bool bValue_Bool = false;
 
@@ -816,7 +816,7 @@ public partial class RetryHandler : uScriptLogic
     {
         string sKey_String = string.Empty;
         string sCollection_String = string.Empty;
-        PersistentData.DataType dataType = PersistentData.DataType.Global;
+        PersistentData.DataType dataType = PersistentData.DataType.Temporary;
         int iDefault_Int = 0;
         int iValue_Int = 0;
 

@@ -3,9 +3,6 @@ using UnityEngine;
 using UnityEngine.Networking;
 using Random = UnityEngine.Random;
 
-[System.Serializable]
-[FriendlyName("Score System","")]
-[NodePath("Graphs")]
 public partial class ScoreSystem : uScriptLogic
 {
     /// <summary>

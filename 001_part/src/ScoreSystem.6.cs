@@ -719,7 +719,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string key = string.Empty;
         string dictionaryName = "Default";
-        PersistentData.DataType type = PersistentData.DataType.Permanent;
+        PersistentData.DataType type = PersistentData.DataType.Persistent;
         float value = 0f;
         key = local_102_System_String;
         value = local_HighScore_System_Single;
@@ -979,7 +979,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string raoKey = string.Empty;
         string raoDictionaryName = "Default";
-        PersistentData.DataType raoDataType = PersistentData.DataType.Permanent;
+        PersistentData.DataType raoDataType = PersistentData.DataType.Persistent;
         int dataValue = 1;
         int defaultValue = 0;
         raoKey = local_142_System_String;
@@ -1030,7 +1030,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string key = string.Empty;
         string dictionaryName = "Default";
-        PersistentData.DataType type = PersistentData.DataType.Permanent;
+        PersistentData.DataType type = PersistentData.DataType.Persistent;
         int defaultValue = 0;
         int dataValue = 0;
         key = local_150_System_String;

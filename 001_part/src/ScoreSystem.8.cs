@@ -1,6 +1,5 @@
 using System;
 
-using uScript;
 using UnityEngine;
 
 
@@ -122,7 +121,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_6_System_String = (string) string.Empty;
         string local_7_System_String = (string) "Default";
-        PersistentData.DataType local_8_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Float;
+        PersistentData.DataType local_8_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         float local_9_System_Single = (float) 0;
         float local_10_System_Single = (float) 0;
         // If nothing is stored under the key, the node's default of 0 is used. A first run
@@ -435,7 +434,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_31_System_String = (string) string.Empty;
         string local_32_System_String = (string) "Default";
-        PersistentData.DataType local_33_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Float;
+        PersistentData.DataType local_33_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Temporary;
         float local_34_System_Single = (float) 0;
         local_31_System_String = this.local_259_System_String;
         // The current session total is written unconditionally under local_259's key, with no
@@ -483,7 +482,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_38_System_String = (string) string.Empty;
         string local_39_System_String = (string) "Default";
-        PersistentData.DataType local_40_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Float;
+        PersistentData.DataType local_40_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         float local_41_System_Single = (float) 0;
         float local_42_System_Single = (float) 0;
         local_38_System_String = this.local_263_System_String;
@@ -529,7 +528,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_45_System_String = (string) string.Empty;
         string local_46_System_String = (string) "Default";
-        PersistentData.DataType local_47_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Float;
+        PersistentData.DataType local_47_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         float local_48_System_Single = (float) 0;
         local_45_System_String = this.local_268_System_String;
         // The session multiplier is stored as the new best. It is then re-read in Relay_In_270 so
@@ -569,7 +568,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_52_System_String = (string) string.Empty;
         string local_53_System_String = (string) "Default";
-        PersistentData.DataType local_54_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Float;
+        PersistentData.DataType local_54_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         float local_55_System_Single = (float) 0;
         float local_56_System_Single = (float) 0;
         local_52_System_String = this.local_272_System_String;
@@ -885,7 +884,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_94_System_String = (string) string.Empty;
         string local_95_System_String = (string) "Default";
-        PersistentData.DataType local_96_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Float;
+        PersistentData.DataType local_96_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         // When the replay key is missing, the default is true, so recording is on unless it was
         // explicitly turned off.
         bool local_97_System_Boolean = (bool) true;
@@ -1052,7 +1051,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_116_System_String = (string) string.Empty;
         string local_117_System_String = (string) "Default";
-        PersistentData.DataType local_118_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Float;
+        PersistentData.DataType local_118_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         bool local_119_System_Boolean = (bool) false;
         bool local_120_System_Boolean = (bool) false;
         local_116_System_String = this.local_350_System_String;
@@ -1217,7 +1216,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_142_System_String = (string) string.Empty;
         string local_143_System_String = (string) "Default";
-        PersistentData.DataType local_144_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType local_144_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         int local_145_System_Int32 = (int) 0;
         local_142_System_String = this.local_375_System_String;
         // Coins are saved as an int under local_375's key before the chain continues to
@@ -1238,7 +1237,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_146_System_String = (string) string.Empty;
         string local_147_System_String = (string) "Default";
-        PersistentData.DataType local_148_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType local_148_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         int local_149_System_Int32 = (int) 0;
         int local_150_System_Int32 = (int) 0;
         local_146_System_String = this.local_377_System_String;

@@ -265,7 +265,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.String local_412_System_String = default(System.String);
       System.String local_413_System_String = "Default";
-      PersistentData.DataType local_414_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_414_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Int32 local_416_System_Int32 = 1;
       System.Int32 local_417_System_Int32 = default(System.Int32);
       
@@ -280,13 +280,13 @@ public partial class ScoreSystem : uScriptLogic
    
    /// <summary>
    /// Loads a saved bool from "Default" into Double_, with false as the default when nothing is
-   /// stored. The read is typed as DataType.Int even though the node returns a bool.
+   /// stored. The read uses DataType.Persistent.
    /// </summary>
    private void Relay_In_413()
    {
       System.String local_413_System_String = default(System.String);
       System.String local_420_System_String = "Default";
-      PersistentData.DataType local_421_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_421_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Boolean local_423_System_Boolean = (System.Boolean) false;
       System.Boolean local_424_System_Boolean = default(System.Boolean);
       
@@ -323,7 +323,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.String local_418_System_String = default(System.String);
       System.String local_425_System_String = "Default";
-      PersistentData.DataType local_426_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_426_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Int32 local_428_System_Int32 = 2;
       System.Int32 local_429_System_Int32 = default(System.Int32);
       
@@ -696,7 +696,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.String local_464_System_String = default(System.String);
       System.String local_469_System_String = "Default";
-      PersistentData.DataType local_470_PersistentData_DataType = PersistentData.DataType.Float;
+      PersistentData.DataType local_470_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Int32 local_472_System_Int32 = 1;
       System.Int32 local_473_System_Int32 = default(System.Int32);
       
@@ -1021,7 +1021,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.String local_506_System_String = default(System.String);
       System.String local_505_System_String = "Default";
-      PersistentData.DataType local_507_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_507_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Int32 local_529_System_Int32 = (System.Int32) 0;
       System.Int32 local_530_System_Int32 = default(System.Int32);
       
@@ -1038,13 +1038,13 @@ public partial class ScoreSystem : uScriptLogic
    
    /// <summary>
    /// Reads the test-mode flag from the collection named in TestCollection, using false as the
-   /// default. The read is typed as DataType.Int.
+   /// default. The read uses DataType.Persistent.
    /// </summary>
    private void Relay_In_507()
    {
       System.String local_507_System_String = default(System.String);
       System.String local_510_System_String = default(System.String);
-      PersistentData.DataType local_514_PersistentData_DataType = PersistentData.DataType.Int;
+      PersistentData.DataType local_514_PersistentData_DataType = PersistentData.DataType.Persistent;
       System.Boolean local_515_System_Boolean = (System.Boolean) false;
       System.Boolean local_516_System_Boolean = default(System.Boolean);
       
@@ -1165,7 +1165,7 @@ public partial class ScoreSystem : uScriptLogic
    {
       System.String local_526_System_String = default(System.String);
       System.String local_529_System_String = "Multiplayer";
-      PersistentData.DataType local_536_PersistentData_DataType = PersistentData.DataType.Bool;
+      PersistentData.DataType local_536_PersistentData_DataType = PersistentData.DataType.Temporary;
       System.Boolean local_537_System_Boolean = (System.Boolean) false;
       System.Boolean local_538_System_Boolean = default(System.Boolean);
       

@@ -14,7 +14,7 @@ public partial class Settings : uScriptLogic
     {
         // Setup read of the replay preference. It uses the key held in
         // local_ReplayEnabled_System_String with the same "Default" argument, data type 0 and
-        // trailing true as the click-time read in Relay_In_170.
+        // default true as the click-time read in Relay_In_170.
         string local_2_System_String = string.Empty;
         string local_3_System_String = "Default";
         PersistentData.DataType local_4_System_String = (PersistentData.DataType)(0);
@@ -23,7 +23,7 @@ public partial class Settings : uScriptLogic
 
 
         local_2_System_String = local_ReplayEnabled_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_157.In(local_2_System_String, local_3_System_String, out local_13_System_Boolean, local_4_System_String, local_6_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_157.In(local_2_System_String, local_3_System_String, local_4_System_String, local_6_System_Boolean, out local_13_System_Boolean);
         // The read value is kept in a field so that later steps can use it without reading the
         // store again.
         local_ReplayOn_System_Boolean = local_13_System_Boolean;
@@ -354,10 +354,10 @@ public partial class Settings : uScriptLogic
 
 
         local_44_System_String = local_ReplayEnabled_System_String;
-        // Same key, "Default" argument, data type 0 and trailing true as Relay_In_157. Keep both
+        // Same key, "Default" argument, data type 0 and default true as Relay_In_157. Keep both
         // reads identical, or the value shown on open and the value toggled on tap could come from
         // different entries.
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_170.In(local_44_System_String, local_45_System_String, out local_57_System_Boolean, local_46_System_String, local_48_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_170.In(local_44_System_String, local_45_System_String, local_46_System_String, local_48_System_Boolean, out local_57_System_Boolean);
         // The field is overwritten before Out is checked. Even when the read does not report Out,
         // local_ReplayOn_System_Boolean still takes whatever the node wrote to the out argument.
         local_ReplayOn_System_Boolean = local_57_System_Boolean;

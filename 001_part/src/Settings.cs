@@ -567,7 +567,7 @@ public partial class Settings : uScriptLogic {
         local_131_System_String = this.local_131_System_String;
         // An empty string is passed as the default. If nothing is stored, the browser step
         // receives an empty address.
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_131_System_String, "Settings", (PersistentData.DataType)1, string.Empty, ref local_7_System_String);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_6.In(local_131_System_String, "Settings", (PersistentData.DataType)1, string.Empty, out local_7_System_String);
         // The field is assigned before Out is tested, so PrivacyURL is updated even when the read
         // does not signal Out.
         this.local_PrivacyURL_System_String = local_7_System_String;
@@ -806,7 +806,7 @@ public partial class Settings : uScriptLogic {
         //set "v" to Local Variable: 99
         local_99_System_String = this.local_99_System_String;
         // A missing entry gives false, which later routes music to the on branch.
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_99_System_String, "Default", (PersistentData.DataType)0, false, ref local_7_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_15.In(local_99_System_String, "Default", (PersistentData.DataType)0, false, out local_7_System_Boolean);
         // Stored before Out is tested, so the field always reflects the read value or the default.
         this.local_MusicOff__System_Boolean = local_7_System_Boolean;
         // In_71 runs only when the read node reports Out.

@@ -709,7 +709,7 @@ void UnregisterEventListeners( )
         local_HoverCraft_UnityEngine_GameObject = this.HoverCraft;
         // local_GetLocal is false, so the world position is read. Only position feeds on; the
         // vehicle's rotation is discarded.
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_7.In(local_HoverCraft_UnityEngine_GameObject, local_GetLocal_System_Boolean, ref local_CameraPosition_UnityEngine_Vector3, ref local_CameraRotation_UnityEngine_Quaternion, ref local_NotUsed_UnityEngine_Vector3, ref local_NotUsed_UnityEngine_Vector3_2, ref local_NotUsed_UnityEngine_Vector3_3, ref local_NotUsed_UnityEngine_Vector3_4);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_7.In(local_HoverCraft_UnityEngine_GameObject, local_GetLocal_System_Boolean, out local_CameraPosition_UnityEngine_Vector3, out local_CameraRotation_UnityEngine_Quaternion, out local_NotUsed_UnityEngine_Vector3, out local_NotUsed_UnityEngine_Vector3_2, out local_NotUsed_UnityEngine_Vector3_3, out local_NotUsed_UnityEngine_Vector3_4);
         local_Position_UnityEngine_Vector3 = local_CameraPosition_UnityEngine_Vector3;
         bool test_8 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_7.Out;
         if (test_8 == true)
@@ -784,7 +784,7 @@ void UnregisterEventListeners( )
         // and vehicle at (1,0,3) gives (1,2,3).
         local_A_UnityEngine_Vector3 = local_45_UnityEngine_Vector3;
         local_B_UnityEngine_Vector3 = local_Position_UnityEngine_Vector3;
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_12.In(local_A_UnityEngine_Vector3, local_B_UnityEngine_Vector3, ref local_Result_UnityEngine_Vector3);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_12.In(local_A_UnityEngine_Vector3, local_B_UnityEngine_Vector3, out local_Result_UnityEngine_Vector3);
         local_Position_UnityEngine_Vector3 = local_Result_UnityEngine_Vector3;
         bool test_13 = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_12.Out;
         if (test_13 == true)
@@ -820,7 +820,7 @@ void UnregisterEventListeners( )
         // The clamped value is written back to the public field, so later reads see a value in
         // 0..1. Example: 1.4 becomes 1, and -0.2 becomes 0.
         local_Value_System_Single = ShadowLightness;
-        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_16.In(local_Value_System_Single, local_Min_System_Single, local_Max_System_Single, ref local_Clampedvalue_System_Single, ref local_Isclamped_System_Int32);
+        logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_16.In(local_Value_System_Single, local_Min_System_Single, local_Max_System_Single, out local_Clampedvalue_System_Single, out local_Isclamped_System_Int32);
         ShadowLightness = local_Clampedvalue_System_Single;
         bool test_17 = logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_16.Out;
         if (test_17 == true)
@@ -912,21 +912,21 @@ void UnregisterEventListeners( )
         UnityEngine.Quaternion local_Input_UnityEngine_Quaternion = new Quaternion((float)0, (float)0, (float)0, (float)0);
         UnityEngine.Quaternion local_Copy_UnityEngine_Quaternion = new Quaternion((float)0, (float)0, (float)0, (float)0);
         local_Input_UnityEngine_Quaternion = local_SignalData_UnityEngine_Quaternion;
-        logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_30.In(local_Input_UnityEngine_Quaternion, ref local_Copy_UnityEngine_Quaternion);
+        logic_uScriptAct_SetQuaternion_uScriptAct_SetQuaternion_30.In(local_Input_UnityEngine_Quaternion, out local_Copy_UnityEngine_Quaternion);
         local_SurfaceRotation_UnityEngine_Quaternion = local_Copy_UnityEngine_Quaternion;
     }
 
     void Relay_True_36()
     {
         System.Boolean local_Value_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_36.True(ref local_Value_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_36.True(out local_Value_System_Boolean);
         local_OverSurface_System_Boolean = local_Value_System_Boolean;
     }
 
     void Relay_False_36()
     {
         System.Boolean local_Value_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_36.False(ref local_Value_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_36.False(out local_Value_System_Boolean);
         local_OverSurface_System_Boolean = local_Value_System_Boolean;
     }
 
@@ -961,7 +961,7 @@ void UnregisterEventListeners( )
         UnityEngine.Vector3 local_Result_UnityEngine_Vector3 = new Vector3((float)0, (float)0, (float)0);
         local_Rotation_UnityEngine_Quaternion = local_SurfaceRotation_UnityEngine_Quaternion;
         local_Offset_UnityEngine_Vector3 = PositionOffset;
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_42.In(local_Rotation_UnityEngine_Quaternion, local_Offset_UnityEngine_Vector3, ref local_Result_UnityEngine_Vector3);
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_42.In(local_Rotation_UnityEngine_Quaternion, local_Offset_UnityEngine_Vector3, out local_Result_UnityEngine_Vector3);
         local_45_UnityEngine_Vector3 = local_Result_UnityEngine_Vector3;
         bool test_43 = logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_42.Out;
         if (test_43 == true)
@@ -989,7 +989,7 @@ void UnregisterEventListeners( )
     void Relay_True_48()
     {
         System.Boolean local_Value_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_48.True(ref local_Value_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_48.True(out local_Value_System_Boolean);
         local_Initialized_System_Boolean = local_Value_System_Boolean;
         bool test_51 = logic_uScriptAct_SetBool_uScriptAct_SetBool_48.Out;
         if (test_51 == true)
@@ -1001,7 +1001,7 @@ void UnregisterEventListeners( )
     void Relay_False_48()
     {
         System.Boolean local_Value_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_48.False(ref local_Value_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_48.False(out local_Value_System_Boolean);
         local_Initialized_System_Boolean = local_Value_System_Boolean;
         bool test_51 = logic_uScriptAct_SetBool_uScriptAct_SetBool_48.Out;
         if (test_51 == true)
@@ -1055,7 +1055,7 @@ void UnregisterEventListeners( )
             }
         }
         local_Camera_UnityEngine_GameObject = Camera;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49.In(local_Camera_UnityEngine_GameObject, local_GetLocal_System_Boolean, ref local_NotUsed_UnityEngine_Vector3, ref local_CameraRotation_UnityEngine_Quaternion, ref local_NotUsed_UnityEngine_Vector3_2, ref local_NotUsed_UnityEngine_Vector3_3, ref local_NotUsed_UnityEngine_Vector3_4, ref local_NotUsed_UnityEngine_Vector3_5);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49.In(local_Camera_UnityEngine_GameObject, local_GetLocal_System_Boolean, out local_NotUsed_UnityEngine_Vector3, out local_CameraRotation_UnityEngine_Quaternion, out local_NotUsed_UnityEngine_Vector3_2, out local_NotUsed_UnityEngine_Vector3_3, out local_NotUsed_UnityEngine_Vector3_4, out local_NotUsed_UnityEngine_Vector3_5);
         // Stored as the base for surface * initial in Relay_In_53.
         local_InitialRotation_UnityEngine_Quaternion = local_CameraRotation_UnityEngine_Quaternion;
         bool test_50 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_49.Out;
@@ -1104,7 +1104,7 @@ void UnregisterEventListeners( )
         local_Height_System_Int32 = ShadowTextureHeight;
         local_Format_UnityEngine_RenderTextureFormat = ShadowTextureFormat;
         local_AdditionalBufferAA_System_Boolean = local_BufferAA_System_Boolean;
-        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_59.In(local_Width_System_Int32, local_Height_System_Int32, local_Depth_System_Int32, local_Format_UnityEngine_RenderTextureFormat, local_AdditionalBufferAA_System_Boolean, local_EnableRandomWrite_System_Boolean, ref local_RenderTextureObject_UnityEngine_RenderTexture);
+        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_59.In(local_Width_System_Int32, local_Height_System_Int32, local_Depth_System_Int32, local_Format_UnityEngine_RenderTextureFormat, local_AdditionalBufferAA_System_Boolean, local_EnableRandomWrite_System_Boolean, out local_RenderTextureObject_UnityEngine_RenderTexture);
         // This texture is shared by the camera target, the material's main texture and the destroy
         // step.
         local_RenderTexture_UnityEngine_RenderTexture = local_RenderTextureObject_UnityEngine_RenderTexture;
@@ -1355,7 +1355,7 @@ void UnregisterEventListeners( )
     void Relay_In_81()
     {
         System.Int32 local_Level_System_Int32 = (int)0;
-        logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_81.In(ref local_Level_System_Int32);
+        logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_81.In(out local_Level_System_Int32);
         local_QualityLevel_System_Int32 = local_Level_System_Int32;
         bool test_82 = logic_uScriptAct_QualitySettingsGetLevel_uScriptAct_QualitySettingsGetLevel_81.Out;
         if (test_82 == true)
@@ -1461,7 +1461,7 @@ void UnregisterEventListeners( )
         UnityEngine.LayerMask local_CombinedLayers_UnityEngine_LayerMask = (UnityEngine.LayerMask)0;
         local_Mask01_UnityEngine_LayerMask = local_CameraMask_UnityEngine_LayerMask;
         local_Mask02_UnityEngine_LayerMask = AdditionalShadowLayers;
-        logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_86.In(local_Mask01_UnityEngine_LayerMask, local_Mask02_UnityEngine_LayerMask, ref local_CombinedLayers_UnityEngine_LayerMask);
+        logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_86.In(local_Mask01_UnityEngine_LayerMask, local_Mask02_UnityEngine_LayerMask, out local_CombinedLayers_UnityEngine_LayerMask);
         local_CameraMask_UnityEngine_LayerMask = local_CombinedLayers_UnityEngine_LayerMask;
         bool test_87 = logic_uScriptAct_CombineLayerMasks_uScriptAct_CombineLayerMasks_86.Out;
         if (test_87 == true)
@@ -1487,7 +1487,7 @@ void UnregisterEventListeners( )
         local_Height_System_Int32 = ShadowTextureHeight;
         local_Format_UnityEngine_RenderTextureFormat = ShadowTextureFormatAlt;
         local_AdditionalBufferAA_System_Boolean = local_BufferAA_System_Boolean;
-        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_97.In(local_Width_System_Int32, local_Height_System_Int32, local_Depth_System_Int32, local_Format_UnityEngine_RenderTextureFormat, local_AdditionalBufferAA_System_Boolean, local_EnableRandomWrite_System_Boolean, ref local_RenderTextureObject_UnityEngine_RenderTexture);
+        logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_97.In(local_Width_System_Int32, local_Height_System_Int32, local_Depth_System_Int32, local_Format_UnityEngine_RenderTextureFormat, local_AdditionalBufferAA_System_Boolean, local_EnableRandomWrite_System_Boolean, out local_RenderTextureObject_UnityEngine_RenderTexture);
         local_RenderTexture_UnityEngine_RenderTexture = local_RenderTextureObject_UnityEngine_RenderTexture;
         bool test_99 = logic_uScriptAct_CreateRenderTexture_uScriptAct_CreateRenderTexture_97.Out;
         if (test_99 == true)
@@ -1505,7 +1505,7 @@ void UnregisterEventListeners( )
         System.String local_DeviceName_System_String = "";
         System.Int32 local_DeviceID_System_Int32 = (int)0;
         System.Int32 local_Videomemory_System_Int32 = (int)0;
-        logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_98.In(ref local_Version_System_String, ref local_DeviceName_System_String, ref local_DeviceID_System_Int32, ref local_Videomemory_System_Int32);
+        logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_98.In(out local_Version_System_String, out local_DeviceName_System_String, out local_DeviceID_System_Int32, out local_Videomemory_System_Int32);
         local_GraphicsAPI_System_String = local_DeviceName_System_String;
         bool test_101 = logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_98.Out;
         if (test_101 == true)
@@ -1651,7 +1651,7 @@ void UnregisterEventListeners( )
     void Relay_In_113()
     {
         UnityEngine.RuntimePlatform local_RuntimePlatform_UnityEngine_RuntimePlatform = default(UnityEngine.RuntimePlatform);
-        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_113.In(ref local_RuntimePlatform_UnityEngine_RuntimePlatform);
+        logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_113.In(out local_RuntimePlatform_UnityEngine_RuntimePlatform);
         local_Platform_UnityEngine_RuntimePlatform = local_RuntimePlatform_UnityEngine_RuntimePlatform;
         bool test_117 = logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_113.Out;
         if (test_117 == true)
@@ -1694,7 +1694,7 @@ void UnregisterEventListeners( )
         System.Boolean local_Value_System_Boolean = false;
         local_Key_System_String = local_HighPerfDevice_System_String;
         local_Group_System_String = local_Settings_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_118.In(local_Key_System_String, local_Group_System_String, local_DataType_PersistentData_DataTypeEnum, local_defaultValue_System_Boolean, ref local_Value_System_Boolean);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_118.In(local_Key_System_String, local_Group_System_String, local_DataType_PersistentData_DataTypeEnum, local_defaultValue_System_Boolean, out local_Value_System_Boolean);
         local_BufferAA_System_Boolean = local_Value_System_Boolean;
         bool test_122 = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_118.Out;
         if (test_122 == true)

@@ -809,7 +809,7 @@ if ( false == m_RegisteredForEvents && null != owner_Connection_128 )
         System.Int32 local_Result_p1 = (int)0;
         local_A_p1 = local_Hours_System_Int32;
         local_B_p1 = local_56_System_Int32;
-        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_16.In(local_A_p1, local_B_p1, out local_Result_p1);
+        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_16.In(local_A_p1, local_B_p1, ref local_Result_p1);
         local_HourSecs_System_Int32 = local_Result_p1;
         if ( logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_16.Out == true ) { Relay_In_60(); return; };
     }
@@ -879,7 +879,7 @@ if ( false == m_RegisteredForEvents && null != owner_Connection_128 )
     private void Relay_In_30() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.String local_Default_p1 = string.Empty;
         System.String local_Value_p1 = string.Empty;
         System.String local_Format_p1 = "hh:mm";
@@ -901,7 +901,7 @@ if ( false == m_RegisteredForEvents && null != owner_Connection_128 )
     private void Relay_In_36() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = GiftIndexKey;
@@ -918,7 +918,7 @@ if ( false == m_RegisteredForEvents && null != owner_Connection_128 )
     private void Relay_In_38() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Hours_p1 = (int)0;
         System.Int32 local_Minuts_p1 = (int)0;
         System.Int32 local_Seconds_p1 = (int)0;
@@ -935,7 +935,7 @@ if ( false == m_RegisteredForEvents && null != owner_Connection_128 )
         System.Int32 local_Result_p1 = (int)0;
         local_A_p1 = local_GiftMins_System_Int32;
         local_B_p1 = local_71_System_Int32;
-        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_40.In(local_A_p1, local_B_p1, out local_Result_p1);
+        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_40.In(local_A_p1, local_B_p1, ref local_Result_p1);
         local_GiftSecs_System_Int32 = local_Result_p1;
         if ( logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_40.Out == true ) { Relay_In_41(); return; };
     }
@@ -996,7 +996,7 @@ FreeSlider_previous = FreeSlider;
     private void Relay_In_49() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Value_p1 = (int)1;
         System.Int32 local_Out_p1 = (int)0;
         local_Key_p1 = GiftIndexKey;
@@ -1047,7 +1047,7 @@ FreeSlider_previous = FreeSlider;
         System.Int32 local_Result_p1 = (int)0;
         local_A_p1 = local_Mins_System_Int32;
         local_B_p1 = local_72_System_Int32;
-        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_60.In(local_A_p1, local_B_p1, out local_Result_p1);
+        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_60.In(local_A_p1, local_B_p1, ref local_Result_p1);
         local_MinSecs_System_Int32 = local_Result_p1;
         if ( logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_60.Out == true ) { Relay_In_63(); return; };
     }
@@ -1212,7 +1212,7 @@ BuyLabel_previous = BuyLabel;
     private void Relay_In_92() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_97_System_String;
         local_Value_p1 = local_Coins_System_Int32;
@@ -1262,7 +1262,7 @@ BuyLabel_previous = BuyLabel;
     private void Relay_In_105() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_103_System_String;
@@ -1357,7 +1357,7 @@ FreeSlider_previous = FreeSlider;
     private void Relay_In_120() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = GiftIndexKey;
@@ -1423,7 +1423,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_132() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Temporary;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_133_System_String;
         local_Value_p1 = Cards;
@@ -1439,7 +1439,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_135() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)200;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_PackString_System_String;
@@ -1483,7 +1483,7 @@ Notif_previous = Notif;
     private void Relay_In_141() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_143_System_String;
@@ -1677,7 +1677,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_175() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_173_System_String;
@@ -1690,7 +1690,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_176() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "GiftTimes";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_IndexString_System_String;
@@ -1752,7 +1752,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_188() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "GiftTimes";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_191_System_String;
@@ -1766,7 +1766,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_193() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "GiftTimes";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_192_System_String;
@@ -1815,7 +1815,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_210() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "GiftTimes";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_206_System_String;
@@ -1829,7 +1829,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_211() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "GiftTimes";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_IndexString_System_String;
@@ -1907,7 +1907,7 @@ FreeButton_previous = FreeButton;
     private void Relay_In_234() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "GiftTimes";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Global;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Default_p1 = (int)0;
         System.Int32 local_Value_p1 = (int)0;
         local_Key_p1 = local_218_System_String;
@@ -2015,7 +2015,7 @@ OwnerMenu_previous = OwnerMenu;
     private void Relay_In_245() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Value_p1 = (int)1;
         System.Int32 local_Out_p1 = (int)0;
         local_Key_p1 = local_246_System_String;
@@ -2027,7 +2027,7 @@ OwnerMenu_previous = OwnerMenu;
     private void Relay_In_248() {
         System.String local_Key_p1 = String.Empty;
         System.String local_SubKey_p1 = "Default";
-        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Local;
+        PersistentData.DataType local_DataType_p1 = PersistentData.DataType.Persistent;
         System.Int32 local_Value_p1 = (int)1;
         System.Int32 local_Out_p1 = (int)0;
         local_Key_p1 = local_247_System_String;

@@ -750,14 +750,14 @@ public class ShopItemEpicReward : uScriptLogic
     }
     
     /// <summary>
-    /// Saves the reduced balance back under "Coins2", as Int data. This happens before any cards
+    /// Saves the reduced balance back under "Coins2", as Persistent data. This happens before any cards
     /// are granted, so a break later in the chain leaves the coins already spent.
     /// </summary>
     void Relay_In_23()
     {
         System.String local_Key_System_String = (string) "";
         System.String local_Scope_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Int32 local_Value_System_Int32 = (int) 0;
         local_Key_System_String = (System.String)local_62_System_String;
         local_Value_System_Int32 = (System.Int32)local_Coins_System_Int32;
@@ -810,7 +810,7 @@ public class ShopItemEpicReward : uScriptLogic
     {
         System.String local_Key_System_String = (string) "";
         System.String local_Scope_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Int32 local_The_value_if_the_key_doesn_t_exist_System_Int32 = (int) 0;
         System.Int32 local_Current_value_System_Int32 = (int) 0;
         local_Key_System_String = (System.String)local_47_System_String;
@@ -944,7 +944,7 @@ public class ShopItemEpicReward : uScriptLogic
     {
         System.String local_Key_System_String = (string) "";
         System.String local_Scope_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Int32 local_The_value_if_the_key_doesn_t_exist_System_Int32 = (int) 0;
         System.Int32 local_Current_value_System_Int32 = (int) 0;
         local_Key_System_String = (System.String)local_28_System_String;
@@ -1101,7 +1101,7 @@ public class ShopItemEpicReward : uScriptLogic
     {
         System.String local_Key_System_String = (string) "";
         System.String local_Scope_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Int32 local_Add_System_Int32 = (int) 1;
         System.Int32 local_DefaultValue_System_Int32 = (int) 0;
         local_Key_System_String = (System.String)local_30_System_String;
@@ -1503,7 +1503,7 @@ public class ShopItemEpicReward : uScriptLogic
     {
         System.String local_Key_System_String = (string) "";
         System.String local_Scope_System_String = (string) "Default";
-        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_DataType_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Int32 local_The_value_if_the_key_doesn_t_exist_System_Int32 = (int) 0;
         System.Int32 local_Current_value_System_Int32 = (int) 0;
         local_Key_System_String = (System.String)local_120_System_String;

@@ -658,7 +658,7 @@ public class ShopItemLevelReward : uScriptLogic
             if (B_System_ObjectArray.Length <= InIndex) {System.Array.Resize(ref B_System_ObjectArray, InIndex + 1);}
             B_System_ObjectArray[InIndex++] = (System.String)(local_21_System_String);
         }
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_6.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, ref custom_Concatenated_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_6.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, out custom_Concatenated_System_String);
         local_PackString_System_String = (System.String)custom_Concatenated_System_String;
         if ((bool)logic_uScriptAct_Concatenate_uScriptAct_Concatenate_6.Out)
         {
@@ -680,7 +680,7 @@ public class ShopItemLevelReward : uScriptLogic
             if (localKeys_System_StringArray.Length <= InIndex) {System.Array.Resize(ref localKeys_System_StringArray, InIndex + 1);}
             localKeys_System_StringArray[InIndex++] = (System.String)(local_49_System_String);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_10.In(localKeys_System_StringArray, ref result_System_String, ref localValues_System_StringArray);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_10.In(localKeys_System_StringArray, out result_System_String, out localValues_System_StringArray);
         local_FreeIn_System_String = (System.String)result_System_String;
         if ((bool)logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_10.Out)
         {
@@ -904,16 +904,16 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 default_Int_previous = (int)(200);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_PackString_System_String);
             System.String name_String = "Default";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 default_Int = (int)(200);
             System.Int32 value_Int = (int)(0);
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.In(key_String, name_String, member_type, default_Int, ref value_Int);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.In(key_String, name_String, member_type, default_Int, out value_Int);
             local_Cost_System_Int32 = (System.Int32)value_Int;
         }
         if ((bool)logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_35.Out)
@@ -1129,16 +1129,16 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 default_Int_previous = (int)(0);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_92_System_String);
             System.String name_String = "Default";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 default_Int = (int)(0);
             System.Int32 value_Int = (int)(0);
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_67.In(key_String, name_String, member_type, default_Int, ref value_Int);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_67.In(key_String, name_String, member_type, default_Int, out value_Int);
             local_Coins_System_Int32 = (System.Int32)value_Int;
         }
         if ((bool)logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_67.Out)
@@ -1154,13 +1154,13 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 baseValue_Int_previous = (int)(1);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_31_System_String);
             System.String name_String = "Default";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 baseValue_Int = (int)(1);
             System.Int32 value_Int = (int)(0);
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_71.In(key_String, name_String, member_type, baseValue_Int, value_Int);
@@ -1179,16 +1179,16 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 default_Int_previous = (int)(0);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_37_System_String);
             System.String name_String = "Default";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 default_Int = (int)(0);
             System.Int32 value_Int = (int)(0);
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_72.In(key_String, name_String, member_type, default_Int, ref value_Int);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_72.In(key_String, name_String, member_type, default_Int, out value_Int);
             local_Coins_System_Int32 = (System.Int32)value_Int;
         }
         if ((bool)logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_72.Out)
@@ -1217,7 +1217,7 @@ public class ShopItemLevelReward : uScriptLogic
             if (B_System_ObjectArray.Length <= InIndex) {System.Array.Resize(ref B_System_ObjectArray, InIndex + 1);}
             B_System_ObjectArray[InIndex++] = (System.String)(PackNumber);
         }
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_73.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, ref custom_Concatenated_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_73.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, out custom_Concatenated_System_String);
         local_116_System_String = (System.String)custom_Concatenated_System_String;
         if ((bool)logic_uScriptAct_Concatenate_uScriptAct_Concatenate_73.Out)
         {
@@ -1310,17 +1310,17 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Float);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 value_Int_previous = (int)(0);
         {
             key_String_previous = (string)local_114_System_String;
             name_String_previous = "Default";
-            member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Float);
+            member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             value_Int_previous = (int)Cards;
             {
                 System.String key_String = (string)(local_114_System_String);
                 System.String name_String = "Default";
-                PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Float);
+                PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Temporary);
                 System.Int32 value_Int = (int)0;
                 value_Int = (System.Int32)Cards;;
                 logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_84.In(key_String, name_String, member_type, value_Int);
@@ -1339,13 +1339,13 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 baseValue_Int_previous = (int)(1);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_103_System_String);
             System.String name_String = "Default";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 baseValue_Int = (int)(1);
             System.Int32 value_Int = (int)(0);
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_85.In(key_String, name_String, member_type, baseValue_Int, value_Int);
@@ -1370,7 +1370,7 @@ public class ShopItemLevelReward : uScriptLogic
             if (localKeys_System_StringArray.Length <= InIndex) {System.Array.Resize(ref localKeys_System_StringArray, InIndex + 1);}
             localKeys_System_StringArray[InIndex++] = (System.String)(local_43_System_String);
         }
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_87.In(localKeys_System_StringArray, ref result_System_String, ref localValues_System_StringArray);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_87.In(localKeys_System_StringArray, out result_System_String, out localValues_System_StringArray);
         local_FreeTxt_System_String = (System.String)result_System_String;
         if ((bool)logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_87.Out)
         {
@@ -1460,12 +1460,12 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_41_System_String);
             System.String name_String = "Default";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 value_Int = (int)(0);
             value_Int = (System.Int32)(local_Coins_System_Int32);
             logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_90.In(key_String, name_String, member_type, value_Int);
@@ -1574,16 +1574,16 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "Default";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 default_Int_previous = (int)(0);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_12_System_String);
             System.String name_String = "Default";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 default_Int = (int)(0);
             System.Int32 value_Int = (int)(0);
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_102.In(key_String, name_String, member_type, default_Int, ref value_Int);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_102.In(key_String, name_String, member_type, default_Int, out value_Int);
             local_Coins_System_Int32 = (System.Int32)value_Int;
         }
         if ((bool)logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_102.Out)
@@ -1663,7 +1663,7 @@ public class ShopItemLevelReward : uScriptLogic
         }
         System.Int32 result_int1_int32 = (int)(0);
         System.Single result_System_Single = (float)(0.0f);
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_107.In(A_int1_int, B_int2_int, ref result_int1_int32, ref result_System_Single);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_107.In(A_int1_int, B_int2_int, out result_int1_int32, out result_System_Single);
         local_Coins_System_Int32 = (System.Int32)result_int1_int32;
         if ((bool)logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_107.Out)
         {
@@ -1713,7 +1713,7 @@ public class ShopItemLevelReward : uScriptLogic
             System.String customFormat = (string)("");
             System.String unknown_Text = (string)("");
             System.String target = (string)("");
-            logic_uScriptAct_IntToString_uScriptAct_IntToString_115.In(anInt, aFormat, customFormat, unknown_Text, ref target);
+            logic_uScriptAct_IntToString_uScriptAct_IntToString_115.In(anInt, aFormat, customFormat, unknown_Text, out target);
             local_CostTxt_System_String = (System.String)target;
         }
         if ((bool)logic_uScriptAct_IntToString_uScriptAct_IntToString_115.Out)
@@ -1746,16 +1746,16 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "XP";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 default_Int_previous = (int)(0);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_121_System_String);
             System.String name_String = "XP";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 default_Int = (int)(0);
             System.Int32 value_Int = (int)(0);
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_120.In(key_String, name_String, member_type, default_Int, ref value_Int);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_120.In(key_String, name_String, member_type, default_Int, out value_Int);
             local_Rewards_System_Int32 = (System.Int32)value_Int;
         }
         if ((bool)logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_120.Out)
@@ -1797,17 +1797,17 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "XP";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 value_Int_previous = (int)(0);
         {
             key_String_previous = (string)local_126_System_String;
             name_String_previous = "XP";
-            member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+            member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             value_Int_previous = (int)local_127_System_Int32;
             {
                 System.String key_String = (string)(local_126_System_String);
                 System.String name_String = "XP";
-                PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+                PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
                 System.Int32 value_Int = (int)0;
                 value_Int = (System.Int32)local_127_System_Int32;
                 logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_125.In(key_String, name_String, member_type, value_Int);
@@ -1851,13 +1851,13 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "XP";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 baseValue_Int_previous = (int)(-1);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_131_System_String);
             System.String name_String = "XP";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 baseValue_Int = (int)(-1);
             System.Int32 value_Int = (int)(0);
             logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_130.In(key_String, name_String, member_type, baseValue_Int, value_Int);
@@ -1875,16 +1875,16 @@ public class ShopItemLevelReward : uScriptLogic
     {
         System.String key_String_previous = (string)("");
         System.String name_String_previous = "XP";
-        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Int);
+        PersistentData.DataType member_type_previous = (PersistentData.DataType)(PersistentData.DataType.Persistent);
         System.Int32 default_Int_previous = (int)(0);
         System.Int32 value_Int_previous = (int)(0);
         {
             System.String key_String = (string)(local_133_System_String);
             System.String name_String = "XP";
-            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Int);
+            PersistentData.DataType member_type = (PersistentData.DataType)(PersistentData.DataType.Persistent);
             System.Int32 default_Int = (int)(0);
             System.Int32 value_Int = (int)(0);
-            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_132.In(key_String, name_String, member_type, default_Int, ref value_Int);
+            logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_132.In(key_String, name_String, member_type, default_Int, out value_Int);
             local_XPToGo_System_Int32 = (System.Int32)value_Int;
         }
         if ((bool)logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_132.Out)
@@ -1912,7 +1912,7 @@ public class ShopItemLevelReward : uScriptLogic
             if (B_System_ObjectArray.Length <= InIndex) {System.Array.Resize(ref B_System_ObjectArray, InIndex + 1);}
             B_System_ObjectArray[InIndex++] = (System.Int32)(local_XPToGo_System_Int32);
         }
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_135.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, ref custom_Concatenated_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_135.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, out custom_Concatenated_System_String);
         local_137_System_String = (System.String)custom_Concatenated_System_String;
         if ((bool)logic_uScriptAct_Concatenate_uScriptAct_Concatenate_135.Out)
         {
@@ -1939,7 +1939,7 @@ public class ShopItemLevelReward : uScriptLogic
             if (B_System_ObjectArray.Length <= InIndex) {System.Array.Resize(ref B_System_ObjectArray, InIndex + 1);}
             B_System_ObjectArray[InIndex++] = (System.String)(local_139_System_String);
         }
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_138.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, ref custom_Concatenated_System_String);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_138.In(A_System_ObjectArray, B_System_ObjectArray, separator_String, out custom_Concatenated_System_String);
         local_XPString_System_String = (System.String)custom_Concatenated_System_String;
         if ((bool)logic_uScriptAct_Concatenate_uScriptAct_Concatenate_138.Out)
         {

@@ -478,7 +478,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         System.Boolean local_TickNow_System_Boolean = (bool)false;
 
         local_TimeDelay_System_Single = local_11_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_10.In(local_TimeDelay_System_Single, ref local_ExcessTime_System_Single, local_TickNow_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_10.In(local_TimeDelay_System_Single, out local_ExcessTime_System_Single, local_TickNow_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_10 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_10.Immediate)
@@ -503,7 +503,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         System.Boolean local_TickNow_System_Boolean = (bool)false;
 
         local_TimeDelay_System_Single = local_11_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_10.Stop(local_TimeDelay_System_Single, ref local_ExcessTime_System_Single, local_TickNow_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_10.Stop(local_TimeDelay_System_Single, out local_ExcessTime_System_Single, local_TickNow_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_10 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_10.Immediate)
@@ -524,7 +524,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         System.Boolean local_TickNow_System_Boolean = (bool)false;
 
         local_TimeDelay_System_Single = local_11_System_Single;
-        logic_uScriptAct_Delay_uScriptAct_Delay_10.Remaining(local_TimeDelay_System_Single, ref local_ExcessTime_System_Single, local_TickNow_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_10.Remaining(local_TimeDelay_System_Single, out local_ExcessTime_System_Single, local_TickNow_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_10 = true;
 
         if (logic_uScriptAct_Delay_uScriptAct_Delay_10.Immediate)
@@ -546,7 +546,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     {
         System.Single local_ExcessTime_System_Single = (float)0;
 
-        logic_uScriptAct_Delay_DrivenDelay_10 = logic_uScriptAct_Delay_uScriptAct_Delay_10.DrivenDelay(ref local_ExcessTime_System_Single);
+        logic_uScriptAct_Delay_DrivenDelay_10 = logic_uScriptAct_Delay_uScriptAct_Delay_10.DrivenDelay(out local_ExcessTime_System_Single);
         if (logic_uScriptAct_Delay_DrivenDelay_10)
         {
             if (logic_uScriptAct_Delay_uScriptAct_Delay_10.Immediate)
@@ -569,7 +569,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     void Relay_True_12()
     {
         System.Boolean local_Value_T_System_Boolean = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True(ref local_Value_T_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True(out local_Value_T_System_Boolean);
         local_GameplayShotAvailable_System_Boolean = local_Value_T_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetFalse)
         {
@@ -581,7 +581,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
     void Relay_False_12()
     {
         System.Boolean local_Value_F_System_Boolean = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False(ref local_Value_F_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False(out local_Value_F_System_Boolean);
         local_GameplayShotAvailable_System_Boolean = local_Value_F_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetFalse)
         {
@@ -662,7 +662,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         System.Single local_Value_System_Single_1 = (float)0;
 
         local_Value_System_Single = ImpactMagnitudeMin;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.In(local_Value_System_Single, ref local_Value_System_Single_1);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.In(local_Value_System_Single, out local_Value_System_Single_1);
         ImpactMag = local_Value_System_Single_1;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_22.Out)
         {
@@ -679,7 +679,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         System.Int32 local_Value_System_Int32 = (int)0;
         System.Int32 local_Value_System_Int32_1 = (int)0;
 
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_25.In(local_Value_System_Int32, ref local_Value_System_Int32_1);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_25.In(local_Value_System_Int32, out local_Value_System_Int32_1);
         local_ComboMax_System_Int32 = local_Value_System_Int32_1;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_25.Out)
         {
@@ -804,7 +804,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
         }
 
         local_GameObject_UnityEngine_GameObject = GameplayPosition1;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_45.In(local_GameObject_UnityEngine_GameObject, local_StoredPositionAndRotation_System_Boolean, ref local_OutPosition_UnityEngine_Vector3, ref local_OutRotation_UnityEngine_Quaternion, ref local_StoreLocalScale_UnityEngine_Vector3, ref local_LocalPosition_UnityEngine_Vector3, ref local_LocalEulerAngles_UnityEngine_Vector3, ref local_LocalScale_UnityEngine_Vector3);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_45.In(local_GameObject_UnityEngine_GameObject, local_StoredPositionAndRotation_System_Boolean, out local_OutPosition_UnityEngine_Vector3, out local_OutRotation_UnityEngine_Quaternion, out local_StoreLocalScale_UnityEngine_Vector3, out local_LocalPosition_UnityEngine_Vector3, out local_LocalEulerAngles_UnityEngine_Vector3, out local_LocalScale_UnityEngine_Vector3);
         local_Position_UnityEngine_Vector3 = local_OutPosition_UnityEngine_Vector3;
         local_Rotation_UnityEngine_Quaternion = local_OutRotation_UnityEngine_Quaternion;
         if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_45.Out)

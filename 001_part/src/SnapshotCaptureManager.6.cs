@@ -343,7 +343,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
    private void Relay_DrivenDelay_78()
    {
       System.Single local_78_System_Single = (float)0;
-      logic_uScriptAct_Delay_DrivenDelay_78 = logic_uScriptAct_Delay_uScriptAct_Delay_78.DrivenDelay(ref local_78_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_78 = logic_uScriptAct_Delay_uScriptAct_Delay_78.DrivenDelay(out local_78_System_Single);
       
       if ( logic_uScriptAct_Delay_DrivenDelay_78 )
       {
@@ -517,7 +517,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
    private void Relay_DrivenDelay_90()
    {
       System.Single local_90_System_Single = (float)0;
-      logic_uScriptAct_Delay_DrivenDelay_90 = logic_uScriptAct_Delay_uScriptAct_Delay_90.DrivenDelay(ref local_90_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_90 = logic_uScriptAct_Delay_uScriptAct_Delay_90.DrivenDelay(out local_90_System_Single);
       
       if ( logic_uScriptAct_Delay_DrivenDelay_90 )
       {
@@ -747,7 +747,7 @@ public partial class SnapshotCaptureManager : uScriptLogic
    private void Relay_DrivenDelay_111()
    {
       System.Single local_111_System_Single = (float)0;
-      logic_uScriptAct_Delay_DrivenDelay_111 = logic_uScriptAct_Delay_uScriptAct_Delay_111.DrivenDelay(ref local_111_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_111 = logic_uScriptAct_Delay_uScriptAct_Delay_111.DrivenDelay(out local_111_System_Single);
       
       if ( logic_uScriptAct_Delay_DrivenDelay_111 )
       {

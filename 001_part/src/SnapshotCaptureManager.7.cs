@@ -1214,7 +1214,7 @@ logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_28
       System.Single local_305_System_Single = (float)0;
       System.Single local_306_System_Single = (float)0;
       System.Single local_307_System_Single = (float)0;
-      logic_uScriptAct_GetGameTime_uScriptAct_GetGameTime_303.In(out local_305_System_Single, out local_306_System_Single, out local_307_System_Single);
+      logic_uScriptAct_GetGameTime_uScriptAct_GetGameTime_303.In(ref local_305_System_Single, ref local_306_System_Single, ref local_307_System_Single);
       // Only the first of the three game-time outputs is kept; the other two are read and dropped.
       local_304_System_Single = local_305_System_Single;
       if ( logic_uScriptAct_GetGameTime_uScriptAct_GetGameTime_303.Out )

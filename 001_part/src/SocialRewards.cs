@@ -958,7 +958,7 @@ public override void SetParent(GameObject g)
 	{
 		float logic_uScriptAct_Delay_uScriptAct_Delay_14_Delay_temp = (float) 0.7;
 		float logic_uScriptAct_Delay_uScriptAct_Delay_14_Remaining_temp = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_14 = logic_uScriptAct_Delay_uScriptAct_Delay_14.DrivenDelay(logic_uScriptAct_Delay_uScriptAct_Delay_14_Delay_temp, out logic_uScriptAct_Delay_uScriptAct_Delay_14_Remaining_temp);
+		logic_uScriptAct_Delay_DrivenDelay_14 = logic_uScriptAct_Delay_uScriptAct_Delay_14.DrivenDelay(out logic_uScriptAct_Delay_uScriptAct_Delay_14_Remaining_temp);
 		if ( logic_uScriptAct_Delay_DrivenDelay_14 == true )
 		{
 			if ( logic_uScriptAct_Delay_uScriptAct_Delay_14.AfterDelay == true )
@@ -1369,7 +1369,7 @@ public override void SetParent(GameObject g)
 	{
 		float logic_uScriptAct_Delay_uScriptAct_Delay_74_Delay_temp = (float) 0.7;
 		float logic_uScriptAct_Delay_uScriptAct_Delay_74_Remaining_temp = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_74 = logic_uScriptAct_Delay_uScriptAct_Delay_74.DrivenDelay(logic_uScriptAct_Delay_uScriptAct_Delay_74_Delay_temp, out logic_uScriptAct_Delay_uScriptAct_Delay_74_Remaining_temp);
+		logic_uScriptAct_Delay_DrivenDelay_74 = logic_uScriptAct_Delay_uScriptAct_Delay_74.DrivenDelay(out logic_uScriptAct_Delay_uScriptAct_Delay_74_Remaining_temp);
 		if ( logic_uScriptAct_Delay_DrivenDelay_74 == true )
 		{
 			if ( logic_uScriptAct_Delay_uScriptAct_Delay_74.AfterDelay == true )
@@ -2065,7 +2065,7 @@ public override void SetParent(GameObject g)
 	{
 		float logic_uScriptAct_Delay_uScriptAct_Delay_156_Delay_temp = (float) 0.7;
 		float logic_uScriptAct_Delay_uScriptAct_Delay_156_Remaining_temp = (float) 0;
-		logic_uScriptAct_Delay_DrivenDelay_156 = logic_uScriptAct_Delay_uScriptAct_Delay_156.DrivenDelay(logic_uScriptAct_Delay_uScriptAct_Delay_156_Delay_temp, out logic_uScriptAct_Delay_uScriptAct_Delay_156_Remaining_temp);
+		logic_uScriptAct_Delay_DrivenDelay_156 = logic_uScriptAct_Delay_uScriptAct_Delay_156.DrivenDelay(out logic_uScriptAct_Delay_uScriptAct_Delay_156_Remaining_temp);
 		if ( logic_uScriptAct_Delay_DrivenDelay_156 == true )
 		{
 			if ( logic_uScriptAct_Delay_uScriptAct_Delay_156.AfterDelay == true )

@@ -561,7 +561,7 @@ public class SocialRewardsParent : uScriptLogic {
     private void Relay_In_3() {
         string local_11_System_String7 = string.Empty;
         string local_71_System_String = "Default";
-        PersistentData.DataType local_72_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_72_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_70_System_Boolean = false;
         bool local_73_System_Boolean = false;
         local_11_System_String7 = local_11_System_String;
@@ -580,7 +580,7 @@ public class SocialRewardsParent : uScriptLogic {
     private void Relay_In_8() {
         string local_6_System_String8 = string.Empty;
         string local_8_System_String = "Default";
-        PersistentData.DataType local_13_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_13_PersistentData_DataType = PersistentData.DataType.Persistent;
         int local_7_System_Int328 = 0;
         int local_10_System_Int3210 = 0;
         local_6_System_String8 = local_6_System_String;
@@ -727,7 +727,7 @@ public class SocialRewardsParent : uScriptLogic {
     private void Relay_In_17() {
         string local_14_System_String12 = string.Empty;
         string local_18_System_String = "Settings";
-        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Temporary;
         string local_17_System_String = string.Empty;
         string local_20_System_String = string.Empty;
         local_14_System_String12 = local_14_System_String;
@@ -755,7 +755,7 @@ public class SocialRewardsParent : uScriptLogic {
     private void Relay_In_19() {
         string local_14_System_String13 = string.Empty;
         string local_18_System_String = "Settings";
-        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Temporary;
         string local_17_System_String = string.Empty;
         string local_20_System_String = string.Empty;
         local_14_System_String13 = local_31_System_String;
@@ -791,7 +791,7 @@ public class SocialRewardsParent : uScriptLogic {
     private void Relay_In_25() {
         string local_14_System_String15 = string.Empty;
         string local_18_System_String = "Default";
-        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_17_System_Boolean = true;
         local_14_System_String15 = local_RateVKey_System_String;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_25.In(local_14_System_String15, local_18_System_String, local_19_PersistentData_DataType, local_17_System_Boolean);
@@ -807,7 +807,7 @@ public class SocialRewardsParent : uScriptLogic {
     private void Relay_In_27() {
         string local_14_System_String17 = string.Empty;
         string local_18_System_String = "Default";
-        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Int;
+        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_17_System_Boolean = true;
         local_14_System_String17 = local_22_System_String;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_27.In(local_14_System_String17, local_18_System_String, local_19_PersistentData_DataType, local_17_System_Boolean);
@@ -839,7 +839,7 @@ public class SocialRewardsParent : uScriptLogic {
     private void Relay_In_32() {
         string local_14_System_String22 = string.Empty;
         string local_18_System_String = "Settings";
-        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.String;
+        PersistentData.DataType local_19_PersistentData_DataType = PersistentData.DataType.Temporary;
         string local_17_System_String = string.Empty;
         string local_20_System_String = string.Empty;
         local_14_System_String22 = local_21_System_String;

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 using Random = UnityEngine.Random;
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class SoundManager : uScriptLogic
 {
     /// <summary>

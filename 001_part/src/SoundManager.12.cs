@@ -11,7 +11,7 @@ public partial class SoundManager : uScriptLogic
    {
       float setFloatValue = 0f;
       float setFloatTarget = 0f;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_133.In(setFloatValue, ref setFloatTarget);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_133.In(setFloatValue, out setFloatTarget);
       local_EndVol_System_Single = setFloatTarget;
       bool test_0 = true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_133.Out;
       if ( test_0 == true )
@@ -27,14 +27,14 @@ public partial class SoundManager : uScriptLogic
    private void Relay_True_137()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(out target);
       local_NewTrackPlaying__System_Boolean = target;
    }
 
    private void Relay_False_137()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(out target);
       local_NewTrackPlaying__System_Boolean = target;
    }
 
@@ -61,14 +61,14 @@ public partial class SoundManager : uScriptLogic
    private void Relay_True_141()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_141.True(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_141.True(out target);
       local_NewTrackPlaying__System_Boolean = target;
    }
 
    private void Relay_False_141()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_141.False(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_141.False(out target);
       local_NewTrackPlaying__System_Boolean = target;
    }
 
@@ -216,7 +216,7 @@ public partial class SoundManager : uScriptLogic
       float addB = 1f;
       float addResult = 0f;
       addA = local_SpeedNorm_System_Single;
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_162.In(addA, addB, ref addResult);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_162.In(addA, addB, out addResult);
       // This value is only stored here. It reaches the AudioSource when Relay_In_163 or
       // Relay_In_193 next runs, so the pitch can lag a speed change until then.
       local_HCPiInterp_System_Single = addResult;
@@ -395,7 +395,7 @@ public partial class SoundManager : uScriptLogic
       // speed event arrives.
       dividend = local_Speed_System_Single;
       divisor = HovercraftMaxSpd;
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_164.In(dividend, divisor, ref quotientFloat, ref quotientInt);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_164.In(dividend, divisor, out quotientFloat, out quotientInt);
       local_SpeedNorm_System_Single = quotientFloat;
       bool test_0 = true == logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_164.Out;
       if ( test_0 == true )
@@ -692,7 +692,7 @@ public partial class SoundManager : uScriptLogic
       idleValue = HoverIdleVol;
       maxValue = HoverMaxVol;
       oscillationTime = HoverVolTime;
-      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Begin(idleValue, maxValue, oscillationTime, loopType, loopDelay, smooth, loopCount, ref result);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Begin(idleValue, maxValue, oscillationTime, loopType, loopDelay, smooth, loopCount, out result);
       // Setting the Driven flag lets the per-frame Driven relay keep advancing the fade after
       // Begin returns.
       logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_199 = true;
@@ -727,7 +727,7 @@ public partial class SoundManager : uScriptLogic
       idleValue = HoverIdleVol;
       maxValue = HoverMaxVol;
       oscillationTime = HoverVolTime;
-      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Stop(idleValue, maxValue, oscillationTime, loopType, loopDelay, smooth, loopCount, ref result);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Stop(idleValue, maxValue, oscillationTime, loopType, loopDelay, smooth, loopCount, out result);
       logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_199 = true;
       local_HCVolInterp_System_Single = result;
       bool test_0 = true == logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Interpolating;
@@ -754,7 +754,7 @@ public partial class SoundManager : uScriptLogic
       idleValue = HoverIdleVol;
       maxValue = HoverMaxVol;
       oscillationTime = HoverVolTime;
-      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Resume(idleValue, maxValue, oscillationTime, loopType, loopDelay, smooth, loopCount, ref result);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Resume(idleValue, maxValue, oscillationTime, loopType, loopDelay, smooth, loopCount, out result);
       logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_199 = true;
       local_HCVolInterp_System_Single = result;
       bool test_0 = true == logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Interpolating;
@@ -773,7 +773,7 @@ public partial class SoundManager : uScriptLogic
       float drivenValue = 0f;
       // The Driven flag is refreshed from the lerper on every call. When it turns false, frame
       // updates stop touching the volume.
-      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_199 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Driven(ref drivenValue);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_199 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_199.Driven(out drivenValue);
       if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_199)
       {
          // The driven value is stored only while the lerper still drives. A finished fade leaves
@@ -818,7 +818,7 @@ public partial class SoundManager : uScriptLogic
    private void Relay_True_203()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_203.True(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_203.True(out target);
       local_BlockPitch__System_Boolean = target;
       bool test_0 = true == logic_uScriptAct_SetBool_uScriptAct_SetBool_203.Out;
       if ( test_0 == true )
@@ -834,7 +834,7 @@ public partial class SoundManager : uScriptLogic
    private void Relay_False_203()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_203.False(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_203.False(out target);
       local_BlockPitch__System_Boolean = target;
       bool test_0 = true == logic_uScriptAct_SetBool_uScriptAct_SetBool_203.Out;
       if ( test_0 == true )

@@ -30,9 +30,9 @@ public partial class SoundManager : uScriptLogic
 	{
 		bool local_232_System_Boolean = false;
 		
-		// The SetBool node writes through the ref local. The field is updated only by the copy on
+		// The SetBool node writes through the out local. The field is updated only by the copy on
 		// the next line, so that copy must stay after this call.
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_207.True( ref local_232_System_Boolean );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_207.True( out local_232_System_Boolean );
 		
 		local_BlockPitch__System_Boolean = local_232_System_Boolean;
 		
@@ -52,7 +52,7 @@ public partial class SoundManager : uScriptLogic
 	{
 		bool local_232_System_Boolean = false;
 		
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_207.False( ref local_232_System_Boolean );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_207.False( out local_232_System_Boolean );
 		
 		local_BlockPitch__System_Boolean = local_232_System_Boolean;
 		
@@ -86,7 +86,7 @@ public partial class SoundManager : uScriptLogic
 		
 		// Begin, Stop and Resume all receive the full argument set. With LoopType.None the ramp
 		// runs once, and a MaxElapsedFrames of -1 is passed unchanged.
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Begin( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Begin( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, out local_Value_out_System_Single );
 		// Marks node 210 as driven so Relay_Driven_210 keeps stepping it on later ticks.
 		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_210 = true;
 		// The output is written back to the same field that supplies From. If this write-back is
@@ -133,7 +133,7 @@ public partial class SoundManager : uScriptLogic
 		local_From_System_Single = local_HCPiInterp_System_Single;
 		local_Duration_System_Single = local_209_System_Single;
 		
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Stop( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Stop( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, out local_Value_out_System_Single );
 		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_210 = true;
 		local_HCPiInterp_System_Single = local_Value_out_System_Single;
 
@@ -174,7 +174,7 @@ public partial class SoundManager : uScriptLogic
 		local_From_System_Single = local_HCPiInterp_System_Single;
 		local_Duration_System_Single = local_209_System_Single;
 		
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Resume( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Resume( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, out local_Value_out_System_Single );
 		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_210 = true;
 		local_HCPiInterp_System_Single = local_Value_out_System_Single;
 
@@ -206,7 +206,7 @@ public partial class SoundManager : uScriptLogic
 		
 		
 		
-		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_210 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Driven( ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_210 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_210.Driven( out local_Value_out_System_Single );
 		// HCPiInterp is written, and outputs fire, only while the node is driven. A tick where the
 		// node is not driven leaves the value unchanged.
 		if(logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_210)
@@ -252,7 +252,7 @@ public partial class SoundManager : uScriptLogic
 		
 		// From is left at 0, so every Begin restarts at 0 and does not continue from the current
 		// pitch.
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Begin( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Begin( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, out local_Value_out_System_Single );
 		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_214 = true;
 		local_HCPiInterp_System_Single = local_Value_out_System_Single;
 
@@ -281,7 +281,7 @@ public partial class SoundManager : uScriptLogic
 		local_To_System_Single = HoverIdlePi;
 		local_Duration_System_Single = HoverPiRamp;
 		
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Stop( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Stop( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, out local_Value_out_System_Single );
 		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_214 = true;
 		local_HCPiInterp_System_Single = local_Value_out_System_Single;
 
@@ -308,7 +308,7 @@ public partial class SoundManager : uScriptLogic
 		local_To_System_Single = HoverIdlePi;
 		local_Duration_System_Single = HoverPiRamp;
 		
-		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Resume( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Resume( local_From_System_Single, local_To_System_Single, local_Duration_System_Single, local_LoopType_uScript_Lerper_LoopType, local_LoopTime_System_Single, local_ElapseOnFixed_System_Boolean, local_MaxElapsedFrames_System_Int32, out local_Value_out_System_Single );
 		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_214 = true;
 		local_HCPiInterp_System_Single = local_Value_out_System_Single;
 
@@ -330,7 +330,7 @@ public partial class SoundManager : uScriptLogic
 		
 		
 		
-		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_214 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Driven( ref local_Value_out_System_Single );
+		logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_214 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_214.Driven( out local_Value_out_System_Single );
 		if(logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_214)
 		{
 			local_HCPiInterp_System_Single = local_Value_out_System_Single;
@@ -380,7 +380,7 @@ public partial class SoundManager : uScriptLogic
 		local_Left_System_Single = HoverMaxPitch;
 		
 		
-		logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_221.In( local_Left_System_Single, local_Right_System_Single, ref local_Result_System_Single, ref local_Intervals_System_Int32 );
+		logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_221.In( local_Left_System_Single, local_Right_System_Single, out local_Result_System_Single, out local_Intervals_System_Int32 );
 		
 		
 		// PiMulti must be set before Relay_In_253 reads it, which is why that call follows only on
@@ -400,7 +400,7 @@ public partial class SoundManager : uScriptLogic
 	{
 		bool local_232_System_Boolean = false;
 		
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_225.True( ref local_232_System_Boolean );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_225.True( out local_232_System_Boolean );
 		
 		local_BlockPitch__System_Boolean = local_232_System_Boolean;
 		
@@ -419,7 +419,7 @@ public partial class SoundManager : uScriptLogic
 	{
 		bool local_232_System_Boolean = false;
 		
-		logic_uScriptAct_SetBool_uScriptAct_SetBool_225.False( ref local_232_System_Boolean );
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_225.False( out local_232_System_Boolean );
 		
 		local_BlockPitch__System_Boolean = local_232_System_Boolean;
 		
@@ -706,7 +706,7 @@ public partial class SoundManager : uScriptLogic
 		local_Right_System_Single = local_PiMulti_System_Single;
 		
 		
-		logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_253.In( local_Left_System_Single, local_Right_System_Single, ref local_Result_System_Single );
+		logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_253.In( local_Left_System_Single, local_Right_System_Single, out local_Result_System_Single );
 		
 		
 		local_SpeedNorm_System_Single = local_Result_System_Single;

@@ -38,7 +38,7 @@ public partial class SoundManager : uScriptLogic
     {
         string ItemName = string.Empty;
         string Collection = "Default";
-        PersistentData.DataType TypeOfData = PersistentData.DataType.Bool;
+        PersistentData.DataType TypeOfData = PersistentData.DataType.Persistent;
         bool DefaultValue_Bool = (bool) false;
         bool Value = (bool) false;
 
@@ -94,7 +94,7 @@ public partial class SoundManager : uScriptLogic
     {
         string ItemName = string.Empty;
         string Collection = "Default";
-        PersistentData.DataType TypeOfData = PersistentData.DataType.Bool;
+        PersistentData.DataType TypeOfData = PersistentData.DataType.Persistent;
         bool DefaultValue_Bool = (bool) false;
         bool Value = (bool) false;
 
@@ -430,7 +430,7 @@ public partial class SoundManager : uScriptLogic
     {
         string ItemName = string.Empty;
         string Collection = "Default";
-        PersistentData.DataType TypeOfData = PersistentData.DataType.Bool;
+        PersistentData.DataType TypeOfData = PersistentData.DataType.Persistent;
         bool DefaultValue_Bool = (bool) false;
         bool Value = (bool) false;
 

@@ -168,7 +168,7 @@ public partial class SoundManager : uScriptLogic
         UnityEngine.AudioClip obj_a = null;
         UnityEngine.AudioClip obj_b = null;
         obj_a = MusicGameplay;
-        this.logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_503.In(obj_a, out obj_b);
+        this.logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_503.In(obj_a, ref obj_b);
         local_NextTrack_UnityEngine_AudioClip = obj_b;
         if (true == this.logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_503.Out)
         {
@@ -181,7 +181,7 @@ public partial class SoundManager : uScriptLogic
         UnityEngine.AudioClip obj_a = null;
         UnityEngine.AudioClip obj_b = null;
         obj_a = MusicGame;
-        this.logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_504.In(obj_a, out obj_b);
+        this.logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_504.In(obj_a, ref obj_b);
         local_NextTrack_UnityEngine_AudioClip = obj_b;
         if (true == this.logic_uScriptAct_SetAudioClip_uScriptAct_SetAudioClip_504.Out)
         {

@@ -935,7 +935,7 @@ public class StatusItemWeapon : uScriptLogic
       local_IntA_System_Int32 = BlinkCount;
       
       
-      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_37.In(local_IntA_System_Int32, local_IntB_System_Int32, out local_Out_System_Int32);
+      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_37.In(local_IntA_System_Int32, local_IntB_System_Int32, ref local_Out_System_Int32);
       local_Blinks_System_Int32 = local_Out_System_Int32;
       
       bool Out = logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_37.Out;

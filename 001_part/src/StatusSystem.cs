@@ -1160,7 +1160,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_True_12()
     {
         bool inGame = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True(ref inGame);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.True(out inGame);
         local_InGame_System_Boolean = inGame;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetFalse;
@@ -1181,7 +1181,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_False_12()
     {
         bool inGame = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False(ref inGame);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_12.False(out inGame);
         local_InGame_System_Boolean = inGame;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_12.SetFalse;
@@ -1316,7 +1316,7 @@ public class StatusSystem : uScriptLogic
     
     private void Relay_In_41()
     {
-        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_41.In(local_ThrusterKey_System_String, "Default", PersistentData.DataType.Session, 1, 0);
+        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_41.In(local_ThrusterKey_System_String, "Default", PersistentData.DataType.Temporary, 1, 0);
     }
     
     /// <summary>
@@ -1325,7 +1325,7 @@ public class StatusSystem : uScriptLogic
     /// </summary>
     private void Relay_In_43()
     {
-        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_43.In(local_ThrusterKey_System_String, "Default", PersistentData.DataType.Session, -1, 0);
+        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_43.In(local_ThrusterKey_System_String, "Default", PersistentData.DataType.Temporary, -1, 0);
         if (logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_43.Out)
         {
             Relay_In_90();
@@ -1334,12 +1334,12 @@ public class StatusSystem : uScriptLogic
     
     private void Relay_In_45()
     {
-        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_45.In(local_PowerCoreKey_System_String, "Default", PersistentData.DataType.Session, 1, 0);
+        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_45.In(local_PowerCoreKey_System_String, "Default", PersistentData.DataType.Temporary, 1, 0);
     }
     
     private void Relay_In_47()
     {
-        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_47.In(local_PowerCoreKey_System_String, "Default", PersistentData.DataType.Session, -1, 0);
+        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_47.In(local_PowerCoreKey_System_String, "Default", PersistentData.DataType.Temporary, -1, 0);
         if (logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_47.Out)
         {
             Relay_In_84();
@@ -1352,7 +1352,7 @@ public class StatusSystem : uScriptLogic
     /// </summary>
     private void Relay_In_49()
     {
-        logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_49.In(local_PowerCoreKey_System_String, "Default", PersistentData.DataType.Session, 0);
+        logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_49.In(local_PowerCoreKey_System_String, "Default", PersistentData.DataType.Temporary, 0);
         if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_49.Out)
         {
             Relay_In_52();
@@ -1361,7 +1361,7 @@ public class StatusSystem : uScriptLogic
     
     private void Relay_In_52()
     {
-        logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_52.In(local_ThrusterKey_System_String, "Default", PersistentData.DataType.Session, 0);
+        logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_52.In(local_ThrusterKey_System_String, "Default", PersistentData.DataType.Temporary, 0);
         if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_52.Out)
         {
             Relay_EmptyList_217();
@@ -1376,7 +1376,7 @@ public class StatusSystem : uScriptLogic
         string[] keys = new string[] { local_54_System_String };
         string text = "";
         string[] texts = new string[0];
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_53.In(keys, ref text, ref texts);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_53.In(keys, out text, out texts);
         local_CoreText_System_String = text;
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_53.Out)
         {
@@ -1389,7 +1389,7 @@ public class StatusSystem : uScriptLogic
         string[] keys = new string[] { local_58_System_String };
         string text = "";
         string[] texts = new string[0];
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_57.In(keys, ref text, ref texts);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_57.In(keys, out text, out texts);
         local_ThrusterText_System_String = text;
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_57.Out)
         {
@@ -1402,7 +1402,7 @@ public class StatusSystem : uScriptLogic
         string[] keys = new string[] { local_61_System_String };
         string text = "";
         string[] texts = new string[0];
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_60.In(keys, ref text, ref texts);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_60.In(keys, out text, out texts);
         local_WeaponText_System_String = text;
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_60.Out)
         {
@@ -1508,7 +1508,7 @@ public class StatusSystem : uScriptLogic
     {
         SyncObj();
         UnityEngine.GameObject core = null;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_81.In(local_Obj_UnityEngine_GameObject, ref core);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_81.In(local_Obj_UnityEngine_GameObject, out core);
         local_Core_UnityEngine_GameObject = core;
         SyncCoreListener();
         if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_81.Out)
@@ -1524,7 +1524,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_84()
     {
         UnityEngine.GameObject core = null;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_84.In(null, ref core);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_84.In(null, out core);
         local_Core_UnityEngine_GameObject = core;
         SyncCoreListener();
         if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_84.Out)
@@ -1554,7 +1554,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_True_88()
     {
         bool critical = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_88.True(ref critical);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_88.True(out critical);
         local_CriticalMsg_System_Boolean = critical;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_88.Out)
         {
@@ -1565,7 +1565,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_False_88()
     {
         bool critical = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_88.False(ref critical);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_88.False(out critical);
         local_CriticalMsg_System_Boolean = critical;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_88.Out)
         {
@@ -1598,7 +1598,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_True_95()
     {
         bool critical = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_95.True(ref critical);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_95.True(out critical);
         local_CriticalMsg_System_Boolean = critical;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_95.SetFalse)
         {
@@ -1609,7 +1609,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_False_95()
     {
         bool critical = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_95.False(ref critical);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_95.False(out critical);
         local_CriticalMsg_System_Boolean = critical;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_95.SetFalse)
         {
@@ -1626,7 +1626,7 @@ public class StatusSystem : uScriptLogic
         string[] keys = new string[] { local_101_System_String };
         string text = "";
         string[] texts = new string[0];
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_99.In(keys, ref text, ref texts);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_99.In(keys, out text, out texts);
         local_PUOn_System_String = text;
         if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_99.Out)
         {
@@ -1639,7 +1639,7 @@ public class StatusSystem : uScriptLogic
         string[] keys = new string[] { local_96_System_String };
         string text = "";
         string[] texts = new string[0];
-        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_100.In(keys, ref text, ref texts);
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_100.In(keys, out text, out texts);
         local_PUOff_System_String = text;
     }
     
@@ -1791,7 +1791,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_First_141()
     {
         UnityEngine.GameObject statusObj = null;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.First(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, ref statusObj);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.First(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, out statusObj);
         local_WeaponStatusObj_UnityEngine_GameObject = statusObj;
         SyncWeaponStatusObj();
         if (logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Out)
@@ -1803,7 +1803,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_Last_141()
     {
         UnityEngine.GameObject statusObj = null;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Last(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, ref statusObj);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Last(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, out statusObj);
         local_WeaponStatusObj_UnityEngine_GameObject = statusObj;
         SyncWeaponStatusObj();
         if (logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Out)
@@ -1815,7 +1815,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_Random_141()
     {
         UnityEngine.GameObject statusObj = null;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Random(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, ref statusObj);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Random(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, out statusObj);
         local_WeaponStatusObj_UnityEngine_GameObject = statusObj;
         SyncWeaponStatusObj();
         if (logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Out)
@@ -1827,7 +1827,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_AtIndex_141()
     {
         UnityEngine.GameObject statusObj = null;
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.AtIndex(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, ref statusObj);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.AtIndex(CopyWeaponStatusObjects(), local_CurrentIndex_System_Int32, out statusObj);
         local_WeaponStatusObj_UnityEngine_GameObject = statusObj;
         SyncWeaponStatusObj();
         if (logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_141.Out)
@@ -1853,7 +1853,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_147()
     {
         int count = 0;
-        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_147.In(CopyWeaponStatusObjects(), ref count);
+        logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_147.In(CopyWeaponStatusObjects(), out count);
         local_StatusObjectCount_System_Int32 = count;
         if (logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_147.Out)
         {
@@ -1900,14 +1900,14 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_157()
     {
         int value = 0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_157.In(local_SignalInt_System_Int32, ref value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_157.In(local_SignalInt_System_Int32, out value);
         local_CurrentIndex_System_Int32 = value;
     }
     
     private void Relay_In_159()
     {
         int value = 0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_159.In(local_SignalInt_System_Int32, ref value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_159.In(local_SignalInt_System_Int32, out value);
         local_CurrentType_System_Int32 = value;
     }
     
@@ -1919,7 +1919,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_165()
     {
         int value = 0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_165.In(-1, ref value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_165.In(-1, out value);
         local_CurrentIndex_System_Int32 = value;
         local_CurrentType_System_Int32 = value;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_165.Out)
@@ -1947,7 +1947,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_First_174()
     {
         string sprite = "";
-        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.First(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, ref sprite);
+        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.First(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, out sprite);
         local_Sprite_System_String = sprite;
         if (logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Out)
         {
@@ -1958,7 +1958,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_Last_174()
     {
         string sprite = "";
-        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Last(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, ref sprite);
+        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Last(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, out sprite);
         local_Sprite_System_String = sprite;
         if (logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Out)
         {
@@ -1969,7 +1969,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_Random_174()
     {
         string sprite = "";
-        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Random(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, ref sprite);
+        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Random(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, out sprite);
         local_Sprite_System_String = sprite;
         if (logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Out)
         {
@@ -1980,7 +1980,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_AtIndex_174()
     {
         string sprite = "";
-        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.AtIndex(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, ref sprite);
+        logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.AtIndex(CopyWeaponStatusSprites(), local_CurrentType_System_Int32, out sprite);
         local_Sprite_System_String = sprite;
         if (logic_uScriptAct_AccessListString_uScriptAct_AccessListString_174.Out)
         {
@@ -2001,7 +2001,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_181()
     {
         int count = 0;
-        logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_181.In(CopyWeaponStatusSprites(), ref count);
+        logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_181.In(CopyWeaponStatusSprites(), out count);
         local_StatusSpriteLast_System_Int32 = count;
         if (logic_uScriptAct_GetListSizeString_uScriptAct_GetListSizeString_181.Out)
         {
@@ -2041,7 +2041,7 @@ public class StatusSystem : uScriptLogic
         UnityEngine.GameObject node = local_Obj_UnityEngine_GameObject;
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_190.AddToEnd(node, 0, ref nodes, ref count);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_190.AddToEnd(node, 0, ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
         if (logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_190.Out)
@@ -2060,7 +2060,7 @@ public class StatusSystem : uScriptLogic
         UnityEngine.GameObject node = local_Obj_UnityEngine_GameObject;
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_190.AddAtIndex(node, 0, ref nodes, ref count);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_190.AddAtIndex(node, 0, ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
         if (logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_190.Out)
@@ -2079,7 +2079,7 @@ public class StatusSystem : uScriptLogic
         UnityEngine.GameObject node = local_Obj_UnityEngine_GameObject;
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.RemoveFromList(node, 0, ref nodes, ref count);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.RemoveFromList(node, 0, ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.Out)
@@ -2094,7 +2094,7 @@ public class StatusSystem : uScriptLogic
         UnityEngine.GameObject node = local_Obj_UnityEngine_GameObject;
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.RemoveFromEnd(node, 0, ref nodes, ref count);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.RemoveFromEnd(node, 0, ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.Out)
@@ -2109,7 +2109,7 @@ public class StatusSystem : uScriptLogic
         UnityEngine.GameObject node = local_Obj_UnityEngine_GameObject;
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.RemoveAtIndex(node, 0, ref nodes, ref count);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.RemoveAtIndex(node, 0, ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_191.Out)
@@ -2164,7 +2164,7 @@ public class StatusSystem : uScriptLogic
     {
         SyncObj();
         UnityEngine.GameObject voxel = null;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_200.In(local_Obj_UnityEngine_GameObject, ref voxel);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_200.In(local_Obj_UnityEngine_GameObject, out voxel);
         local_Voxel_UnityEngine_GameObject = voxel;
         SyncVoxel();
         if (logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_200.Out)
@@ -2180,7 +2180,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_209()
     {
         UnityEngine.GameObject iterator = null;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_209.In(local_210_System_String, new Vector3(0f, 0f, 0f), ref iterator);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_209.In(local_210_System_String, new Vector3(0f, 0f, 0f), out iterator);
         local_WeaponNodeIterator_UnityEngine_GameObject = iterator;
         SyncWeaponNodeIteratorListener();
         if (logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_209.Out)
@@ -2212,7 +2212,7 @@ public class StatusSystem : uScriptLogic
     {
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.AddToList(new UnityEngine.GameObject[0], ref nodes, ref count);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.AddToList(new UnityEngine.GameObject[0], ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
     }
@@ -2221,7 +2221,7 @@ public class StatusSystem : uScriptLogic
     {
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.RemoveFromList(new UnityEngine.GameObject[0], ref nodes, ref count);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.RemoveFromList(new UnityEngine.GameObject[0], ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
     }
@@ -2230,7 +2230,7 @@ public class StatusSystem : uScriptLogic
     {
         UnityEngine.GameObject[] nodes = CopyWeaponNodes();
         int count = 0;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.EmptyList(new UnityEngine.GameObject[0], ref nodes, ref count);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_217.EmptyList(new UnityEngine.GameObject[0], ref nodes, out count);
         local_WeaponNodes_UnityEngine_GameObjectArray = nodes;
         local_WeaponNodeCount_System_Int32 = count;
     }
@@ -2243,7 +2243,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_220()
     {
         float remaining = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_220.In(0f, ref remaining, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_220.In(0f, out remaining, true);
         // Update polls DrivenDelay while this flag is true. Clearing it would stop the after-delay
         // branch from ever firing.
         logic_uScriptAct_Delay_DrivenDelay_220 = true;
@@ -2262,7 +2262,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_Stop_220()
     {
         float remaining = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_220.Stop(0f, ref remaining, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_220.Stop(0f, out remaining, true);
         logic_uScriptAct_Delay_DrivenDelay_220 = true;
         bool immediate = logic_uScriptAct_Delay_uScriptAct_Delay_220.Immediate;
         bool afterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_220.AfterDelay;
@@ -2279,7 +2279,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_Remaining_220()
     {
         float remaining = 0f;
-        logic_uScriptAct_Delay_uScriptAct_Delay_220.Remaining(0f, ref remaining, true);
+        logic_uScriptAct_Delay_uScriptAct_Delay_220.Remaining(0f, out remaining, true);
         logic_uScriptAct_Delay_DrivenDelay_220 = true;
         bool immediate = logic_uScriptAct_Delay_uScriptAct_Delay_220.Immediate;
         bool afterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_220.AfterDelay;
@@ -2300,7 +2300,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_DrivenDelay_220()
     {
         float remaining = 0f;
-        logic_uScriptAct_Delay_DrivenDelay_220 = logic_uScriptAct_Delay_uScriptAct_Delay_220.DrivenDelay(ref remaining);
+        logic_uScriptAct_Delay_DrivenDelay_220 = logic_uScriptAct_Delay_uScriptAct_Delay_220.DrivenDelay(out remaining);
         if (logic_uScriptAct_Delay_DrivenDelay_220)
         {
             if (logic_uScriptAct_Delay_uScriptAct_Delay_220.Immediate)
@@ -2326,7 +2326,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_226()
     {
         int value = 0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_226.In(local_SignalInt_System_Int32, ref value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_226.In(local_SignalInt_System_Int32, out value);
         local_LoadoutCount_System_Int32 = value;
     }
     
@@ -2337,7 +2337,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_229()
     {
         int value = 0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_229.In(0, ref value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_229.In(0, out value);
         local_LoadoutCount_System_Int32 = value;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_229.Out)
         {
@@ -2364,7 +2364,7 @@ public class StatusSystem : uScriptLogic
     {
         int difference = 0;
         float differenceFloat = 0f;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_235.In(local_StatusObjectCount_System_Int32, local_LoadoutCount_System_Int32, ref difference, ref differenceFloat);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_235.In(local_StatusObjectCount_System_Int32, local_LoadoutCount_System_Int32, out difference, out differenceFloat);
         local_StatusOffset_System_Int32 = difference;
     }
     
@@ -2374,7 +2374,7 @@ public class StatusSystem : uScriptLogic
         // The loadout's index is shifted by the offset computed in Relay_In_235. If no
         // "GetPointCount" reply arrived, LoadoutCount stays 0 and the offset equals the full
         // status object count.
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_239.In(local_StatusOffset_System_Int32, local_CurrentIndex_System_Int32, ref sum);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_239.In(local_StatusOffset_System_Int32, local_CurrentIndex_System_Int32, out sum);
         local_CurrentIndex_System_Int32 = sum;
         if (logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_239.Out)
         {
@@ -2403,7 +2403,7 @@ public class StatusSystem : uScriptLogic
     {
         int difference = 0;
         float differenceFloat = 0f;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_242.In(local_StatusObjectCount_System_Int32, 1, ref difference, ref differenceFloat);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_242.In(local_StatusObjectCount_System_Int32, 1, out difference, out differenceFloat);
         local_StatusObjectLast_System_Int32 = difference;
         if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_242.Out)
         {
@@ -2418,7 +2418,7 @@ public class StatusSystem : uScriptLogic
     {
         int difference = 0;
         float differenceFloat = 0f;
-        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_243.In(local_StatusSpriteLast_System_Int32, 1, ref difference, ref differenceFloat);
+        logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_243.In(local_StatusSpriteLast_System_Int32, 1, out difference, out differenceFloat);
         local_StatusSpriteLast_System_Int32 = difference;
         if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_243.Out)
         {
@@ -2487,7 +2487,7 @@ public class StatusSystem : uScriptLogic
     private void Relay_In_267()
     {
         bool sfxOff = false;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_267.In(local_269_System_String, "Default", PersistentData.DataType.Persistent, false, ref sfxOff);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_267.In(local_269_System_String, "Default", PersistentData.DataType.Persistent, false, out sfxOff);
         local_SFXOff__System_Boolean = sfxOff;
         if (logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_267.Out)
         {

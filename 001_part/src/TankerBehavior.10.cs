@@ -292,7 +292,7 @@ public partial class TankerBehavior : uScriptLogic
     {
         System.String local_366_System_String = System.String.Empty;
         System.String local_367_System_String = "Default";
-        PersistentData.DataType local_368_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Public;
+        PersistentData.DataType local_368_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Persistent;
         float local_369_System_Single = (float)0;
         local_366_System_String = this.local_TankerDmgMulti_System_String;
         local_369_System_Single = this.ShieldedDmgMulti;
@@ -615,7 +615,7 @@ public partial class TankerBehavior : uScriptLogic
     {
         System.String local_384_System_String = System.String.Empty;
         System.String local_385_System_String = "Default";
-        PersistentData.DataType local_386_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Public;
+        PersistentData.DataType local_386_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Persistent;
         bool local_387_System_Boolean = (bool)true;
         local_384_System_String = this.local_BossBattle_System_String;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_384.In(local_384_System_String, local_385_System_String, local_386_PersistentData_DataType, local_387_System_Boolean);
@@ -633,7 +633,7 @@ public partial class TankerBehavior : uScriptLogic
     {
         System.String local_387_System_String = System.String.Empty;
         System.String local_388_System_String = "Default";
-        PersistentData.DataType local_389_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Public;
+        PersistentData.DataType local_389_PersistentData_DataType = (PersistentData.DataType)PersistentData.DataType.Persistent;
         bool local_390_System_Boolean = (bool)false;
         local_387_System_String = this.local_BossBattle_System_String;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_387.In(local_387_System_String, local_388_System_String, local_389_PersistentData_DataType, local_390_System_Boolean);

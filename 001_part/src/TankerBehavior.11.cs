@@ -1060,7 +1060,7 @@ public partial class TankerBehavior : uScriptLogic
       local_2_System_Single = LaneTimeMax;
       local_3_System_Int32 = local_RandSeed_System_Int32;
       
-      logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_529.In( local_1_System_Single, local_2_System_Single, local_3_System_Int32, out local_4_System_Single);
+      logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_529.In( local_1_System_Single, local_2_System_Single, local_3_System_Int32, ref local_4_System_Single);
       local_LaneChangeDelay_System_Single = local_4_System_Single;
       bool test_0 = logic_uScriptAct_SetSeededRandomFloat_uScriptAct_SetSeededRandomFloat_529.Out;
       if (test_0 == true)

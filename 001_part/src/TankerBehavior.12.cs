@@ -20,7 +20,7 @@ public partial class TankerBehavior : uScriptLogic
         // DeparturePosDur seconds. Wrapping and delay stay at zero and the invert option is true.
         // For example, from (0,0,0) to (0,10,0) over 2 seconds, the value is (0,5,0) at one
         // second.
-        logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Begin(trigger_StartValue, trigger_EndValue, trigger_Duration, trigger_Wrapping, trigger_Delay, trigger_InvertOption, trigger_DebugLogOption, out trigger_CurrentValue);
+        logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Begin(trigger_StartValue, trigger_EndValue, trigger_Duration, trigger_Wrapping, trigger_Delay, trigger_InvertOption, trigger_DebugLogOption, ref trigger_CurrentValue);
         logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_533 = true;
         // FlyAway holds the latest interpolated point. Relay_In_539 reads only this field, so it
         // must be written before that relay is called.
@@ -51,7 +51,7 @@ public partial class TankerBehavior : uScriptLogic
         trigger_Duration = DeparturePosDur;
         // Stop takes the same arguments as Begin. The value it returns is still copied into
         // FlyAway and applied if the lerper reports it is interpolating.
-        logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Stop(trigger_StartValue, trigger_EndValue, trigger_Duration, trigger_Wrapping, trigger_Delay, trigger_InvertOption, trigger_DebugLogOption, out trigger_CurrentValue);
+        logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Stop(trigger_StartValue, trigger_EndValue, trigger_Duration, trigger_Wrapping, trigger_Delay, trigger_InvertOption, trigger_DebugLogOption, ref trigger_CurrentValue);
         logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_533 = true;
         local_FlyAway_UnityEngine_Vector3 = trigger_CurrentValue;
         bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Interpolating;
@@ -78,7 +78,7 @@ public partial class TankerBehavior : uScriptLogic
         trigger_Duration = DeparturePosDur;
         // Resume gets the start position stored at Begin time, not a new read. Moving the object
         // between Stop and Resume does not change the start of the path.
-        logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Resume(trigger_StartValue, trigger_EndValue, trigger_Duration, trigger_Wrapping, trigger_Delay, trigger_InvertOption, trigger_DebugLogOption, out trigger_CurrentValue);
+        logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Resume(trigger_StartValue, trigger_EndValue, trigger_Duration, trigger_Wrapping, trigger_Delay, trigger_InvertOption, trigger_DebugLogOption, ref trigger_CurrentValue);
         logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_533 = true;
         local_FlyAway_UnityEngine_Vector3 = trigger_CurrentValue;
         bool test_0 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Interpolating;
@@ -97,7 +97,7 @@ public partial class TankerBehavior : uScriptLogic
     private void Relay_Driven_533()
     {
         Vector3 lerper_CurrentValue = new Vector3();
-        logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_533 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Driven(out lerper_CurrentValue);
+        logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_533 = logic_uScriptAct_InterpolateVector3LinearSmooth_uScriptAct_InterpolateVector3LinearSmooth_533.Driven(ref lerper_CurrentValue);
         if (logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_533 == true)
         {
             local_FlyAway_UnityEngine_Vector3 = lerper_CurrentValue;

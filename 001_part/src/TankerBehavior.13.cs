@@ -460,7 +460,7 @@ public partial class TankerBehavior : uScriptLogic
       string logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_Key_659 = default(string);
       // "Default" is passed as the node's Default argument; the value written is always false.
       string logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_Default_659 = "Default";
-      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_DataType_659 = PersistentData.DataType.SaveProfile;
+      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_DataType_659 = PersistentData.DataType.Persistent;
       bool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_Value_659 = (bool)false;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_Key_659 = local_BossBattle_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659.In(logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_Key_659, logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_Default_659, logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_DataType_659, logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_659_Value_659);
@@ -479,7 +479,7 @@ public partial class TankerBehavior : uScriptLogic
    {
       string logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_Key_1357 = default(string);
       string logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_Default_1357 = "Default";
-      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_DataType_1357 = PersistentData.DataType.SaveProfile;
+      PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_DataType_1357 = PersistentData.DataType.Persistent;
       bool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_Value_1357 = (bool)false;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_Key_1357 = local_BossBattle_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357.In(logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_Key_1357, logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_Default_1357, logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_DataType_1357, logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_1357_Value_1357);

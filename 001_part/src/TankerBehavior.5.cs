@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 
-[NodePath("Graphs")]
-[FriendlyName("Tanker", "")]
-[System.Serializable]
 public partial class TankerBehavior : uScriptLogic
 {
    /// <summary>

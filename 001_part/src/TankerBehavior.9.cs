@@ -356,7 +356,7 @@ public partial class TankerBehavior : uScriptLogic
     {
         System.String local_257_System_String = string.Empty;
         System.String local_258_System_String = "Default";
-        PersistentData.DataType local_260_PersistentData_DataType = PersistentData.DataType.Float;
+        PersistentData.DataType local_260_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Single local_261_System_Single = (float)0;
         local_257_System_String = local_TankerDmgMulti_System_String;
         local_261_System_Single = ShieldedDmgMulti;
@@ -377,7 +377,7 @@ public partial class TankerBehavior : uScriptLogic
     {
         System.String local_263_System_String = string.Empty;
         System.String local_266_System_String = "Default";
-        PersistentData.DataType local_267_PersistentData_DataType = PersistentData.DataType.Float;
+        PersistentData.DataType local_267_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Single local_268_System_Single = (float)1;
         local_263_System_String = local_TankerDmgMulti_System_String;
         logic_uScriptAct_SetPersistentDataFloat_uScriptAct_SetPersistentDataFloat_259.In(local_263_System_String, local_266_System_String, local_267_PersistentData_DataType, local_268_System_Single);
@@ -396,7 +396,7 @@ public partial class TankerBehavior : uScriptLogic
     {
         System.String local_264_System_String = string.Empty;
         System.String local_269_System_String = "Default";
-        PersistentData.DataType local_270_PersistentData_DataType = PersistentData.DataType.Float;
+        PersistentData.DataType local_270_PersistentData_DataType = PersistentData.DataType.Persistent;
         System.Single local_271_System_Single = (float)0;
         local_264_System_String = local_TankerDmgMulti_System_String;
         local_271_System_Single = ShieldedDmgMulti;

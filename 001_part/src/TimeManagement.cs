@@ -819,7 +819,7 @@ if (null != component84)
    {
       float local6_System_Single = (float) 0.5;
       float local0_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_19.In(local6_System_Single, ref local0_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_19.In(local6_System_Single, out local0_System_Single);
       local_NewTimeScale_System_Single = local0_System_Single;
       bool trueOutput7 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_19.Out;
       if (true == trueOutput7)
@@ -835,7 +835,7 @@ if (null != component84)
    {
       float local6_System_Single = (float) 0.25;
       float local0_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_21.In(local6_System_Single, ref local0_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_21.In(local6_System_Single, out local0_System_Single);
       local_NewTimeScale_System_Single = local0_System_Single;
       bool trueOutput7 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_21.Out;
       if (true == trueOutput7)
@@ -850,7 +850,7 @@ if (null != component84)
    private void Relay_True_23()
    {
       bool local0_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_23.True(ref local0_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_23.True(out local0_System_Boolean);
       local_EaseInOut_System_Boolean = local0_System_Boolean;
       bool trueOutput6 = logic_uScriptAct_SetBool_uScriptAct_SetBool_23.Out;
       if (true == trueOutput6)
@@ -862,7 +862,7 @@ if (null != component84)
    private void Relay_False_23()
    {
       bool local0_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_23.False(ref local0_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_23.False(out local0_System_Boolean);
       local_EaseInOut_System_Boolean = local0_System_Boolean;
       bool trueOutput6 = logic_uScriptAct_SetBool_uScriptAct_SetBool_23.Out;
       if (true == trueOutput6)
@@ -878,7 +878,7 @@ if (null != component84)
    {
       float local6_System_Single = (float) 0.25;
       float local0_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_25.In(local6_System_Single, ref local0_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_25.In(local6_System_Single, out local0_System_Single);
       local_NewTimeScale_System_Single = local0_System_Single;
       bool trueOutput7 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_25.Out;
       if (true == trueOutput7)
@@ -894,7 +894,7 @@ if (null != component84)
    {
       float local6_System_Single = (float) 0.5;
       float local0_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_27.In(local6_System_Single, ref local0_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_27.In(local6_System_Single, out local0_System_Single);
       local_NewTimeScale_System_Single = local0_System_Single;
       bool trueOutput7 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_27.Out;
       if (true == trueOutput7)
@@ -910,7 +910,7 @@ if (null != component84)
    private void Relay_True_29()
    {
       bool local0_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_29.True(ref local0_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_29.True(out local0_System_Boolean);
       local_Paused_System_Boolean = local0_System_Boolean;
       bool trueOutput3 = logic_uScriptAct_SetBool_uScriptAct_SetBool_29.SetTrue;
       bool trueOutput4 = logic_uScriptAct_SetBool_uScriptAct_SetBool_29.SetFalse;
@@ -930,7 +930,7 @@ if (null != component84)
    private void Relay_False_29()
    {
       bool local0_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_29.False(ref local0_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_29.False(out local0_System_Boolean);
       local_Paused_System_Boolean = local0_System_Boolean;
       bool trueOutput3 = logic_uScriptAct_SetBool_uScriptAct_SetBool_29.SetTrue;
       bool trueOutput4 = logic_uScriptAct_SetBool_uScriptAct_SetBool_29.SetFalse;
@@ -1106,7 +1106,7 @@ if (null != component84)
    private void Relay_In_42()
    {
       float local8_System_Single = (float) 0;
-      logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_42.In(ref local8_System_Single);
+      logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_42.In(out local8_System_Single);
       local_Delta_System_Single = local8_System_Single;
       bool trueOutput19 = logic_uScriptAct_GetDeltaTimeUnscaled_uScriptAct_GetDeltaTimeUnscaled_42.Out;
       if (true == trueOutput19)
@@ -1127,7 +1127,7 @@ if (null != component84)
       int local14_System_Int32 = (int) 0;
       local12_System_Single = (float) local_CurrentTIme_System_Single;
       local15_System_Single = (float) local_Delta_System_Single;
-      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_44.In(local12_System_Single, local15_System_Single, ref local13_System_Single, ref local14_System_Int32);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_44.In(local12_System_Single, local15_System_Single, out local13_System_Single, out local14_System_Int32);
       local_CurrentTIme_System_Single = local13_System_Single;
       bool trueOutput16 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_44.Out;
       if (true == trueOutput16)
@@ -1545,7 +1545,7 @@ if (null != component84)
       int local74_System_Int32 = (int) 0;
       local69_System_Single = (float) local_68_System_Single;
       local71_System_Single = (float) local_SignalData_System_Single;
-      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_70.In(local69_System_Single, local71_System_Single, ref local67_System_Single, ref local74_System_Int32);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_70.In(local69_System_Single, local71_System_Single, out local67_System_Single, out local74_System_Int32);
       local_NewValue_System_Single = local67_System_Single;
       bool trueOutput68 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_70.Out;
       if (true == trueOutput68)
@@ -1564,7 +1564,7 @@ if (null != component84)
       float local57_System_Single = (float) 0;
       local56_System_Single = (float) local_SignalData_System_Single;
       local58_System_Single = (float) local_CurrentTIme_System_Single;
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_77.In(local56_System_Single, local58_System_Single, ref local57_System_Single);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_77.In(local56_System_Single, local58_System_Single, out local57_System_Single);
       local_CurrentTIme_System_Single = local57_System_Single;
       bool trueOutput59 = logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_77.Out;
       if (true == trueOutput59)
@@ -1581,7 +1581,7 @@ if (null != component84)
    {
       float local6_System_Single = (float) 0;
       float local0_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_80.In(local6_System_Single, ref local0_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_80.In(local6_System_Single, out local0_System_Single);
       local_CurrentTIme_System_Single = local0_System_Single;
    }
    
@@ -1708,7 +1708,7 @@ if (null != component84)
    {
       int local6_System_Int32 = (int) 1;
       int local0_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_85.In(local6_System_Int32, ref local0_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_85.In(local6_System_Int32, out local0_System_Int32);
       local_EaseFlag_System_Int32 = local0_System_Int32;
       bool trueOutput7 = logic_uScriptAct_SetInt_uScriptAct_SetInt_85.Out;
       if (true == trueOutput7)
@@ -1721,7 +1721,7 @@ if (null != component84)
    {
       int local6_System_Int32 = (int) 0;
       int local0_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_88.In(local6_System_Int32, ref local0_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_88.In(local6_System_Int32, out local0_System_Int32);
       local_EaseFlag_System_Int32 = local0_System_Int32;
       bool trueOutput7 = logic_uScriptAct_SetInt_uScriptAct_SetInt_88.Out;
       if (true == trueOutput7)
@@ -1950,7 +1950,7 @@ if (null != component84)
          jj_67_0 += jj_67_1.Length;
       }
       local84_System_Int32 = (int) local_Index_System_Int32;
-      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.First(local79_System_Int32Array, local84_System_Int32, ref local72_System_Int32);
+      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.First(local79_System_Int32Array, local84_System_Int32, out local72_System_Int32);
       local_EaseFlag_System_Int32 = local72_System_Int32;
       bool trueOutput79 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Out;
       if (true == trueOutput79)
@@ -1975,7 +1975,7 @@ if (null != component84)
          jj_67_0 += jj_67_1.Length;
       }
       local84_System_Int32 = (int) local_Index_System_Int32;
-      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Last(local79_System_Int32Array, local84_System_Int32, ref local72_System_Int32);
+      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Last(local79_System_Int32Array, local84_System_Int32, out local72_System_Int32);
       local_EaseFlag_System_Int32 = local72_System_Int32;
       bool trueOutput79 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Out;
       if (true == trueOutput79)
@@ -2000,7 +2000,7 @@ if (null != component84)
          jj_67_0 += jj_67_1.Length;
       }
       local84_System_Int32 = (int) local_Index_System_Int32;
-      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Random(local79_System_Int32Array, local84_System_Int32, ref local72_System_Int32);
+      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Random(local79_System_Int32Array, local84_System_Int32, out local72_System_Int32);
       local_EaseFlag_System_Int32 = local72_System_Int32;
       bool trueOutput79 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Out;
       if (true == trueOutput79)
@@ -2028,7 +2028,7 @@ if (null != component84)
          jj_67_0 += jj_67_1.Length;
       }
       local84_System_Int32 = (int) local_Index_System_Int32;
-      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.AtIndex(local79_System_Int32Array, local84_System_Int32, ref local72_System_Int32);
+      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.AtIndex(local79_System_Int32Array, local84_System_Int32, out local72_System_Int32);
       local_EaseFlag_System_Int32 = local72_System_Int32;
       bool trueOutput79 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_93.Out;
       if (true == trueOutput79)
@@ -2225,7 +2225,7 @@ if (null != component84)
       UnityEngine.Vector3 local109_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
       UnityEngine.GameObject local105_UnityEngine_GameObject = (UnityEngine.GameObject) null;
       local107_System_String = (string) local_98_System_String;
-      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_101.In(local107_System_String, local109_UnityEngine_Vector3, ref local105_UnityEngine_GameObject);
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_101.In(local107_System_String, local109_UnityEngine_Vector3, out local105_UnityEngine_GameObject);
       local_NextIterator_UnityEngine_GameObject = local105_UnityEngine_GameObject;
       if (local_NextIterator_UnityEngine_GameObject_previous != local_NextIterator_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -2270,7 +2270,7 @@ if (null != component84)
       UnityEngine.Vector3 local109_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
       UnityEngine.GameObject local105_UnityEngine_GameObject = (UnityEngine.GameObject) null;
       local107_System_String = (string) local_106_System_String;
-      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_102.In(local107_System_String, local109_UnityEngine_Vector3, ref local105_UnityEngine_GameObject);
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_102.In(local107_System_String, local109_UnityEngine_Vector3, out local105_UnityEngine_GameObject);
       local_UpdateIterator_UnityEngine_GameObject = local105_UnityEngine_GameObject;
       if (local_UpdateIterator_UnityEngine_GameObject_previous != local_UpdateIterator_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -2339,7 +2339,7 @@ if (null != component84)
    private void Relay_True_125()
    {
       bool local124_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_125.True(ref local124_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_125.True(out local124_System_Boolean);
       local_NextFound_System_Boolean = local124_System_Boolean;
       bool trueOutput121 = logic_uScriptAct_SetBool_uScriptAct_SetBool_125.Out;
       if (true == trueOutput121)
@@ -2351,7 +2351,7 @@ if (null != component84)
    private void Relay_False_125()
    {
       bool local124_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_125.False(ref local124_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_125.False(out local124_System_Boolean);
       local_NextFound_System_Boolean = local124_System_Boolean;
       bool trueOutput121 = logic_uScriptAct_SetBool_uScriptAct_SetBool_125.Out;
       if (true == trueOutput121)
@@ -2384,7 +2384,7 @@ if (null != component84)
    private void Relay_True_128()
    {
       bool local122_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_128.True(ref local122_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_128.True(out local122_System_Boolean);
       local_NextFound_System_Boolean = local122_System_Boolean;
       bool trueOutput124 = logic_uScriptAct_SetBool_uScriptAct_SetBool_128.SetTrue;
       if (true == trueOutput124)
@@ -2396,7 +2396,7 @@ if (null != component84)
    private void Relay_False_128()
    {
       bool local122_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_128.False(ref local122_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_128.False(out local122_System_Boolean);
       local_NextFound_System_Boolean = local122_System_Boolean;
       bool trueOutput124 = logic_uScriptAct_SetBool_uScriptAct_SetBool_128.SetTrue;
       if (true == trueOutput124)
@@ -2422,7 +2422,7 @@ if (null != component84)
          jj_31_0 += jj_31_1.Length;
       }
       local4_System_Int32 = (int) local_Index_System_Int32;
-      logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_130.InsertIntoList(ref local2_System_Int32Array, local4_System_Int32, local1_System_Int32Array, ref local3_System_Int32);
+      logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_130.InsertIntoList(ref local2_System_Int32Array, local4_System_Int32, local1_System_Int32Array, out local3_System_Int32);
       local_ScaleEaseQueue_System_Int32Array = local2_System_Int32Array;
       bool trueOutput6 = logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_130.Out;
       if (true == trueOutput6)
@@ -2448,7 +2448,7 @@ if (null != component84)
          jj_31_0 += jj_31_1.Length;
       }
       local4_System_Int32 = (int) local_Index_System_Int32;
-      logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_130.RemoveFromList(ref local2_System_Int32Array, local4_System_Int32, local1_System_Int32Array, ref local3_System_Int32);
+      logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_130.RemoveFromList(ref local2_System_Int32Array, local4_System_Int32, local1_System_Int32Array, out local3_System_Int32);
       local_ScaleEaseQueue_System_Int32Array = local2_System_Int32Array;
       bool trueOutput6 = logic_uScriptAct_ModifyListByIndexInt_uScriptAct_ModifyListByIndexInt_130.Out;
       if (true == trueOutput6)
@@ -2588,7 +2588,7 @@ if (null != component84)
       float local153_System_Single = (float) 0;
       float local150_System_Single = (float) 0;
       local153_System_Single = (float) local_NextTime_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_142.In(local153_System_Single, ref local150_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_142.In(local153_System_Single, out local150_System_Single);
       local_TargetTime_System_Single = local150_System_Single;
       bool trueOutput151 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_142.Out;
       if (true == trueOutput151)
@@ -2602,7 +2602,7 @@ if (null != component84)
       float local153_System_Single = (float) 0;
       float local150_System_Single = (float) 0;
       local153_System_Single = (float) local_NextScale_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_143.In(local153_System_Single, ref local150_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_143.In(local153_System_Single, out local150_System_Single);
       local_TargetScale_System_Single = local150_System_Single;
       bool trueOutput151 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_143.Out;
       if (true == trueOutput151)
@@ -2614,14 +2614,14 @@ if (null != component84)
    private void Relay_True_144()
    {
       bool local156_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_144.True(ref local156_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_144.True(out local156_System_Boolean);
       local_ShouldEase_System_Boolean = local156_System_Boolean;
    }
    
    private void Relay_False_144()
    {
       bool local156_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_144.False(ref local156_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_144.False(out local156_System_Boolean);
       local_ShouldEase_System_Boolean = local156_System_Boolean;
    }
    
@@ -2674,7 +2674,7 @@ if (null != component84)
    {
       float local159_System_Single = (float) 1;
       float local158_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_154.In(local159_System_Single, ref local158_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_154.In(local159_System_Single, out local158_System_Single);
       local_TargetScale_System_Single = local158_System_Single;
       bool trueOutput163 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_154.Out;
       if (true == trueOutput163)
@@ -2687,7 +2687,7 @@ if (null != component84)
    {
       float local153_System_Single = (float) 0;
       float local150_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_155.In(local153_System_Single, ref local150_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_155.In(local153_System_Single, out local150_System_Single);
       local_TargetTime_System_Single = local150_System_Single;
       bool trueOutput151 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_155.Out;
       if (true == trueOutput151)
@@ -2705,7 +2705,7 @@ if (null != component84)
       float local154_System_Single = (float) 0;
       float local157_System_Single = (float) 0;
       local154_System_Single = (float) local_TargetScale_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_158.In(local154_System_Single, ref local157_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_158.In(local154_System_Single, out local157_System_Single);
       local_CurrentScale_System_Single = local157_System_Single;
       bool trueOutput152 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_158.Out;
       if (true == trueOutput152)
@@ -2719,7 +2719,7 @@ if (null != component84)
       float local153_System_Single = (float) 0;
       float local158_System_Single = (float) 0;
       local153_System_Single = (float) local_TargetTime_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_159.In(local153_System_Single, ref local158_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_159.In(local153_System_Single, out local158_System_Single);
       local_CurrentTIme_System_Single = local158_System_Single;
       bool trueOutput151 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_159.Out;
       if (true == trueOutput151)
@@ -2735,7 +2735,7 @@ if (null != component84)
    private void Relay_True_162()
    {
       bool local166_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_162.True(ref local166_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_162.True(out local166_System_Boolean);
       local_Easing_System_Boolean = local166_System_Boolean;
       bool trueOutput167 = logic_uScriptAct_SetBool_uScriptAct_SetBool_162.SetTrue;
       bool trueOutput168 = logic_uScriptAct_SetBool_uScriptAct_SetBool_162.SetFalse;
@@ -2752,7 +2752,7 @@ if (null != component84)
    private void Relay_False_162()
    {
       bool local166_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_162.False(ref local166_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_162.False(out local166_System_Boolean);
       local_Easing_System_Boolean = local166_System_Boolean;
       bool trueOutput167 = logic_uScriptAct_SetBool_uScriptAct_SetBool_162.SetTrue;
       bool trueOutput168 = logic_uScriptAct_SetBool_uScriptAct_SetBool_162.SetFalse;
@@ -2806,7 +2806,7 @@ if (null != component84)
       int local176_System_Int32 = (int) 0;
       local171_System_Single = (float) local_InterpTIme_System_Single;
       local172_System_Single = (float) local_Delta_System_Single;
-      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_169.In(local171_System_Single, local172_System_Single, ref local175_System_Single, ref local176_System_Int32);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_169.In(local171_System_Single, local172_System_Single, out local175_System_Single, out local176_System_Int32);
       local_InterpTIme_System_Single = local175_System_Single;
       bool trueOutput178 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_169.Out;
       if (true == trueOutput178)
@@ -2824,7 +2824,7 @@ if (null != component84)
       float local180_System_Single = (float) 0;
       float local179_System_Single = (float) 0;
       local180_System_Single = (float) local_TargetScale_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_173.In(local180_System_Single, ref local179_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_173.In(local180_System_Single, out local179_System_Single);
       local_CurrentScale_System_Single = local179_System_Single;
       bool trueOutput181 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_173.Out;
       if (true == trueOutput181)
@@ -2838,7 +2838,7 @@ if (null != component84)
       float local180_System_Single = (float) 0;
       float local179_System_Single = (float) 0;
       local180_System_Single = (float) local_TargetTime_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_174.In(local180_System_Single, ref local179_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_174.In(local180_System_Single, out local179_System_Single);
       local_CurrentTIme_System_Single = local179_System_Single;
       bool trueOutput181 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_174.Out;
       if (true == trueOutput181)
@@ -2908,7 +2908,7 @@ if (null != component84)
       int local193_System_Int32 = (int) 0;
       local194_System_Single = (float) local_InterpTIme_System_Single;
       local185_System_Single = (float) EaseTransitionTime;
-      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_181.In(local194_System_Single, local185_System_Single, ref local190_System_Single, ref local193_System_Int32);
+      logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_181.In(local194_System_Single, local185_System_Single, out local190_System_Single, out local193_System_Int32);
       local_Interp_System_Single = local190_System_Single;
       bool trueOutput187 = logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_181.Out;
       if (true == trueOutput187)
@@ -2924,7 +2924,7 @@ if (null != component84)
       float local186_System_Single = (float) 0;
       int local187_System_Int32 = (int) 0;
       local192_System_Single = (float) local_Interp_System_Single;
-      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_185.In(local188_System_Single, local192_System_Single, ref local186_System_Single, ref local187_System_Int32);
+      logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_185.In(local188_System_Single, local192_System_Single, out local186_System_Single, out local187_System_Int32);
       local_InterpInv_System_Single = local186_System_Single;
       bool trueOutput183 = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_185.Out;
       if (true == trueOutput183)
@@ -2943,7 +2943,7 @@ if (null != component84)
       float local184_System_Single = (float) 0;
       local191_System_Single = (float) local_Interp_System_Single;
       local195_System_Single = (float) local_PreviousScale_System_Single;
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_187.In(local191_System_Single, local195_System_Single, ref local184_System_Single);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_187.In(local191_System_Single, local195_System_Single, out local184_System_Single);
       local_A_System_Single = local184_System_Single;
       bool trueOutput195 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_187.Out;
       if (true == trueOutput195)
@@ -2962,7 +2962,7 @@ if (null != component84)
       float local192_System_Single = (float) 0;
       local193_System_Single = (float) local_InterpInv_System_Single;
       local192_System_Single = (float) local_TargetScale_System_Single;
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_191.In(local193_System_Single, local192_System_Single, ref local196_System_Single);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_191.In(local193_System_Single, local192_System_Single, out local196_System_Single);
       local_B_System_Single = local196_System_Single;
       bool trueOutput197 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_191.Out;
       if (true == trueOutput197)
@@ -2982,7 +2982,7 @@ if (null != component84)
       float local193_System_Single = (float) 0;
       local194_System_Single = (float) local_A_System_Single;
       local197_System_Single = (float) local_B_System_Single;
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_195.In(local194_System_Single, local197_System_Single, ref local193_System_Single);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_195.In(local194_System_Single, local197_System_Single, out local193_System_Single);
       local_CurrentScale_System_Single = local193_System_Single;
       bool trueOutput198 = logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_195.Out;
       if (true == trueOutput198)
@@ -3000,7 +3000,7 @@ if (null != component84)
       float local196_System_Single = (float) 0;
       float local195_System_Single = (float) 0;
       local196_System_Single = (float) local_CurrentScale_System_Single;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_200.In(local196_System_Single, ref local195_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_200.In(local196_System_Single, out local195_System_Single);
       local_PreviousScale_System_Single = local195_System_Single;
       bool trueOutput197 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_200.Out;
       if (true == trueOutput197)
@@ -3256,7 +3256,7 @@ if (null != component84)
    {
       float local216_System_Single = (float) 1;
       float local215_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_210.In(local216_System_Single, ref local215_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_210.In(local216_System_Single, out local215_System_Single);
       local_CurrentScale_System_Single = local215_System_Single;
       bool trueOutput214 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_210.Out;
       if (true == trueOutput214)
@@ -3269,7 +3269,7 @@ if (null != component84)
    {
       float local216_System_Single = (float) 0;
       float local215_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_211.In(local216_System_Single, ref local215_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_211.In(local216_System_Single, out local215_System_Single);
       local_CurrentTIme_System_Single = local215_System_Single;
       bool trueOutput214 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_211.Out;
       if (true == trueOutput214)
@@ -3484,7 +3484,7 @@ if (null != component84)
    {
       int local219_System_Int32 = (int) 1;
       int local223_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_222.In(local219_System_Int32, ref local223_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_222.In(local219_System_Int32, out local223_System_Int32);
       local_EaseFlag_System_Int32 = local223_System_Int32;
       bool trueOutput220 = logic_uScriptAct_SetInt_uScriptAct_SetInt_222.Out;
       if (true == trueOutput220)
@@ -3497,7 +3497,7 @@ if (null != component84)
    {
       int local219_System_Int32 = (int) 0;
       int local223_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_223.In(local219_System_Int32, ref local223_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_223.In(local219_System_Int32, out local223_System_Int32);
       local_EaseFlag_System_Int32 = local223_System_Int32;
       bool trueOutput220 = logic_uScriptAct_SetInt_uScriptAct_SetInt_223.Out;
       if (true == trueOutput220)
@@ -3626,7 +3626,7 @@ if (null != component84)
    {
       float local230_System_Single = (float) 0;
       float local231_System_Single = (float) 0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_232.In(local230_System_Single, ref local231_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_232.In(local230_System_Single, out local231_System_Single);
       local_InterpTIme_System_Single = local231_System_Single;
       bool trueOutput227 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_232.Out;
       if (true == trueOutput227)
@@ -3757,7 +3757,7 @@ if (null != component84)
    {
       int local239_System_Int32 = (int) 1;
       int local242_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_243.In(local239_System_Int32, ref local242_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_243.In(local239_System_Int32, out local242_System_Int32);
       local_EaseFlag_System_Int32 = local242_System_Int32;
       bool trueOutput240 = logic_uScriptAct_SetInt_uScriptAct_SetInt_243.Out;
       if (true == trueOutput240)
@@ -3787,7 +3787,7 @@ if (null != component84)
    {
       int local243_System_Int32 = (int) 0;
       int local246_System_Int32 = (int) 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_247.In(local243_System_Int32, ref local246_System_Int32);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_247.In(local243_System_Int32, out local246_System_Int32);
       local_EaseFlag_System_Int32 = local246_System_Int32;
       bool trueOutput245 = logic_uScriptAct_SetInt_uScriptAct_SetInt_247.Out;
       if (true == trueOutput245)
@@ -4063,7 +4063,7 @@ if (null != component84)
       float local263_System_Single = (float) 0;
       float local258_System_Single = (float) 0;
       local263_System_Single = (float) EaseTransitionTime;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_259.In(local263_System_Single, ref local258_System_Single);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_259.In(local263_System_Single, out local258_System_Single);
       local_InterpTIme_System_Single = local258_System_Single;
       bool trueOutput261 = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_259.Out;
       if (true == trueOutput261)
@@ -4079,7 +4079,7 @@ if (null != component84)
    private void Relay_True_262()
    {
       bool local3_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_262.True(ref local3_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_262.True(out local3_System_Boolean);
       local_DoNotQueue_System_Boolean = local3_System_Boolean;
       bool trueOutput2 = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetTrue;
       bool trueOutput21 = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetFalse;
@@ -4096,7 +4096,7 @@ if (null != component84)
    private void Relay_False_262()
    {
       bool local3_System_Boolean = (bool) false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_262.False(ref local3_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_262.False(out local3_System_Boolean);
       local_DoNotQueue_System_Boolean = local3_System_Boolean;
       bool trueOutput2 = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetTrue;
       bool trueOutput21 = logic_uScriptAct_SetBool_uScriptAct_SetBool_262.SetFalse;
@@ -4171,7 +4171,7 @@ if (null != component84)
       local272_System_Single = (float) local_FixedTimeStep_System_Single;
       local273_System_Single = (float) FixedTimeStepMin;
       local275_System_Single = (float) FixedTimeStepMax;
-      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_274.In(local272_System_Single, local273_System_Single, local275_System_Single, ref local279_System_Single, ref local276_System_Int32);
+      logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_274.In(local272_System_Single, local273_System_Single, local275_System_Single, out local279_System_Single, out local276_System_Int32);
       local_FixedTimeStep_System_Single = local279_System_Single;
       bool trueOutput281 = logic_uScriptAct_ClampFloat_uScriptAct_ClampFloat_274.Out;
       if (true == trueOutput281)
@@ -4221,7 +4221,7 @@ if (null != component84)
       float local281_System_Single = (float) 0;
       local285_System_Single = (float) local_CurrentScale_System_Single;
       local286_System_Single = (float) local_InitialFixedTimeStep_System_Single;
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_282.In(local285_System_Single, local286_System_Single, ref local281_System_Single);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_282.In(local285_System_Single, local286_System_Single, out local281_System_Single);
       local_FixedTimeStep_System_Single = local281_System_Single;
       bool trueOutput285 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_282.Out;
       if (true == trueOutput285)

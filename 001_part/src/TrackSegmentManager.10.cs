@@ -164,7 +164,7 @@ public partial class TrackSegmentManager : uScriptLogic
       // ShuffleStartIndex is passed to all four accessors in the same way. Relay_In_25 runs only
       // when the accessor reports Out.
       local_Index_309 = (System.Int32)ShuffleStartIndex;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.First(local_Array_309_InArray, local_Index_309, ref local_Value_309);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.First(local_Array_309_InArray, local_Index_309, out local_Value_309);
       // Origin takes whatever the accessor writes back. The local starts null, so Origin becomes
       // null if nothing is written.
       local_Origin_UnityEngine_GameObject = (UnityEngine.GameObject)local_Value_309;
@@ -200,7 +200,7 @@ public partial class TrackSegmentManager : uScriptLogic
       } // End Array Populator
       
       local_Index_309 = (System.Int32)ShuffleStartIndex;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.Last(local_Array_309_InArray, local_Index_309, ref local_Value_309);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.Last(local_Array_309_InArray, local_Index_309, out local_Value_309);
       local_Origin_UnityEngine_GameObject = (UnityEngine.GameObject)local_Value_309;
       if (local_Origin_UnityEngine_GameObject_previous != local_Origin_UnityEngine_GameObject || false == m_RegisteredForEvents)
       {
@@ -234,7 +234,7 @@ public partial class TrackSegmentManager : uScriptLogic
       } // End Array Populator
       
       local_Index_309 = (System.Int32)ShuffleStartIndex;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.Random(local_Array_309_InArray, local_Index_309, ref local_Value_309);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.Random(local_Array_309_InArray, local_Index_309, out local_Value_309);
       local_Origin_UnityEngine_GameObject = (UnityEngine.GameObject)local_Value_309;
       if (local_Origin_UnityEngine_GameObject_previous != local_Origin_UnityEngine_GameObject || false == m_RegisteredForEvents)
       {
@@ -268,7 +268,7 @@ public partial class TrackSegmentManager : uScriptLogic
       } // End Array Populator
       
       local_Index_309 = (System.Int32)ShuffleStartIndex;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.AtIndex(local_Array_309_InArray, local_Index_309, ref local_Value_309);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_308.AtIndex(local_Array_309_InArray, local_Index_309, out local_Value_309);
       local_Origin_UnityEngine_GameObject = (UnityEngine.GameObject)local_Value_309;
       if (local_Origin_UnityEngine_GameObject_previous != local_Origin_UnityEngine_GameObject || false == m_RegisteredForEvents)
       {
@@ -348,7 +348,7 @@ public partial class TrackSegmentManager : uScriptLogic
          local_EndNode_UnityEngine_GameObject_previous = local_EndNode_UnityEngine_GameObject;
       }
       local_Target_319 = (UnityEngine.GameObject)local_EndNode_UnityEngine_GameObject;
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_318.In(local_Target_319, local_World_319, ref local_UnityEngine_Vector3_319, ref local_UnityEngine_Quaternion_319, ref local_UnityEngine_Vector3_2_319, ref local_UnityEngine_Vector3_3_319, ref local_UnityEngine_Vector3_4_319, ref local_UnityEngine_Vector3_5_319);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_318.In(local_Target_319, local_World_319, out local_UnityEngine_Vector3_319, out local_UnityEngine_Quaternion_319, out local_UnityEngine_Vector3_2_319, out local_UnityEngine_Vector3_3_319, out local_UnityEngine_Vector3_4_319, out local_UnityEngine_Vector3_5_319);
       local_RecenterOrigin_UnityEngine_Vector3 = (UnityEngine.Vector3)local_UnityEngine_Vector3_319;
       local_RecenterOrientation_UnityEngine_Quaternion = (UnityEngine.Quaternion)local_UnityEngine_Quaternion_319;
    }
@@ -431,7 +431,7 @@ public partial class TrackSegmentManager : uScriptLogic
          local_Origin_UnityEngine_GameObject_previous = local_Origin_UnityEngine_GameObject;
       }
       local_Target_328 = (UnityEngine.GameObject)local_Origin_UnityEngine_GameObject;
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_326.In(local_Target_328, local_World_328, ref local_UnityEngine_Vector3_328, ref local_UnityEngine_Quaternion_328, ref local_UnityEngine_Vector3_2_328, ref local_UnityEngine_Vector3_3_328, ref local_UnityEngine_Vector3_4_328, ref local_UnityEngine_Vector3_5_328);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_326.In(local_Target_328, local_World_328, out local_UnityEngine_Vector3_328, out local_UnityEngine_Quaternion_328, out local_UnityEngine_Vector3_2_328, out local_UnityEngine_Vector3_3_328, out local_UnityEngine_Vector3_4_328, out local_UnityEngine_Vector3_5_328);
       // OriginPos and OriginRot are read once here and shared by every object in the pass.
       local_OriginPos_UnityEngine_Vector3 = (UnityEngine.Vector3)local_UnityEngine_Vector3_328;
       local_OriginRot_UnityEngine_Quaternion = (UnityEngine.Quaternion)local_UnityEngine_Quaternion_328;
@@ -467,7 +467,7 @@ public partial class TrackSegmentManager : uScriptLogic
       UnityEngine.Vector3 local_Result_334 = new Vector3();
       local_UnityEngine_Vector3_334 = (UnityEngine.Vector3)local_OriginPos_UnityEngine_Vector3;
       local_UnityEngine_Vector3_2_334 = (UnityEngine.Vector3)local_RecenterOrigin_UnityEngine_Vector3;
-      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_332.In(local_UnityEngine_Vector3_334, local_UnityEngine_Vector3_2_334, ref local_Result_334);
+      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_332.In(local_UnityEngine_Vector3_334, local_UnityEngine_Vector3_2_334, out local_Result_334);
       local_Delta_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Result_334;
       {
          System.Boolean test = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_332.Out;
@@ -520,7 +520,7 @@ public partial class TrackSegmentManager : uScriptLogic
          local_ObjectToRecenter_UnityEngine_GameObject_previous = local_ObjectToRecenter_UnityEngine_GameObject;
       }
       local_Target_341 = (UnityEngine.GameObject)local_ObjectToRecenter_UnityEngine_GameObject;
-      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_340.In(local_Target_341, local_World_341, ref local_UnityEngine_Vector3_341, ref local_UnityEngine_Quaternion_341, ref local_UnityEngine_Vector3_2_341, ref local_UnityEngine_Vector3_3_341, ref local_UnityEngine_Vector3_4_341, ref local_UnityEngine_Vector3_5_341);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_340.In(local_Target_341, local_World_341, out local_UnityEngine_Vector3_341, out local_UnityEngine_Quaternion_341, out local_UnityEngine_Vector3_2_341, out local_UnityEngine_Vector3_3_341, out local_UnityEngine_Vector3_4_341, out local_UnityEngine_Vector3_5_341);
       local_CurrentPos_UnityEngine_Vector3 = (UnityEngine.Vector3)local_UnityEngine_Vector3_341;
       local_CurrentRot_UnityEngine_Quaternion = (UnityEngine.Quaternion)local_UnityEngine_Quaternion_341;
       {
@@ -626,7 +626,7 @@ public partial class TrackSegmentManager : uScriptLogic
          }
       }
       local_CastTarget_352 = (UnityEngine.GameObject)Hovercraft;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_351.In(local_CastTarget_352, ref local_GameObjectOut_352);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_351.In(local_CastTarget_352, out local_GameObjectOut_352);
       local_ObjectToRecenter_UnityEngine_GameObject = (UnityEngine.GameObject)local_GameObjectOut_352;
       if (local_ObjectToRecenter_UnityEngine_GameObject_previous != local_ObjectToRecenter_UnityEngine_GameObject || false == m_RegisteredForEvents)
       {
@@ -650,7 +650,7 @@ public partial class TrackSegmentManager : uScriptLogic
       System.Int32 local_UnityEngine_Int32_354 = (System.Int32)0;
       // LoopCount goes back to zero at the start of each recenter, before Origin is read.
       local_Int_56_354 = (System.Int32)0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_354.In(local_Int_56_354, ref local_UnityEngine_Int32_354);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_354.In(local_Int_56_354, out local_UnityEngine_Int32_354);
       local_LoopCount_System_Int32 = (System.Int32)local_UnityEngine_Int32_354;
       {
          System.Boolean test = logic_uScriptAct_SetInt_uScriptAct_SetInt_354.Out;
@@ -668,7 +668,7 @@ public partial class TrackSegmentManager : uScriptLogic
       UnityEngine.Vector3 local_Result_358 = new Vector3();
       local_UnityEngine_Vector3_358 = (UnityEngine.Vector3)local_CurrentPos_UnityEngine_Vector3;
       local_UnityEngine_Vector3_2_358 = (UnityEngine.Vector3)local_OriginPos_UnityEngine_Vector3;
-      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_356.In(local_UnityEngine_Vector3_358, local_UnityEngine_Vector3_2_358, ref local_Result_358);
+      logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_356.In(local_UnityEngine_Vector3_358, local_UnityEngine_Vector3_2_358, out local_Result_358);
       local_359_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Result_358;
       {
          System.Boolean test = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_356.Out;
@@ -686,7 +686,7 @@ public partial class TrackSegmentManager : uScriptLogic
       UnityEngine.Vector3 local_UnityEngine_Vector3_364 = new Vector3();
       local_Rotation_364 = (UnityEngine.Quaternion)local_InverseRot_UnityEngine_Quaternion;
       local_Vector_364 = (UnityEngine.Vector3)local_359_UnityEngine_Vector3;
-      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_360.In(local_Rotation_364, local_Vector_364, ref local_UnityEngine_Vector3_364);
+      logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_360.In(local_Rotation_364, local_Vector_364, out local_UnityEngine_Vector3_364);
       local_363_UnityEngine_Vector3 = (UnityEngine.Vector3)local_UnityEngine_Vector3_364;
       {
          System.Boolean test = logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_360.Out;
@@ -704,7 +704,7 @@ public partial class TrackSegmentManager : uScriptLogic
       UnityEngine.Vector3 local_Result_370 = new Vector3();
       local_UnityEngine_Vector3_370 = (UnityEngine.Vector3)local_363_UnityEngine_Vector3;
       local_UnityEngine_Vector3_2_370 = (UnityEngine.Vector3)local_OriginPos_UnityEngine_Vector3;
-      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_362.In(local_UnityEngine_Vector3_370, local_UnityEngine_Vector3_2_370, ref local_Result_370);
+      logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_362.In(local_UnityEngine_Vector3_370, local_UnityEngine_Vector3_2_370, out local_Result_370);
       local_CurrentPos_UnityEngine_Vector3 = (UnityEngine.Vector3)local_Result_370;
       {
          System.Boolean test = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_362.Out;
@@ -751,7 +751,7 @@ public partial class TrackSegmentManager : uScriptLogic
       System.Single local_Float_63_371 = (System.Single)0;
       System.Single local_UnityEngine_Single_371 = (System.Single)0;
       local_Float_63_371 = (System.Single)0;
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_371.In(local_Float_63_371, ref local_UnityEngine_Single_371);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_371.In(local_Float_63_371, out local_UnityEngine_Single_371);
       // SplineLength and DistanceAccumBase are both reset from the same zero before Relay_In_181
       // runs.
       local_SplineLength_System_Single = (System.Single)local_UnityEngine_Single_371;
@@ -808,7 +808,7 @@ public partial class TrackSegmentManager : uScriptLogic
          outerIterator = outerIterator + populateArray.Length;
       } // End Array Populator
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_375.AddToEnd(local_Value_378, local_SortOrder_378, ref local_Array_378_InArray, ref local_Index_378);
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_375.AddToEnd(local_Value_378, local_SortOrder_378, ref local_Array_378_InArray, out local_Index_378);
       // The grown copy replaces the field, so later snapshots in Relay_In_303 include the new
       // object.
       RecenterOnLoop = (UnityEngine.GameObject[])local_Array_378_InArray;

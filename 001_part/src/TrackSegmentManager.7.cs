@@ -141,7 +141,7 @@ public partial class TrackSegmentManager : uScriptLogic
         ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_numArrays += ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject.Length;
         // Only AtIndex uses this index, but it is passed to every variant for a uniform call.
         ogAccessListGameObjectLib_InVariable_Index_Int32 = (System.Int32)(local_Iteration_System_Int32);
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.First(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, ref ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.First(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, out ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
         local_Current_UnityEngine_GameObject = (UnityEngine.GameObject)ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject;
         if (!(local_Current_UnityEngine_GameObject_previous == local_Current_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -169,7 +169,7 @@ public partial class TrackSegmentManager : uScriptLogic
         System.Array.Copy(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject, 0, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_numArrays, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject.Length);
         ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_numArrays += ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject.Length;
         ogAccessListGameObjectLib_InVariable_Index_Int32 = (System.Int32)(local_Iteration_System_Int32);
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.Last(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, ref ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.Last(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, out ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
         local_Current_UnityEngine_GameObject = (UnityEngine.GameObject)ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject;
         if (!(local_Current_UnityEngine_GameObject_previous == local_Current_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -197,7 +197,7 @@ public partial class TrackSegmentManager : uScriptLogic
         System.Array.Copy(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject, 0, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_numArrays, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject.Length);
         ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_numArrays += ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject.Length;
         ogAccessListGameObjectLib_InVariable_Index_Int32 = (System.Int32)(local_Iteration_System_Int32);
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.Random(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, ref ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.Random(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, out ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
         local_Current_UnityEngine_GameObject = (UnityEngine.GameObject)ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject;
         if (!(local_Current_UnityEngine_GameObject_previous == local_Current_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -225,7 +225,7 @@ public partial class TrackSegmentManager : uScriptLogic
         System.Array.Copy(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject, 0, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_numArrays, ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject.Length);
         ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_numArrays += ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject_uObject.Length;
         ogAccessListGameObjectLib_InVariable_Index_Int32 = (System.Int32)(local_Iteration_System_Int32);
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.AtIndex(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, ref ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_64.AtIndex(ogAccessListGameObjectLib_InVariable_List_AddIndex_UnityEngine_GameObject, ogAccessListGameObjectLib_InVariable_Index_Int32, out ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject);
         local_Current_UnityEngine_GameObject = (UnityEngine.GameObject)ogAccessListGameObjectLib_OutVariable_Result_UnityEngine_GameObject;
         if (!(local_Current_UnityEngine_GameObject_previous == local_Current_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -259,7 +259,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_StartNode_UnityEngine_GameObject_previous = local_StartNode_UnityEngine_GameObject;
         }
         ogGetPositionAndRotationLib_InVariable_Target_UnityEngine_GameObject = (UnityEngine.GameObject)local_StartNode_UnityEngine_GameObject;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_69.In(ogGetPositionAndRotationLib_InVariable_Target_UnityEngine_GameObject, ogGetPositionAndRotationLib_InVariable_GetLocal_Boolean, ref ogGetPositionAndRotationLib_OutVariable_LocalPosition_UnityEngine_Vector3, ref ogGetPositionAndRotationLib_OutVariable_LocalRotation_UnityEngine_Quaternion, ref ogGetPositionAndRotationLib_InVariable_LocalOffsetPosition_UnityEngine_Vector3, ref ogGetPositionAndRotationLib_InVariable_LocalOffsetRotation_UnityEngine_Vector3, ref ogGetPositionAndRotationLib_OutVariable_WorldPosition_UnityEngine_Vector3, ref ogGetPositionAndRotationLib_OutVariable_WorldRotation_UnityEngine_Vector3);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_69.In(ogGetPositionAndRotationLib_InVariable_Target_UnityEngine_GameObject, ogGetPositionAndRotationLib_InVariable_GetLocal_Boolean, out ogGetPositionAndRotationLib_OutVariable_LocalPosition_UnityEngine_Vector3, out ogGetPositionAndRotationLib_OutVariable_LocalRotation_UnityEngine_Quaternion, out ogGetPositionAndRotationLib_InVariable_LocalOffsetPosition_UnityEngine_Vector3, out ogGetPositionAndRotationLib_InVariable_LocalOffsetRotation_UnityEngine_Vector3, out ogGetPositionAndRotationLib_OutVariable_WorldPosition_UnityEngine_Vector3, out ogGetPositionAndRotationLib_OutVariable_WorldRotation_UnityEngine_Vector3);
         local_StartPos_UnityEngine_Vector3 = (UnityEngine.Vector3)ogGetPositionAndRotationLib_OutVariable_LocalPosition_UnityEngine_Vector3;
         local_StartRot_UnityEngine_Quaternion = (UnityEngine.Quaternion)ogGetPositionAndRotationLib_OutVariable_LocalRotation_UnityEngine_Quaternion;
         bool ogGetPositionAndRotationLib_OutVariable_Out_Bool = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_69.Out;
@@ -281,7 +281,7 @@ public partial class TrackSegmentManager : uScriptLogic
         UnityEngine.Vector3 ogSubtractVector3Lib_OutVariable_Result_UnityEngine_Vector3 = new UnityEngine.Vector3();
         ogSubtractVector3Lib_InVariable_A_UnityEngine_Vector3 = (UnityEngine.Vector3)(local_AnchorPos_UnityEngine_Vector3);
         ogSubtractVector3Lib_InVariable_B_UnityEngine_Vector3 = (UnityEngine.Vector3)(local_StartPos_UnityEngine_Vector3);
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_71.In(ogSubtractVector3Lib_InVariable_A_UnityEngine_Vector3, ogSubtractVector3Lib_InVariable_B_UnityEngine_Vector3, ref ogSubtractVector3Lib_OutVariable_Result_UnityEngine_Vector3);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_71.In(ogSubtractVector3Lib_InVariable_A_UnityEngine_Vector3, ogSubtractVector3Lib_InVariable_B_UnityEngine_Vector3, out ogSubtractVector3Lib_OutVariable_Result_UnityEngine_Vector3);
         local_AnchorPos_UnityEngine_Vector3 = (UnityEngine.Vector3)ogSubtractVector3Lib_OutVariable_Result_UnityEngine_Vector3;
         bool ogSubtractVector3Lib_OutVariable_Out_Bool = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_71.Out;
         if (ogSubtractVector3Lib_OutVariable_Out_Bool == true)
@@ -348,7 +348,7 @@ public partial class TrackSegmentManager : uScriptLogic
         UnityEngine.Vector3 ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3 = new UnityEngine.Vector3();
         ogMultiplyQuaternionVector3Lib_InVariable_A_UnityEngine_Quaternion = (UnityEngine.Quaternion)(local_StartRotInv_UnityEngine_Quaternion);
         ogMultiplyQuaternionVector3Lib_InVariable_B_UnityEngine_Vector3 = (UnityEngine.Vector3)(local_StartPos_UnityEngine_Vector3);
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_82.In(ogMultiplyQuaternionVector3Lib_InVariable_A_UnityEngine_Quaternion, ogMultiplyQuaternionVector3Lib_InVariable_B_UnityEngine_Vector3, ref ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3);
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_82.In(ogMultiplyQuaternionVector3Lib_InVariable_A_UnityEngine_Quaternion, ogMultiplyQuaternionVector3Lib_InVariable_B_UnityEngine_Vector3, out ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3);
         local_StartPos_UnityEngine_Vector3 = (UnityEngine.Vector3)ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3;
         bool ogMultiplyQuaternionVector3Lib_OutVariable_Out_Bool = logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_82.Out;
         if (ogMultiplyQuaternionVector3Lib_OutVariable_Out_Bool == true)
@@ -442,7 +442,7 @@ public partial class TrackSegmentManager : uScriptLogic
         UnityEngine.Vector3 ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3 = new UnityEngine.Vector3();
         ogMultiplyQuaternionVector3Lib_InVariable_A_UnityEngine_Quaternion = (UnityEngine.Quaternion)(local_AnchorRot_UnityEngine_Quaternion);
         ogMultiplyQuaternionVector3Lib_InVariable_B_UnityEngine_Vector3 = (UnityEngine.Vector3)(local_StartPos_UnityEngine_Vector3);
-        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_95.In(ogMultiplyQuaternionVector3Lib_InVariable_A_UnityEngine_Quaternion, ogMultiplyQuaternionVector3Lib_InVariable_B_UnityEngine_Vector3, ref ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3);
+        logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_95.In(ogMultiplyQuaternionVector3Lib_InVariable_A_UnityEngine_Quaternion, ogMultiplyQuaternionVector3Lib_InVariable_B_UnityEngine_Vector3, out ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3);
         local_StartPos_UnityEngine_Vector3 = (UnityEngine.Vector3)ogMultiplyQuaternionVector3Lib_OutVariable_Result_UnityEngine_Vector3;
         bool ogMultiplyQuaternionVector3Lib_OutVariable_Out_Bool = logic_uScriptAct_MultiplyQuaternionVector3_uScriptAct_MultiplyQuaternionVector3_95.Out;
         if (ogMultiplyQuaternionVector3Lib_OutVariable_Out_Bool == true)
@@ -496,7 +496,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_108.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, ref ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_108.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, out ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
         local_SegSpline_UnityEngine_GameObject = (UnityEngine.GameObject)ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject;
         if (!(local_SegSpline_UnityEngine_GameObject_previous == local_SegSpline_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -543,7 +543,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_121.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, ref ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_121.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, out ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
         local_NewSurface_UnityEngine_GameObject = (UnityEngine.GameObject)ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject;
         if (!(local_NewSurface_UnityEngine_GameObject_previous == local_NewSurface_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -565,7 +565,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_122.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, ref ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_122.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, out ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
         local_SegSpline_UnityEngine_GameObject = (UnityEngine.GameObject)ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject;
         if (!(local_SegSpline_UnityEngine_GameObject_previous == local_SegSpline_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -591,7 +591,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         ogGetParentLib_InVariable_childGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_GetParent_uScriptAct_GetParent_130.In(ogGetParentLib_InVariable_childGameObject_UnityEngine_GameObject, ref ogGetParentLib_OutVariable_parentGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_GetParent_uScriptAct_GetParent_130.In(ogGetParentLib_InVariable_childGameObject_UnityEngine_GameObject, out ogGetParentLib_OutVariable_parentGameObject_UnityEngine_GameObject);
         local_SurfaceParent_UnityEngine_GameObject = (UnityEngine.GameObject)ogGetParentLib_OutVariable_parentGameObject_UnityEngine_GameObject;
         if (!(local_SurfaceParent_UnityEngine_GameObject_previous == local_SurfaceParent_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -667,7 +667,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_SurfaceParent_UnityEngine_GameObject_previous = local_SurfaceParent_UnityEngine_GameObject;
         }
         ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)local_SurfaceParent_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_135.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, ref ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_135.In(ogSetGameObjectLib_InVariable_fromGameObject_UnityEngine_GameObject, out ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject);
         local_NewSurface_UnityEngine_GameObject = (UnityEngine.GameObject)ogSetGameObjectLib_OutVariable_toGameObject_UnityEngine_GameObject;
         if (!(local_NewSurface_UnityEngine_GameObject_previous == local_NewSurface_UnityEngine_GameObject) || !m_RegisteredForEvents)
         {
@@ -809,7 +809,7 @@ public partial class TrackSegmentManager : uScriptLogic
     private void Relay_True_153()
     {
         System.Boolean ogSetBoolLib_TrueInOut_Bool = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.True(ref ogSetBoolLib_TrueInOut_Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.True(out ogSetBoolLib_TrueInOut_Bool);
         local_SessionStarted_System_Boolean = (System.Boolean)(ogSetBoolLib_TrueInOut_Bool);
         bool ogSetBoolLib_OutVariable_SetFalse_Bool = logic_uScriptAct_SetBool_uScriptAct_SetBool_153.SetFalse;
         if (ogSetBoolLib_OutVariable_SetFalse_Bool == true)
@@ -825,7 +825,7 @@ public partial class TrackSegmentManager : uScriptLogic
     private void Relay_False_153()
     {
         System.Boolean ogSetBoolLib_FalseInOut_Bool = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.False(ref ogSetBoolLib_FalseInOut_Bool);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_153.False(out ogSetBoolLib_FalseInOut_Bool);
         local_SessionStarted_System_Boolean = (System.Boolean)(ogSetBoolLib_FalseInOut_Bool);
         bool ogSetBoolLib_OutVariable_SetFalse_Bool = logic_uScriptAct_SetBool_uScriptAct_SetBool_153.SetFalse;
         if (ogSetBoolLib_OutVariable_SetFalse_Bool == true)

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Networking;
-using uScript;
-using uScriptAct;
-using uScriptCon;
 
 public partial class TrackSegmentManager : uScriptLogic
 {
@@ -76,7 +73,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         } //end check for object change (events not needed)
         local_395_UnityEngine_GameObject = (UnityEngine.GameObject)(local_SignalObj_UnityEngine_GameObject);
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_160.In(local_395_UnityEngine_GameObject, ref local_396_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_160.In(local_395_UnityEngine_GameObject, out local_396_UnityEngine_GameObject);
         local_StartNode_UnityEngine_GameObject = local_396_UnityEngine_GameObject;
         if (local_StartNode_UnityEngine_GameObject_previous != local_StartNode_UnityEngine_GameObject || m_RegisteredForEvents == false) {
             local_StartNode_UnityEngine_GameObject_previous = local_StartNode_UnityEngine_GameObject;
@@ -95,7 +92,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         } //end check for object change (events not needed)
         local_395_UnityEngine_GameObject = (UnityEngine.GameObject)(local_SignalObj_UnityEngine_GameObject);
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_162.In(local_395_UnityEngine_GameObject, ref local_396_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_162.In(local_395_UnityEngine_GameObject, out local_396_UnityEngine_GameObject);
         local_EndNode_UnityEngine_GameObject = local_396_UnityEngine_GameObject;
         if (local_EndNode_UnityEngine_GameObject_previous != local_EndNode_UnityEngine_GameObject || m_RegisteredForEvents == false) {
             local_EndNode_UnityEngine_GameObject_previous = local_EndNode_UnityEngine_GameObject;
@@ -256,7 +253,7 @@ public partial class TrackSegmentManager : uScriptLogic
         //uScriptAct_SetGameObject
         UnityEngine.GameObject local_395_UnityEngine_GameObject = default(UnityEngine.GameObject);
         UnityEngine.GameObject local_396_UnityEngine_GameObject = default(UnityEngine.GameObject);
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_181.In(local_395_UnityEngine_GameObject, ref local_396_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_181.In(local_395_UnityEngine_GameObject, out local_396_UnityEngine_GameObject);
         local_Surface_UnityEngine_GameObject = local_396_UnityEngine_GameObject;
         if (local_Surface_UnityEngine_GameObject_previous != local_Surface_UnityEngine_GameObject || m_RegisteredForEvents == false) {
             local_Surface_UnityEngine_GameObject_previous = local_Surface_UnityEngine_GameObject;
@@ -302,7 +299,7 @@ public partial class TrackSegmentManager : uScriptLogic
         System.Single local_345_System_Single = (float)0;
         System.Single local_346_System_Single = (float)0;
         System.Boolean local_348_System_Boolean = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_186.In(local_345_System_Single, ref local_346_System_Single, local_348_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_186.In(local_345_System_Single, out local_346_System_Single, local_348_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_186 = true;
         bool local_350_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_186.Immediate;
         bool local_351_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_186.AfterDelay;
@@ -332,7 +329,7 @@ public partial class TrackSegmentManager : uScriptLogic
         System.Single local_345_System_Single = (float)0;
         System.Single local_346_System_Single = (float)0;
         System.Boolean local_348_System_Boolean = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_186.Stop(local_345_System_Single, ref local_346_System_Single, local_348_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_186.Stop(local_345_System_Single, out local_346_System_Single, local_348_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_186 = true;
         bool local_350_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_186.Immediate;
         bool local_351_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_186.AfterDelay;
@@ -354,7 +351,7 @@ public partial class TrackSegmentManager : uScriptLogic
         System.Single local_345_System_Single = (float)0;
         System.Single local_346_System_Single = (float)0;
         System.Boolean local_348_System_Boolean = true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_186.Remaining(local_345_System_Single, ref local_346_System_Single, local_348_System_Boolean);
+        logic_uScriptAct_Delay_uScriptAct_Delay_186.Remaining(local_345_System_Single, out local_346_System_Single, local_348_System_Boolean);
         logic_uScriptAct_Delay_DrivenDelay_186 = true;
         bool local_350_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_186.Immediate;
         bool local_351_System_Boolean = logic_uScriptAct_Delay_uScriptAct_Delay_186.AfterDelay;
@@ -378,7 +375,7 @@ public partial class TrackSegmentManager : uScriptLogic
     private void Relay_DrivenDelay_186() {
         //uScriptAct_Delay
         System.Single local_346_System_Single = (float)0;
-        logic_uScriptAct_Delay_DrivenDelay_186 = logic_uScriptAct_Delay_uScriptAct_Delay_186.DrivenDelay(ref local_346_System_Single);
+        logic_uScriptAct_Delay_DrivenDelay_186 = logic_uScriptAct_Delay_uScriptAct_Delay_186.DrivenDelay(out local_346_System_Single);
         if (logic_uScriptAct_Delay_DrivenDelay_186) {
             //branch f:tail/Immediate
             if (logic_uScriptAct_Delay_uScriptAct_Delay_186.Immediate)
@@ -433,7 +430,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_Last_UnityEngine_GameObject_previous = local_Last_UnityEngine_GameObject;
         } //end check for object change (events not needed)
         local_395_UnityEngine_GameObject = (UnityEngine.GameObject)(local_Last_UnityEngine_GameObject);
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_190.In(local_395_UnityEngine_GameObject, ref local_396_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_190.In(local_395_UnityEngine_GameObject, out local_396_UnityEngine_GameObject);
         local_Previous_UnityEngine_GameObject = local_396_UnityEngine_GameObject;
         if (local_Previous_UnityEngine_GameObject_previous != local_Previous_UnityEngine_GameObject || m_RegisteredForEvents == false) {
             local_Previous_UnityEngine_GameObject_previous = local_Previous_UnityEngine_GameObject;
@@ -480,7 +477,7 @@ public partial class TrackSegmentManager : uScriptLogic
             local_NewSurface_UnityEngine_GameObject_previous = local_NewSurface_UnityEngine_GameObject;
         } //end check for object change (events not needed)
         local_395_UnityEngine_GameObject = (UnityEngine.GameObject)(local_NewSurface_UnityEngine_GameObject);
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_194.In(local_395_UnityEngine_GameObject, ref local_396_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_194.In(local_395_UnityEngine_GameObject, out local_396_UnityEngine_GameObject);
         local_Surface_UnityEngine_GameObject = local_396_UnityEngine_GameObject;
         if (local_Surface_UnityEngine_GameObject_previous != local_Surface_UnityEngine_GameObject || m_RegisteredForEvents == false) {
             local_Surface_UnityEngine_GameObject_previous = local_Surface_UnityEngine_GameObject;
@@ -588,7 +585,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_373_System_Array, 0, local_367_UnityEngine_GameObjectArr, local_374_System_Int32, local_373_System_Array.Length);
             local_374_System_Int32 += local_373_System_Array.Length;
         }
-        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_209.In(local_366_UnityEngine_GameObject, ref local_367_UnityEngine_GameObjectArr, ref local_368_System_Int32);
+        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_209.In(local_366_UnityEngine_GameObject, ref local_367_UnityEngine_GameObjectArr, out local_368_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_367_UnityEngine_GameObjectArr;
         // FoundIndex is shared with Relay_In_230, which writes a TrackSegments index into it.
         // Whichever lookup ran last decides what RemoveAtIndex and Relay_In_187 see.
@@ -624,7 +621,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_365_System_Array, 0, local_361_UnityEngine_GameObjectArr, local_366_System_Int32, local_365_System_Array.Length);
             local_366_System_Int32 += local_365_System_Array.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromList(local_359_UnityEngine_GameObject, local_360_System_Int32, ref local_361_UnityEngine_GameObjectArr, ref local_362_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromList(local_359_UnityEngine_GameObject, local_360_System_Int32, ref local_361_UnityEngine_GameObjectArr, out local_362_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_361_UnityEngine_GameObjectArr;
         bool local_364_System_Boolean = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.Out;
         //branch f:list/Out
@@ -651,7 +648,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_365_System_Array, 0, local_361_UnityEngine_GameObjectArr, local_366_System_Int32, local_365_System_Array.Length);
             local_366_System_Int32 += local_365_System_Array.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromEnd(local_359_UnityEngine_GameObject, local_360_System_Int32, ref local_361_UnityEngine_GameObjectArr, ref local_362_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveFromEnd(local_359_UnityEngine_GameObject, local_360_System_Int32, ref local_361_UnityEngine_GameObjectArr, out local_362_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_361_UnityEngine_GameObjectArr;
         bool local_364_System_Boolean = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.Out;
         //branch f:list/Out
@@ -682,7 +679,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_365_System_Array, 0, local_361_UnityEngine_GameObjectArr, local_366_System_Int32, local_365_System_Array.Length);
             local_366_System_Int32 += local_365_System_Array.Length;
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveAtIndex(local_359_UnityEngine_GameObject, local_360_System_Int32, ref local_361_UnityEngine_GameObjectArr, ref local_362_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.RemoveAtIndex(local_359_UnityEngine_GameObject, local_360_System_Int32, ref local_361_UnityEngine_GameObjectArr, out local_362_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_361_UnityEngine_GameObjectArr;
         bool local_364_System_Boolean = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_212.Out;
         //branch f:list/Out
@@ -716,7 +713,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_374_System_Array, 0, local_368_UnityEngine_GameObjectArr, local_375_System_Int32, local_374_System_Array.Length);
             local_375_System_Int32 += local_374_System_Array.Length;
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddToEnd(local_366_UnityEngine_GameObject, local_367_System_Int32, ref local_368_UnityEngine_GameObjectArr, ref local_369_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddToEnd(local_366_UnityEngine_GameObject, local_367_System_Int32, ref local_368_UnityEngine_GameObjectArr, out local_369_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_368_UnityEngine_GameObjectArr;
         local_PreviousCount_System_Int32 = local_369_System_Int32;
         bool local_373_System_Boolean = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.Out;
@@ -746,7 +743,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_374_System_Array, 0, local_368_UnityEngine_GameObjectArr, local_375_System_Int32, local_374_System_Array.Length);
             local_375_System_Int32 += local_374_System_Array.Length;
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddAtIndex(local_366_UnityEngine_GameObject, local_367_System_Int32, ref local_368_UnityEngine_GameObjectArr, ref local_369_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.AddAtIndex(local_366_UnityEngine_GameObject, local_367_System_Int32, ref local_368_UnityEngine_GameObjectArr, out local_369_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_368_UnityEngine_GameObjectArr;
         local_PreviousCount_System_Int32 = local_369_System_Int32;
         bool local_373_System_Boolean = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_215.Out;
@@ -771,7 +768,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_407_System_Array, 0, local_405_UnityEngine_GameObjectArr, local_408_System_Int32, local_407_System_Array.Length);
             local_408_System_Int32 += local_407_System_Array.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.AddToList(local_404_UnityEngine_GameObjectArr, ref local_405_UnityEngine_GameObjectArr, ref local_406_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.AddToList(local_404_UnityEngine_GameObjectArr, ref local_405_UnityEngine_GameObjectArr, out local_406_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_405_UnityEngine_GameObjectArr;
         local_PreviousCount_System_Int32 = local_406_System_Int32;
     }
@@ -791,7 +788,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_407_System_Array, 0, local_405_UnityEngine_GameObjectArr, local_408_System_Int32, local_407_System_Array.Length);
             local_408_System_Int32 += local_407_System_Array.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.RemoveFromList(local_404_UnityEngine_GameObjectArr, ref local_405_UnityEngine_GameObjectArr, ref local_406_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.RemoveFromList(local_404_UnityEngine_GameObjectArr, ref local_405_UnityEngine_GameObjectArr, out local_406_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_405_UnityEngine_GameObjectArr;
         local_PreviousCount_System_Int32 = local_406_System_Int32;
     }
@@ -814,7 +811,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_407_System_Array, 0, local_405_UnityEngine_GameObjectArr, local_408_System_Int32, local_407_System_Array.Length);
             local_408_System_Int32 += local_407_System_Array.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.EmptyList(local_404_UnityEngine_GameObjectArr, ref local_405_UnityEngine_GameObjectArr, ref local_406_System_Int32);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_219.EmptyList(local_404_UnityEngine_GameObjectArr, ref local_405_UnityEngine_GameObjectArr, out local_406_System_Int32);
         local_PreviousSurfaces_UnityEngine_GameObjectArray = local_405_UnityEngine_GameObjectArr;
         local_PreviousCount_System_Int32 = local_406_System_Int32;
     }
@@ -890,7 +887,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_441_System_Array, 0, local_435_UnityEngine_GameObjectArr, local_442_System_Int32, local_441_System_Array.Length);
             local_442_System_Int32 += local_441_System_Array.Length;
         }
-        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_230.In(local_434_UnityEngine_GameObject, ref local_435_UnityEngine_GameObjectArr, ref local_436_System_Int32);
+        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_230.In(local_434_UnityEngine_GameObject, ref local_435_UnityEngine_GameObjectArr, out local_436_System_Int32);
         TrackSegments = local_435_UnityEngine_GameObjectArr;
         local_FoundIndex_System_Int32 = local_436_System_Int32;
         bool local_440_System_Boolean = logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_230.InList;
@@ -925,7 +922,7 @@ public partial class TrackSegmentManager : uScriptLogic
             System.Array.Copy(local_449_System_Array, 0, local_443_UnityEngine_GameObjectArr, local_450_System_Int32, local_449_System_Array.Length);
             local_450_System_Int32 += local_449_System_Array.Length;
         }
-        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.First(local_443_UnityEngine_GameObjectArr, local_444_System_Int32, ref local_445_UnityEngine_GameObject);
+        logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_235.First(local_443_UnityEngine_GameObjectArr, local_444_System_Int32, out local_445_UnityEngine_GameObject);
         local_Current_UnityEngine_GameObject = (UnityEngine.GameObject)local_445_UnityEngine_GameObject;
         if (local_Current_UnityEngine_GameObject_previous != local_Current_UnityEngine_GameObject || m_RegisteredForEvents == false) {
             local_Current_UnityEngine_GameObject_previous = local_Current_UnityEngine_GameObject;

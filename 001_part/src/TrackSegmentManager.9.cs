@@ -583,7 +583,7 @@ public partial class TrackSegmentManager : uScriptLogic
     private void Relay_In_266()
     {
         UnityEngine.Vector3 logic_uScriptAct_GetGravity_UnityEngine_Vector3_266 = new UnityEngine.Vector3();
-        logic_uScriptAct_GetGravity_uScriptAct_GetGravity_266.In(out logic_uScriptAct_GetGravity_UnityEngine_Vector3_266);
+        logic_uScriptAct_GetGravity_uScriptAct_GetGravity_266.In(ref logic_uScriptAct_GetGravity_UnityEngine_Vector3_266);
         {
             local_InitialGravity_UnityEngine_Vector3 = logic_uScriptAct_GetGravity_UnityEngine_Vector3_266;
         }

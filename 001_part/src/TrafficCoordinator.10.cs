@@ -28,7 +28,7 @@ public partial class TrafficCoordinator : uScriptLogic
 		j = j + arrayGameObject_ActiveList.Length;
 		// The action receives the list by ref and may return a different array, so the result must
 		// be read back from tempGameObjectArray_1 rather than from ActiveList.
-		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.AddToList(localobject_to_add_UnityEngine_GameObjectArray, ref tempGameObjectArray_1, ref localcurrent_active_System_Int32);
+		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.AddToList(localobject_to_add_UnityEngine_GameObjectArray, ref tempGameObjectArray_1, out localcurrent_active_System_Int32);
 		local_ActiveList_UnityEngine_GameObjectArray = tempGameObjectArray_1;
 		// CurrentActive is overwritten with the count the action reports, so it follows the list
 		// only while every change goes through these relays.
@@ -53,7 +53,7 @@ public partial class TrafficCoordinator : uScriptLogic
 		}
 		System.Array.Copy(arrayGameObject_ActiveList, 0, tempGameObjectArray_1, j, arrayGameObject_ActiveList.Length);
 		j = j + arrayGameObject_ActiveList.Length;
-		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.RemoveFromList(localin_object_UnityEngine_GameObjectArray, ref tempGameObjectArray_1, ref localcurrent_count_System_Int32);
+		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.RemoveFromList(localin_object_UnityEngine_GameObjectArray, ref tempGameObjectArray_1, out localcurrent_count_System_Int32);
 		local_ActiveList_UnityEngine_GameObjectArray = tempGameObjectArray_1;
 		local_CurrentActive_System_Int32 = (int)localcurrent_count_System_Int32;
 	}
@@ -76,7 +76,7 @@ public partial class TrafficCoordinator : uScriptLogic
 		}
 		System.Array.Copy(arrayGameObject_ActiveList, 0, tempGameObjectArray_1, j, arrayGameObject_ActiveList.Length);
 		j = j + arrayGameObject_ActiveList.Length;
-		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.EmptyList(localtarget_UnityEngine_GameObjectArray, ref tempGameObjectArray_1, ref localcurrent_count_System_Int32);
+		logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_175.EmptyList(localtarget_UnityEngine_GameObjectArray, ref tempGameObjectArray_1, out localcurrent_count_System_Int32);
 		local_ActiveList_UnityEngine_GameObjectArray = tempGameObjectArray_1;
 		local_CurrentActive_System_Int32 = (int)localcurrent_count_System_Int32;
 	}

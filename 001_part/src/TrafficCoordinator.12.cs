@@ -441,7 +441,7 @@ public partial class TrafficCoordinator : uScriptLogic
             
             System.Array.Copy(RelayInArray_, 0, (System.Array)tmpList_, 0, RelayInArray_.Length);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_411.RemoveFromList(tmpItem_, tmpIndex_, out tmpList_, out tmpOut_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_411.RemoveFromList(tmpItem_, tmpIndex_, ref tmpList_, out tmpOut_);
         // The returned list replaces the stored one, and the returned count becomes
         // local_CurrentActive. This keeps the two in step.
         local_ActiveList_UnityEngine_GameObjectArray = tmpList_;
@@ -471,7 +471,7 @@ public partial class TrafficCoordinator : uScriptLogic
             
             System.Array.Copy(RelayInArray_, 0, (System.Array)tmpList_, 0, RelayInArray_.Length);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_411.RemoveFromEnd(tmpItem_, tmpIndex_, out tmpList_, out tmpOut_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_411.RemoveFromEnd(tmpItem_, tmpIndex_, ref tmpList_, out tmpOut_);
         local_ActiveList_UnityEngine_GameObjectArray = tmpList_;
         local_CurrentActive_System_Int32 = tmpOut_;
     }
@@ -499,7 +499,7 @@ public partial class TrafficCoordinator : uScriptLogic
             
             System.Array.Copy(RelayInArray_, 0, (System.Array)tmpList_, 0, RelayInArray_.Length);
         }
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_411.RemoveAtIndex(tmpItem_, tmpIndex_, out tmpList_, out tmpOut_);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_411.RemoveAtIndex(tmpItem_, tmpIndex_, ref tmpList_, out tmpOut_);
         local_ActiveList_UnityEngine_GameObjectArray = tmpList_;
         local_CurrentActive_System_Int32 = tmpOut_;
     }

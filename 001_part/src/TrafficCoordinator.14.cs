@@ -381,7 +381,7 @@ public partial class TrafficCoordinator : uScriptLogic
       System.Boolean logic_uScriptAct_SetBool_Target_587 = (bool)false;
       // The target starts as false and is set to true. Only the result is copied into
       // local_EnableSpawning.
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_587.True( ref logic_uScriptAct_SetBool_Target_587 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_587.True( out logic_uScriptAct_SetBool_Target_587 );
       // This is the single place where local_EnableSpawning becomes true.
       local_EnableSpawning_System_Boolean = logic_uScriptAct_SetBool_Target_587;
       if(logic_uScriptAct_SetBool_uScriptAct_SetBool_587.Out == true)
@@ -398,7 +398,7 @@ public partial class TrafficCoordinator : uScriptLogic
    void Relay_False_587()
    {
       System.Boolean logic_uScriptAct_SetBool_Target_587 = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_587.False( ref logic_uScriptAct_SetBool_Target_587 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_587.False( out logic_uScriptAct_SetBool_Target_587 );
       // This is the single place where local_EnableSpawning becomes false.
       local_EnableSpawning_System_Boolean = logic_uScriptAct_SetBool_Target_587;
       if(logic_uScriptAct_SetBool_uScriptAct_SetBool_587.Out == true)
@@ -503,7 +503,7 @@ public partial class TrafficCoordinator : uScriptLogic
       // After use the offset is reset to -1, so a received lane offset is applied only once.
       System.Int32 logic_uScriptAct_SetInt_Value_A_603 = (int)-1;
       System.Int32 logic_uScriptAct_SetInt_Target_603 = (int)0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_603.In(logic_uScriptAct_SetInt_Value_A_603, ref logic_uScriptAct_SetInt_Target_603);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_603.In(logic_uScriptAct_SetInt_Value_A_603, out logic_uScriptAct_SetInt_Target_603);
       // Once this reset finishes, the flow continues to Relay_In_127.
       local_OffsetInt_System_Int32 = logic_uScriptAct_SetInt_Target_603;
       if(logic_uScriptAct_SetInt_uScriptAct_SetInt_603.Out == true)
@@ -521,7 +521,7 @@ public partial class TrafficCoordinator : uScriptLogic
       // the offset.
       System.Int32 logic_uScriptAct_SetInt_Value_A_606 = (int)-1;
       System.Int32 logic_uScriptAct_SetInt_Target_606 = (int)0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_606.In(logic_uScriptAct_SetInt_Value_A_606, ref logic_uScriptAct_SetInt_Target_606);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_606.In(logic_uScriptAct_SetInt_Value_A_606, out logic_uScriptAct_SetInt_Target_606);
       local_OffsetInt_System_Int32 = logic_uScriptAct_SetInt_Target_606;
       if(logic_uScriptAct_SetInt_uScriptAct_SetInt_606.Out == true)
       {
@@ -564,7 +564,7 @@ public partial class TrafficCoordinator : uScriptLogic
       // The offset is copied, not shared, so resetting local_OffsetInt afterwards leaves
       // local_SpawnLane unchanged.
       logic_uScriptAct_SetInt_Value_A_610 = local_OffsetInt_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_610.In(logic_uScriptAct_SetInt_Value_A_610, ref logic_uScriptAct_SetInt_Target_610);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_610.In(logic_uScriptAct_SetInt_Value_A_610, out logic_uScriptAct_SetInt_Target_610);
       local_SpawnLane_System_Int32 = logic_uScriptAct_SetInt_Target_610;
       if(logic_uScriptAct_SetInt_uScriptAct_SetInt_610.Out == true)
       {
@@ -613,7 +613,7 @@ public partial class TrafficCoordinator : uScriptLogic
       // The value is stored without any range check against LaneCount. It takes effect the next
       // time Relay_In_607 runs.
       logic_uScriptAct_SetInt_Value_A_620 = local_SignalInt_System_Int32;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_620.In(logic_uScriptAct_SetInt_Value_A_620, ref logic_uScriptAct_SetInt_Target_620);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_620.In(logic_uScriptAct_SetInt_Value_A_620, out logic_uScriptAct_SetInt_Target_620);
       // Nothing else runs after this. The offset waits until the spawn flow reads it.
       local_OffsetInt_System_Int32 = logic_uScriptAct_SetInt_Target_620;
    }
@@ -666,7 +666,7 @@ public partial class TrafficCoordinator : uScriptLogic
    void Relay_True_630()
    {
       System.Boolean logic_uScriptAct_SetBool_Target_630 = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_630.True( ref logic_uScriptAct_SetBool_Target_630 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_630.True( out logic_uScriptAct_SetBool_Target_630 );
       // Setting the toggle flag marks a spawning change that Relay_In_625 acts on later.
       local_ToggleSpawning_System_Boolean = logic_uScriptAct_SetBool_Target_630;
       if(logic_uScriptAct_SetBool_uScriptAct_SetBool_630.Out == true)
@@ -682,7 +682,7 @@ public partial class TrafficCoordinator : uScriptLogic
    void Relay_False_630()
    {
       System.Boolean logic_uScriptAct_SetBool_Target_630 = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_630.False( ref logic_uScriptAct_SetBool_Target_630 );
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_630.False( out logic_uScriptAct_SetBool_Target_630 );
       local_ToggleSpawning_System_Boolean = logic_uScriptAct_SetBool_Target_630;
       if(logic_uScriptAct_SetBool_uScriptAct_SetBool_630.Out == true)
       {

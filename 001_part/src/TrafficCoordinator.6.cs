@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
 using UnityEngine.Networking;
-using uScriptRuntime;
 
-[System.Serializable]
-[FriendlyNameAttribute("Traffic Coordinator", "")]
-[NodePath("Graphs")]
 public partial class TrafficCoordinator : uScriptLogic
 {
     /// <summary>

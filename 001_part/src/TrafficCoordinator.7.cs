@@ -5,9 +5,6 @@ using UnityEngine.Networking;
 
 using Object = UnityEngine.Object;
 
-[FriendlyName("Traffic Coordinator", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class TrafficCoordinator : uScriptLogic
 {
    public void OnDisable()

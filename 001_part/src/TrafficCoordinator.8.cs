@@ -918,7 +918,7 @@ public partial class TrafficCoordinator : uScriptLogic
         int MultiplyTwoInts_IntResult = (int)0;
         MultiplyTwoInts_A = (System.Int32)local_SignVal_System_Int32;
         MultiplyTwoInts_B = (System.Int32)local_OffsetInt_System_Int32;
-        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_78.In(MultiplyTwoInts_A, MultiplyTwoInts_B, out MultiplyTwoInts_IntResult);
+        logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_78.In(MultiplyTwoInts_A, MultiplyTwoInts_B, ref MultiplyTwoInts_IntResult);
         // The unsigned lane offset is replaced by a signed one. For example, a sign of -1 and an
         // offset of 2 give -2.
         local_OffsetInt_System_Int32 = (System.Int32)MultiplyTwoInts_IntResult;

@@ -190,7 +190,7 @@ public partial class TrafficCoordinator : uScriptLogic
 	{
 		System.String local_105_System_String = (System.String) String.Empty;
 		System.String local_100_System_String = (System.String) "Default";
-		PersistentData.DataType local_103_PersistentData_DataType = PersistentData.DataType.INT;
+		PersistentData.DataType local_103_PersistentData_DataType = PersistentData.DataType.Persistent;
 		System.Int32 local_101_System_Int32 = (System.Int32) 0;
 		local_105_System_String = (System.String) local_103_System_String;
 		// Writes the integer 0 as an INT entry under the key taken from local_103_System_String,
@@ -781,7 +781,7 @@ public partial class TrafficCoordinator : uScriptLogic
 	{
 		System.String local_164_System_String = (System.String) String.Empty;
 		System.String local_163_System_String = (System.String) "Default";
-		PersistentData.DataType local_165_PersistentData_DataType = PersistentData.DataType.BOOL;
+		PersistentData.DataType local_165_PersistentData_DataType = PersistentData.DataType.Persistent;
 		System.Boolean local_161_System_Boolean = (System.Boolean) false;
 		System.Boolean local_162_System_Boolean = (System.Boolean) false;
 		local_164_System_String = (System.String) local_169_System_String;

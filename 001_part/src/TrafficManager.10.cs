@@ -3,9 +3,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
-[FriendlyName("Traffic Manager", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class TrafficManager : uScriptLogic
 {
    /// <summary>
@@ -25,7 +22,7 @@ public partial class TrafficManager : uScriptLogic
          System.Array.Copy(InstanceListTemp, 0, (System.Array)inputList, 0, InstanceListTemp.Length);
       }
       index = local_Index_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Random(inputList, index, ref value);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Random(inputList, index, out value);
       local_ObjToActivate_UnityEngine_GameObject = value;
       // The previous-value copy is refreshed when the value changed, or on every pass while
       // m_RegisteredForEvents is false.
@@ -57,7 +54,7 @@ public partial class TrafficManager : uScriptLogic
          System.Array.Copy(InstanceListTemp, 0, (System.Array)inputList, 0, InstanceListTemp.Length);
       }
       index = local_Index_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.AtIndex(inputList, index, ref value);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.AtIndex(inputList, index, out value);
       local_ObjToActivate_UnityEngine_GameObject = value;
       if (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -151,7 +148,7 @@ public partial class TrafficManager : uScriptLogic
       // Turns the random margin into an absolute distance ahead. A Distance of 100 and a margin of
       // 20 give a SpawnDist of 120.
       prefab = local_103_System_String;
-      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_104.In(prefab, position, ref instance);
+      logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_104.In(prefab, position, out instance);
       local_ActivateIterator_UnityEngine_GameObject = instance;
       if (local_ActivateIterator_UnityEngine_GameObject_previous != local_ActivateIterator_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -271,7 +268,7 @@ public partial class TrafficManager : uScriptLogic
    {
       UnityEngine.GameObject value = null;
       UnityEngine.GameObject target = null;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_115.In(value, ref target);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_115.In(value, out target);
       local_ObjToActivate_UnityEngine_GameObject = target;
       if (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -334,7 +331,7 @@ public partial class TrafficManager : uScriptLogic
       float result = 0f;
       min = SpawnOffsetMin;
       max = SpawnOffsetMax;
-      logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_126.In(min, max, ref result);
+      logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_126.In(min, max, out result);
       local_SpawnDist_System_Single = result;
       {
          bool test = (bool)(logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_126.Out == true);
@@ -352,7 +349,7 @@ public partial class TrafficManager : uScriptLogic
       float result = 0f;
       first = local_Distance_System_Single;
       second = local_SpawnDist_System_Single;
-      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_128.In(first, second, ref result);
+      logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_128.In(first, second, out result);
       local_SpawnDist_System_Single = result;
       {
          bool test = (bool)(logic_uScriptAct_AddTwoFloats_uScriptAct_AddTwoFloats_128.Out == true);
@@ -370,7 +367,7 @@ public partial class TrafficManager : uScriptLogic
       int intResult = 0;
       float floatResult = 0f;
       dividend = LaneCount;
-      logic_uScriptAct_DivideInt_uScriptAct_DivideInt_134.In(dividend, divisor, ref intResult, ref floatResult);
+      logic_uScriptAct_DivideInt_uScriptAct_DivideInt_134.In(dividend, divisor, out intResult, out floatResult);
       local_LaneOffsetVal_System_Int32 = intResult;
       {
          bool test = (bool)(logic_uScriptAct_DivideInt_uScriptAct_DivideInt_134.Out == true);
@@ -384,7 +381,7 @@ public partial class TrafficManager : uScriptLogic
    private void Relay_True_137()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.True(out target);
       local_Initialized_System_Boolean = target;
       {
          bool test = (bool)(logic_uScriptAct_SetBool_uScriptAct_SetBool_137.Out == true);
@@ -398,7 +395,7 @@ public partial class TrafficManager : uScriptLogic
    private void Relay_False_137()
    {
       bool target = false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(ref target);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_137.False(out target);
       local_Initialized_System_Boolean = target;
       {
          bool test = (bool)(logic_uScriptAct_SetBool_uScriptAct_SetBool_137.Out == true);
@@ -430,7 +427,7 @@ public partial class TrafficManager : uScriptLogic
       int intResult = 0;
       float floatResult = 0f;
       first = local_Index_System_Int32;
-      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_141.In(first, second, ref intResult, ref floatResult);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_141.In(first, second, out intResult, out floatResult);
       local_Index_System_Int32 = intResult;
       {
          bool test = (bool)(logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_141.Out == true);
@@ -471,7 +468,7 @@ public partial class TrafficManager : uScriptLogic
          local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
       }
       value = local_SignalObj_UnityEngine_GameObject;
-      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_147.In(value, ref target);
+      logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_147.In(value, out target);
       local_Surface_UnityEngine_GameObject = target;
       if (local_Surface_UnityEngine_GameObject_previous != local_Surface_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -503,7 +500,7 @@ public partial class TrafficManager : uScriptLogic
       int divisor = 2;
       int result = 0;
       dividend = LaneCount;
-      logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_151.In(dividend, divisor, ref result);
+      logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_151.In(dividend, divisor, out result);
       local_153_System_Int32 = result;
       {
          bool test = (bool)(logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_151.Out == true);
@@ -537,7 +534,7 @@ public partial class TrafficManager : uScriptLogic
       int min = 0;
       int max = 1;
       int result = 0;
-      logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_155.In(min, max, ref result);
+      logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_155.In(min, max, out result);
       local_156_System_Int32 = result;
       {
          bool test = (bool)(logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_155.Out == true);
@@ -554,7 +551,7 @@ public partial class TrafficManager : uScriptLogic
       int max = 0;
       int result = 0;
       max = local_LaneOffsetVal_System_Int32;
-      logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_157.In(min, max, ref result);
+      logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_157.In(min, max, out result);
       local_OffsetInt_System_Int32 = result;
       {
          bool test = (bool)(logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_157.Out == true);
@@ -589,7 +586,7 @@ public partial class TrafficManager : uScriptLogic
       int max = 0;
       int result = 0;
       max = local_LaneOffsetVal_System_Int32;
-      logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_162.In(min, max, ref result);
+      logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_162.In(min, max, out result);
       local_OffsetInt_System_Int32 = result;
       {
          bool test = (bool)(logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_162.Out == true);
@@ -630,7 +627,7 @@ public partial class TrafficManager : uScriptLogic
       int second = 1;
       int result = 0;
       first = local_UpdateIndex_System_Int32;
-      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_166.In(first, second, ref result);
+      logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_166.In(first, second, out result);
       local_UpdateIndex_System_Int32 = result;
       {
          bool test = (bool)(logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_166.Out == true);
@@ -677,7 +674,7 @@ public partial class TrafficManager : uScriptLogic
       int result = 0;
       dividend = local_UpdateIndex_System_Int32;
       divisor = local_CurrentActive_System_Int32;
-      logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_172.In(dividend, divisor, ref result);
+      logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_172.In(dividend, divisor, out result);
       local_UpdateIndex_System_Int32 = result;
       {
          bool test = (bool)(logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_172.Out == true);
@@ -699,7 +696,7 @@ public partial class TrafficManager : uScriptLogic
          System.Array.Copy(ActiveListTemp, 0, (System.Array)inputList, 0, ActiveListTemp.Length);
       }
       index = local_UpdateIndex_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.First(inputList, index, ref value);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.First(inputList, index, out value);
       local_ObjToUpdate_UnityEngine_GameObject = value;
       if (local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -725,7 +722,7 @@ public partial class TrafficManager : uScriptLogic
          System.Array.Copy(ActiveListTemp, 0, (System.Array)inputList, 0, ActiveListTemp.Length);
       }
       index = local_UpdateIndex_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.Last(inputList, index, ref value);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.Last(inputList, index, out value);
       local_ObjToUpdate_UnityEngine_GameObject = value;
       if (local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -751,7 +748,7 @@ public partial class TrafficManager : uScriptLogic
          System.Array.Copy(ActiveListTemp, 0, (System.Array)inputList, 0, ActiveListTemp.Length);
       }
       index = local_UpdateIndex_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.Random(inputList, index, ref value);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.Random(inputList, index, out value);
       local_ObjToUpdate_UnityEngine_GameObject = value;
       if (local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -777,7 +774,7 @@ public partial class TrafficManager : uScriptLogic
          System.Array.Copy(ActiveListTemp, 0, (System.Array)inputList, 0, ActiveListTemp.Length);
       }
       index = local_UpdateIndex_System_Int32;
-      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.AtIndex(inputList, index, ref value);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_177.AtIndex(inputList, index, out value);
       local_ObjToUpdate_UnityEngine_GameObject = value;
       if (local_ObjToUpdate_UnityEngine_GameObject_previous != local_ObjToUpdate_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
@@ -862,7 +859,7 @@ public partial class TrafficManager : uScriptLogic
    {
       int value = 1;
       int target = 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_193.In(value, ref target);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_193.In(value, out target);
       local_SignVal_System_Int32 = target;
       {
          bool test = (bool)(logic_uScriptAct_SetInt_uScriptAct_SetInt_193.Out == true);
@@ -877,7 +874,7 @@ public partial class TrafficManager : uScriptLogic
    {
       int value = -1;
       int target = 0;
-      logic_uScriptAct_SetInt_uScriptAct_SetInt_194.In(value, ref target);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_194.In(value, out target);
       local_SignVal_System_Int32 = target;
       {
          bool test = (bool)(logic_uScriptAct_SetInt_uScriptAct_SetInt_194.Out == true);
@@ -921,7 +918,7 @@ public partial class TrafficManager : uScriptLogic
          System.Array.Copy(TrafficPrefabPoolSizesTemp, 0, (System.Array)inputList, 0, TrafficPrefabPoolSizesTemp.Length);
       }
       index = local_PrefabIndex_System_Int32;
-      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_202.First(inputList, index, ref value);
+      logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_202.First(inputList, index, out value);
       local_ObjectPoolSize_System_Int32 = value;
       {
          bool test = (bool)(logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_202.Out == true);

@@ -447,14 +447,14 @@ public partial class TrafficManager : uScriptLogic
     }
     
     /// <summary>
-    /// Writes the integer 0 as type i, under the key held in local_233_System_String with "Default"
+    /// Writes the integer 0 as Persistent data, under the key held in local_233_System_String with "Default"
     /// as the second argument. The write happens each time the deactivation loop finishes.
     /// </summary>
     private void Relay_In_232()
     {
         string local_233_System_String1 = string.Empty;
         string local_243_System_String = (System.String)("Default");
-        PersistentData.DataType local_248_PersistentData_DataType = PersistentData.DataType.i;
+        PersistentData.DataType local_248_PersistentData_DataType = PersistentData.DataType.Persistent;
         int local_249_System_Int32 = (int)0;
         local_233_System_String1 = (System.String)(local_233_System_String);
         logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_232.In(local_233_System_String1, local_243_System_String, local_248_PersistentData_DataType, local_249_System_Int32);
@@ -498,7 +498,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromList(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromList(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         // The returned array and count replace the pool together, so local_InstanceCount always
         // matches the array just stored.
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
@@ -535,7 +535,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveFromEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
         local_InstanceCount_System_Int32 = (int)local_InstanceCount1_System_Int32;
         if ((logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.Out == true)) {
@@ -569,7 +569,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.RemoveAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
         local_InstanceCount_System_Int32 = (int)local_InstanceCount1_System_Int32;
         if ((logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_234.Out == true)) {
@@ -605,7 +605,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddToEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddToEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         // The active list and local_CurrentActive are written together. For example, a list of 3
         // that gains one vehicle stores 4 in both.
         local_ActiveList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
@@ -642,7 +642,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.AddAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         local_ActiveList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
         local_CurrentActive_System_Int32 = (int)local_InstanceCount1_System_Int32;
         if ((logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_235.Out == true)) {
@@ -679,7 +679,7 @@ public partial class TrafficManager : uScriptLogic
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
         // The object is added to the pool before it leaves the active list. Until
         // RemoveFromList_243 finishes, it is in both lists.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_242.AddToEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_242.AddToEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
         local_InstanceCount_System_Int32 = (int)local_InstanceCount1_System_Int32;
         if ((logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_242.Out == true)) {
@@ -714,7 +714,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_242.AddAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_242.AddAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
         local_InstanceCount_System_Int32 = (int)local_InstanceCount1_System_Int32;
         if ((logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_242.Out == true)) {
@@ -749,7 +749,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromList(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromList(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         // A new array is assigned to local_ActiveList here. This is why the deactivation loop
         // walks its own copy instead of this field.
         local_ActiveList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
@@ -784,7 +784,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveFromEnd(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         local_ActiveList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
         local_CurrentActive_System_Int32 = (int)local_InstanceCount1_System_Int32;
         if ((logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.Out == true)) {
@@ -816,7 +816,7 @@ public partial class TrafficManager : uScriptLogic
         }
         System.Array.Copy(_UnityEngine_GameObject_toBeConcated, 0, local_InstanceList_UnityEngine_GameObject_Array, _startIndex_UnityEngine_GameObject_Concat, _UnityEngine_GameObject_toBeConcated.Length);
         _startIndex_UnityEngine_GameObject_Concat = (_startIndex_UnityEngine_GameObject_Concat + _UnityEngine_GameObject_toBeConcated.Length);
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, out local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.RemoveAtIndex(local_ObjToDestroy_UnityEngine_GameObject, local_Index1_System_Int32, ref local_InstanceList_UnityEngine_GameObject_Array, out local_InstanceCount1_System_Int32);
         local_ActiveList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_InstanceList_UnityEngine_GameObject_Array;
         local_CurrentActive_System_Int32 = (int)local_InstanceCount1_System_Int32;
         if ((logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_243.Out == true)) {

@@ -123,7 +123,7 @@ public partial class TrafficManager : uScriptLogic
             UnityEngine.GameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267_TargetGameObject = (UnityEngine.GameObject)null;
             // Pass Input
             logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267_SourceGameObject = null;
-            logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267.In(logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267_SourceGameObject, ref logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267_TargetGameObject);
+            logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267.In(logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267_SourceGameObject, out logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267_TargetGameObject);
             // Pass Output
             local_ObjToActivate_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_267_TargetGameObject;
             if (   (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject) 
@@ -174,7 +174,7 @@ public partial class TrafficManager : uScriptLogic
                     smallest += source.Length;
                 }
             }
-            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272.AddToEnd(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Value, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Index, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_InOutList, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_ListCount);
+            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272.AddToEnd(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Value, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Index, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_InOutList, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_ListCount);
             // Pass Output
             local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[]) logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_InOutList;
             local_InstanceCount_System_Int32 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_ListCount;
@@ -210,7 +210,7 @@ public partial class TrafficManager : uScriptLogic
                     smallest += source.Length;
                 }
             }
-            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272.AddAtIndex(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Value, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Index, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_InOutList, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_ListCount);
+            logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272.AddAtIndex(logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Value, logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_Index, ref logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_InOutList, out logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_ListCount);
             // Pass Output
             local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[]) logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_InOutList;
             local_InstanceCount_System_Int32 = logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_272_ListCount;
@@ -414,7 +414,7 @@ public partial class TrafficManager : uScriptLogic
                 Hovercraft_previous = Hovercraft;
             }
             logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_TargetGameObject = Hovercraft;
-            logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284.In(logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_TargetGameObject, ref logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_Position, logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_Space);
+            logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284.In(logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_TargetGameObject, out logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_Position, logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_Space);
             // Pass Output
             local_HovercraftPos_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_Position;
             bool logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284_Out = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_284.Out;
@@ -442,7 +442,7 @@ public partial class TrafficManager : uScriptLogic
                 local_Instance_UnityEngine_GameObject_previous = local_Instance_UnityEngine_GameObject;
             }
             logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_TargetGameObject = local_Instance_UnityEngine_GameObject;
-            logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287.In(logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_TargetGameObject, ref logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_Position, logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_Space);
+            logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287.In(logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_TargetGameObject, out logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_Position, logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_Space);
             // Pass Output
             local_291_UnityEngine_Vector3 = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_Position;
             bool logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287_Out = logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_287.Out;
@@ -466,7 +466,7 @@ public partial class TrafficManager : uScriptLogic
             // Pass Input
             logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_lhs = local_291_UnityEngine_Vector3;
             logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_rhs = local_HovercraftPos_UnityEngine_Vector3;
-            logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290.In(logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_lhs, logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_rhs, ref logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_Out);
+            logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290.In(logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_lhs, logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_rhs, out logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_Out);
             // Pass Output
             local_293_UnityEngine_Vector3 = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_Out;
             bool logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290_Out_ = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_290.Out;
@@ -487,7 +487,7 @@ public partial class TrafficManager : uScriptLogic
             System.Single logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Out = (float) 0;
             // Pass Input
             logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Target = local_293_UnityEngine_Vector3;
-            logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292.In(logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Target, ref logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Out);
+            logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292.In(logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Target, out logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Out);
             // Pass Output
             local_295_System_Single = logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Out;
             bool logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292_Out_ = logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_292.Out;
@@ -558,7 +558,7 @@ public partial class TrafficManager : uScriptLogic
         {
             System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target = (bool) false;
             // Pass Input
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_299.True(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_299.True(out logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target);
             // Pass Output
             local_CollisionActive_System_Boolean = logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target;
             bool logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_299.Out;
@@ -574,7 +574,7 @@ public partial class TrafficManager : uScriptLogic
         {
             System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target = (bool) false;
             // Pass Input
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_299.False(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_299.False(out logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target);
             // Pass Output
             local_CollisionActive_System_Boolean = logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Target;
             bool logic_uScriptAct_SetBool_uScriptAct_SetBool_299_Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_299.Out;
@@ -615,7 +615,7 @@ public partial class TrafficManager : uScriptLogic
         {
             System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target = (bool) false;
             // Pass Input
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_305.True(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_305.True(out logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target);
             // Pass Output
             local_CollisionActiveOnSpawn_System_Boolean = logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target;
             // Flow continues to the distance pass in Relay_In_284 only through the node's SetFalse
@@ -633,7 +633,7 @@ public partial class TrafficManager : uScriptLogic
         {
             System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target = (bool) false;
             // Pass Input
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_305.False(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_305.False(out logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target);
             // Pass Output
             local_CollisionActiveOnSpawn_System_Boolean = logic_uScriptAct_SetBool_uScriptAct_SetBool_305_Target;
             bool logic_uScriptAct_SetBool_uScriptAct_SetBool_305_SetFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_305.SetFalse;
@@ -684,7 +684,7 @@ public partial class TrafficManager : uScriptLogic
             UnityEngine.GameObject logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Value = (UnityEngine.GameObject)null;
             // Pass Input
             logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Name = local_312_System_String;
-            logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311.In(logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Name, logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Position, ref logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Value);
+            logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311.In(logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Name, logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Position, out logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Value);
             // Pass Output
             local_CollisionIterator_UnityEngine_GameObject = logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_311_Value;
             if ((local_CollisionIterator_UnityEngine_GameObject_previous != local_CollisionIterator_UnityEngine_GameObject) || m_RegisteredForEvents == false )
@@ -781,7 +781,7 @@ public partial class TrafficManager : uScriptLogic
         {
             System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target = (bool) false;
             // Pass Input
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_323.True(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_323.True(out logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target);
             // Pass Output
             ReverseMovement = logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target;
             bool logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_323.Out;
@@ -797,7 +797,7 @@ public partial class TrafficManager : uScriptLogic
         {
             System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target = (bool) false;
             // Pass Input
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_323.False(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_323.False(out logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target);
             // Pass Output
             ReverseMovement = logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Target;
             bool logic_uScriptAct_SetBool_uScriptAct_SetBool_323_Out = logic_uScriptAct_SetBool_uScriptAct_SetBool_323.Out;
@@ -818,12 +818,12 @@ public partial class TrafficManager : uScriptLogic
         {
             System.String logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Key = "";
             System.String logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Scene = "Default";
-            PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Type = PersistentData.DataType.Local;
+            PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Type = PersistentData.DataType.Persistent;
             System.Boolean logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_DefaultValue = (bool) false;
             System.Boolean logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Value = (bool) false;
             // Pass Input
             logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Key = local_325_System_String;
-            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324.In(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Key, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Scene, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Type, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_DefaultValue, ref logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Value);
+            logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324.In(logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Key, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Scene, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Type, logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_DefaultValue, out logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Value);
             // Pass Output
             ReverseMovement = logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_324_Value;
         }
@@ -986,7 +986,7 @@ public partial class TrafficManager : uScriptLogic
                     smallest += source.Length;
                 }
             }
-            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.AddToList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Index);
+            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.AddToList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Index);
             // Pass Output
             local_SourceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut;
             bool logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Out = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.Out;
@@ -1031,7 +1031,7 @@ public partial class TrafficManager : uScriptLogic
                     smallest += source.Length;
                 }
             }
-            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.RemoveFromList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Index);
+            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.RemoveFromList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Index);
             // Pass Output
             local_SourceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut;
             bool logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Out = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.Out;
@@ -1075,7 +1075,7 @@ public partial class TrafficManager : uScriptLogic
                     smallest += source.Length;
                 }
             }
-            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.EmptyList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Index);
+            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.EmptyList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Index);
             // Pass Output
             local_SourceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_ListOut;
             bool logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335_Out = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_335.Out;
@@ -1108,7 +1108,7 @@ public partial class TrafficManager : uScriptLogic
                     smallest += source.Length;
                 }
             }
-            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338.AddToList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_ListOut, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_Index);
+            logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338.AddToList(logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_ValueIn, ref logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_ListOut, out logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_Index);
             // Pass Output
             local_SourceList_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_ListOut;
             bool logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338_Out = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_338.Out;

@@ -30,7 +30,7 @@ public partial class TrafficManager : uScriptLogic
             System.Array.Copy(array2, 0, param_list_1, sizeCount, array2.Length);
             sizeCount += array2.Length;
         }
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_422.EmptyList(param_target_0, ref param_list_1, ref param_count_2);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_422.EmptyList(param_target_0, ref param_list_1, out param_count_2);
         // Pools is replaced by whatever the action leaves in the list, so after this call it holds
         // the emptied list.
         local_Pools_UnityEngine_GameObjectArray = param_list_1;
@@ -73,7 +73,7 @@ public partial class TrafficManager : uScriptLogic
         }
         // The index argument stays 0 for AddToEnd. The list and count come back through ref
         // parameters.
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_424.AddToEnd(param_value_0, param_index_1, ref param_list_2, ref param_count_3);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_424.AddToEnd(param_value_0, param_index_1, ref param_list_2, out param_count_3);
         local_Pools_UnityEngine_GameObjectArray = param_list_2;
         // PoolCount is taken from the action's count output, not from Pools.Length.
         local_PoolCount_System_Int32 = param_count_3;
@@ -110,7 +110,7 @@ public partial class TrafficManager : uScriptLogic
             System.Array.Copy(array2, 0, param_list_2, sizeCount, array2.Length);
             sizeCount += array2.Length;
         }
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_424.AddAtIndex(param_value_0, param_index_1, ref param_list_2, ref param_count_3);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_424.AddAtIndex(param_value_0, param_index_1, ref param_list_2, out param_count_3);
         local_Pools_UnityEngine_GameObjectArray = param_list_2;
         local_PoolCount_System_Int32 = param_count_3;
         if (logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_424.Out)
@@ -145,7 +145,7 @@ public partial class TrafficManager : uScriptLogic
             System.Array.Copy(array2, 0, param_list_1, sizeCount, array2.Length);
             sizeCount += array2.Length;
         }
-        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_430.In(param_value_0, ref param_list_1, ref param_index_2);
+        logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_430.In(param_value_0, ref param_list_1, out param_index_2);
         local_Pools_UnityEngine_GameObjectArray = param_list_1;
         // PoolIndex is overwritten on both outcomes, so after a miss it holds whatever index the
         // action reports for "not found".
@@ -198,7 +198,7 @@ public partial class TrafficManager : uScriptLogic
             local_SignalObj_UnityEngine_GameObject_previous = local_SignalObj_UnityEngine_GameObject;
         }
         param_value_0 = local_SignalObj_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_435.In(param_value_0, ref param_target_1);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_435.In(param_value_0, out param_target_1);
         local_ObjPoolRoot_UnityEngine_GameObject = param_target_1;
         // The ObjPoolRoot cache is refreshed right after assignment, so the new root counts as
         // already seen by change checks.
@@ -299,12 +299,12 @@ public partial class TrafficManager : uScriptLogic
         Vector3 vVectorValue = new Vector3(0f, 0f, 0f);
         Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         Color vColorValue = new Color(0f, 0f, 0f, 1f);
-        // The stream object starts as an empty string and is replaced by the writer's ref output.
+        // The stream object starts as an empty string and is replaced by the writer's out value.
         // RecordStream always takes the writer's returned object.
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteByte(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteByte(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         // The follow-up runs only when the writer reports it flushed to data, not after every
         // write.
@@ -328,7 +328,7 @@ public partial class TrafficManager : uScriptLogic
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteInt(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteInt(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushedToData)
         {
@@ -350,7 +350,7 @@ public partial class TrafficManager : uScriptLogic
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteFloat(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteFloat(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushedToData)
         {
@@ -369,7 +369,7 @@ public partial class TrafficManager : uScriptLogic
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteVector3(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteVector3(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushedToData)
         {
@@ -388,7 +388,7 @@ public partial class TrafficManager : uScriptLogic
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteVector4(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteVector4(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushedToData)
         {
@@ -407,7 +407,7 @@ public partial class TrafficManager : uScriptLogic
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteColor(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.WriteColor(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushedToData)
         {
@@ -430,7 +430,7 @@ public partial class TrafficManager : uScriptLogic
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushToData(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushToData(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushedToData)
         {
@@ -452,7 +452,7 @@ public partial class TrafficManager : uScriptLogic
         object vStreamObject = string.Empty;
         vPoolId = local_PoolIndex_System_Int32;
         vTimeValue = local_RunTime_System_Single;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.ResetWrite(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, ref vStreamObject);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.ResetWrite(vPoolId, vTargetIndex, vTimeValue, vVectorValue, vQuatValue, vColorValue, out vStreamObject);
         local_RecordStream_System_Object = vStreamObject;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_453.FlushedToData)
         {
@@ -506,7 +506,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_True_461()
     {
         System.Boolean local_462_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_461.True(ref local_462_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_461.True(out local_462_System_Boolean);
         local_ProcessNext_System_Boolean = local_462_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_461.SetTrue)
         {
@@ -520,7 +520,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_False_461()
     {
         System.Boolean local_462_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_461.False(ref local_462_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_461.False(out local_462_System_Boolean);
         local_ProcessNext_System_Boolean = local_462_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_461.SetTrue)
         {
@@ -535,7 +535,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_True_464()
     {
         System.Boolean local_466_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_464.True(ref local_466_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_464.True(out local_466_System_Boolean);
         local_EndOfStream_System_Boolean = local_466_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_464.SetTrue)
         {
@@ -546,7 +546,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_False_464()
     {
         System.Boolean local_466_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_464.False(ref local_466_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_464.False(out local_466_System_Boolean);
         local_EndOfStream_System_Boolean = local_466_System_Boolean;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_464.SetTrue)
         {
@@ -568,7 +568,7 @@ public partial class TrafficManager : uScriptLogic
         UnityEngine.Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         UnityEngine.Color vColorValue = new Color(0f, 0f, 0f, 1f);
         vStreamObject = local_RecordStream_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadByte(vStreamObject, ref vIndex, ref vType, ref vTime, ref vVectorValue, ref vQuatValue, ref vColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadByte(vStreamObject, out vIndex, out vType, out vTime, out vVectorValue, out vQuatValue, out vColorValue);
         local_Index_System_Int32 = vIndex;
         local_Time_System_Single = vTime;
         // CanRead and EndOfStream are checked independently. On the last entry both can fire,
@@ -599,7 +599,7 @@ public partial class TrafficManager : uScriptLogic
         UnityEngine.Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         UnityEngine.Color vColorValue = new Color(0f, 0f, 0f, 1f);
         vStreamObject = local_RecordStream_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadInt(vStreamObject, ref vIndex, ref vType, ref vTime, ref vVectorValue, ref vQuatValue, ref vColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadInt(vStreamObject, out vIndex, out vType, out vTime, out vVectorValue, out vQuatValue, out vColorValue);
         local_Index_System_Int32 = vIndex;
         local_Time_System_Single = vTime;
         bool canRead = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.CanRead;
@@ -625,7 +625,7 @@ public partial class TrafficManager : uScriptLogic
         UnityEngine.Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         UnityEngine.Color vColorValue = new Color(0f, 0f, 0f, 1f);
         vStreamObject = local_RecordStream_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadFloat(vStreamObject, ref vIndex, ref vType, ref vTime, ref vVectorValue, ref vQuatValue, ref vColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadFloat(vStreamObject, out vIndex, out vType, out vTime, out vVectorValue, out vQuatValue, out vColorValue);
         local_Index_System_Int32 = vIndex;
         local_Time_System_Single = vTime;
         bool canRead = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.CanRead;
@@ -651,7 +651,7 @@ public partial class TrafficManager : uScriptLogic
         UnityEngine.Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         UnityEngine.Color vColorValue = new Color(0f, 0f, 0f, 1f);
         vStreamObject = local_RecordStream_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadVector3(vStreamObject, ref vIndex, ref vType, ref vTime, ref vVectorValue, ref vQuatValue, ref vColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadVector3(vStreamObject, out vIndex, out vType, out vTime, out vVectorValue, out vQuatValue, out vColorValue);
         local_Index_System_Int32 = vIndex;
         local_Time_System_Single = vTime;
         bool canRead = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.CanRead;
@@ -677,7 +677,7 @@ public partial class TrafficManager : uScriptLogic
         UnityEngine.Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         UnityEngine.Color vColorValue = new Color(0f, 0f, 0f, 1f);
         vStreamObject = local_RecordStream_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadVector4(vStreamObject, ref vIndex, ref vType, ref vTime, ref vVectorValue, ref vQuatValue, ref vColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadVector4(vStreamObject, out vIndex, out vType, out vTime, out vVectorValue, out vQuatValue, out vColorValue);
         local_Index_System_Int32 = vIndex;
         local_Time_System_Single = vTime;
         bool canRead = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.CanRead;
@@ -703,7 +703,7 @@ public partial class TrafficManager : uScriptLogic
         UnityEngine.Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         UnityEngine.Color vColorValue = new Color(0f, 0f, 0f, 1f);
         vStreamObject = local_RecordStream_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadColor(vStreamObject, ref vIndex, ref vType, ref vTime, ref vVectorValue, ref vQuatValue, ref vColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ReadColor(vStreamObject, out vIndex, out vType, out vTime, out vVectorValue, out vQuatValue, out vColorValue);
         local_Index_System_Int32 = vIndex;
         local_Time_System_Single = vTime;
         bool canRead = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.CanRead;
@@ -729,7 +729,7 @@ public partial class TrafficManager : uScriptLogic
         UnityEngine.Vector4 vQuatValue = new Vector4(0f, 0f, 0f, 0f);
         UnityEngine.Color vColorValue = new Color(0f, 0f, 0f, 1f);
         vStreamObject = local_RecordStream_System_Object;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ResetRead(vStreamObject, ref vIndex, ref vType, ref vTime, ref vVectorValue, ref vQuatValue, ref vColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.ResetRead(vStreamObject, out vIndex, out vType, out vTime, out vVectorValue, out vQuatValue, out vColorValue);
         local_Index_System_Int32 = vIndex;
         local_Time_System_Single = vTime;
         bool canRead = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_465.CanRead;
@@ -753,7 +753,7 @@ public partial class TrafficManager : uScriptLogic
     {
         System.Single local_value_System_Single = (System.Single)0f;
         System.Single local_468_System_Single = (System.Single)0f;
-        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_467.In(local_value_System_Single, ref local_468_System_Single);
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_467.In(local_value_System_Single, out local_468_System_Single);
         local_Time_System_Single = local_468_System_Single;
         if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_467.Out)
         {
@@ -821,7 +821,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_True_477()
     {
         System.Boolean local_478_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_477.True(ref local_478_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_477.True(out local_478_System_Boolean);
         local_ProcessNext_System_Boolean = local_478_System_Boolean;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_477.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_477.SetFalse;
@@ -839,7 +839,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_False_477()
     {
         System.Boolean local_478_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_477.False(ref local_478_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_477.False(out local_478_System_Boolean);
         local_ProcessNext_System_Boolean = local_478_System_Boolean;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_477.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_477.SetFalse;
@@ -945,7 +945,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_True_483()
     {
         System.Boolean local_482_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_483.True(ref local_482_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_483.True(out local_482_System_Boolean);
         local_ReadType_System_Boolean = local_482_System_Boolean;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_483.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_483.SetFalse;
@@ -962,7 +962,7 @@ public partial class TrafficManager : uScriptLogic
     private void Relay_False_483()
     {
         System.Boolean local_482_System_Boolean = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_483.False(ref local_482_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_483.False(out local_482_System_Boolean);
         local_ReadType_System_Boolean = local_482_System_Boolean;
         bool setTrue = logic_uScriptAct_SetBool_uScriptAct_SetBool_483.SetTrue;
         bool setFalse = logic_uScriptAct_SetBool_uScriptAct_SetBool_483.SetFalse;

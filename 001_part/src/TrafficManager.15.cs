@@ -1,7 +1,5 @@
 using System;
-using uScript;
 using UnityEngine;
-using uScriptCode;
 
 
 public partial class TrafficManager : uScriptLogic

@@ -52,7 +52,7 @@ public partial class TrafficManager : uScriptLogic
             // One boolean output drives three read-state flags, so end-of-stream, read type and
             // reader-done always hold the same value after this runs.
             bool SetTrue = false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_564.True(ref SetTrue);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_564.True(out SetTrue);
             local_EndOfStream_System_Boolean = (bool)(SetTrue);
             local_ReadType_System_Boolean = (bool)(SetTrue);
             local_ReaderDone_System_Boolean = (bool)(SetTrue);
@@ -75,7 +75,7 @@ public partial class TrafficManager : uScriptLogic
             
             // Mirrors the true branch: all three read flags get the same value, here false.
             bool SetFalse = false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_564.False(ref SetFalse);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_564.False(out SetFalse);
             local_EndOfStream_System_Boolean = (bool)(SetFalse);
             local_ReadType_System_Boolean = (bool)(SetFalse);
             local_ReaderDone_System_Boolean = (bool)(SetFalse);
@@ -122,7 +122,7 @@ public partial class TrafficManager : uScriptLogic
             float Min = (float)0;
             float Max = (float)1;
             float TargetFloat = (float)0;
-            logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_570.In(Min, Max, ref TargetFloat);
+            logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_570.In(Min, Max, out TargetFloat);
             local_RandomRange_System_Single = TargetFloat;
             
         }
@@ -171,7 +171,7 @@ public partial class TrafficManager : uScriptLogic
             // Overwrites RunTime with RunTime minus StartTime, e.g. 12.5 - 2.5 = 10. It relies on
             // RunTime having just been loaded with the current time, so calling it twice in a row
             // subtracts StartTime twice.
-            logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_580.In(local_RunTime_System_Single, local_StartTime_System_Single, ref FloatResult, ref IntResult);
+            logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_580.In(local_RunTime_System_Single, local_StartTime_System_Single, out FloatResult, out IntResult);
             local_RunTime_System_Single = FloatResult;
             
         }
@@ -186,7 +186,7 @@ public partial class TrafficManager : uScriptLogic
             System.Single UnscaledRunTime = (float)0;
             // Takes the scaled run time and discards the unscaled one, then chains the subtraction
             // so RunTime becomes elapsed time since StartTime.
-            logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_581.In(ref RunTime, ref UnscaledRunTime);
+            logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_581.In(out RunTime, out UnscaledRunTime);
             local_RunTime_System_Single = RunTime;
             if ((logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_581.Out) == true)
             {
@@ -204,7 +204,7 @@ public partial class TrafficManager : uScriptLogic
             
             
             bool SetTrue = false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_585.True(ref SetTrue);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_585.True(out SetTrue);
             // Sets only reader-done, leaving end-of-stream and read type unchanged.
             local_ReaderDone_System_Boolean = (bool)(SetTrue);
             
@@ -217,7 +217,7 @@ public partial class TrafficManager : uScriptLogic
             
             
             bool SetFalse = false;
-            logic_uScriptAct_SetBool_uScriptAct_SetBool_585.False(ref SetFalse);
+            logic_uScriptAct_SetBool_uScriptAct_SetBool_585.False(out SetFalse);
             local_ReaderDone_System_Boolean = (bool)(SetFalse);
             
         }
@@ -260,7 +260,7 @@ public partial class TrafficManager : uScriptLogic
             SourceObject1 = (GameObject)(local_CurrentPool_UnityEngine_GameObject);
             // Only direct children of the current pool are collected; the array is kept for the
             // next step.
-            logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_589.In(SourceObject1, ref ChildObject1, ref ChildArray1, ref ChildCount1);
+            logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_589.In(SourceObject1, out ChildObject1, out ChildArray1, out ChildCount1);
             local_545_UnityEngine_GameObjectArray = (GameObject[])(ChildArray1);
             // Processing continues only when the pool has children, so an empty pool stops the
             // chain here.
@@ -290,7 +290,7 @@ public partial class TrafficManager : uScriptLogic
             SourceObject2 = (GameObject)(local_ObjPoolRoot_UnityEngine_GameObject);
             // The single child returned here becomes the object to activate; it is stored before
             // either branch runs.
-            logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_590.In(SourceObject2, ref ChildObject2, ref ChildArray2, ref ChildCount2);
+            logic_uScriptAct_GetAllChildrenNotRecursive_uScriptAct_GetAllChildrenNotRecursive_590.In(SourceObject2, out ChildObject2, out ChildArray2, out ChildCount2);
             local_ObjToActivate_UnityEngine_GameObject = (GameObject)(ChildObject2);
             if (local_ObjToActivate_UnityEngine_GameObject_previous != local_ObjToActivate_UnityEngine_GameObject || m_RegisteredForEvents == false)
             {

@@ -2,14 +2,10 @@ using System;
 using Random = UnityEngine.Random;
 
 /// <summary>
-/// Serializable lets Unity store the public fields below with the object that owns this graph.
-/// FriendlyName and NodePath set the display name and menu folder under which the graph appears
-/// when it is used as a node.
+/// A further piece of the graph. Its class attributes (Serializable, FriendlyName, NodePath) are
+/// declared once, on TrafficManager.cs.
 /// </summary>
-[System.Serializable]
-[FriendlyName("Traffic Manager", "")]
-[NodePath("Graphs")]
-public class TrafficManager : uScriptLogic
+public partial class TrafficManager : uScriptLogic
 {
     public bool AllowLaneChanges = true;
     public float CollisionActivationThreshold = 100f;

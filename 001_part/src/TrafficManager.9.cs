@@ -10,7 +10,7 @@ public partial class TrafficManager : uScriptLogic
       Vector3 position = new Vector3(0.0f, 0.0f, 0.0f);
       GameObject created = null;
       name = this.local_19_System_String;
-      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_18.In(name, position, ref created);
+      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_18.In(name, position, out created);
       this.local_AllocateInstanceIterator_UnityEngine_GameObject = created;
       // Rebind only when the iterator object changed or events are not yet registered. This keeps
       // exactly one Iterate/Finally subscription on the current object. Rebinding unconditionally
@@ -162,7 +162,7 @@ public partial class TrafficManager : uScriptLogic
          this.local_Prefab_UnityEngine_GameObject_previous = this.local_Prefab_UnityEngine_GameObject;
       prefab = this.local_Prefab_UnityEngine_GameObject;
       // Every pooled instance is spawned at the origin and only placed later by Relay_In_39.
-      this.logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_26.In(prefab, position, rotation, flag, ref instance);
+      this.logic_uScriptAct_InstantiateGameObject_uScriptAct_InstantiateGameObject_26.In(prefab, position, rotation, flag, out instance);
       this.local_Instance_UnityEngine_GameObject = instance;
       if ((UnityEngine.Object) this.local_Instance_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_Instance_UnityEngine_GameObject || !this.m_RegisteredForEvents)
          this.local_Instance_UnityEngine_GameObject_previous = this.local_Instance_UnityEngine_GameObject;
@@ -179,7 +179,7 @@ public partial class TrafficManager : uScriptLogic
       if ((UnityEngine.Object) this.local_Instance_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_Instance_UnityEngine_GameObject || !this.m_RegisteredForEvents)
          this.local_Instance_UnityEngine_GameObject_previous = this.local_Instance_UnityEngine_GameObject;
       target = this.local_Instance_UnityEngine_GameObject;
-      this.logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_29.In(target, ref name);
+      this.logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_29.In(target, out name);
       this.local_InstanceName_System_String = name;
       bool gotName = this.logic_uScriptAct_GetGameObjectName_uScriptAct_GetGameObjectName_29.Out;
       if (gotName)
@@ -204,7 +204,7 @@ public partial class TrafficManager : uScriptLogic
       // The name and index are joined with an empty separator. For example, a name of "Car" and an
       // Index of 3 give "Car3". This gives each instance a distinct name as long as the loop
       // indices differ.
-      this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_32.In(array1, objArray, separator, ref result);
+      this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_32.In(array1, objArray, separator, out result);
       // The joined value overwrites InstanceName, so the plain name read in Relay_In_29 is not
       // kept.
       this.local_InstanceName_System_String = result;
@@ -268,7 +268,7 @@ public partial class TrafficManager : uScriptLogic
       Vector3 position = new Vector3(0.0f, 0.0f, 0.0f);
       GameObject created = null;
       name = this.local_47_System_String;
-      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_45.In(name, position, ref created);
+      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_45.In(name, position, out created);
       this.local_InstanceConfigIterator_UnityEngine_GameObject = created;
       // Same rebind rule as the first iterator, but for the GameObject loop that walks the pooled
       // instances and sends each its owner.
@@ -396,7 +396,7 @@ public partial class TrafficManager : uScriptLogic
       time = this.local_RunTime_System_Single;
       // The curve is sampled at the elapsed run time, so the allowed number of active objects
       // follows ActiveObjectsOverTime.
-      this.logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_65.In(curve, time, ref value);
+      this.logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_65.In(curve, time, out value);
       // This holds the raw sample, which Relay_In_76 turns into a whole number.
       this.local_74_System_Single = value;
       bool sampled = this.logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_65.Out;
@@ -431,7 +431,7 @@ public partial class TrafficManager : uScriptLogic
       float target = 0.0f;
       // The value is 0, so both Distance and RunTime restart from zero. Resetting RunTime starts
       // the curve from its beginning.
-      this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_75.In(value, ref target);
+      this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_75.In(value, out target);
       this.local_Distance_System_Single = target;
       this.local_RunTime_System_Single = target;
       bool set = this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_75.Out;
@@ -444,7 +444,7 @@ public partial class TrafficManager : uScriptLogic
       float rounded = 0.0f;
       int roundedInt = 0;
       value = this.local_74_System_Single;
-      this.logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_76.In(value, ref rounded, ref roundedInt);
+      this.logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_76.In(value, out rounded, out roundedInt);
       // The whole-number result becomes the cap. For example, a sample of 4.0 gives MaxActive 4.
       this.local_MaxActive_System_Int32 = roundedInt;
       bool done = this.logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_76.Out;
@@ -487,7 +487,7 @@ public partial class TrafficManager : uScriptLogic
       Vector3 position = new Vector3(0.0f, 0.0f, 0.0f);
       GameObject created = null;
       name = this.local_85_System_String;
-      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_84.In(name, position, ref created);
+      this.logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_84.In(name, position, out created);
       // The created object becomes the pool root, and its receive handler is bound right away, so
       // signals to it reach Instance_OnReceiveSignal_54.
       this.local_PoolRoot_UnityEngine_GameObject = created;
@@ -518,7 +518,7 @@ public partial class TrafficManager : uScriptLogic
       float duration = 0.0f;
       float remaining = 0.0f;
       bool singleFrame = true;
-      this.logic_uScriptAct_Delay_uScriptAct_Delay_87.In(duration, ref remaining, singleFrame);
+      this.logic_uScriptAct_Delay_uScriptAct_Delay_87.In(duration, out remaining, singleFrame);
       // A zero duration with singleFrame set waits one frame. The driven flag is set so that
       // Relay_DrivenDelay_87 keeps polling until AfterDelay is true.
       this.logic_uScriptAct_Delay_DrivenDelay_87 = true;
@@ -531,7 +531,7 @@ public partial class TrafficManager : uScriptLogic
       float duration = 0.0f;
       float remaining = 0.0f;
       bool singleFrame = true;
-      this.logic_uScriptAct_Delay_uScriptAct_Delay_87.Stop(duration, ref remaining, singleFrame);
+      this.logic_uScriptAct_Delay_uScriptAct_Delay_87.Stop(duration, out remaining, singleFrame);
       this.logic_uScriptAct_Delay_DrivenDelay_87 = true;
       bool afterDelay = this.logic_uScriptAct_Delay_uScriptAct_Delay_87.AfterDelay;
       if (afterDelay)
@@ -542,7 +542,7 @@ public partial class TrafficManager : uScriptLogic
       float duration = 0.0f;
       float remaining = 0.0f;
       bool singleFrame = true;
-      this.logic_uScriptAct_Delay_uScriptAct_Delay_87.Remaining(duration, ref remaining, singleFrame);
+      this.logic_uScriptAct_Delay_uScriptAct_Delay_87.Remaining(duration, out remaining, singleFrame);
       this.logic_uScriptAct_Delay_DrivenDelay_87 = true;
       bool afterDelay = this.logic_uScriptAct_Delay_uScriptAct_Delay_87.AfterDelay;
       if (afterDelay)
@@ -553,7 +553,7 @@ public partial class TrafficManager : uScriptLogic
       float remaining = 0.0f;
       // Each poll refreshes the flag from the delay node. The chain continues only when the node
       // is still driven and its delay has passed.
-      this.logic_uScriptAct_Delay_DrivenDelay_87 = this.logic_uScriptAct_Delay_uScriptAct_Delay_87.DrivenDelay(ref remaining);
+      this.logic_uScriptAct_Delay_DrivenDelay_87 = this.logic_uScriptAct_Delay_uScriptAct_Delay_87.DrivenDelay(out remaining);
       if (this.logic_uScriptAct_Delay_DrivenDelay_87 && this.logic_uScriptAct_Delay_uScriptAct_Delay_87.AfterDelay)
          this.Relay_In_539();
    }
@@ -570,7 +570,7 @@ public partial class TrafficManager : uScriptLogic
          Array.Resize<GameObject>(ref objArray, offset + array1.Length);
       System.Array.Copy(array1, 0, (System.Array) objArray, offset, array1.Length);
       offset += array1.Length;
-      this.logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_88.In(objArray, ref listSize);
+      this.logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_88.In(objArray, out listSize);
       // InstanceCount is the upper bound for the random pick and the value Relay_In_92 tests. It
       // must be refreshed after the list changes.
       this.local_InstanceCount_System_Int32 = listSize;
@@ -598,7 +598,7 @@ public partial class TrafficManager : uScriptLogic
       int max = 0;
       int result = 0;
       max = this.local_InstanceCount_System_Int32;
-      this.logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_93.In(min, max, ref result);
+      this.logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_93.In(min, max, out result);
       // The pick overwrites Index, which is also the naming suffix. Naming reads Index right after
       // Iterate_24 sets it, so the two uses must not interleave.
       this.local_Index_System_Int32 = result;
@@ -622,7 +622,7 @@ public partial class TrafficManager : uScriptLogic
       offset += array1.Length;
       index = this.local_Index_System_Int32;
       // Index comes from the random pick in Relay_In_93, so it starts at 1.
-      this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.First(objArray, index, ref selected);
+      this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.First(objArray, index, out selected);
       this.local_ObjToActivate_UnityEngine_GameObject = selected;
       if ((UnityEngine.Object) this.local_ObjToActivate_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_ObjToActivate_UnityEngine_GameObject || !this.m_RegisteredForEvents)
          this.local_ObjToActivate_UnityEngine_GameObject_previous = this.local_ObjToActivate_UnityEngine_GameObject;
@@ -644,7 +644,7 @@ public partial class TrafficManager : uScriptLogic
       System.Array.Copy(array1, 0, (System.Array) objArray, offset, array1.Length);
       offset += array1.Length;
       index = this.local_Index_System_Int32;
-      this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Last(objArray, index, ref selected);
+      this.logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_96.Last(objArray, index, out selected);
       this.local_ObjToActivate_UnityEngine_GameObject = selected;
       if ((UnityEngine.Object) this.local_ObjToActivate_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_ObjToActivate_UnityEngine_GameObject || !this.m_RegisteredForEvents)
          this.local_ObjToActivate_UnityEngine_GameObject_previous = this.local_ObjToActivate_UnityEngine_GameObject;

@@ -1674,7 +1674,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.AddToList(logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_Item, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, out logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount);
+        logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.AddToList(logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_Item, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount);
         local_InitialPositions_UnityEngine_Vector3Array = logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList;
         local_DebrisCount_System_Int32 = logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount;
         if ( logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.Out ){ Relay_In_147(); }
@@ -1702,7 +1702,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.RemoveFromList(logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_Item, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, out logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount);
+        logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.RemoveFromList(logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_Item, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount);
         local_InitialPositions_UnityEngine_Vector3Array = logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList;
         local_DebrisCount_System_Int32 = logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount;
         if ( logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.Out ){ Relay_In_147(); }
@@ -1730,7 +1730,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.EmptyList(logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_Item, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, out logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount);
+        logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.EmptyList(logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_Item, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList, ref logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount);
         local_InitialPositions_UnityEngine_Vector3Array = logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_TargetList;
         local_DebrisCount_System_Int32 = logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58_ModifiedCount;
         if ( logic_uScriptAct_ModifyListVector3_uScriptAct_ModifyListVector3_58.Out ){ Relay_In_147(); }
@@ -2573,7 +2573,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.AddToList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, ref logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.AddToList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
         local_InitialRotations_UnityEngine_Vector4Array = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList;
         if ( logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.Out ){ Relay_SetActive_100(); }
     }
@@ -2600,7 +2600,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.RemoveFromList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, ref logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.RemoveFromList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
         local_InitialRotations_UnityEngine_Vector4Array = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList;
         if ( logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.Out ){ Relay_SetActive_100(); }
     }
@@ -2627,7 +2627,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.EmptyList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, ref logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.EmptyList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
         local_InitialRotations_UnityEngine_Vector4Array = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList;
         if ( logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.Out ){ Relay_SetActive_100(); }
     }

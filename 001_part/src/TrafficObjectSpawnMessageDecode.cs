@@ -7,7 +7,7 @@ using UnityEngine;
 /// decoded values.
 /// </summary>
 [FriendlyNameAttribute("Traffic Object Spawn Message Decode", "")]
-[NodePathAttribute("Graphs")]
+[NodePath("Graphs")]
 
 [System.Serializable]
 public class TrafficObjectSpawnMessageDecode : uScriptLogic

@@ -377,7 +377,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Int32 local_60_System_Int32 = (System.Int32) 0;
       local_58_System_Int32 = (System.Int32) local_SignVal_System_Int32;
       local_59_System_Int32 = (System.Int32) local_OffsetInt_System_Int32;
-      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_141.In(local_58_System_Int32, local_59_System_Int32, out local_60_System_Int32);
+      logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_141.In(local_58_System_Int32, local_59_System_Int32, ref local_60_System_Int32);
       local_OffsetInt_System_Int32 = local_60_System_Int32;
       System.Boolean Out = logic_uScriptAct_MultiplyTwoInts_uScriptAct_MultiplyTwoInts_141.Out;
       if ( true == Out )
@@ -912,7 +912,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       }
       System.Array.Copy(local_80_UnityEngine_GameObjectArray, 0, local_80_UnityEngine_GameObject, index, local_80_UnityEngine_GameObjectArray.Length);
       index += local_80_UnityEngine_GameObjectArray.Length;
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_171.RemoveFromList( local_78_UnityEngine_GameObject, local_79_System_Int32basalt, out local_80_UnityEngine_GameObject, out local_81_System_Int32basalt );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_171.RemoveFromList( local_78_UnityEngine_GameObject, local_79_System_Int32basalt, ref local_80_UnityEngine_GameObject, out local_81_System_Int32basalt );
       // The list and count are written back before node 213 runs, so the append step sees the
       // shortened pool.
       local_InstanceList_UnityEngine_GameObjectArray = local_80_UnityEngine_GameObject;
@@ -946,7 +946,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       }
       System.Array.Copy(local_80_UnityEngine_GameObjectArray, 0, local_80_UnityEngine_GameObject, index, local_80_UnityEngine_GameObjectArray.Length);
       index += local_80_UnityEngine_GameObjectArray.Length;
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_171.RemoveFromEnd( local_78_UnityEngine_GameObject, local_79_System_Int32basalt, out local_80_UnityEngine_GameObject, out local_81_System_Int32basalt );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_171.RemoveFromEnd( local_78_UnityEngine_GameObject, local_79_System_Int32basalt, ref local_80_UnityEngine_GameObject, out local_81_System_Int32basalt );
       // InstanceCount comes from the removal node. Its value decides whether node 169 lets the
       // next spawn through.
       local_InstanceList_UnityEngine_GameObjectArray = local_80_UnityEngine_GameObject;

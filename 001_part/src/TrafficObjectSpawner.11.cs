@@ -30,7 +30,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_171.RemoveAtIndex( local_245_UnityEngine_GameObject, local_246_System_Int32, out local_247_UnityEngine_GameObjectArray, out local_248_System_Int32 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_171.RemoveAtIndex( local_245_UnityEngine_GameObject, local_246_System_Int32, ref local_247_UnityEngine_GameObjectArray, out local_248_System_Int32 );
       // Both the list and its count are written back from the node's outputs. Any change to the
       // list has to keep InstanceCount in step with it, because later branches compare that count
       // against 0.
@@ -384,7 +384,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_208.AddToEnd( local_254_UnityEngine_GameObject, local_255_System_Int32, out local_256_UnityEngine_GameObjectArray, out local_257_System_Int32 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_208.AddToEnd( local_254_UnityEngine_GameObject, local_255_System_Int32, ref local_256_UnityEngine_GameObjectArray, out local_257_System_Int32 );
       local_InstanceList_UnityEngine_GameObjectArray = local_256_UnityEngine_GameObjectArray;
       local_InstanceCount_System_Int32 = (int) local_257_System_Int32;
    }
@@ -415,7 +415,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_208.AddAtIndex( local_254_UnityEngine_GameObject, local_255_System_Int32, out local_256_UnityEngine_GameObjectArray, out local_257_System_Int32 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_208.AddAtIndex( local_254_UnityEngine_GameObject, local_255_System_Int32, ref local_256_UnityEngine_GameObjectArray, out local_257_System_Int32 );
       local_InstanceList_UnityEngine_GameObjectArray = local_256_UnityEngine_GameObjectArray;
       local_InstanceCount_System_Int32 = (int) local_257_System_Int32;
    }
@@ -447,7 +447,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_213.AddToEnd( local_203_UnityEngine_GameObject, local_268_System_Int32, out local_269_UnityEngine_GameObjectArray, out local_270_System_Int32 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_213.AddToEnd( local_203_UnityEngine_GameObject, local_268_System_Int32, ref local_269_UnityEngine_GameObjectArray, out local_270_System_Int32 );
       local_ActiveList_UnityEngine_GameObjectArray = local_269_UnityEngine_GameObjectArray;
       local_CurrentActive_System_Int32 = (int) local_270_System_Int32;
       if ( logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_213.Out == true )
@@ -479,7 +479,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_213.AddAtIndex( local_203_UnityEngine_GameObject, local_268_System_Int32, out local_269_UnityEngine_GameObjectArray, out local_270_System_Int32 );
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_213.AddAtIndex( local_203_UnityEngine_GameObject, local_268_System_Int32, ref local_269_UnityEngine_GameObjectArray, out local_270_System_Int32 );
       local_ActiveList_UnityEngine_GameObjectArray = local_269_UnityEngine_GameObjectArray;
       local_CurrentActive_System_Int32 = (int) local_270_System_Int32;
       if ( logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_213.Out == true )
@@ -515,7 +515,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromList( local_218_UnityEngine_GameObject, local_221_System_Int32, out local_271_UnityEngine_GameObjectArray, out local_272_System_Int32 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromList( local_218_UnityEngine_GameObject, local_221_System_Int32, ref local_271_UnityEngine_GameObjectArray, out local_272_System_Int32 );
       local_ActiveList_UnityEngine_GameObjectArray = local_271_UnityEngine_GameObjectArray;
       local_CurrentActive_System_Int32 = (int) local_272_System_Int32;
       if ( logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.Out == true )
@@ -551,7 +551,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromEnd( local_218_UnityEngine_GameObject, local_221_System_Int32, out local_422_UnityEngine_GameObjectArray, out local_423_System_Int32 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveFromEnd( local_218_UnityEngine_GameObject, local_221_System_Int32, ref local_422_UnityEngine_GameObjectArray, out local_423_System_Int32 );
       local_ActiveList_UnityEngine_GameObjectArray = local_422_UnityEngine_GameObjectArray;
       local_CurrentActive_System_Int32 = (int) local_423_System_Int32;
       if ( logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.Out == true )
@@ -586,7 +586,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
          dstLength = 0 + srcArray.Length;
       }
       
-      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveAtIndex( local_218_UnityEngine_GameObject, local_221_System_Int32, out local_389_UnityEngine_GameObjectArray, out local_390_System_Int32 );
+      logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.RemoveAtIndex( local_218_UnityEngine_GameObject, local_221_System_Int32, ref local_389_UnityEngine_GameObjectArray, out local_390_System_Int32 );
       local_ActiveList_UnityEngine_GameObjectArray = local_389_UnityEngine_GameObjectArray;
       local_CurrentActive_System_Int32 = (int) local_390_System_Int32;
       if ( logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_215.Out == true )

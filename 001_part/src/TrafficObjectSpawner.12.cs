@@ -171,7 +171,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Int32 local_34_System_Int32_out = default(System.Int32);
       // This draws a random int between 0 and 1 into local_34, which Relay_In_119 reads. The seed
       // argument stays -1 for every random draw in this graph.
-      logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_274.In(local_29_System_Int32, local_31_System_Int32, local_36_System_Int32, ref local_34_System_Int32_out);
+      logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_274.In(local_29_System_Int32, local_31_System_Int32, local_36_System_Int32, out local_34_System_Int32_out);
       local_34_System_Int32 = local_34_System_Int32_out;
       if (logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_274.Out) {
          Relay_In_119();
@@ -187,7 +187,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // The upper bound comes from LaneOffsetVal, and the lower bound is 0. Relay_In_276 is the
       // same draw with a lower bound of 1, so only this variant can produce a zero offset.
       local_31_System_Int32 = local_LaneOffsetVal_System_Int32;
-      logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_275.In(local_29_System_Int32, local_31_System_Int32, local_36_System_Int32, ref local_39_System_Int32_out);
+      logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_275.In(local_29_System_Int32, local_31_System_Int32, local_36_System_Int32, out local_39_System_Int32_out);
       local_OffsetInt_System_Int32 = local_39_System_Int32_out;
       if (logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_275.Out) {
          Relay_In_745();
@@ -203,7 +203,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // The lower bound is 1, so this variant never yields a zero offset when LaneOffsetVal is 1
       // or more. Both variants write OffsetInt and continue at Relay_In_745.
       local_31_System_Int32 = local_LaneOffsetVal_System_Int32;
-      logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_276.In(local_29_System_Int32, local_31_System_Int32, local_36_System_Int32, ref local_39_System_Int32_out);
+      logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_276.In(local_29_System_Int32, local_31_System_Int32, local_36_System_Int32, out local_39_System_Int32_out);
       local_OffsetInt_System_Int32 = local_39_System_Int32_out;
       if (logic_uScriptAct_SetSeededRandomInt_uScriptAct_SetSeededRandomInt_276.Out) {
          Relay_In_745();
@@ -300,7 +300,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Single local_7_System_Single_out = default(System.Single);
       // Resets RunTime to zero. The active-object curve is sampled at RunTime, so this restarts
       // the curve from its first key.
-      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_287.In(local_Value_System_Single, ref local_7_System_Single_out);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_287.In(local_Value_System_Single, out local_7_System_Single_out);
       local_RunTime_System_Single = local_7_System_Single_out;
    }
    
@@ -313,7 +313,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // MaxActiveObjs in Relay_In_368.
       local_Curve_UnityEngine_AnimationCurve = ActiveObjectsOverTime;
       local_Time_System_Single = local_RunTime_System_Single;
-      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_290.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, ref local_Value_System_Single_out);
+      logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_290.In(local_Curve_UnityEngine_AnimationCurve, local_Time_System_Single, out local_Value_System_Single_out);
       local_289_System_Single = local_Value_System_Single_out;
       if (logic_uScriptAct_SampleAnimationCurve_uScriptAct_SampleAnimationCurve_290.Out) {
          Relay_In_368();
@@ -328,7 +328,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       local_7_System_Single = local_369_System_Single;
       // The product is rounded to an int cap. For example, a curve value of 0.5 times 8 pool
       // objects gives 4.0, so MaxActive becomes 4.
-      logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_293.In(local_7_System_Single, ref local_3_System_Single, ref local_2_System_Int32_out);
+      logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_293.In(local_7_System_Single, out local_3_System_Single, out local_2_System_Int32_out);
       local_MaxActive_System_Int32 = local_2_System_Int32_out;
       if (logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_293.Out) {
          Relay_In_298();
@@ -400,14 +400,14 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Boolean local_SpawnWhileSessionActive_System_Boolean = (bool)false;
       // Sets SpawnWhileSessionActive from the boolean carried by the signal. Relay_In_306 picks
       // between this method and the False variant.
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_304.True(ref local_SpawnWhileSessionActive_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_304.True(out local_SpawnWhileSessionActive_System_Boolean);
       SpawnWhileSessionActive = local_SpawnWhileSessionActive_System_Boolean;
    }
    
    private void Relay_False_304()
    {
       System.Boolean local_SpawnWhileSessionActive_System_Boolean = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_304.False(ref local_SpawnWhileSessionActive_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_304.False(out local_SpawnWhileSessionActive_System_Boolean);
       SpawnWhileSessionActive = local_SpawnWhileSessionActive_System_Boolean;
    }
    
@@ -590,7 +590,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       local_70_System_Single = SpawnOffsetMax;
       // SpawnOffsetMin is packed as the first component of the vector and SpawnOffsetMax as the
       // second, so the coordinator receives the whole range in one signal.
-      logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_332.In(local_68_System_Single, local_70_System_Single, ref local_13_UnityEngine_Vector2);
+      logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_332.In(local_68_System_Single, local_70_System_Single, out local_13_UnityEngine_Vector2);
       local_SpawnOffset_UnityEngine_Vector2 = local_13_UnityEngine_Vector2;
       if (logic_uScriptAct_SetComponentsVector2_uScriptAct_SetComponentsVector2_332.Out) {
          Relay_SendSignal_329();
@@ -602,7 +602,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Boolean local_SpawnDelayActive_System_Boolean = (bool)false;
       // The delay flag is raised as soon as the delay starts. While it stays true, Relay_In_342
       // refuses to start another delay.
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_338.True(ref local_SpawnDelayActive_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_338.True(out local_SpawnDelayActive_System_Boolean);
       this.local_SpawnDelayActive_System_Boolean = local_SpawnDelayActive_System_Boolean;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_338.SetTrue) {
          Relay_In_169();
@@ -613,7 +613,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
    private void Relay_False_338()
    {
       System.Boolean local_SpawnDelayActive_System_Boolean = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_338.False(ref local_SpawnDelayActive_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_338.False(out local_SpawnDelayActive_System_Boolean);
       // This method still tests SetTrue after a False call.
       this.local_SpawnDelayActive_System_Boolean = local_SpawnDelayActive_System_Boolean;
       if (logic_uScriptAct_SetBool_uScriptAct_SetBool_338.SetTrue) {
@@ -631,7 +631,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // The delay runs on game time, because Realtime is false. Immediate marks the delay as
       // active, and both AfterDelay and Stopped clear it, so the flag cannot stay stuck after a
       // Stop.
-      logic_uScriptAct_Delay_uScriptAct_Delay_339.In(local_Duration_System_Single, ref local_Remaining_System_Single_out, local_Realtime_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_339.In(local_Duration_System_Single, out local_Remaining_System_Single_out, local_Realtime_System_Boolean);
       // Setting this flag lets the per-frame driver call Relay_DrivenDelay_339 until the delay
       // reports that it is no longer driving.
       logic_uScriptAct_Delay_DrivenDelay_339 = true;
@@ -656,7 +656,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Boolean local_Realtime_System_Boolean = (bool)false;
       local_Duration_System_Single = local_SpawnDelayDuration_System_Single;
       // Stop runs through the same branches as In. Its Stopped output clears SpawnDelayActive.
-      logic_uScriptAct_Delay_uScriptAct_Delay_339.Stop(local_Duration_System_Single, ref local_Remaining_System_Single_out, local_Realtime_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_339.Stop(local_Duration_System_Single, out local_Remaining_System_Single_out, local_Realtime_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_339 = true;
       if (logic_uScriptAct_Delay_uScriptAct_Delay_339.Immediate) {
          Relay_True_338();
@@ -678,7 +678,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Single local_Remaining_System_Single_out = default(System.Single);
       System.Boolean local_Realtime_System_Boolean = (bool)false;
       local_Duration_System_Single = local_SpawnDelayDuration_System_Single;
-      logic_uScriptAct_Delay_uScriptAct_Delay_339.Remaining(local_Duration_System_Single, ref local_Remaining_System_Single_out, local_Realtime_System_Boolean);
+      logic_uScriptAct_Delay_uScriptAct_Delay_339.Remaining(local_Duration_System_Single, out local_Remaining_System_Single_out, local_Realtime_System_Boolean);
       logic_uScriptAct_Delay_DrivenDelay_339 = true;
       if (logic_uScriptAct_Delay_uScriptAct_Delay_339.Immediate) {
          Relay_True_338();
@@ -699,7 +699,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Single local_DeltaTime_System_Single = (float)0;
       // The driver returns whether the delay still needs ticking. Once it returns false, the
       // outputs are not checked again until In restarts it.
-      logic_uScriptAct_Delay_DrivenDelay_339 = logic_uScriptAct_Delay_uScriptAct_Delay_339.DrivenDelay(ref local_DeltaTime_System_Single);
+      logic_uScriptAct_Delay_DrivenDelay_339 = logic_uScriptAct_Delay_uScriptAct_Delay_339.DrivenDelay(out local_DeltaTime_System_Single);
       if (logic_uScriptAct_Delay_DrivenDelay_339) {
          if (logic_uScriptAct_Delay_uScriptAct_Delay_339.Immediate) {
             Relay_True_338();
@@ -750,7 +750,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // A SetMaxActive signal overrides the pool-size default for the cap. It takes effect the
       // next time Relay_In_368 multiplies by it.
       local_2_System_Int32 = local_SignalInt_System_Int32;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_347.In(local_2_System_Int32, ref local_1_System_Single_out);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_347.In(local_2_System_Int32, out local_1_System_Single_out);
       local_MaxActiveObjs_System_Single = local_1_System_Single_out;
    }
    
@@ -860,7 +860,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // The cap defaults to the full pool size. The float conversion lets the curve fraction scale
       // it in Relay_In_368.
       local_1_System_Int32 = ObjectPoolSize;
-      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_365.In(local_1_System_Int32, ref local_2_System_Single_out);
+      logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_365.In(local_1_System_Int32, out local_2_System_Single_out);
       local_MaxActiveObjs_System_Single = local_2_System_Single_out;
       if (logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_365.Out) {
          Relay_In_361();
@@ -876,7 +876,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
       // Curve value times the maximum gives the current cap. For example, 0.25 times 12 gives 3.0.
       local_Left_System_Single = local_289_System_Single;
       local_Right_System_Single = local_MaxActiveObjs_System_Single;
-      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_368.In(local_Left_System_Single, local_Right_System_Single, ref local_Product_System_Single_out);
+      logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_368.In(local_Left_System_Single, local_Right_System_Single, out local_Product_System_Single_out);
       local_369_System_Single = local_Product_System_Single_out;
       if (logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_368.Out) {
          Relay_In_293();
@@ -889,14 +889,14 @@ public partial class TrafficObjectSpawner : uScriptLogic
       System.Boolean local_Allocated_System_Boolean = (bool)false;
       // Marks the pool as allocated, so a later Initialize takes the Relay_In_374 branch instead
       // of allocating again.
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_370.True(ref local_Allocated_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_370.True(out local_Allocated_System_Boolean);
       this.local_Allocated_System_Boolean = local_Allocated_System_Boolean;
    }
    
    private void Relay_False_370()
    {
       System.Boolean local_Allocated_System_Boolean = (bool)false;
-      logic_uScriptAct_SetBool_uScriptAct_SetBool_370.False(ref local_Allocated_System_Boolean);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_370.False(out local_Allocated_System_Boolean);
       this.local_Allocated_System_Boolean = local_Allocated_System_Boolean;
    }
    

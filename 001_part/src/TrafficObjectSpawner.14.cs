@@ -929,7 +929,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
     {
         System.String logic_uScriptAct_GetPersistentDataInt_Tag_584 = default(System.String);
         System.String logic_uScriptAct_GetPersistentDataInt_Collection_584 = default(System.String);
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_Type_584 = PersistentData.DataType.Global;
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_Type_584 = PersistentData.DataType.Temporary;
         System.Int32 logic_uScriptAct_GetPersistentDataInt_DefaultValue_584 = (int) 0;
         System.Int32 logic_uScriptAct_GetPersistentDataInt_Value_584 = (int) 0;
         {

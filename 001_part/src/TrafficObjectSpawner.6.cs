@@ -1,6 +1,3 @@
-[System.Serializable]
-[FriendlyNameAttribute("Traffic Object Spawner", "")]
-[NodePath("Graphs")]
 public partial class TrafficObjectSpawner : uScriptLogic
 {
     /// <summary>

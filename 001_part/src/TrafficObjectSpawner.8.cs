@@ -393,7 +393,7 @@ public partial class TrafficObjectSpawner: uScriptLogic
          Array.Copy(Coerced_local_159_UnityEngine_GameObjectArray_Array, 0, local_159_UnityEngine_GameObjectArray, CurrentLength_local_159_UnityEngine_GameObjectArray, Coerced_local_159_UnityEngine_GameObjectArray_Array.Length);
          CurrentLength_local_159_UnityEngine_GameObjectArray += Coerced_local_159_UnityEngine_GameObjectArray_Array.Length;
       }
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_28.AddToEnd(local_157_UnityEngine_GameObject, local_158_System_Int32, out local_159_UnityEngine_GameObjectArray, out local_Out_System_Int32);
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_28.AddToEnd(local_157_UnityEngine_GameObject, local_158_System_Int32, ref local_159_UnityEngine_GameObjectArray, out local_Out_System_Int32);
       // Both the list and the count are replaced by the node's outputs, so they stay in step.
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_159_UnityEngine_GameObjectArray;
       local_InstanceCount_System_Int32 = local_Out_System_Int32;
@@ -435,7 +435,7 @@ public partial class TrafficObjectSpawner: uScriptLogic
          Array.Copy(Coerced_local_159_UnityEngine_GameObjectArray_Array, 0, local_159_UnityEngine_GameObjectArray, CurrentLength_local_159_UnityEngine_GameObjectArray, Coerced_local_159_UnityEngine_GameObjectArray_Array.Length);
          CurrentLength_local_159_UnityEngine_GameObjectArray += Coerced_local_159_UnityEngine_GameObjectArray_Array.Length;
       }
-      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_28.AddAtIndex(local_157_UnityEngine_GameObject, local_158_System_Int32, out local_159_UnityEngine_GameObjectArray, out local_Out_System_Int32);
+      logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_28.AddAtIndex(local_157_UnityEngine_GameObject, local_158_System_Int32, ref local_159_UnityEngine_GameObjectArray, out local_Out_System_Int32);
       local_InstanceList_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_159_UnityEngine_GameObjectArray;
       local_InstanceCount_System_Int32 = local_Out_System_Int32;
       {

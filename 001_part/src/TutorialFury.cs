@@ -567,7 +567,7 @@ public class TutorialFury : uScriptLogic
         // "WeaponLost" signals from reopening the tutorial.
         local_22_System_String = local_TutorialShown_System_String;
       local_23_System_String = "Default";
-      local_24_PersistentData_DataType = PersistentData.DataType.Bool;
+      local_24_PersistentData_DataType = PersistentData.DataType.Persistent;
 
         local_25_System_Boolean = true;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_16.In(local_22_System_String, local_23_System_String, local_24_PersistentData_DataType, local_25_System_Boolean);
@@ -589,7 +589,7 @@ public class TutorialFury : uScriptLogic
         var local_27_System_Boolean = default( System.Boolean );
       local_22_System_String = local_TutorialShown_System_String;
       local_23_System_String = "Default";
-      local_24_PersistentData_DataType = PersistentData.DataType.Bool;
+      local_24_PersistentData_DataType = PersistentData.DataType.Persistent;
       // This false is the default returned when the key was never saved.
       local_25_System_Boolean = false;
       logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_19.In(local_22_System_String, local_23_System_String, local_24_PersistentData_DataType, local_25_System_Boolean, out local_27_System_Boolean);

@@ -190,7 +190,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_263_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.AddToList(local_705_System_Int32Array, ref local_263_System_Int32Array, out local_264_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.AddToList(local_705_System_Int32Array, ref local_263_System_Int32Array, ref local_264_System_Int32);
 			this.local_CostList_System_Int32Array = local_263_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.Out;
 			
@@ -227,7 +227,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_265_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.RemoveFromList(local_710_System_Int32Array, ref local_265_System_Int32Array, out local_266_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.RemoveFromList(local_710_System_Int32Array, ref local_265_System_Int32Array, ref local_266_System_Int32);
 			this.local_CostList_System_Int32Array = local_265_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.Out;
 			
@@ -264,7 +264,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_267_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.EmptyList(local_712_System_Int32Array, ref local_267_System_Int32Array, out local_268_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.EmptyList(local_712_System_Int32Array, ref local_267_System_Int32Array, ref local_268_System_Int32);
 			this.local_CostList_System_Int32Array = local_267_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_262.Out;
 			
@@ -300,7 +300,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_369_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.AddToList(local_716_System_Int32Array, ref local_369_System_Int32Array, out local_370_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.AddToList(local_716_System_Int32Array, ref local_369_System_Int32Array, ref local_370_System_Int32);
 			this.local_CostList_System_Int32Array = local_369_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.Out;
 			
@@ -336,7 +336,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_371_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.RemoveFromList(local_704_System_Int32Array, ref local_371_System_Int32Array, out local_372_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.RemoveFromList(local_704_System_Int32Array, ref local_371_System_Int32Array, ref local_372_System_Int32);
 			this.local_CostList_System_Int32Array = local_371_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.Out;
 			
@@ -373,7 +373,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_373_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.EmptyList(local_701_System_Int32Array, ref local_373_System_Int32Array, out local_374_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.EmptyList(local_701_System_Int32Array, ref local_373_System_Int32Array, ref local_374_System_Int32);
 			this.local_CostList_System_Int32Array = local_373_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_265.Out;
 			
@@ -409,7 +409,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_375_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.AddToList(local_721_System_Int32Array, ref local_375_System_Int32Array, out local_376_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.AddToList(local_721_System_Int32Array, ref local_375_System_Int32Array, ref local_376_System_Int32);
 			this.local_CostList_System_Int32Array = local_375_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.Out;
 			
@@ -445,7 +445,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_377_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.RemoveFromList(local_722_System_Int32Array, ref local_377_System_Int32Array, out local_378_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.RemoveFromList(local_722_System_Int32Array, ref local_377_System_Int32Array, ref local_378_System_Int32);
 			this.local_CostList_System_Int32Array = local_377_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.Out;
 			
@@ -482,7 +482,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_379_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.EmptyList(local_714_System_Int32Array, ref local_379_System_Int32Array, out local_380_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.EmptyList(local_714_System_Int32Array, ref local_379_System_Int32Array, ref local_380_System_Int32);
 			this.local_CostList_System_Int32Array = local_379_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_268.Out;
 			
@@ -518,7 +518,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_399_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.AddToList(local_724_System_Int32Array, ref local_399_System_Int32Array, out local_400_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.AddToList(local_724_System_Int32Array, ref local_399_System_Int32Array, ref local_400_System_Int32);
 			this.local_CostList_System_Int32Array = local_399_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.Out;
 			
@@ -554,7 +554,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_401_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.RemoveFromList(local_725_System_Int32Array, ref local_401_System_Int32Array, out local_402_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.RemoveFromList(local_725_System_Int32Array, ref local_401_System_Int32Array, ref local_402_System_Int32);
 			this.local_CostList_System_Int32Array = local_401_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.Out;
 			
@@ -591,7 +591,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_403_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.EmptyList(local_700_System_Int32Array, ref local_403_System_Int32Array, out local_404_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.EmptyList(local_700_System_Int32Array, ref local_403_System_Int32Array, ref local_404_System_Int32);
 			this.local_CostList_System_Int32Array = local_403_System_Int32Array;
 			bool logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272_Out = logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_272.Out;
 			
@@ -620,7 +620,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_726_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_274.AddToList(local_727_System_Int32Array, ref local_726_System_Int32Array, out local_405_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_274.AddToList(local_727_System_Int32Array, ref local_726_System_Int32Array, ref local_405_System_Int32);
 			this.local_CostList_System_Int32Array = local_726_System_Int32Array;
 		}
 		
@@ -643,7 +643,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_728_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_274.RemoveFromList(local_729_System_Int32Array, ref local_728_System_Int32Array, out local_406_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_274.RemoveFromList(local_729_System_Int32Array, ref local_728_System_Int32Array, ref local_406_System_Int32);
 			this.local_CostList_System_Int32Array = local_728_System_Int32Array;
 		}
 		
@@ -666,7 +666,7 @@ using System;
 				System.Array.Copy(FromArray, 0, local_730_System_Int32Array, Index, FromArray.Length);
 				Index += FromArray.Length;
 			}
-			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_274.EmptyList(local_731_System_Int32Array, ref local_730_System_Int32Array, out local_407_System_Int32);
+			logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_274.EmptyList(local_731_System_Int32Array, ref local_730_System_Int32Array, ref local_407_System_Int32);
 			this.local_CostList_System_Int32Array = local_730_System_Int32Array;
 		}
 		

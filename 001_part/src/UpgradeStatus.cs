@@ -360,7 +360,7 @@ public class UpgradeStatus : uScriptLogic
    {
       System.String local_storageKey_System_String = (string) "";
       System.String local_owner_System_String = (string) "";
-      PersistentData.DataType local_type_Type = PersistentData.DataType.Default;
+      PersistentData.DataType local_type_Type = PersistentData.DataType.Persistent;
       System.Int32 local_defaultValue_System_Int322 = (int) 0;
       System.Int32 local_value_System_Int321 = (int) 0;
       local_storageKey_System_String = local_LevelHandling_System_String;
@@ -384,7 +384,7 @@ public class UpgradeStatus : uScriptLogic
    {
       System.String local_storageKey_System_String = (string) "";
       System.String local_owner_System_String = (string) "";
-      PersistentData.DataType local_type_Type = PersistentData.DataType.Default;
+      PersistentData.DataType local_type_Type = PersistentData.DataType.Persistent;
       System.Int32 local_defaultValue_System_Int322 = (int) 0;
       System.Int32 local_value_System_Int321 = (int) 0;
       local_storageKey_System_String = local_LevelDurability_System_String;
@@ -437,7 +437,7 @@ public class UpgradeStatus : uScriptLogic
    {
       System.String local_storageKey_System_String = (string) "";
       System.String local_owner_System_String = (string) "Default";
-      PersistentData.DataType local_type_Type = PersistentData.DataType.Bool;
+      PersistentData.DataType local_type_Type = PersistentData.DataType.Temporary;
       System.String local_defaultValue_System_String = (string) "";
       System.String local_value_System_String = (string) "";
       local_storageKey_System_String = local_13_System_String;
@@ -459,7 +459,7 @@ public class UpgradeStatus : uScriptLogic
    {
       System.String local_storageKey_System_String = (string) "";
       System.String local_owner_System_String = (string) "";
-      PersistentData.DataType local_type_Type = PersistentData.DataType.Default;
+      PersistentData.DataType local_type_Type = PersistentData.DataType.Persistent;
       System.Int32 local_defaultValue_System_Int322 = (int) 0;
       System.Int32 local_value_System_Int321 = (int) 0;
       local_storageKey_System_String = local_LevelDamage_System_String;
@@ -483,7 +483,7 @@ public class UpgradeStatus : uScriptLogic
    {
       System.String local_storageKey_System_String = (string) "";
       System.String local_owner_System_String = (string) "";
-      PersistentData.DataType local_type_Type = PersistentData.DataType.Default;
+      PersistentData.DataType local_type_Type = PersistentData.DataType.Persistent;
       System.Int32 local_defaultValue_System_Int322 = (int) 0;
       System.Int32 local_value_System_Int321 = (int) 0;
       local_storageKey_System_String = local_LevelRange_System_String;

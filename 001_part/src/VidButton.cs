@@ -503,7 +503,7 @@ public class VidButton : uScriptLogic
         }
         // With an empty delimiter, the two parts are joined directly, for example "Watch" + "A"
         // gives "WatchA". The result becomes the signal name sent to AdsManager.
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.In(arguments, arguments2, delimiter, ref results);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.In(arguments, arguments2, delimiter, out results);
         local_VidCoSignal_System_String = (System.String) results;
         bool test = (bool) logic_uScriptAct_Concatenate_uScriptAct_Concatenate_8.Out;
         if (test)
@@ -609,13 +609,13 @@ public class VidButton : uScriptLogic
     {
         System.String keyName = (System.String) string.Empty;
         System.String section = (System.String) "Default";
-        // The bool flag is read through the Int data type from the "Default" section. A missing
+        // The bool flag is read from Persistent data in the "Default" section. A missing
         // key gives false, which hides the button.
-        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         bool defaultValue = (bool) false;
         bool storeValue = (bool) false;
         keyName = (System.String) local_31_System_String;
-        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_30.In(keyName, section, dataType, defaultValue, ref storeValue);
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_30.In(keyName, section, dataType, defaultValue, out storeValue);
         local_Show_System_Boolean = (bool) storeValue;
         bool test = (bool) logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_30.Out;
         if (test)
@@ -650,13 +650,13 @@ public class VidButton : uScriptLogic
     {
         System.String keyName = (System.String) string.Empty;
         System.String section = (System.String) "Default";
-        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         int defaultValue = (int) 0;
         // A missing "Sessions" key reads as 0. With ShowSessionCount at 1 or more, that hides the
         // button.
         int storeValue = (int) 0;
         keyName = (System.String) local_28_System_String;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_33.In(keyName, section, dataType, defaultValue, ref storeValue);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_33.In(keyName, section, dataType, defaultValue, out storeValue);
         local_Sessions_System_Int32 = (int) storeValue;
         bool test = (bool) logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_33.Out;
         if (test)
@@ -688,9 +688,9 @@ public class VidButton : uScriptLogic
     {
         System.String keyName = (System.String) string.Empty;
         System.String section = (System.String) "Default";
-        // The prize flag is stored in PlayerPrefs before the request goes out. The watch signal is
+        // The prize flag is stored in Persistent data before the request goes out. The watch signal is
         // sent only when that write reports Out.
-        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.PlayerPrefs;
+        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         bool storeValue = (bool) true;
         keyName = (System.String) local_36_System_String;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_35.In(keyName, section, dataType, storeValue);
@@ -730,7 +730,7 @@ public class VidButton : uScriptLogic
         // Zero delay with realTime true defers the icon check to the delay node's completion. The
         // check is then driven through Update.
         bool realTime = (bool) true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_38.In(delay, ref count, realTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_38.In(delay, out count, realTime);
         // Set after every In call so Update keeps polling until DrivenDelay reports that it is
         // done.
         logic_uScriptAct_Delay_DrivenDelay_38 = (bool) true;
@@ -746,7 +746,7 @@ public class VidButton : uScriptLogic
         float delay = (float) 0;
         float count = (float) 0;
         bool realTime = (bool) true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_38.Stop(delay, ref count, realTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_38.Stop(delay, out count, realTime);
         logic_uScriptAct_Delay_DrivenDelay_38 = (bool) true;
         bool test = (bool) logic_uScriptAct_Delay_uScriptAct_Delay_38.AfterDelay;
         if (test)
@@ -760,7 +760,7 @@ public class VidButton : uScriptLogic
         float delay = (float) 0;
         float count = (float) 0;
         bool realTime = (bool) true;
-        logic_uScriptAct_Delay_uScriptAct_Delay_38.Remaining(delay, ref count, realTime);
+        logic_uScriptAct_Delay_uScriptAct_Delay_38.Remaining(delay, out count, realTime);
         logic_uScriptAct_Delay_DrivenDelay_38 = (bool) true;
         bool test = (bool) logic_uScriptAct_Delay_uScriptAct_Delay_38.AfterDelay;
         if (test)
@@ -772,7 +772,7 @@ public class VidButton : uScriptLogic
     void Relay_DrivenDelay_38()
     {
         float drivenCount = (float) 0;
-        logic_uScriptAct_Delay_DrivenDelay_38 = logic_uScriptAct_Delay_uScriptAct_Delay_38.DrivenDelay(ref drivenCount);
+        logic_uScriptAct_Delay_DrivenDelay_38 = logic_uScriptAct_Delay_uScriptAct_Delay_38.DrivenDelay(out drivenCount);
         // Calls the icon check only when polling is still active and the delay has elapsed. Once
         // polling has stopped, the call cannot happen twice.
         if (logic_uScriptAct_Delay_DrivenDelay_38 && logic_uScriptAct_Delay_uScriptAct_Delay_38.AfterDelay)
@@ -829,7 +829,7 @@ public class VidButton : uScriptLogic
     {
         System.String keyName = (System.String) string.Empty;
         System.String section = (System.String) "Default";
-        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.Int;
+        PersistentData.DataType dataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         System.String limiter = (System.String) string.Empty;
         System.String storeValue = (System.String) string.Empty;
         // The saved value is read as "hh:mm:ss" text. A time in the past shows the blueprint icon,
@@ -840,7 +840,7 @@ public class VidButton : uScriptLogic
         int minutes = (int) 0;
         int hours = (int) 0;
         keyName = (System.String) local_39_System_String;
-        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.In(keyName, section, dataType, limiter, ref storeValue, inputFormat, ref outputFormat, ref seconds, ref minutes, ref hours);
+        logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.In(keyName, section, dataType, limiter, out storeValue, inputFormat, out outputFormat, out seconds, out minutes, out hours);
         bool test = (bool) logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.InPast;
         bool test2 = (bool) logic_uScriptAct_GetPersistentDataTime_uScriptAct_GetPersistentDataTime_41.InFuture;
         if (test)

@@ -349,7 +349,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
          }
          PersistentData.DataType Type_8_PersistentData_DataType = default(PersistentData.DataType);
          {
-               Type_8_PersistentData_DataType = PersistentData.DataType.Int;
+               Type_8_PersistentData_DataType = PersistentData.DataType.Temporary;
          }
          int Index_8_Int = default(int);
          {

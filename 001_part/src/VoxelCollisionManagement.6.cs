@@ -17,7 +17,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 rowPos = local_RowPos_UnityEngine_Vector3;
         Vector3 rowInc = local_RowInc_UnityEngine_Vector3;
         Vector3 aPlusB = new Vector3();
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_162.In(rowPos, rowInc, ref aPlusB);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_162.In(rowPos, rowInc, out aPlusB);
         local_RowPos_UnityEngine_Vector3 = aPlusB;
     }
     /// <summary>
@@ -29,7 +29,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 direction = local_Direction_UnityEngine_Vector3;
         float rayCastRange = local_RayCastRange_System_Single;
         Vector3 multiplyVectorWithFloat = new Vector3();
-        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_166.In(direction, rayCastRange, ref multiplyVectorWithFloat);
+        logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_166.In(direction, rayCastRange, out multiplyVectorWithFloat);
         local_Range_UnityEngine_Vector3 = multiplyVectorWithFloat;
         bool endRow = logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_166.Out;
         if (endRow == true)
@@ -46,7 +46,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 rowPos = local_RowPos_UnityEngine_Vector3;
         Vector3 range = local_Range_UnityEngine_Vector3;
         Vector3 aPlusB = new Vector3();
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_171.In(rowPos, range, ref aPlusB);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_171.In(rowPos, range, out aPlusB);
         local_RayEnd_UnityEngine_Vector3 = aPlusB;
         bool success = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_171.Out;
         if (success == true)
@@ -186,7 +186,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         string prefabName = local_181_System_String;
         Vector3 local_182_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
         GameObject instance = null;
-        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_180.In(prefabName, local_182_UnityEngine_Vector3, ref instance);
+        logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_180.In(prefabName, local_182_UnityEngine_Vector3, out instance);
         local_VoxelIterator_UnityEngine_GameObject = instance;
         if(local_VoxelIterator_UnityEngine_GameObject_previous != local_VoxelIterator_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -231,7 +231,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int local_20_System_Int32 = 3;
         int intResult = 0;
         float floatResult = 0f;
-        logic_uScriptAct_DivideInt_uScriptAct_DivideInt_187.In(maxVoxels, local_20_System_Int32, ref intResult, ref floatResult);
+        logic_uScriptAct_DivideInt_uScriptAct_DivideInt_187.In(maxVoxels, local_20_System_Int32, out intResult, out floatResult);
         local_MaxVoxels_System_Int32 = intResult;
     }
     /// <summary>
@@ -263,7 +263,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
     {
         GameObject value = null;
         GameObject setTarget = null;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_192.In(value, ref setTarget);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_192.In(value, out setTarget);
         local_Previous_UnityEngine_GameObject = setTarget;
         if(local_Previous_UnityEngine_GameObject_previous != local_Previous_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -344,7 +344,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 localPosition_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
         Vector3 localScale_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
         Vector3 localEulerAngles_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_198.In(target, atLocation, ref out_UnityEngine_Vector3, ref rotation_UnityEngine_Quaternion, ref position_UnityEngine_Vector3, ref localPosition_UnityEngine_Vector3, ref localScale_UnityEngine_Vector3, ref localEulerAngles_UnityEngine_Vector3);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_198.In(target, atLocation, out out_UnityEngine_Vector3, out rotation_UnityEngine_Quaternion, out position_UnityEngine_Vector3, out localPosition_UnityEngine_Vector3, out localScale_UnityEngine_Vector3, out localEulerAngles_UnityEngine_Vector3);
         local_WorldPos_UnityEngine_Vector3 = out_UnityEngine_Vector3;
         bool colOrigin = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_198.Out;
         if (colOrigin == true)
@@ -367,7 +367,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             VoxelRoot_previous = VoxelRoot;
         }
         GameObject target = VoxelRoot;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_200.In(target, atLocation, ref out_UnityEngine_Vector3, ref rotation_UnityEngine_Quaternion, ref position_UnityEngine_Vector3, ref localPosition_UnityEngine_Vector3, ref localScale_UnityEngine_Vector3, ref localEulerAngles_UnityEngine_Vector3);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_200.In(target, atLocation, out out_UnityEngine_Vector3, out rotation_UnityEngine_Quaternion, out position_UnityEngine_Vector3, out localPosition_UnityEngine_Vector3, out localScale_UnityEngine_Vector3, out localEulerAngles_UnityEngine_Vector3);
         local_WorldPos_UnityEngine_Vector3 = out_UnityEngine_Vector3;
         bool colOrigin = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_200.Out;
         if (colOrigin == true)
@@ -386,7 +386,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 worldPos = local_WorldPos_UnityEngine_Vector3;
         Vector3 colOrigin = local_ColOrigin_UnityEngine_Vector3;
         Vector3 aPlusB = new Vector3();
-        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_204.In(worldPos, colOrigin, ref aPlusB);
+        logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_204.In(worldPos, colOrigin, out aPlusB);
         local_ColOrigin_UnityEngine_Vector3 = aPlusB;
         bool zOnly = logic_uScriptAct_AddTwoVector3s_uScriptAct_AddTwoVector3s_204.Out;
         if (zOnly == true)
@@ -487,7 +487,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_Current_UnityEngine_GameObject_previous = local_Current_UnityEngine_GameObject;
         }
         GameObject currentObject = local_Current_UnityEngine_GameObject;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_217.In(currentObject, ref out_UnityEngine_GameObject);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_217.In(currentObject, out out_UnityEngine_GameObject);
         local_Previous_UnityEngine_GameObject = out_UnityEngine_GameObject;
         if(local_Previous_UnityEngine_GameObject_previous != local_Previous_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
@@ -512,7 +512,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
             local_Current_UnityEngine_GameObject_previous = local_Current_UnityEngine_GameObject;
         }
         GameObject target = local_Current_UnityEngine_GameObject;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_220.In(target, atLocation, ref out_UnityEngine_Vector3, ref rotation_UnityEngine_Quaternion, ref position_UnityEngine_Vector3, ref localPosition_UnityEngine_Vector3, ref localScale_UnityEngine_Vector3, ref localEulerAngles_UnityEngine_Vector3);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_220.In(target, atLocation, out out_UnityEngine_Vector3, out rotation_UnityEngine_Quaternion, out position_UnityEngine_Vector3, out localPosition_UnityEngine_Vector3, out localScale_UnityEngine_Vector3, out localEulerAngles_UnityEngine_Vector3);
         local_CurrentPos_UnityEngine_Vector3 = out_UnityEngine_Vector3;
         bool updateFirstCol = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_220.Out;
         if (updateFirstCol == true)
@@ -530,7 +530,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         Vector3 currentPos = local_CurrentPos_UnityEngine_Vector3;
         Vector3 startPos = local_StartPos_UnityEngine_Vector3;
         Vector3 subNum_UnityEngine_Vector3 = new Vector3();
-        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_223.In(currentPos, startPos, ref subNum_UnityEngine_Vector3);
+        logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_223.In(currentPos, startPos, out subNum_UnityEngine_Vector3);
         local_224_UnityEngine_Vector3 = subNum_UnityEngine_Vector3;
         bool getDistance = logic_uScriptAct_SubtractVector3_uScriptAct_SubtractVector3_223.Out;
         if (getDistance == true)
@@ -543,7 +543,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
     {
         Vector3 difference = local_224_UnityEngine_Vector3;
         float out_System_Single = 0f;
-        logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_225.In(difference, ref out_System_Single);
+        logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_225.In(difference, out out_System_Single);
         local_CurrentToStart_System_Single = out_System_Single;
         bool compare = logic_uScriptAct_MagnitudeVector3_uScriptAct_MagnitudeVector3_225.Out;
         if (compare == true)
@@ -714,7 +714,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
         int groupListCount = local_GroupListCount_System_Int32;
         int local_0_System_Int32 = 1;
         int localSum__Temp = 0;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_242.In(groupListCount, local_0_System_Int32, ref localSum__Temp);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_242.In(groupListCount, local_0_System_Int32, out localSum__Temp);
         local_GroupListCount_System_Int32 = localSum__Temp;
         bool added = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_242.Out;
         if (added == true)
@@ -753,7 +753,7 @@ public partial class VoxelCollisionManagement : uScriptLogic
     {
         Vector3 currentPos = local_CurrentPos_UnityEngine_Vector3;
         Vector3 local_setValue_UnityEngine_Vector3 = new Vector3();
-        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_244.In(currentPos, ref local_setValue_UnityEngine_Vector3);
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_244.In(currentPos, out local_setValue_UnityEngine_Vector3);
         local_StartPos_UnityEngine_Vector3 = local_setValue_UnityEngine_Vector3;
         bool updated = logic_uScriptAct_SetVector3_uScriptAct_SetVector3_244.Out;
         if (updated == true)

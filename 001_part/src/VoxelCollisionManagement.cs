@@ -1,5 +1,4 @@
 using System;
-using uScript_MiscNodes;
 using Random = UnityEngine.Random;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Networking;
 using Random = UnityEngine.Random;
-using PixelCrushers.DialogueSystem;
 
 [FriendlyName("Voxel Management","")]
 [NodePath("Graphs")]

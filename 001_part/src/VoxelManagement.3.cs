@@ -207,7 +207,7 @@ public partial class VoxelManagement : uScriptLogic
       }
       // The list is passed in as an out parameter, so its contents come only from the action. The
       // copy made just above is replaced.
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.AddToList(local_183_UnityEngine_GameObjectArray, out local_184_UnityEngine_GameObjectArray, out local_185_System_Int32);
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.AddToList(local_183_UnityEngine_GameObjectArray, ref local_184_UnityEngine_GameObjectArray, out local_185_System_Int32);
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_184_UnityEngine_GameObjectArray;
       local_VoxelCount_System_Int32 = (int)local_185_System_Int32;
       bool test = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.Out;
@@ -262,7 +262,7 @@ public partial class VoxelManagement : uScriptLogic
             currentSize += collectionToCopy.Length;
          }
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.RemoveFromList(local_183_UnityEngine_GameObjectArray, out local_184_UnityEngine_GameObjectArray, out local_185_System_Int32);
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.RemoveFromList(local_183_UnityEngine_GameObjectArray, ref local_184_UnityEngine_GameObjectArray, out local_185_System_Int32);
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_184_UnityEngine_GameObjectArray;
       local_VoxelCount_System_Int32 = (int)local_185_System_Int32;
       bool test = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.Out;
@@ -317,7 +317,7 @@ public partial class VoxelManagement : uScriptLogic
             currentSize += collectionToCopy.Length;
          }
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.EmptyList(local_183_UnityEngine_GameObjectArray, out local_184_UnityEngine_GameObjectArray, out local_185_System_Int32);
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.EmptyList(local_183_UnityEngine_GameObjectArray, ref local_184_UnityEngine_GameObjectArray, out local_185_System_Int32);
       local_Voxels_UnityEngine_GameObjectArray = (UnityEngine.GameObject[])local_184_UnityEngine_GameObjectArray;
       local_VoxelCount_System_Int32 = (int)local_185_System_Int32;
       bool test = logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_182.Out;

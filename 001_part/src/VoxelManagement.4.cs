@@ -133,7 +133,7 @@ public partial class VoxelManagement : uScriptLogic
         }
         GameObject owner = VoxelWorldOwner;
 
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_509.In(owner, useLocal, ref position, ref rotation, ref eulerAngles, ref forward, ref up, ref right);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_509.In(owner, useLocal, out position, out rotation, out eulerAngles, out forward, out up, out right);
         // The position is stored before Out is checked, so local_OwnerPos is updated even when the
         // loop does not start.
         local_OwnerPos_UnityEngine_Vector3 = position;
@@ -152,8 +152,8 @@ public partial class VoxelManagement : uScriptLogic
         int value = 1;
         int target = 0;
         // target starts at 0, but the counter gets whatever value the node writes back through
-        // ref, which here is the 1 given as value.
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_510.In(value, ref target);
+        // out, which here is the 1 given as value.
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_510.In(value, out target);
         local_Counter_System_Int32 = target;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_510.Out)
         {
@@ -189,7 +189,7 @@ public partial class VoxelManagement : uScriptLogic
         string format = local_511_System_String;
         object[] formatArgs = new object[] { local_SpecialType_System_Int32 };
         string result = string.Empty;
-        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_515.In(format, formatArgs, ref result);
+        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_515.In(format, formatArgs, out result);
         local_SpecialKey_System_String = result;
         if (logic_uScriptAct_StringFormat_uScriptAct_StringFormat_515.Out)
         {
@@ -222,7 +222,7 @@ public partial class VoxelManagement : uScriptLogic
     {
         int value = -1;
         int target = 0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_522.In(value, ref target);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_522.In(value, out target);
         local_Counter_System_Int32 = target;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_522.Out)
         {
@@ -305,7 +305,7 @@ public partial class VoxelManagement : uScriptLogic
         string[] keyList = new string[local_SpecialKeys_System_StringArray.Length];
         Array.Copy(local_SpecialKeys_System_StringArray, keyList, keyList.Length);
         int listCount = 0;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.AddToList(keys, ref keyList, ref listCount);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.AddToList(keys, ref keyList, out listCount);
         local_SpecialKeys_System_StringArray = keyList;
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.Out)
         {
@@ -319,7 +319,7 @@ public partial class VoxelManagement : uScriptLogic
         string[] keyList = new string[local_SpecialKeys_System_StringArray.Length];
         Array.Copy(local_SpecialKeys_System_StringArray, keyList, keyList.Length);
         int listCount = 0;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.RemoveFromList(keys, ref keyList, ref listCount);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.RemoveFromList(keys, ref keyList, out listCount);
         local_SpecialKeys_System_StringArray = keyList;
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.Out)
         {
@@ -333,7 +333,7 @@ public partial class VoxelManagement : uScriptLogic
         string[] keyList = new string[local_SpecialKeys_System_StringArray.Length];
         Array.Copy(local_SpecialKeys_System_StringArray, keyList, keyList.Length);
         int listCount = 0;
-        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.EmptyList(keys, ref keyList, ref listCount);
+        logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.EmptyList(keys, ref keyList, out listCount);
         local_SpecialKeys_System_StringArray = keyList;
         if (logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_534.Out)
         {
@@ -388,7 +388,7 @@ public partial class VoxelManagement : uScriptLogic
     {
         Color value = local_SignalData_UnityEngine_Color;
         Color target = Color.black;
-        logic_uScriptAct_SetColor_uScriptAct_SetColor_549.In(value, ref target);
+        logic_uScriptAct_SetColor_uScriptAct_SetColor_549.In(value, out target);
         local_RGBA_UnityEngine_Color = target;
     }
 
@@ -427,7 +427,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_AllocatedVoxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_AllocatedVoxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_556.AddToEnd(instance, index, ref voxelList, ref listCount);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_556.AddToEnd(instance, index, ref voxelList, out listCount);
         local_AllocatedVoxels_UnityEngine_GameObjectArray = voxelList;
         local_VoxelCount_System_Int32 = listCount;
     }
@@ -446,7 +446,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_AllocatedVoxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_AllocatedVoxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_556.AddAtIndex(instance, index, ref voxelList, ref listCount);
+        logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_556.AddAtIndex(instance, index, ref voxelList, out listCount);
         local_AllocatedVoxels_UnityEngine_GameObjectArray = voxelList;
         local_VoxelCount_System_Int32 = listCount;
     }
@@ -462,7 +462,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_Voxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_Voxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromList(target, index, ref voxelList, ref listCount);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromList(target, index, ref voxelList, out listCount);
         local_Voxels_UnityEngine_GameObjectArray = voxelList;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.Out)
         {
@@ -477,7 +477,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_Voxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_Voxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromEnd(target, index, ref voxelList, ref listCount);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveFromEnd(target, index, ref voxelList, out listCount);
         local_Voxels_UnityEngine_GameObjectArray = voxelList;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.Out)
         {
@@ -492,7 +492,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_Voxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_Voxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveAtIndex(target, index, ref voxelList, ref listCount);
+        logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.RemoveAtIndex(target, index, ref voxelList, out listCount);
         local_Voxels_UnityEngine_GameObjectArray = voxelList;
         if (logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_557.Out)
         {
@@ -538,7 +538,7 @@ public partial class VoxelManagement : uScriptLogic
         }
         GameObject eventSender = local_EventSender_UnityEngine_GameObject;
         GameObject target = null;
-        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_568.In(eventSender, ref target);
+        logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_568.In(eventSender, out target);
         local_Loader_UnityEngine_GameObject = target;
         // This sync repeats after the assignment because local_Loader changes between the two
         // checks.
@@ -615,7 +615,7 @@ public partial class VoxelManagement : uScriptLogic
             VoxelWorldOwner_previous = VoxelWorldOwner;
         }
         GameObject owner = VoxelWorldOwner;
-        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_574.In(owner, ref position, space);
+        logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_574.In(owner, out position, space);
         local_OwnerPos_UnityEngine_Vector3 = position;
         if (logic_uScriptAct_GetGameObjectPosition_uScriptAct_GetGameObjectPosition_574.Out)
         {
@@ -634,7 +634,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_AllocatedVoxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_AllocatedVoxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.AddToList(targets, ref voxelList, ref listCount);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.AddToList(targets, ref voxelList, out listCount);
         local_AllocatedVoxels_UnityEngine_GameObjectArray = voxelList;
         local_VoxelCount_System_Int32 = listCount;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.Out)
@@ -650,7 +650,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_AllocatedVoxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_AllocatedVoxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.RemoveFromList(targets, ref voxelList, ref listCount);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.RemoveFromList(targets, ref voxelList, out listCount);
         local_AllocatedVoxels_UnityEngine_GameObjectArray = voxelList;
         local_VoxelCount_System_Int32 = listCount;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.Out)
@@ -666,7 +666,7 @@ public partial class VoxelManagement : uScriptLogic
         GameObject[] voxelList = new GameObject[local_AllocatedVoxels_UnityEngine_GameObjectArray.Length];
         Array.Copy(local_AllocatedVoxels_UnityEngine_GameObjectArray, voxelList, voxelList.Length);
         int listCount = 0;
-        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.EmptyList(targets, ref voxelList, ref listCount);
+        logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.EmptyList(targets, ref voxelList, out listCount);
         local_AllocatedVoxels_UnityEngine_GameObjectArray = voxelList;
         local_VoxelCount_System_Int32 = listCount;
         if (logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_577.Out)

@@ -480,7 +480,7 @@ public partial class VoxelManagement : uScriptLogic
 	{
 		string vName_6 = string.Empty;
 		string vGroup_6 = string.Empty;
-		PersistentData.DataType vType_6 = PersistentData.DataType.Integer;
+		PersistentData.DataType vType_6 = PersistentData.DataType.Persistent;
 		int vDefault_6 = (int)0;
 		int vValue_6 = (int)0;
 		vName_6 = local_0_System_String;
@@ -503,7 +503,7 @@ public partial class VoxelManagement : uScriptLogic
 	{
 		string vName_10 = string.Empty;
 		string vGroup_10 = string.Empty;
-		PersistentData.DataType vType_10 = PersistentData.DataType.Integer;
+		PersistentData.DataType vType_10 = PersistentData.DataType.Persistent;
 		int vDefault_10 = (int)0;
 		int vValue_10 = (int)0;
 		vName_10 = local_243_System_String;

@@ -99,7 +99,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteByte(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteByte(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         // This overwrite happens on every write, not only on flush. Any code that reads
         // local_ModelData_System_Object between writes sees the writer's intermediate output, not
         // a finished model.
@@ -123,7 +123,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteInt(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteInt(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         local_ModelData_System_Object = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushedToData)
         {
@@ -141,7 +141,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteFloat(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteFloat(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         local_ModelData_System_Object = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushedToData)
         {
@@ -159,7 +159,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteVector3(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteVector3(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         local_ModelData_System_Object = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushedToData)
         {
@@ -177,7 +177,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteVector4(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteVector4(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         local_ModelData_System_Object = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushedToData)
         {
@@ -195,7 +195,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteColor(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.WriteColor(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         local_ModelData_System_Object = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushedToData)
         {
@@ -213,7 +213,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushToData(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushToData(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         local_ModelData_System_Object = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushedToData)
         {
@@ -231,7 +231,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Object logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream = System.String.Empty;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue = (UnityEngine.Vector3)local_SignalVector_UnityEngine_Vector3;
         logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue = (UnityEngine.Color)local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.ResetWrite(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, ref logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
+        logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.ResetWrite(logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Address, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Length, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Value, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_VectorValue, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_Vector4, logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_ColorValue, out logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream);
         local_ModelData_System_Object = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19_MemoryStream;
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_19.FlushedToData)
         {
@@ -271,7 +271,7 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_23_Set = (System.Int32)0;
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_23_Value = (System.Int32)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_23.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_23_Set, ref logic_uScriptAct_SetInt_uScriptAct_SetInt_23_Value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_23.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_23_Set, out logic_uScriptAct_SetInt_uScriptAct_SetInt_23_Value);
         local_SavedCount_System_Int32 = (System.Int32)logic_uScriptAct_SetInt_uScriptAct_SetInt_23_Value;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_23.Out)
         {
@@ -308,7 +308,7 @@ public partial class VoxelManagementIO : uScriptLogic
         System.Int32 logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_IntA = (System.Int32)(System.Int32)1;
         System.Int32 logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_IntB = (System.Int32)local_SavedCount_System_Int32;
         System.Int32 logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_Sum = (System.Int32)0;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28.In(logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_IntA, logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_IntB, ref logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_Sum);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28.In(logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_IntA, logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_IntB, out logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_Sum);
         local_SavedCount_System_Int32 = (System.Int32)logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_28_Sum;
     }
     /// <summary>
@@ -319,13 +319,13 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.String logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Key = (System.String)local_33_System_String;
         System.String logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Scope = (System.String)DataCollection;
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_DataType = PersistentData.DataType.Temporary;
         // Because the default is 0 and the count starts at 0, a missing entry means the first
         // completion check after one increment compares 1 against 0. The two never become equal,
         // so that save never flushes.
         System.Int32 logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_DefaultValue = (System.Int32)(System.Int32)0;
         System.Int32 logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Value = (System.Int32)0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34.In(logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Key, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Scope, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_DataType, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_DefaultValue, ref logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Value);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34.In(logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Key, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Scope, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_DataType, logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_DefaultValue, out logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Value);
         local_SceneVoxels_System_Int32 = (System.Int32)logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_34_Value;
         // After the target is loaded, Relay_False_37 clears the save-complete flag. That flag is
         // what reopens the colour and position handlers for a new save.
@@ -341,7 +341,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_True_35()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.True(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.True(out logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value);
         local_SaveComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_35.Out)
         {
@@ -351,7 +351,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_False_35()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.False(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_35.False(out logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value);
         local_SaveComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_35_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_35.Out)
         {
@@ -365,7 +365,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_True_37()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_37.True(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_37.True(out logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value);
         local_SaveComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out)
         {
@@ -378,7 +378,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_False_37()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_37.False(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_37.False(out logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value);
         local_SaveComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_37_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_37.Out)
         {
@@ -421,9 +421,9 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.String logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_Key = (System.String)local_ModelKey_System_String;
         System.String logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_Scope = (System.String)local_SaveModelName_System_String;
-        // This save uses the Global data type, while Relay_In_47 reads with the Local data type. A
+        // This save and the read in Relay_In_47 both use the Persistent data type. A
         // change to either side's data type or scope changes which entries the load can find.
-        PersistentData.DataType logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_DataType = PersistentData.DataType.Global;
+        PersistentData.DataType logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_DataType = PersistentData.DataType.Persistent;
         System.String logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_Value = (System.String)local_EncodedModel_System_String;
         logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44.In(logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_Key, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_Scope, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_DataType, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44_Value);
         if (logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_44.Out)
@@ -440,7 +440,7 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.String logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46_EncodedText = (System.String)local_Data_System_String;
         System.Object logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46_DecodedData = System.String.Empty;
-        logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46.In(logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46_EncodedText, ref logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46_DecodedData);
+        logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46.In(logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46_EncodedText, out logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46_DecodedData);
         // The decoded object is assigned before the Out check, so local_ModelData_System_Object is
         // replaced even if the decode does not continue to Relay_In_55.
         local_ModelData_System_Object = (System.Object)logic_uScriptAct_Base64StringDecode_uScriptAct_Base64StringDecode_46_DecodedData;
@@ -457,12 +457,12 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.String logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Key = (System.String)local_ModelKey_System_String;
         System.String logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Scope = (System.String)local_ModelName_System_String;
-        PersistentData.DataType logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_DataType = PersistentData.DataType.Local;
+        PersistentData.DataType logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_DataType = PersistentData.DataType.Persistent;
         // A missing entry returns an empty string, not null. Later steps therefore receive empty
         // text rather than failing on a null.
         System.String logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_DefaultValue = (System.String)"";
         System.String logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Value = System.String.Empty;
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.In(logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Key, logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Scope, logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_DataType, logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_DefaultValue, ref logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Value);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.In(logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Key, logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Scope, logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_DataType, logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_DefaultValue, out logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Value);
         local_Data_System_String = (System.String)logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47_Value;
         if (logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_47.Out)
         {
@@ -482,7 +482,7 @@ public partial class VoxelManagementIO : uScriptLogic
         UnityEngine.Vector3 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue = new UnityEngine.Vector3();
         UnityEngine.Vector4 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value = new UnityEngine.Vector4(){x = 0f, y = 0f, z = 0f, w = 0f};
         UnityEngine.Color logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue = UnityEngine.Color.black;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadByte(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadByte(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
         // Both position and colour are copied out after every read, whatever was read. A colour
         // read also overwrites local_SpawnPosition_UnityEngine_Vector3 with whatever the reader
         // returns in VectorValue.
@@ -510,7 +510,7 @@ public partial class VoxelManagementIO : uScriptLogic
         UnityEngine.Vector3 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue = new UnityEngine.Vector3();
         UnityEngine.Vector4 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value = new UnityEngine.Vector4(){x = 0f, y = 0f, z = 0f, w = 0f};
         UnityEngine.Color logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue = UnityEngine.Color.black;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadInt(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadInt(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
         local_SpawnPosition_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue;
         local_SpawnColor_UnityEngine_Color = (UnityEngine.Color)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.CanRead)
@@ -531,7 +531,7 @@ public partial class VoxelManagementIO : uScriptLogic
         UnityEngine.Vector3 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue = new UnityEngine.Vector3();
         UnityEngine.Vector4 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value = new UnityEngine.Vector4(){x = 0f, y = 0f, z = 0f, w = 0f};
         UnityEngine.Color logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue = UnityEngine.Color.black;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadFloat(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadFloat(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
         local_SpawnPosition_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue;
         local_SpawnColor_UnityEngine_Color = (UnityEngine.Color)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.CanRead)
@@ -552,7 +552,7 @@ public partial class VoxelManagementIO : uScriptLogic
         UnityEngine.Vector3 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue = new UnityEngine.Vector3();
         UnityEngine.Vector4 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value = new UnityEngine.Vector4(){x = 0f, y = 0f, z = 0f, w = 0f};
         UnityEngine.Color logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue = UnityEngine.Color.black;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadVector3(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadVector3(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
         local_SpawnPosition_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue;
         local_SpawnColor_UnityEngine_Color = (UnityEngine.Color)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.CanRead)
@@ -573,7 +573,7 @@ public partial class VoxelManagementIO : uScriptLogic
         UnityEngine.Vector3 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue = new UnityEngine.Vector3();
         UnityEngine.Vector4 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value = new UnityEngine.Vector4(){x = 0f, y = 0f, z = 0f, w = 0f};
         UnityEngine.Color logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue = UnityEngine.Color.black;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadVector4(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadVector4(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
         local_SpawnPosition_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue;
         local_SpawnColor_UnityEngine_Color = (UnityEngine.Color)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.CanRead)
@@ -594,7 +594,7 @@ public partial class VoxelManagementIO : uScriptLogic
         UnityEngine.Vector3 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue = new UnityEngine.Vector3();
         UnityEngine.Vector4 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value = new UnityEngine.Vector4(){x = 0f, y = 0f, z = 0f, w = 0f};
         UnityEngine.Color logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue = UnityEngine.Color.black;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadColor(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ReadColor(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
         local_SpawnPosition_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue;
         local_SpawnColor_UnityEngine_Color = (UnityEngine.Color)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.CanRead)
@@ -615,7 +615,7 @@ public partial class VoxelManagementIO : uScriptLogic
         UnityEngine.Vector3 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue = new UnityEngine.Vector3();
         UnityEngine.Vector4 logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value = new UnityEngine.Vector4(){x = 0f, y = 0f, z = 0f, w = 0f};
         UnityEngine.Color logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue = UnityEngine.Color.black;
-        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ResetRead(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, ref logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
+        logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.ResetRead(logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_MemoryStream, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Address, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Length, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_Vector4Value, out logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue);
         local_SpawnPosition_UnityEngine_Vector3 = (UnityEngine.Vector3)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_VectorValue;
         local_SpawnColor_UnityEngine_Color = (UnityEngine.Color)logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50_ColorValue;
         if (logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_50.CanRead)
@@ -664,7 +664,7 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_55_Set = (System.Int32)(System.Int32)1;
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_55_Value = (System.Int32)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_55.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_55_Set, ref logic_uScriptAct_SetInt_uScriptAct_SetInt_55_Value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_55.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_55_Set, out logic_uScriptAct_SetInt_uScriptAct_SetInt_55_Value);
         local_LoadMode_System_Int32 = (System.Int32)logic_uScriptAct_SetInt_uScriptAct_SetInt_55_Value;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_55.Out)
         {
@@ -709,7 +709,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_True_58()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_58.True(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_58.True(out logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value);
         local_LoadComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_58.Out)
         {
@@ -719,7 +719,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_False_58()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_58.False(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_58.False(out logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value);
         local_LoadComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_58_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_58.Out)
         {
@@ -774,7 +774,7 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_72_Set = (System.Int32)(System.Int32)1;
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_72_Value = (System.Int32)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_72.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_72_Set, ref logic_uScriptAct_SetInt_uScriptAct_SetInt_72_Value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_72.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_72_Set, out logic_uScriptAct_SetInt_uScriptAct_SetInt_72_Value);
         local_LoadMode_System_Int32 = (System.Int32)logic_uScriptAct_SetInt_uScriptAct_SetInt_72_Value;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_72.Out)
         {
@@ -789,7 +789,7 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_74_Set = (System.Int32)(System.Int32)2;
         System.Int32 logic_uScriptAct_SetInt_uScriptAct_SetInt_74_Value = (System.Int32)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_74.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_74_Set, ref logic_uScriptAct_SetInt_uScriptAct_SetInt_74_Value);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_74.In(logic_uScriptAct_SetInt_uScriptAct_SetInt_74_Set, out logic_uScriptAct_SetInt_uScriptAct_SetInt_74_Value);
         local_LoadMode_System_Int32 = (System.Int32)logic_uScriptAct_SetInt_uScriptAct_SetInt_74_Value;
         if (logic_uScriptAct_SetInt_uScriptAct_SetInt_74.Out)
         {
@@ -836,7 +836,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_True_80()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_80.True(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_80.True(out logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value);
         local_LoadComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_80.Out)
         {
@@ -846,7 +846,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_False_80()
     {
         System.Boolean logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value = (System.Boolean)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_80.False(ref logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_80.False(out logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value);
         local_LoadComplete_System_Boolean = (System.Boolean)logic_uScriptAct_SetBool_uScriptAct_SetBool_80_Value;
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_80.Out)
         {
@@ -862,7 +862,7 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         System.String logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_83_Key = (System.String)local_SaveModelName_System_String;
         System.String logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_83_Scope = (System.String)local_ModelCollections_System_String;
-        PersistentData.DataType logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_83_DataType = PersistentData.DataType.Global;
+        PersistentData.DataType logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_83_DataType = PersistentData.DataType.Persistent;
         System.Int32 logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_83_day = (System.Int32)(System.Int32)0;
         System.Int32 logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_83_month = (System.Int32)(System.Int32)0;
         System.Int32 logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_83_year = (System.Int32)(System.Int32)0;

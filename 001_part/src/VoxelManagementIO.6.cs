@@ -10,7 +10,7 @@ public partial class VoxelManagementIO : uScriptLogic
         object[] local_96_uScriptAct_Concatenate_v1 = new object[] { local_RelativePath_System_String };
         string local_96_uScriptAct_Concatenate_v2 = (string) "";
         string local_96_uScriptAct_Concatenate_v3 = (string) "";
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_96.In(local_96_uScriptAct_Concatenate_v0, local_96_uScriptAct_Concatenate_v1, local_96_uScriptAct_Concatenate_v2, ref local_96_uScriptAct_Concatenate_v3);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_96.In(local_96_uScriptAct_Concatenate_v0, local_96_uScriptAct_Concatenate_v1, local_96_uScriptAct_Concatenate_v2, out local_96_uScriptAct_Concatenate_v3);
         
         {
             // FullPath is always overwritten here, even when Out is false, so a stale path from an
@@ -55,9 +55,9 @@ public partial class VoxelManagementIO : uScriptLogic
         int local_97_uScriptAct_ApplicationInfo_v20 = (int) 0;
         UnityEngine.ThreadPriority local_97_uScriptAct_ApplicationInfo_v21 = UnityEngine.ThreadPriority.Low;
         string local_97_uScriptAct_ApplicationInfo_v22 = (string) "";
-        // The call fills all the ref outputs, and the defaults above are only placeholders for it
+        // The call fills all the outputs, and the defaults above are only placeholders for it
         // to replace. Platform and language start at arbitrary enum members.
-        logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_97.In(ref local_97_uScriptAct_ApplicationInfo_v0, ref local_97_uScriptAct_ApplicationInfo_v1, ref local_97_uScriptAct_ApplicationInfo_v2, ref local_97_uScriptAct_ApplicationInfo_v3, ref local_97_uScriptAct_ApplicationInfo_v4, ref local_97_uScriptAct_ApplicationInfo_v5, ref local_97_uScriptAct_ApplicationInfo_v6, ref local_97_uScriptAct_ApplicationInfo_v7, ref local_97_uScriptAct_ApplicationInfo_v8, ref local_97_uScriptAct_ApplicationInfo_v9, ref local_97_uScriptAct_ApplicationInfo_v10, ref local_97_uScriptAct_ApplicationInfo_v11, ref local_97_uScriptAct_ApplicationInfo_v12, ref local_97_uScriptAct_ApplicationInfo_v13, ref local_97_uScriptAct_ApplicationInfo_v14, ref local_97_uScriptAct_ApplicationInfo_v15, ref local_97_uScriptAct_ApplicationInfo_v16, ref local_97_uScriptAct_ApplicationInfo_v17, ref local_97_uScriptAct_ApplicationInfo_v18, ref local_97_uScriptAct_ApplicationInfo_v19, ref local_97_uScriptAct_ApplicationInfo_v20, ref local_97_uScriptAct_ApplicationInfo_v21, ref local_97_uScriptAct_ApplicationInfo_v22);
+        logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_97.In(out local_97_uScriptAct_ApplicationInfo_v0, out local_97_uScriptAct_ApplicationInfo_v1, out local_97_uScriptAct_ApplicationInfo_v2, out local_97_uScriptAct_ApplicationInfo_v3, out local_97_uScriptAct_ApplicationInfo_v4, out local_97_uScriptAct_ApplicationInfo_v5, out local_97_uScriptAct_ApplicationInfo_v6, out local_97_uScriptAct_ApplicationInfo_v7, out local_97_uScriptAct_ApplicationInfo_v8, out local_97_uScriptAct_ApplicationInfo_v9, out local_97_uScriptAct_ApplicationInfo_v10, out local_97_uScriptAct_ApplicationInfo_v11, out local_97_uScriptAct_ApplicationInfo_v12, out local_97_uScriptAct_ApplicationInfo_v13, out local_97_uScriptAct_ApplicationInfo_v14, out local_97_uScriptAct_ApplicationInfo_v15, out local_97_uScriptAct_ApplicationInfo_v16, out local_97_uScriptAct_ApplicationInfo_v17, out local_97_uScriptAct_ApplicationInfo_v18, out local_97_uScriptAct_ApplicationInfo_v19, out local_97_uScriptAct_ApplicationInfo_v20, out local_97_uScriptAct_ApplicationInfo_v21, out local_97_uScriptAct_ApplicationInfo_v22);
         
         {
             // Output v3 is read as the editor flag, v9 as the data path and v11 as the cache path.
@@ -118,7 +118,7 @@ public partial class VoxelManagementIO : uScriptLogic
         bool local_104_uScriptAct_SetString_v2 = (bool) false;
         bool local_104_uScriptAct_SetString_v3 = (bool) false;
         string local_104_uScriptAct_SetString_v4 = (string) "";
-        logic_uScriptAct_SetString_uScriptAct_SetString_104.In(local_104_uScriptAct_SetString_v0, local_104_uScriptAct_SetString_v1, local_104_uScriptAct_SetString_v2, local_104_uScriptAct_SetString_v3, ref local_104_uScriptAct_SetString_v4);
+        logic_uScriptAct_SetString_uScriptAct_SetString_104.In(local_104_uScriptAct_SetString_v0, local_104_uScriptAct_SetString_v1, local_104_uScriptAct_SetString_v2, local_104_uScriptAct_SetString_v3, out local_104_uScriptAct_SetString_v4);
         
         {
             local_SysPath_System_String = local_104_uScriptAct_SetString_v4;
@@ -144,7 +144,7 @@ public partial class VoxelManagementIO : uScriptLogic
         bool local_107_uScriptAct_SetString_v2 = (bool) false;
         bool local_107_uScriptAct_SetString_v3 = (bool) false;
         string local_107_uScriptAct_SetString_v4 = (string) "";
-        logic_uScriptAct_SetString_uScriptAct_SetString_107.In(local_107_uScriptAct_SetString_v0, local_107_uScriptAct_SetString_v1, local_107_uScriptAct_SetString_v2, local_107_uScriptAct_SetString_v3, ref local_107_uScriptAct_SetString_v4);
+        logic_uScriptAct_SetString_uScriptAct_SetString_107.In(local_107_uScriptAct_SetString_v0, local_107_uScriptAct_SetString_v1, local_107_uScriptAct_SetString_v2, local_107_uScriptAct_SetString_v3, out local_107_uScriptAct_SetString_v4);
         
         {
             local_SysPath_System_String = local_107_uScriptAct_SetString_v4;
@@ -169,7 +169,7 @@ public partial class VoxelManagementIO : uScriptLogic
         object[] local_111_uScriptAct_Concatenate_v1 = new object[] { local_110_System_String };
         string local_111_uScriptAct_Concatenate_v2 = (string) "";
         string local_111_uScriptAct_Concatenate_v3 = (string) "";
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_111.In(local_111_uScriptAct_Concatenate_v0, local_111_uScriptAct_Concatenate_v1, local_111_uScriptAct_Concatenate_v2, ref local_111_uScriptAct_Concatenate_v3);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_111.In(local_111_uScriptAct_Concatenate_v0, local_111_uScriptAct_Concatenate_v1, local_111_uScriptAct_Concatenate_v2, out local_111_uScriptAct_Concatenate_v3);
         
         {
             local_SysPath_System_String = local_111_uScriptAct_Concatenate_v3;
@@ -194,7 +194,7 @@ public partial class VoxelManagementIO : uScriptLogic
         object[] local_113_uScriptAct_Concatenate_v1 = new object[] { local_SaveModelName_System_String };
         string local_113_uScriptAct_Concatenate_v2 = (string) "";
         string local_113_uScriptAct_Concatenate_v3 = (string) "";
-        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.In(local_113_uScriptAct_Concatenate_v0, local_113_uScriptAct_Concatenate_v1, local_113_uScriptAct_Concatenate_v2, ref local_113_uScriptAct_Concatenate_v3);
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_113.In(local_113_uScriptAct_Concatenate_v0, local_113_uScriptAct_Concatenate_v1, local_113_uScriptAct_Concatenate_v2, out local_113_uScriptAct_Concatenate_v3);
         
         {
             local_RelativePath_System_String = local_113_uScriptAct_Concatenate_v3;
@@ -220,7 +220,7 @@ public partial class VoxelManagementIO : uScriptLogic
                 string local_118_uScriptAct_SetPersistentDataString_v1 = (string) "";
         
         local_118_uScriptAct_SetPersistentDataString_v1 = /*VariableSet*/ local_SaveModelName_System_String;
-                PersistentData.DataType local_118_uScriptAct_SetPersistentDataString_v2 = PersistentData.DataType.String;
+                PersistentData.DataType local_118_uScriptAct_SetPersistentDataString_v2 = PersistentData.DataType.Persistent;
         string local_118_uScriptAct_SetPersistentDataString_v3 = (string) "";
         
         local_118_uScriptAct_SetPersistentDataString_v3 = /*VariableSet*/ local_RelativePath_System_String;
@@ -325,7 +325,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_True_134()
     {
         bool local_134_uScriptAct_SetBool_v0 = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.True(ref local_134_uScriptAct_SetBool_v0);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.True(out local_134_uScriptAct_SetBool_v0);
         
         {
             local_LoadComplete_System_Boolean = local_134_uScriptAct_SetBool_v0;
@@ -337,7 +337,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_False_134()
     {
         bool local_134_uScriptAct_SetBool_v0 = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.False(ref local_134_uScriptAct_SetBool_v0);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_134.False(out local_134_uScriptAct_SetBool_v0);
         
         {
             local_LoadComplete_System_Boolean = local_134_uScriptAct_SetBool_v0;
@@ -431,7 +431,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_True_144()
     {
         bool local_144_uScriptAct_SetBool_v0 = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_144.True(ref local_144_uScriptAct_SetBool_v0);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_144.True(out local_144_uScriptAct_SetBool_v0);
         
         {
             local_Loading_System_Boolean = local_144_uScriptAct_SetBool_v0;
@@ -448,7 +448,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_False_144()
     {
         bool local_144_uScriptAct_SetBool_v0 = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_144.False(ref local_144_uScriptAct_SetBool_v0);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_144.False(out local_144_uScriptAct_SetBool_v0);
         
         {
             local_Loading_System_Boolean = local_144_uScriptAct_SetBool_v0;
@@ -689,7 +689,7 @@ public partial class VoxelManagementIO : uScriptLogic
         local_166_uScriptAct_CameraForceRenderToTexture2D_v0 = PreviewCamera;
                 UnityEngine.RenderTexture local_166_uScriptAct_CameraForceRenderToTexture2D_v1 = (UnityEngine.RenderTexture) default(UnityEngine.RenderTexture);
         UnityEngine.Texture2D local_166_uScriptAct_CameraForceRenderToTexture2D_v2 = (UnityEngine.Texture2D) default(UnityEngine.Texture2D);
-        logic_uScriptAct_CameraForceRenderToTexture2D_uScriptAct_CameraForceRenderToTexture2D_166.In(local_166_uScriptAct_CameraForceRenderToTexture2D_v0, local_166_uScriptAct_CameraForceRenderToTexture2D_v1, ref local_166_uScriptAct_CameraForceRenderToTexture2D_v2);
+        logic_uScriptAct_CameraForceRenderToTexture2D_uScriptAct_CameraForceRenderToTexture2D_166.In(local_166_uScriptAct_CameraForceRenderToTexture2D_v0, local_166_uScriptAct_CameraForceRenderToTexture2D_v1, out local_166_uScriptAct_CameraForceRenderToTexture2D_v2);
         
         {
             local_PreviewTex_UnityEngine_Texture2D = local_166_uScriptAct_CameraForceRenderToTexture2D_v2;
@@ -767,12 +767,12 @@ public partial class VoxelManagementIO : uScriptLogic
                 string local_172_uScriptAct_GetPersistentDataString_v1 = (string) "";
         
         local_172_uScriptAct_GetPersistentDataString_v1 = /*DataCollection*/ DataCollection;
-                PersistentData.DataType local_172_uScriptAct_GetPersistentDataString_v2 = PersistentData.DataType.String;
+                PersistentData.DataType local_172_uScriptAct_GetPersistentDataString_v2 = PersistentData.DataType.Persistent;
         string local_172_uScriptAct_GetPersistentDataString_v3 = (string) "";
         
         local_172_uScriptAct_GetPersistentDataString_v3 = /*VariableSet*/ local_DefaultLastLoadedModel_System_String;
                 string local_172_uScriptAct_GetPersistentDataString_v4 = (string) "";
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_172.In(local_172_uScriptAct_GetPersistentDataString_v0, local_172_uScriptAct_GetPersistentDataString_v1, local_172_uScriptAct_GetPersistentDataString_v2, local_172_uScriptAct_GetPersistentDataString_v3, ref local_172_uScriptAct_GetPersistentDataString_v4);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_172.In(local_172_uScriptAct_GetPersistentDataString_v0, local_172_uScriptAct_GetPersistentDataString_v1, local_172_uScriptAct_GetPersistentDataString_v2, local_172_uScriptAct_GetPersistentDataString_v3, out local_172_uScriptAct_GetPersistentDataString_v4);
         
         {
             local_ModelName_System_String = local_172_uScriptAct_GetPersistentDataString_v4;
@@ -798,7 +798,7 @@ public partial class VoxelManagementIO : uScriptLogic
                 string local_176_uScriptAct_SetPersistentDataString_v1 = (string) "";
         
         local_176_uScriptAct_SetPersistentDataString_v1 = /*DataCollection*/ DataCollection;
-                PersistentData.DataType local_176_uScriptAct_SetPersistentDataString_v2 = PersistentData.DataType.String;
+                PersistentData.DataType local_176_uScriptAct_SetPersistentDataString_v2 = PersistentData.DataType.Persistent;
         string local_176_uScriptAct_SetPersistentDataString_v3 = (string) "";
         
         local_176_uScriptAct_SetPersistentDataString_v3 = /*VariableSet*/ local_SignalString_System_String;
@@ -854,7 +854,7 @@ public partial class VoxelManagementIO : uScriptLogic
                 string local_181_uScriptAct_SetPersistentDataBool_v1 = (string) "";
         
         local_181_uScriptAct_SetPersistentDataBool_v1 = /*DataCollection*/ DataCollection;
-                PersistentData.DataType local_181_uScriptAct_SetPersistentDataBool_v2 = PersistentData.DataType.String;
+                PersistentData.DataType local_181_uScriptAct_SetPersistentDataBool_v2 = PersistentData.DataType.Persistent;
         bool local_181_uScriptAct_SetPersistentDataBool_v3 = (bool) false;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_181.In(local_181_uScriptAct_SetPersistentDataBool_v0, local_181_uScriptAct_SetPersistentDataBool_v1, local_181_uScriptAct_SetPersistentDataBool_v2, local_181_uScriptAct_SetPersistentDataBool_v3);
         if ( logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_181.Out == true )
@@ -871,7 +871,7 @@ public partial class VoxelManagementIO : uScriptLogic
                 string local_183_uScriptAct_SetPersistentDataBool_v1 = (string) "";
         
         local_183_uScriptAct_SetPersistentDataBool_v1 = /*DataCollection*/ DataCollection;
-                PersistentData.DataType local_183_uScriptAct_SetPersistentDataBool_v2 = PersistentData.DataType.String;
+                PersistentData.DataType local_183_uScriptAct_SetPersistentDataBool_v2 = PersistentData.DataType.Persistent;
         bool local_183_uScriptAct_SetPersistentDataBool_v3 = (bool) true;
         logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_183.In(local_183_uScriptAct_SetPersistentDataBool_v0, local_183_uScriptAct_SetPersistentDataBool_v1, local_183_uScriptAct_SetPersistentDataBool_v2, local_183_uScriptAct_SetPersistentDataBool_v3);
         if ( logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_183.Out == true )
@@ -913,10 +913,10 @@ public partial class VoxelManagementIO : uScriptLogic
                 string local_190_uScriptAct_GetPersistentDataString_v1 = (string) "";
         
         local_190_uScriptAct_GetPersistentDataString_v1 = /*VariableSet*/ local_ModelName_System_String;
-                PersistentData.DataType local_190_uScriptAct_GetPersistentDataString_v2 = PersistentData.DataType.String;
+                PersistentData.DataType local_190_uScriptAct_GetPersistentDataString_v2 = PersistentData.DataType.Persistent;
         string local_190_uScriptAct_GetPersistentDataString_v3 = (string) "";
         string local_190_uScriptAct_GetPersistentDataString_v4 = (string) "";
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_190.In(local_190_uScriptAct_GetPersistentDataString_v0, local_190_uScriptAct_GetPersistentDataString_v1, local_190_uScriptAct_GetPersistentDataString_v2, local_190_uScriptAct_GetPersistentDataString_v3, ref local_190_uScriptAct_GetPersistentDataString_v4);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_190.In(local_190_uScriptAct_GetPersistentDataString_v0, local_190_uScriptAct_GetPersistentDataString_v1, local_190_uScriptAct_GetPersistentDataString_v2, local_190_uScriptAct_GetPersistentDataString_v3, out local_190_uScriptAct_GetPersistentDataString_v4);
         
         {
             local_Data_System_String = local_190_uScriptAct_GetPersistentDataString_v4;
@@ -1006,10 +1006,10 @@ public partial class VoxelManagementIO : uScriptLogic
         
         local_208_uScriptAct_GetPersistentDataInt_v0 = /*VariableSet*/ local_SavedFileCountKey_System_String;
                 string local_208_uScriptAct_GetPersistentDataInt_v1 = (string) "Default";
-        PersistentData.DataType local_208_uScriptAct_GetPersistentDataInt_v2 = PersistentData.DataType.String;
+        PersistentData.DataType local_208_uScriptAct_GetPersistentDataInt_v2 = PersistentData.DataType.Persistent;
         int local_208_uScriptAct_GetPersistentDataInt_v3 = (int) 1;
         int local_208_uScriptAct_GetPersistentDataInt_v4 = (int) 0;
-        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_208.In(local_208_uScriptAct_GetPersistentDataInt_v0, local_208_uScriptAct_GetPersistentDataInt_v1, local_208_uScriptAct_GetPersistentDataInt_v2, local_208_uScriptAct_GetPersistentDataInt_v3, ref local_208_uScriptAct_GetPersistentDataInt_v4);
+        logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_208.In(local_208_uScriptAct_GetPersistentDataInt_v0, local_208_uScriptAct_GetPersistentDataInt_v1, local_208_uScriptAct_GetPersistentDataInt_v2, local_208_uScriptAct_GetPersistentDataInt_v3, out local_208_uScriptAct_GetPersistentDataInt_v4);
         
         {
             local_SavedFileCount_System_Int32 = local_208_uScriptAct_GetPersistentDataInt_v4;
@@ -1034,7 +1034,7 @@ public partial class VoxelManagementIO : uScriptLogic
         local_211_uScriptAct_StringFormat_v0 = /*VariableSet*/ local_DefaultName_System_String;
                 object[] local_211_uScriptAct_StringFormat_v1 = new object[] { (object) local_SavedFileCount_System_Int32 };
         string local_211_uScriptAct_StringFormat_v2 = (string) "";
-        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_211.In(local_211_uScriptAct_StringFormat_v0, local_211_uScriptAct_StringFormat_v1, ref local_211_uScriptAct_StringFormat_v2);
+        logic_uScriptAct_StringFormat_uScriptAct_StringFormat_211.In(local_211_uScriptAct_StringFormat_v0, local_211_uScriptAct_StringFormat_v1, out local_211_uScriptAct_StringFormat_v2);
         
         {
             local_SaveModelName_System_String = local_211_uScriptAct_StringFormat_v2;
@@ -1079,7 +1079,7 @@ public partial class VoxelManagementIO : uScriptLogic
         bool local_218_uScriptAct_SetString_v2 = (bool) false;
         bool local_218_uScriptAct_SetString_v3 = (bool) false;
         string local_218_uScriptAct_SetString_v4 = (string) "";
-        logic_uScriptAct_SetString_uScriptAct_SetString_218.In(local_218_uScriptAct_SetString_v0, local_218_uScriptAct_SetString_v1, local_218_uScriptAct_SetString_v2, local_218_uScriptAct_SetString_v3, ref local_218_uScriptAct_SetString_v4);
+        logic_uScriptAct_SetString_uScriptAct_SetString_218.In(local_218_uScriptAct_SetString_v0, local_218_uScriptAct_SetString_v1, local_218_uScriptAct_SetString_v2, local_218_uScriptAct_SetString_v3, out local_218_uScriptAct_SetString_v4);
         
         {
             local_SaveModelName_System_String = local_218_uScriptAct_SetString_v4;
@@ -1103,7 +1103,7 @@ public partial class VoxelManagementIO : uScriptLogic
         
         local_224_uScriptAct_AddToPersistentDataInt_v0 = /*VariableSet*/ local_SavedFileCountKey_System_String;
                 string local_224_uScriptAct_AddToPersistentDataInt_v1 = (string) "Default";
-        PersistentData.DataType local_224_uScriptAct_AddToPersistentDataInt_v2 = PersistentData.DataType.String;
+        PersistentData.DataType local_224_uScriptAct_AddToPersistentDataInt_v2 = PersistentData.DataType.Persistent;
         int local_224_uScriptAct_AddToPersistentDataInt_v3 = (int) 1;
         int local_224_uScriptAct_AddToPersistentDataInt_v4 = (int) 1;
         logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_224.In(local_224_uScriptAct_AddToPersistentDataInt_v0, local_224_uScriptAct_AddToPersistentDataInt_v1, local_224_uScriptAct_AddToPersistentDataInt_v2, local_224_uScriptAct_AddToPersistentDataInt_v3, local_224_uScriptAct_AddToPersistentDataInt_v4);
@@ -1148,10 +1148,10 @@ public partial class VoxelManagementIO : uScriptLogic
     {
         string local_232_uScriptAct_GetPersistentDataString_v0 = (string) local_233_System_String;
         string local_232_uScriptAct_GetPersistentDataString_v1 = (string) local_234_System_String;
-        PersistentData.DataType local_232_uScriptAct_GetPersistentDataString_v2 = PersistentData.DataType.Auto;
+        PersistentData.DataType local_232_uScriptAct_GetPersistentDataString_v2 = PersistentData.DataType.Persistent;
         string local_232_uScriptAct_GetPersistentDataString_v3 = (string) "";
         string local_232_uScriptAct_GetPersistentDataString_v4 = (string) "";
-        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_232.In(local_232_uScriptAct_GetPersistentDataString_v0, local_232_uScriptAct_GetPersistentDataString_v1, local_232_uScriptAct_GetPersistentDataString_v2, local_232_uScriptAct_GetPersistentDataString_v3, ref local_232_uScriptAct_GetPersistentDataString_v4);
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_232.In(local_232_uScriptAct_GetPersistentDataString_v0, local_232_uScriptAct_GetPersistentDataString_v1, local_232_uScriptAct_GetPersistentDataString_v2, local_232_uScriptAct_GetPersistentDataString_v3, out local_232_uScriptAct_GetPersistentDataString_v4);
         
         {
             local_DefaultLastLoadedModel_System_String = local_232_uScriptAct_GetPersistentDataString_v4;
@@ -1202,7 +1202,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_True_239()
     {
         bool local_239_uScriptAct_SetBool_v0 = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_239.True(ref local_239_uScriptAct_SetBool_v0);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_239.True(out local_239_uScriptAct_SetBool_v0);
         
         {
             local_NothingToLoad_System_Boolean = local_239_uScriptAct_SetBool_v0;
@@ -1219,7 +1219,7 @@ public partial class VoxelManagementIO : uScriptLogic
     void Relay_False_239()
     {
         bool local_239_uScriptAct_SetBool_v0 = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_239.False(ref local_239_uScriptAct_SetBool_v0);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_239.False(out local_239_uScriptAct_SetBool_v0);
         
         {
             local_NothingToLoad_System_Boolean = local_239_uScriptAct_SetBool_v0;

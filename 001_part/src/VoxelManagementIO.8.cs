@@ -303,7 +303,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteByte( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteByte( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             // Takes the writer's output object into local_FaceData_System_Object before the flush
             // check, so Relay_In_424 encodes the latest buffer.
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
@@ -330,7 +330,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteInt( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteInt( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
         }
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushedToData == true)
@@ -353,7 +353,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteFloat( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteFloat( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
         }
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushedToData == true)
@@ -377,7 +377,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteVector3( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteVector3( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
         }
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushedToData == true)
@@ -401,7 +401,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteVector4( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteVector4( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
         }
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushedToData == true)
@@ -425,7 +425,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteColor( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.WriteColor( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
         }
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushedToData == true)
@@ -451,7 +451,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushToData( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushToData( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
         }
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushedToData == true)
@@ -475,7 +475,7 @@ The 'Signal' input can be..." */
         System.Object local_642_System_Object = string.Empty;
         local_636_System_Int32 = (System.Int32)local_SignalInt_System_Int32;
         {
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.ResetWrite( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, ref local_642_System_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.ResetWrite( local_636_System_Int32, local_637_System_Int32, local_638_System_Single, local_639_UnityEngineVector3, local_640_UnityEngineVector4, local_641_UnityEngineColor, out local_642_System_Object );
             local_FaceData_System_Object = (System.Object) local_642_System_Object;
         }
         if (logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_421.FlushedToData == true)

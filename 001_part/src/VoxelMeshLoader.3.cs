@@ -1,10 +1,7 @@
 using UnityEngine;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Voxel Mesh Loader", "")]
 public partial class VoxelMeshLoader : uScriptLogic
 {
    /// <summary>

@@ -59,7 +59,7 @@ public partial class VoxelMeshLoader : uScriptLogic
         /// INPUTS
         string prmStorageKey_s = string.Empty;
         string prmDefaultValue_s = string.Empty;
-        PersistentData.DataType prmDataType_e = PersistentData.DataType.GameData;
+        PersistentData.DataType prmDataType_e = PersistentData.DataType.Persistent;
         string prmPassword_s = string.Empty;
         string prmValue_s = string.Empty;
         /// INITIALIZE
@@ -609,7 +609,7 @@ public partial class VoxelMeshLoader : uScriptLogic
         // This node is complete if this block is run. Trigger any logic connected to the node's Out pin.
         bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_22.True;
         bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_22.False;
-        // A true flag loads from UserData (Relay_In_26) and a false flag loads from GameData
+        // A true flag loads the player model (Relay_In_26) and a false flag loads the built-in model
         // (Relay_In_1). The flag is set only by the SetType signal in Relay_In_48.
         if (test_0 == true)
         {
@@ -631,9 +631,8 @@ public partial class VoxelMeshLoader : uScriptLogic
         /// INPUTS
         string prmStorageKey_s = string.Empty;
         string prmDefaultValue_s = string.Empty;
-        // UserData is used here, unlike Relay_In_1, so models the player made are kept apart from
-        // built-in ones under the same key.
-        PersistentData.DataType prmDataType_e = PersistentData.DataType.UserData;
+        // Reads the model data from Persistent data, as Relay_In_1 does for built-in models.
+        PersistentData.DataType prmDataType_e = PersistentData.DataType.Persistent;
         string prmPassword_s = string.Empty;
         string prmValue_s = string.Empty;
         /// INITIALIZE

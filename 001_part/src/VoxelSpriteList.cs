@@ -155,7 +155,7 @@ public class VoxelSpriteList : uScriptLogic
         {
             string Target_field_local_Variable0 = string.Empty;
             string value_local_Variable1 = string.Empty;
-            PersistentData.DataType Use_Data_Type_local_Variable2 = (PersistentData.DataType)PersistentData.DataType.Var;
+            PersistentData.DataType Use_Data_Type_local_Variable2 = (PersistentData.DataType)PersistentData.DataType.Temporary;
             string Default_String_local_Variable3 = string.Empty;
             string returnValue_local_Variable4 = string.Empty;
             {
@@ -354,7 +354,7 @@ public class VoxelSpriteList : uScriptLogic
     void Relay_In_10()
     {
         string Target_field_local_Variable0 = string.Empty;
-        PersistentData.DataType Use_Data_Type_local_Variable1 = (PersistentData.DataType)PersistentData.DataType.Var;
+        PersistentData.DataType Use_Data_Type_local_Variable1 = (PersistentData.DataType)PersistentData.DataType.Temporary;
         string[] output_local_Variable2 = new string[]{};
         {
             Target_field_local_Variable0 = local_VoxelSprites_System_String;

@@ -309,7 +309,7 @@ public partial class WeaponLoadout : uScriptLogic
          System.Array.Resize< GameObject >( ref local_105_GameObjectArray, (int)(length + (int)sourceArray.Length) );
          System.Array.Copy( ( System.Array )sourceArray, 0, ( System.Array )local_105_GameObjectArray, length, sourceArray.Length );
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.AddToList( local_104_GameObjectArray, out local_105_GameObjectArray, out local_106_System_Int32 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.AddToList( local_104_GameObjectArray, ref local_105_GameObjectArray, out local_106_System_Int32 );
       local_HardPointList_UnityEngine_GameObjectArray = local_105_GameObjectArray;
       local_HardPointCount_System_Int32 = local_106_System_Int32;
       if ( logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.Out == true )
@@ -336,7 +336,7 @@ public partial class WeaponLoadout : uScriptLogic
          System.Array.Resize< GameObject >( ref local_140_GameObjectArray, (int)(length + (int)sourceArray.Length) );
          System.Array.Copy( ( System.Array )sourceArray, 0, ( System.Array )local_140_GameObjectArray, length, sourceArray.Length );
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.RemoveFromList( local_139_GameObjectArray, out local_140_GameObjectArray, out local_141_System_Int32 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.RemoveFromList( local_139_GameObjectArray, ref local_140_GameObjectArray, out local_141_System_Int32 );
       local_HardPointList_UnityEngine_GameObjectArray = local_140_GameObjectArray;
       local_HardPointCount_System_Int32 = local_141_System_Int32;
       if ( logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.Out == true )
@@ -360,7 +360,7 @@ public partial class WeaponLoadout : uScriptLogic
          System.Array.Resize< GameObject >( ref local_155_GameObjectArray, (int)(length + (int)sourceArray.Length) );
          System.Array.Copy( ( System.Array )sourceArray, 0, ( System.Array )local_155_GameObjectArray, length, sourceArray.Length );
       }
-      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.EmptyList( local_154_GameObjectArray, out local_155_GameObjectArray, out local_156_System_Int32 );
+      logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.EmptyList( local_154_GameObjectArray, ref local_155_GameObjectArray, out local_156_System_Int32 );
       local_HardPointList_UnityEngine_GameObjectArray = local_155_GameObjectArray;
       local_HardPointCount_System_Int32 = local_156_System_Int32;
       if ( logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_326.Out == true )
@@ -389,7 +389,7 @@ public partial class WeaponLoadout : uScriptLogic
          System.Array.Resize< UnityEngine.Vector3 >( ref local_109_UnityEngine_Vector3_Array, (int)(length + (int)sourceArray.Length) );
          System.Array.Copy( ( System.Array )sourceArray, 0, ( System.Array )local_109_UnityEngine_Vector3_Array, length, sourceArray.Length );
       }
-      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_329.In( local_108_UnityEngine_Vector3, local_109_UnityEngine_Vector3_Array, out local_110_System_Int32 );
+      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_329.In( local_108_UnityEngine_Vector3, ref local_109_UnityEngine_Vector3_Array, out local_110_System_Int32 );
       // The searched copy is assigned back to PointsPos, so the field afterwards refers to the new
       // array and not the one it held before.
       local_PointsPos_UnityEngine_Vector3Array = local_109_UnityEngine_Vector3_Array;
@@ -423,7 +423,7 @@ public partial class WeaponLoadout : uScriptLogic
          System.Array.Resize< UnityEngine.Vector3 >( ref local_181_UnityEngine_Vector3_Array, (int)(length + (int)sourceArray.Length) );
          System.Array.Copy( ( System.Array )sourceArray, 0, ( System.Array )local_181_UnityEngine_Vector3_Array, length, sourceArray.Length );
       }
-      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_330.In( local_180_UnityEngine_Vector3, local_181_UnityEngine_Vector3_Array, out local_182_System_Int32 );
+      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_330.In( local_180_UnityEngine_Vector3, ref local_181_UnityEngine_Vector3_Array, out local_182_System_Int32 );
       local_PointsPos_UnityEngine_Vector3Array = local_181_UnityEngine_Vector3_Array;
       local_VoxelIndex_System_Int32 = local_182_System_Int32;
       if ( logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_330.InList == true )
@@ -453,7 +453,7 @@ public partial class WeaponLoadout : uScriptLogic
          System.Array.Resize< UnityEngine.Vector3 >( ref local_334_UnityEngine_Vector3_Array, (int)(length + (int)sourceArray.Length) );
          System.Array.Copy( ( System.Array )sourceArray, 0, ( System.Array )local_334_UnityEngine_Vector3_Array, length, sourceArray.Length );
       }
-      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_331.In( local_333_UnityEngine_Vector3, local_334_UnityEngine_Vector3_Array, out local_335_System_Int32 );
+      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_331.In( local_333_UnityEngine_Vector3, ref local_334_UnityEngine_Vector3_Array, out local_335_System_Int32 );
       // NewPointsPos is reassigned to the copy that was searched.
       local_NewPointsPos_UnityEngine_Vector3Array = local_334_UnityEngine_Vector3_Array;
       if ( logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_331.NotInList == true )
@@ -612,7 +612,7 @@ public partial class WeaponLoadout : uScriptLogic
          System.Array.Resize< UnityEngine.Vector3 >( ref local_287_UnityEngine_Vector3_Array, (int)(length + (int)sourceArray.Length) );
          System.Array.Copy( ( System.Array )sourceArray, 0, ( System.Array )local_287_UnityEngine_Vector3_Array, length, sourceArray.Length );
       }
-      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_344.In( local_286_UnityEngine_Vector3, local_287_UnityEngine_Vector3_Array, out local_288_System_Int32 );
+      logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_344.In( local_286_UnityEngine_Vector3, ref local_287_UnityEngine_Vector3_Array, out local_288_System_Int32 );
       local_PointsPos_UnityEngine_Vector3Array = local_287_UnityEngine_Vector3_Array;
       if ( logic_uScriptAct_GetIndexInListVector3_uScriptAct_GetIndexInListVector3_344.NotInList == true )
       {

@@ -369,7 +369,7 @@ public partial class WeaponLoadout : uScriptLogic
     {
         string local_618_System_String = (string)string.Empty;
         string local_627_System_String = (string)string.Empty;
-        PersistentData.DataType local_631_PersistentData_DataType = PersistentData.DataType.Saved;
+        PersistentData.DataType local_631_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_652_System_Boolean = (bool)false;
         bool local_615_System_Boolean = (bool)false;
         local_618_System_String = (string)(local_TestModeKey_System_String);
@@ -740,7 +740,7 @@ public partial class WeaponLoadout : uScriptLogic
     {
         string local_654_System_String = (string)string.Empty;
         string local_751_System_String = (string)string.Empty;
-        PersistentData.DataType local_818_PersistentData_DataType = PersistentData.DataType.Saved;
+        PersistentData.DataType local_818_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_820_System_String = (string)string.Empty;
         local_654_System_String = (string)(local_LoadoutKey_System_String);
         local_751_System_String = (string)(local_LoadoutCollection_System_String);
@@ -783,7 +783,7 @@ public partial class WeaponLoadout : uScriptLogic
     {
         string local_662_System_String = (string)string.Empty;
         string local_921_System_String = (string)string.Empty;
-        PersistentData.DataType local_922_PersistentData_DataType = PersistentData.DataType.Saved;
+        PersistentData.DataType local_922_PersistentData_DataType = PersistentData.DataType.Persistent;
         string local_924_System_String = (string)string.Empty;
         string local_925_System_String = (string)string.Empty;
         local_662_System_String = (string)(local_LoadoutKey_System_String);
@@ -939,7 +939,7 @@ public partial class WeaponLoadout : uScriptLogic
     {
         string local_1396_System_String = (string)string.Empty;
         string local_1397_System_String = (string)string.Empty;
-        PersistentData.DataType local_1398_PersistentData_DataType = PersistentData.DataType.Saved;
+        PersistentData.DataType local_1398_PersistentData_DataType = PersistentData.DataType.Persistent;
         bool local_1401_System_Boolean = (bool)false;
         bool local_1399_System_Boolean = (bool)false;
         local_1396_System_String = (string)(local_TestModeKey_System_String);

@@ -1,7 +1,4 @@
 using System;
-[System.Serializable]
-[FriendlyName("Weapon Loadout", "")]
-[NodePath("Graphs")]
 public partial class WeaponLoadout : uScriptLogic {
    /// <summary>
    /// Hands the owning game object to the graph and to every node instance it holds. No check is

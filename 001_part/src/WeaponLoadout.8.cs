@@ -1,6 +1,5 @@
 using System.Linq;
 using UnityEngine;
-using PixelCrushers.DialogueSystem;
 using System;
 public partial class WeaponLoadout : uScriptLogic
 {
@@ -12,7 +11,7 @@ public partial class WeaponLoadout : uScriptLogic
 		
 		
 		local_GetName = this.local_27_System_String;
-		logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_28.In(local_GetName, local_GetPos, ref local_PosInsert_UnityEngine_GameObject);
+		logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_28.In(local_GetName, local_GetPos, out local_PosInsert_UnityEngine_GameObject);
 		this.local_PosInsert2Iterator_UnityEngine_GameObject = local_PosInsert_UnityEngine_GameObject;
 		// The loop component's handlers are re-bound only when the created object differs from the
 		// one last bound, or before event registration has run. This keeps Iterate_224 and
@@ -74,7 +73,7 @@ public partial class WeaponLoadout : uScriptLogic
 		}
 		// The index is written to local_VoxelIndex, and RemoveAtIndex_44 reads it from there, so
 		// this lookup must run before the removal is signalled.
-		logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_29.In(local_VoxelObjArray_UnityEngine_GameObject, ref local_InList_UnityEngine_GameObjectArray, ref local_Index_System_Int32);
+		logic_uScriptAct_GetIndexInListGameObject_uScriptAct_GetIndexInListGameObject_29.In(local_VoxelObjArray_UnityEngine_GameObject, ref local_InList_UnityEngine_GameObjectArray, out local_Index_System_Int32);
 		this.local_HardPointList_UnityEngine_GameObjectArray = local_InList_UnityEngine_GameObjectArray;
 		this.local_VoxelIndex_System_Int32 = local_Index_System_Int32;
 		if (local_Voxel_UnityEngine_GameObject_previous != local_VoxelObjArray_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -124,7 +123,7 @@ public partial class WeaponLoadout : uScriptLogic
 		
 		
 		local_GetName = this.local_39_System_String;
-		logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_40.In(local_GetName, local_GetPos, ref local_PosInsert_UnityEngine_GameObject);
+		logic_uScriptAct_CreateGameObject_uScriptAct_CreateGameObject_40.In(local_GetName, local_GetPos, out local_PosInsert_UnityEngine_GameObject);
 		this.local_PosRemoveIterator_UnityEngine_GameObject = local_PosInsert_UnityEngine_GameObject;
 		// This is the same rebinding rule as the insert iterator, here for the removal iterator's
 		// Iterate_199 and Finally_199 handlers.
@@ -184,7 +183,7 @@ public partial class WeaponLoadout : uScriptLogic
 		}
 		// AddToEnd is given the default index of zero, so only the signal object and the current
 		// list affect the result.
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_43.AddToEnd(local_SignalObj_UnityEngine_GameObject, local_InIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_OutSize_System_Int32);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_43.AddToEnd(local_SignalObj_UnityEngine_GameObject, local_InIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_OutSize_System_Int32);
 		this.local_HardPointList_UnityEngine_GameObjectArray = local_List_UnityEngine_GameObjectArray;
 		this.local_HardPointCount_System_Int32 = local_OutSize_System_Int32;
 		if (local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -211,7 +210,7 @@ public partial class WeaponLoadout : uScriptLogic
 		}
 		// The index passed here is always zero because no field sets local_InIndex. AddAtIndex
 		// therefore receives index 0 each time.
-		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_43.AddAtIndex(local_SignalObj_UnityEngine_GameObject, local_InIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_OutSize_System_Int32);
+		logic_uScriptAct_AddToListGameObject_uScriptAct_AddToListGameObject_43.AddAtIndex(local_SignalObj_UnityEngine_GameObject, local_InIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_OutSize_System_Int32);
 		this.local_HardPointList_UnityEngine_GameObjectArray = local_List_UnityEngine_GameObjectArray;
 		this.local_HardPointCount_System_Int32 = local_OutSize_System_Int32;
 		if (local_SignalObj_UnityEngine_GameObject_previous != local_SignalObj_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -240,7 +239,7 @@ public partial class WeaponLoadout : uScriptLogic
 		}
 		// Removal writes back both the shortened array and the new size, which keeps
 		// local_HardPointCount in step with the list length.
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.RemoveFromList(local_InObj_UnityEngine_GameObject, local_AtIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_OutSize_System_Int32);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.RemoveFromList(local_InObj_UnityEngine_GameObject, local_AtIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_OutSize_System_Int32);
 		this.local_HardPointList_UnityEngine_GameObjectArray = local_List_UnityEngine_GameObjectArray;
 		this.local_HardPointCount_System_Int32 = local_OutSize_System_Int32;
 		// Relay_In_305 follows only when the removal reports Out.
@@ -267,7 +266,7 @@ public partial class WeaponLoadout : uScriptLogic
 			}
 			System.Array.Copy(fromArray, 0, local_List_UnityEngine_GameObjectArray, 0, fromArray.Length);
 		}
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.RemoveFromEnd(local_InObj_UnityEngine_GameObject, local_AtIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_OutSize_System_Int32);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.RemoveFromEnd(local_InObj_UnityEngine_GameObject, local_AtIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_OutSize_System_Int32);
 		this.local_HardPointList_UnityEngine_GameObjectArray = local_List_UnityEngine_GameObjectArray;
 		this.local_HardPointCount_System_Int32 = local_OutSize_System_Int32;
 		bool test_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.Out;
@@ -293,7 +292,7 @@ public partial class WeaponLoadout : uScriptLogic
 			}
 			System.Array.Copy(fromArray, 0, local_List_UnityEngine_GameObjectArray, 0, fromArray.Length);
 		}
-		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.RemoveAtIndex(local_InObj_UnityEngine_GameObject, local_AtIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, ref local_OutSize_System_Int32);
+		logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.RemoveAtIndex(local_InObj_UnityEngine_GameObject, local_AtIndex_System_Int32, ref local_List_UnityEngine_GameObjectArray, out local_OutSize_System_Int32);
 		this.local_HardPointList_UnityEngine_GameObjectArray = local_List_UnityEngine_GameObjectArray;
 		this.local_HardPointCount_System_Int32 = local_OutSize_System_Int32;
 		bool test_0 = logic_uScriptAct_RemoveFromListGameObject_uScriptAct_RemoveFromListGameObject_44.Out;
@@ -434,7 +433,7 @@ public partial class WeaponLoadout : uScriptLogic
 		local_SignalInt_System_Int32 = this.local_SignalInt_System_Int32;
 		// The incoming integer becomes the current index with no range check. Later reads and
 		// writes compare it against the matching count before using it.
-		logic_uScriptAct_SetInt_uScriptAct_SetInt_74.In(local_SignalInt_System_Int32, ref local_SetInt_System_Int32);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_74.In(local_SignalInt_System_Int32, out local_SetInt_System_Int32);
 		this.local_CurrentIndex_System_Int32 = local_SetInt_System_Int32;
 	}
 	private void Relay_In_78()
@@ -489,7 +488,7 @@ public partial class WeaponLoadout : uScriptLogic
 		local_NewType_System_Int32 = this.local_SignalInt_System_Int32;
 		// The replacement works on a copied array, and only the OUT array is stored back into the
 		// field.
-		logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_83.In(local_PointsType_System_Int32Array, local_Index_System_Int32, local_NewType_System_Int32, ref local_PointsType_System_Int32Array_OUT);
+		logic_uScriptAct_ReplaceValueAtIndexInListInt_uScriptAct_ReplaceValueAtIndexInListInt_83.In(local_PointsType_System_Int32Array, local_Index_System_Int32, local_NewType_System_Int32, out local_PointsType_System_Int32Array_OUT);
 		this.local_PointsType_System_Int32Array = local_PointsType_System_Int32Array_OUT;
 	}
 	private void Relay_OnReceiveSignal_88()
@@ -635,7 +634,7 @@ public partial class WeaponLoadout : uScriptLogic
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
 		// First, Last and Random all receive the current index as well, but it is the variant
 		// called that picks the element. The result is stored before the reply is sent.
-		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.First(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, ref local_Value_UnityEngine_Vector3);
+		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.First(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, out local_Value_UnityEngine_Vector3);
 		this.local_CurrentPos_UnityEngine_Vector3 = local_Value_UnityEngine_Vector3;
 		// A position reply is sent only when the access reports Out.
 		bool test_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Out;
@@ -660,7 +659,7 @@ public partial class WeaponLoadout : uScriptLogic
 			System.Array.Copy(fromArray, 0, local_List_UnityEngine_Vector3Array, 0, fromArray.Length);
 		}
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
-		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Last(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, ref local_Value_UnityEngine_Vector3);
+		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Last(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, out local_Value_UnityEngine_Vector3);
 		this.local_CurrentPos_UnityEngine_Vector3 = local_Value_UnityEngine_Vector3;
 		bool test_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Out;
 		if (true == test_0)
@@ -684,7 +683,7 @@ public partial class WeaponLoadout : uScriptLogic
 			System.Array.Copy(fromArray, 0, local_List_UnityEngine_Vector3Array, 0, fromArray.Length);
 		}
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
-		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Random(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, ref local_Value_UnityEngine_Vector3);
+		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Random(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, out local_Value_UnityEngine_Vector3);
 		this.local_CurrentPos_UnityEngine_Vector3 = local_Value_UnityEngine_Vector3;
 		bool test_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Out;
 		if (true == test_0)
@@ -708,7 +707,7 @@ public partial class WeaponLoadout : uScriptLogic
 			System.Array.Copy(fromArray, 0, local_List_UnityEngine_Vector3Array, 0, fromArray.Length);
 		}
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
-		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.AtIndex(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, ref local_Value_UnityEngine_Vector3);
+		logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.AtIndex(local_List_UnityEngine_Vector3Array, local_Index_System_Int32, out local_Value_UnityEngine_Vector3);
 		this.local_CurrentPos_UnityEngine_Vector3 = local_Value_UnityEngine_Vector3;
 		bool test_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_111.Out;
 		if (true == test_0)
@@ -732,7 +731,7 @@ public partial class WeaponLoadout : uScriptLogic
 			System.Array.Copy(fromArray, 0, local_List_System_Int32Array, 0, fromArray.Length);
 		}
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
-		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.First(local_List_System_Int32Array, local_Index_System_Int32, ref local_Value_System_Int32);
+		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.First(local_List_System_Int32Array, local_Index_System_Int32, out local_Value_System_Int32);
 		this.local_CurrentType_System_Int32 = local_Value_System_Int32;
 		bool test_0 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Out;
 		if (true == test_0)
@@ -756,7 +755,7 @@ public partial class WeaponLoadout : uScriptLogic
 			System.Array.Copy(fromArray, 0, local_List_System_Int32Array, 0, fromArray.Length);
 		}
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
-		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Last(local_List_System_Int32Array, local_Index_System_Int32, ref local_Value_System_Int32);
+		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Last(local_List_System_Int32Array, local_Index_System_Int32, out local_Value_System_Int32);
 		this.local_CurrentType_System_Int32 = local_Value_System_Int32;
 		bool test_0 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Out;
 		if (true == test_0)
@@ -780,7 +779,7 @@ public partial class WeaponLoadout : uScriptLogic
 			System.Array.Copy(fromArray, 0, local_List_System_Int32Array, 0, fromArray.Length);
 		}
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
-		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Random(local_List_System_Int32Array, local_Index_System_Int32, ref local_Value_System_Int32);
+		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Random(local_List_System_Int32Array, local_Index_System_Int32, out local_Value_System_Int32);
 		this.local_CurrentType_System_Int32 = local_Value_System_Int32;
 		bool test_0 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Out;
 		if (true == test_0)
@@ -804,7 +803,7 @@ public partial class WeaponLoadout : uScriptLogic
 			System.Array.Copy(fromArray, 0, local_List_System_Int32Array, 0, fromArray.Length);
 		}
 		local_Index_System_Int32 = this.local_CurrentIndex_System_Int32;
-		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.AtIndex(local_List_System_Int32Array, local_Index_System_Int32, ref local_Value_System_Int32);
+		logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.AtIndex(local_List_System_Int32Array, local_Index_System_Int32, out local_Value_System_Int32);
 		this.local_CurrentType_System_Int32 = local_Value_System_Int32;
 		bool test_0 = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_115.Out;
 		if (true == test_0)
@@ -889,7 +888,7 @@ public partial class WeaponLoadout : uScriptLogic
 		// data key.
 		local_PersistentKey_System_String = this.local_LastLoadedKey_System_String;
 		local_PersistendDataKey_System_String = ModelDataCollection;
-		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_131.In(local_PersistentKey_System_String, local_PersistendDataKey_System_String, local_DataType_PersistentData_DataType, local_TagSuffix_System_String, ref local_Data_System_String);
+		logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_131.In(local_PersistentKey_System_String, local_PersistendDataKey_System_String, local_DataType_PersistentData_DataType, local_TagSuffix_System_String, out local_Data_System_String);
 		this.local_ModelCollection_System_String = local_Data_System_String;
 		// Relay_In_549 runs only after the read reports Out, so it always sees the freshly stored
 		// collection string.

@@ -64,7 +64,7 @@ public partial class WeaponLoadout : uScriptLogic
         float local_OutputFloat_System_Single = (float) 0;
         int local_OutputInt_System_Int32 = (int) 0;
         local_157_System_Single_p0 = local_157_System_Single;
-        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_151.In(local_157_System_Single_p0, ref local_OutputFloat_System_Single, ref local_OutputInt_System_Int32);
+        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_151.In(local_157_System_Single_p0, out local_OutputFloat_System_Single, out local_OutputInt_System_Int32);
         local_SpecialType_System_Int32 = local_OutputInt_System_Int32;
         bool local_151_Out_0 = logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_151.Out;
         if ( local_151_Out_0 == true ) 
@@ -84,7 +84,7 @@ public partial class WeaponLoadout : uScriptLogic
         float local_155_Result_System_Single = (float) 0;
         local_Alpha_System_Single_p0 = local_Alpha_System_Single;
         local_149_System_Single_p1 = local_149_System_Single;
-        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_155.In(local_Alpha_System_Single_p0, local_149_System_Single_p1, ref local_155_Result_System_Single);
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_155.In(local_Alpha_System_Single_p0, local_149_System_Single_p1, out local_155_Result_System_Single);
         local_157_System_Single = local_155_Result_System_Single;
         bool local_155_Out_0 = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_155.Out;
         if ( local_155_Out_0 == true ) 
@@ -105,7 +105,7 @@ public partial class WeaponLoadout : uScriptLogic
         float local_OutputBlue_System_Single = (float) 0;
         float local_OutputAlpha_System_Single = (float) 0;
         local_SignalColor_UnityEngine_Color_p0 = local_SignalColor_UnityEngine_Color;
-        logic_uScriptAct_GetComponentsColor_uScriptAct_GetComponentsColor_156.In(local_SignalColor_UnityEngine_Color_p0, ref local_OutputRed_System_Single, ref local_OutputGreen_System_Single, ref local_OutputBlue_System_Single, ref local_OutputAlpha_System_Single);
+        logic_uScriptAct_GetComponentsColor_uScriptAct_GetComponentsColor_156.In(local_SignalColor_UnityEngine_Color_p0, out local_OutputRed_System_Single, out local_OutputGreen_System_Single, out local_OutputBlue_System_Single, out local_OutputAlpha_System_Single);
         local_Alpha_System_Single = local_OutputAlpha_System_Single;
         bool local_156_Out_0 = logic_uScriptAct_GetComponentsColor_uScriptAct_GetComponentsColor_156.Out;
         if ( local_156_Out_0 == true ) 
@@ -170,14 +170,14 @@ public partial class WeaponLoadout : uScriptLogic
     private void Relay_True_163()
     {
         bool local_163_Out_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_163.True(ref local_163_Out_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_163.True(out local_163_Out_System_Boolean);
         local_IsHardPoint_System_Boolean = local_163_Out_System_Boolean;
     }
 
     private void Relay_False_163()
     {
         bool local_163_Out_System_Boolean = false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_163.False(ref local_163_Out_System_Boolean);
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_163.False(out local_163_Out_System_Boolean);
         local_IsHardPoint_System_Boolean = local_163_Out_System_Boolean;
     }
 
@@ -459,7 +459,7 @@ public partial class WeaponLoadout : uScriptLogic
         }
         Array.Copy(local_NewPointsPos_UnityEngine_Vector3Array_p0, 0, local_NewPointsPos_UnityEngine_Vector3Array_1, local_NewPointsPos_UnityEngine_Vector3Array_p0_Insert_Index, local_NewPointsPos_UnityEngine_Vector3Array_p0.Length);
         local_NewPointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_NewPointsPos_UnityEngine_Vector3Array_p0.Length;
-        logic_uScriptAct_SortListVector3_uScriptAct_SortListVector3_185.In(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Reverse_System_Boolean, local_Condition_System_Int32, local_Min_System_Int32, local_Max_System_Int32, ref local_NewPointsPos_UnityEngine_Vector3Array_2);
+        logic_uScriptAct_SortListVector3_uScriptAct_SortListVector3_185.In(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Reverse_System_Boolean, local_Condition_System_Int32, local_Min_System_Int32, local_Max_System_Int32, out local_NewPointsPos_UnityEngine_Vector3Array_2);
         local_NewPointsPos_UnityEngine_Vector3Array = local_NewPointsPos_UnityEngine_Vector3Array_2;
         bool local_185_Out_0 = logic_uScriptAct_SortListVector3_uScriptAct_SortListVector3_185.Out;
         if ( local_185_Out_0 == true ) 
@@ -507,7 +507,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_NewPointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_NewPointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_Iteration1_System_Int32_p1 = (int) 0;
         local_Iteration1_System_Int32_p1 = local_Iteration1_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.First(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, ref local_Pos1_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.First(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, out local_Pos1_UnityEngine_Vector3_1);
         local_Pos1_UnityEngine_Vector3 = local_Pos1_UnityEngine_Vector3_1;
         bool local_191_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Out;
         if ( local_191_Out_0 == true ) 
@@ -530,7 +530,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_NewPointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_NewPointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_Iteration1_System_Int32_p1 = (int) 0;
         local_Iteration1_System_Int32_p1 = local_Iteration1_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Last(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, ref local_Pos1_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Last(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, out local_Pos1_UnityEngine_Vector3_1);
         local_Pos1_UnityEngine_Vector3 = local_Pos1_UnityEngine_Vector3_1;
         bool local_191_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Out;
         if ( local_191_Out_0 == true ) 
@@ -553,7 +553,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_NewPointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_NewPointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_Iteration1_System_Int32_p1 = (int) 0;
         local_Iteration1_System_Int32_p1 = local_Iteration1_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Random(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, ref local_Pos1_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Random(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, out local_Pos1_UnityEngine_Vector3_1);
         local_Pos1_UnityEngine_Vector3 = local_Pos1_UnityEngine_Vector3_1;
         bool local_191_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Out;
         if ( local_191_Out_0 == true ) 
@@ -580,7 +580,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_NewPointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_NewPointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_Iteration1_System_Int32_p1 = (int) 0;
         local_Iteration1_System_Int32_p1 = local_Iteration1_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.AtIndex(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, ref local_Pos1_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.AtIndex(local_NewPointsPos_UnityEngine_Vector3Array_1, local_Iteration1_System_Int32_p1, out local_Pos1_UnityEngine_Vector3_1);
         local_Pos1_UnityEngine_Vector3 = local_Pos1_UnityEngine_Vector3_1;
         bool local_191_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_191.Out;
         if ( local_191_Out_0 == true ) 
@@ -786,7 +786,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_PointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_PointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_PosIteration_System_Int32_p1 = (int) 0;
         local_PosIteration_System_Int32_p1 = local_PosIteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.First(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, ref local_PrevPos_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.First(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, out local_PrevPos_UnityEngine_Vector3_1);
         local_PrevPos_UnityEngine_Vector3 = local_PrevPos_UnityEngine_Vector3_1;
         bool local_204_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Out;
         if ( local_204_Out_0 == true ) 
@@ -809,7 +809,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_PointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_PointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_PosIteration_System_Int32_p1 = (int) 0;
         local_PosIteration_System_Int32_p1 = local_PosIteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Last(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, ref local_PrevPos_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Last(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, out local_PrevPos_UnityEngine_Vector3_1);
         local_PrevPos_UnityEngine_Vector3 = local_PrevPos_UnityEngine_Vector3_1;
         bool local_204_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Out;
         if ( local_204_Out_0 == true ) 
@@ -832,7 +832,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_PointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_PointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_PosIteration_System_Int32_p1 = (int) 0;
         local_PosIteration_System_Int32_p1 = local_PosIteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Random(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, ref local_PrevPos_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Random(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, out local_PrevPos_UnityEngine_Vector3_1);
         local_PrevPos_UnityEngine_Vector3 = local_PrevPos_UnityEngine_Vector3_1;
         bool local_204_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Out;
         if ( local_204_Out_0 == true ) 
@@ -859,7 +859,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_PointsPos_UnityEngine_Vector3Array_p0_Insert_Index += local_PointsPos_UnityEngine_Vector3Array_p0.Length;
         int local_PosIteration_System_Int32_p1 = (int) 0;
         local_PosIteration_System_Int32_p1 = local_PosIteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.AtIndex(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, ref local_PrevPos_UnityEngine_Vector3_1);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.AtIndex(local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, out local_PrevPos_UnityEngine_Vector3_1);
         local_PrevPos_UnityEngine_Vector3 = local_PrevPos_UnityEngine_Vector3_1;
         bool local_204_Out_0 = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_204.Out;
         if ( local_204_Out_0 == true ) 
@@ -889,7 +889,7 @@ public partial class WeaponLoadout : uScriptLogic
         local_PosIteration_System_Int32_p1 = local_PosIteration_System_Int32;
         // The item array is empty here, so the list and count reflect whatever the node does with
         // zero items at that index.
-        logic_uScriptAct_ModifyListByIndexVector3_uScriptAct_ModifyListByIndexVector3_209.InsertIntoList(ref local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, local_209_UnityEngine_Vector3Array, ref local_PosCount_System_Int32_1);
+        logic_uScriptAct_ModifyListByIndexVector3_uScriptAct_ModifyListByIndexVector3_209.InsertIntoList(ref local_PointsPos_UnityEngine_Vector3Array_1, local_PosIteration_System_Int32_p1, local_209_UnityEngine_Vector3Array, out local_PosCount_System_Int32_1);
         local_PointsPos_UnityEngine_Vector3Array = local_PointsPos_UnityEngine_Vector3Array_1;
         local_PosCount_System_Int32 = local_PosCount_System_Int32_1;
         bool local_209_Out_0 = logic_uScriptAct_ModifyListByIndexVector3_uScriptAct_ModifyListByIndexVector3_209.Out;

@@ -401,7 +401,7 @@ public class WeaponLoadoutIO : uScriptLogic
         UnityEngine.Color ReadColor_Color_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
         {
             FromStream_Object = external_104;
-            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadByte( FromStream_Object, ref ReadByte_Int32, ref ReadInt_Int32, ref ReadFloat_Float_Single, ref ReadVector3_Vector3_UnityEngine_Vector3, ref ReadVector4_Vector4_UnityEngine_Vector4, ref ReadColor_Color_UnityEngine_Color );
+            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadByte( FromStream_Object, out ReadByte_Int32, out ReadInt_Int32, out ReadFloat_Float_Single, out ReadVector3_Vector3_UnityEngine_Vector3, out ReadVector4_Vector4_UnityEngine_Vector4, out ReadColor_Color_UnityEngine_Color );
             // Only the byte and Vector3 results are kept. Int, float, Vector4 and colour reads are
             // dropped, so only stages that read a byte or a Vector3 store anything.
             local_LoadByte_System_Int32 = ReadByte_Int32;
@@ -432,7 +432,7 @@ public class WeaponLoadoutIO : uScriptLogic
         UnityEngine.Color ReadColor_Color_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
         {
             FromStream_Object = external_104;
-            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadInt( FromStream_Object, ref ReadByte_Int32, ref ReadInt_Int32, ref ReadFloat_Float_Single, ref ReadVector3_Vector3_UnityEngine_Vector3, ref ReadVector4_Vector4_UnityEngine_Vector4, ref ReadColor_Color_UnityEngine_Color );
+            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadInt( FromStream_Object, out ReadByte_Int32, out ReadInt_Int32, out ReadFloat_Float_Single, out ReadVector3_Vector3_UnityEngine_Vector3, out ReadVector4_Vector4_UnityEngine_Vector4, out ReadColor_Color_UnityEngine_Color );
             local_LoadByte_System_Int32 = ReadByte_Int32;
             local_LoadVec_UnityEngine_Vector3 = ReadVector3_Vector3_UnityEngine_Vector3;
             bool CanRead_Port_True = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.CanRead;
@@ -459,7 +459,7 @@ public class WeaponLoadoutIO : uScriptLogic
         UnityEngine.Color ReadColor_Color_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
         {
             FromStream_Object = external_104;
-            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadFloat( FromStream_Object, ref ReadByte_Int32, ref ReadInt_Int32, ref ReadFloat_Float_Single, ref ReadVector3_Vector3_UnityEngine_Vector3, ref ReadVector4_Vector4_UnityEngine_Vector4, ref ReadColor_Color_UnityEngine_Color );
+            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadFloat( FromStream_Object, out ReadByte_Int32, out ReadInt_Int32, out ReadFloat_Float_Single, out ReadVector3_Vector3_UnityEngine_Vector3, out ReadVector4_Vector4_UnityEngine_Vector4, out ReadColor_Color_UnityEngine_Color );
             local_LoadByte_System_Int32 = ReadByte_Int32;
             local_LoadVec_UnityEngine_Vector3 = ReadVector3_Vector3_UnityEngine_Vector3;
             bool CanRead_Port_True = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.CanRead;
@@ -486,7 +486,7 @@ public class WeaponLoadoutIO : uScriptLogic
         UnityEngine.Color ReadColor_Color_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
         {
             FromStream_Object = external_104;
-            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadVector3( FromStream_Object, ref ReadByte_Int32, ref ReadInt_Int32, ref ReadFloat_Float_Single, ref ReadVector3_Vector3_UnityEngine_Vector3, ref ReadVector4_Vector4_UnityEngine_Vector4, ref ReadColor_Color_UnityEngine_Color );
+            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadVector3( FromStream_Object, out ReadByte_Int32, out ReadInt_Int32, out ReadFloat_Float_Single, out ReadVector3_Vector3_UnityEngine_Vector3, out ReadVector4_Vector4_UnityEngine_Vector4, out ReadColor_Color_UnityEngine_Color );
             local_LoadByte_System_Int32 = ReadByte_Int32;
             local_LoadVec_UnityEngine_Vector3 = ReadVector3_Vector3_UnityEngine_Vector3;
             bool CanRead_Port_True = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.CanRead;
@@ -513,7 +513,7 @@ public class WeaponLoadoutIO : uScriptLogic
         UnityEngine.Color ReadColor_Color_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
         {
             FromStream_Object = external_104;
-            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadVector4( FromStream_Object, ref ReadByte_Int32, ref ReadInt_Int32, ref ReadFloat_Float_Single, ref ReadVector3_Vector3_UnityEngine_Vector3, ref ReadVector4_Vector4_UnityEngine_Vector4, ref ReadColor_Color_UnityEngine_Color );
+            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadVector4( FromStream_Object, out ReadByte_Int32, out ReadInt_Int32, out ReadFloat_Float_Single, out ReadVector3_Vector3_UnityEngine_Vector3, out ReadVector4_Vector4_UnityEngine_Vector4, out ReadColor_Color_UnityEngine_Color );
             local_LoadByte_System_Int32 = ReadByte_Int32;
             local_LoadVec_UnityEngine_Vector3 = ReadVector3_Vector3_UnityEngine_Vector3;
             bool CanRead_Port_True = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.CanRead;
@@ -540,7 +540,7 @@ public class WeaponLoadoutIO : uScriptLogic
         UnityEngine.Color ReadColor_Color_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
         {
             FromStream_Object = external_104;
-            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadColor( FromStream_Object, ref ReadByte_Int32, ref ReadInt_Int32, ref ReadFloat_Float_Single, ref ReadVector3_Vector3_UnityEngine_Vector3, ref ReadVector4_Vector4_UnityEngine_Vector4, ref ReadColor_Color_UnityEngine_Color );
+            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ReadColor( FromStream_Object, out ReadByte_Int32, out ReadInt_Int32, out ReadFloat_Float_Single, out ReadVector3_Vector3_UnityEngine_Vector3, out ReadVector4_Vector4_UnityEngine_Vector4, out ReadColor_Color_UnityEngine_Color );
             local_LoadByte_System_Int32 = ReadByte_Int32;
             local_LoadVec_UnityEngine_Vector3 = ReadVector3_Vector3_UnityEngine_Vector3;
             bool CanRead_Port_True = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.CanRead;
@@ -571,7 +571,7 @@ public class WeaponLoadoutIO : uScriptLogic
         UnityEngine.Color ReadColor_Color_UnityEngine_Color = new UnityEngine.Color(0f, 0f, 0f, 1f);
         {
             FromStream_Object = external_104;
-            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ResetRead( FromStream_Object, ref ReadByte_Int32, ref ReadInt_Int32, ref ReadFloat_Float_Single, ref ReadVector3_Vector3_UnityEngine_Vector3, ref ReadVector4_Vector4_UnityEngine_Vector4, ref ReadColor_Color_UnityEngine_Color );
+            logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.ResetRead( FromStream_Object, out ReadByte_Int32, out ReadInt_Int32, out ReadFloat_Float_Single, out ReadVector3_Vector3_UnityEngine_Vector3, out ReadVector4_Vector4_UnityEngine_Vector4, out ReadColor_Color_UnityEngine_Color );
             local_LoadByte_System_Int32 = ReadByte_Int32;
             local_LoadVec_UnityEngine_Vector3 = ReadVector3_Vector3_UnityEngine_Vector3;
             bool CanRead_Port_True = logic_uScriptAct_MemoryStreamReader_uScriptAct_MemoryStreamReader_0.CanRead;
@@ -673,7 +673,7 @@ public class WeaponLoadoutIO : uScriptLogic
     {
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_4.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_4.In(Value_Int32, out Result_Int32);
         local_LoadStage_System_Int32 = Result_Int32;
         bool Out_True = logic_uScriptAct_SetInt_uScriptAct_SetInt_4.Out;
         if (Out_True)
@@ -693,7 +693,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_B_Int32 = (int)4;
         int Result_Int32 = (int)0;
         Value_A_Int32 = local_LoadStage_System_Int32;
-        logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_6.In(Value_A_Int32, Value_B_Int32, ref Result_Int32);
+        logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_6.In(Value_A_Int32, Value_B_Int32, out Result_Int32);
         local_LoadStage_System_Int32 = Result_Int32;
         bool Out_True = logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_6.Out;
         if (Out_True)
@@ -736,7 +736,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int IntB_Int32 = (int)0;
         int Sum_Int32 = (int)0;
         IntB_Int32 = local_LoadStage_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_9.In(IntA_Int32, IntB_Int32, ref Sum_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_9.In(IntA_Int32, IntB_Int32, out Sum_Int32);
         local_LoadStage_System_Int32 = Sum_Int32;
         bool Out_True = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_9.Out;
         if (Out_True)
@@ -980,7 +980,7 @@ public class WeaponLoadoutIO : uScriptLogic
     {
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_21.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_21.In(Value_Int32, out Result_Int32);
         local_CurrentIndex_System_Int32 = Result_Int32;
         local_SaveStage_System_Int32 = Result_Int32;
         local_Iteration_System_Int32 = Result_Int32;
@@ -1037,7 +1037,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int IntB_Int32 = (int)0;
         int Sum_Int32 = (int)0;
         IntB_Int32 = local_SaveStage_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_23.In(IntA_Int32, IntB_Int32, ref Sum_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_23.In(IntA_Int32, IntB_Int32, out Sum_Int32);
         local_SaveStage_System_Int32 = Sum_Int32;
         bool Out_True = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_23.Out;
         if (Out_True)
@@ -1233,7 +1233,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Vector3_UnityEngine_Vector3 = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.First(FullList_Vector3_UnityEngine_Vector3, Index_Int32, ref Vector_UnityEngine_Vector3);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.First(FullList_Vector3_UnityEngine_Vector3, Index_Int32, out Vector_UnityEngine_Vector3);
         local_SaveVec_UnityEngine_Vector3 = Vector_UnityEngine_Vector3;
         bool Out_True = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Out;
         if (Out_True)
@@ -1256,7 +1256,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Vector3_UnityEngine_Vector3 = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Last(FullList_Vector3_UnityEngine_Vector3, Index_Int32, ref Vector_UnityEngine_Vector3);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Last(FullList_Vector3_UnityEngine_Vector3, Index_Int32, out Vector_UnityEngine_Vector3);
         local_SaveVec_UnityEngine_Vector3 = Vector_UnityEngine_Vector3;
         bool Out_True = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Out;
         if (Out_True)
@@ -1279,7 +1279,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Vector3_UnityEngine_Vector3 = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Random(FullList_Vector3_UnityEngine_Vector3, Index_Int32, ref Vector_UnityEngine_Vector3);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Random(FullList_Vector3_UnityEngine_Vector3, Index_Int32, out Vector_UnityEngine_Vector3);
         local_SaveVec_UnityEngine_Vector3 = Vector_UnityEngine_Vector3;
         bool Out_True = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Out;
         if (Out_True)
@@ -1308,7 +1308,7 @@ public class WeaponLoadoutIO : uScriptLogic
         Index_Int32 = local_Iteration_System_Int32;
         // The position goes into SaveVec, which every writer entry point passes as its Vector3
         // input.
-        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.AtIndex(FullList_Vector3_UnityEngine_Vector3, Index_Int32, ref Vector_UnityEngine_Vector3);
+        logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.AtIndex(FullList_Vector3_UnityEngine_Vector3, Index_Int32, out Vector_UnityEngine_Vector3);
         local_SaveVec_UnityEngine_Vector3 = Vector_UnityEngine_Vector3;
         bool Out_True = logic_uScriptAct_AccessListVector3_uScriptAct_AccessListVector3_39.Out;
         if (Out_True)
@@ -1331,7 +1331,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.First(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.First(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Out;
         if (Out_True)
@@ -1354,7 +1354,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Last(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Last(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Out;
         if (Out_True)
@@ -1377,7 +1377,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Random(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Random(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Out;
         if (Out_True)
@@ -1403,7 +1403,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.AtIndex(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.AtIndex(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_40.Out;
         if (Out_True)
@@ -1419,7 +1419,7 @@ public class WeaponLoadoutIO : uScriptLogic
     {
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_45.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_45.In(Value_Int32, out Result_Int32);
         local_SaveByte_System_Int32 = Result_Int32;
         bool Out_True = logic_uScriptAct_SetInt_uScriptAct_SetInt_45.Out;
         if (Out_True)
@@ -1444,7 +1444,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteByte( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteByte( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             // The stream object from every write call overwrites SaveStream. The value kept is
             // whatever the last call returned.
             local_SaveStream_System_Object = ToStream_Object;
@@ -1468,7 +1468,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteInt( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteInt( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             local_SaveStream_System_Object = ToStream_Object;
             bool FlushedToData_Port_True = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushedToData;
             if (FlushedToData_Port_True)
@@ -1490,7 +1490,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteFloat( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteFloat( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             local_SaveStream_System_Object = ToStream_Object;
             bool FlushedToData_Port_True = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushedToData;
             if (FlushedToData_Port_True)
@@ -1512,7 +1512,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteVector3( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteVector3( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             local_SaveStream_System_Object = ToStream_Object;
             bool FlushedToData_Port_True = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushedToData;
             if (FlushedToData_Port_True)
@@ -1534,7 +1534,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteVector4( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteVector4( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             local_SaveStream_System_Object = ToStream_Object;
             bool FlushedToData_Port_True = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushedToData;
             if (FlushedToData_Port_True)
@@ -1556,7 +1556,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteColor( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.WriteColor( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             local_SaveStream_System_Object = ToStream_Object;
             bool FlushedToData_Port_True = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushedToData;
             if (FlushedToData_Port_True)
@@ -1578,7 +1578,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushToData( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushToData( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             local_SaveStream_System_Object = ToStream_Object;
             bool FlushedToData_Port_True = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushedToData;
             if (FlushedToData_Port_True)
@@ -1600,7 +1600,7 @@ public class WeaponLoadoutIO : uScriptLogic
         {
             Integer_Int32 = local_SaveByte_System_Int32;
             Vector3_UnityEngine_Vector3 = local_SaveVec_UnityEngine_Vector3;
-            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.ResetWrite( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, ref ToStream_Object );
+            logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.ResetWrite( Integer_Int32, Int_Int32, Float_Single, Vector3_UnityEngine_Vector3, Vector4_UnityEngine_Vector4, Color_UnityEngine_Color, out ToStream_Object );
             local_SaveStream_System_Object = ToStream_Object;
             bool FlushedToData_Port_True = logic_uScriptAct_MemoryStreamWriter_uScriptAct_MemoryStreamWriter_47.FlushedToData;
             if (FlushedToData_Port_True)
@@ -1726,7 +1726,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_B_Int32 = (int)4;
         int Result_Int32 = (int)0;
         Value_A_Int32 = local_SaveStage_System_Int32;
-        logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_56.In(Value_A_Int32, Value_B_Int32, ref Result_Int32);
+        logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_56.In(Value_A_Int32, Value_B_Int32, out Result_Int32);
         local_SaveStage_System_Int32 = Result_Int32;
         bool Out_True = logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_56.Out;
         if (Out_True)
@@ -1745,7 +1745,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int IntB_Int32 = (int)0;
         int Sum_Int32 = (int)0;
         IntB_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_58.In(IntA_Int32, IntB_Int32, ref Sum_Int32);
+        logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_58.In(IntA_Int32, IntB_Int32, out Sum_Int32);
         local_Iteration_System_Int32 = Sum_Int32;
         bool Out_True = logic_uScriptAct_AddTwoInts_uScriptAct_AddTwoInts_58.Out;
         if (Out_True)
@@ -1760,7 +1760,7 @@ public class WeaponLoadoutIO : uScriptLogic
     private void Relay_True_59()
     {
         System.Boolean Bool_Boolean = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_59.True( ref Bool_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_59.True( out Bool_Boolean );
         local_ValidRead_System_Boolean = Bool_Boolean;
         bool SetTrue_Bool = logic_uScriptAct_SetBool_uScriptAct_SetBool_59.SetTrue;
         if (SetTrue_Bool)
@@ -1775,7 +1775,7 @@ public class WeaponLoadoutIO : uScriptLogic
     private void Relay_False_59()
     {
         System.Boolean Bool_Boolean = (bool)false;
-        logic_uScriptAct_SetBool_uScriptAct_SetBool_59.False( ref Bool_Boolean );
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_59.False( out Bool_Boolean );
         local_ValidRead_System_Boolean = Bool_Boolean;
         bool SetTrue_Bool = logic_uScriptAct_SetBool_uScriptAct_SetBool_59.SetTrue;
         if (SetTrue_Bool)
@@ -1875,7 +1875,7 @@ public class WeaponLoadoutIO : uScriptLogic
     {
         System.Object Value_Object = string.Empty;
         System.Object Result_Object = string.Empty;
-        logic_uScriptAct_SetObject_uScriptAct_SetObject_66.In(Value_Object, ref Result_Object);
+        logic_uScriptAct_SetObject_uScriptAct_SetObject_66.In(Value_Object, out Result_Object);
         local_SaveStream_System_Object = Result_Object;
         bool Out_True = logic_uScriptAct_SetObject_uScriptAct_SetObject_66.Out;
         if (Out_True)
@@ -1898,7 +1898,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.First(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.First(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Out;
         if (Out_True)
@@ -1921,7 +1921,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Last(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Last(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Out;
         if (Out_True)
@@ -1944,7 +1944,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Random(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Random(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Out;
         if (Out_True)
@@ -1971,7 +1971,7 @@ public class WeaponLoadoutIO : uScriptLogic
             FullList_Int32Array = Param_Temp2_Array;
         }
         Index_Int32 = local_Iteration_System_Int32;
-        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.AtIndex(FullList_Int32Array, Index_Int32, ref Int_Int32);
+        logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.AtIndex(FullList_Int32Array, Index_Int32, out Int_Int32);
         local_SaveByte_System_Int32 = Int_Int32;
         bool Out_True = logic_uScriptAct_AccessListInt_uScriptAct_AccessListInt_68.Out;
         if (Out_True)
@@ -1987,7 +1987,7 @@ public class WeaponLoadoutIO : uScriptLogic
     {
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_71.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_71.In(Value_Int32, out Result_Int32);
         local_SaveByte_System_Int32 = Result_Int32;
         bool Out_True = logic_uScriptAct_SetInt_uScriptAct_SetInt_71.Out;
         if (Out_True)
@@ -2129,7 +2129,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
         Value_Int32 = local_PosCount_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_91.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_91.In(Value_Int32, out Result_Int32);
         external_111 = Result_Int32;
     }
     
@@ -2138,7 +2138,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
         Value_Int32 = local_TypeCount_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_93.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_93.In(Value_Int32, out Result_Int32);
         external_108 = Result_Int32;
     }
     
@@ -2147,7 +2147,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
         Value_Int32 = local_VariantCount_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_95.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_95.In(Value_Int32, out Result_Int32);
         external_88 = Result_Int32;
     }
     
@@ -2257,7 +2257,7 @@ public class WeaponLoadoutIO : uScriptLogic
         System.Object Value_Object = string.Empty;
         System.Object Result_Object = string.Empty;
         Value_Object = local_SaveStream_System_Object;
-        logic_uScriptAct_SetObject_uScriptAct_SetObject_101.In(Value_Object, ref Result_Object);
+        logic_uScriptAct_SetObject_uScriptAct_SetObject_101.In(Value_Object, out Result_Object);
         external_103 = Result_Object;
         bool Out_True = logic_uScriptAct_SetObject_uScriptAct_SetObject_101.Out;
         if (Out_True)
@@ -2316,7 +2316,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
         Value_Int32 = local_TypeCount_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_112.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_112.In(Value_Int32, out Result_Int32);
         external_108 = Result_Int32;
         bool Out_True = logic_uScriptAct_SetInt_uScriptAct_SetInt_112.Out;
         if (Out_True)
@@ -2333,7 +2333,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
         Value_Int32 = local_PosCount_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_113.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_113.In(Value_Int32, out Result_Int32);
         external_111 = Result_Int32;
         bool Out_True = logic_uScriptAct_SetInt_uScriptAct_SetInt_113.Out;
         if (Out_True)
@@ -2354,7 +2354,7 @@ public class WeaponLoadoutIO : uScriptLogic
             Array.Copy(Param_Temp_Array, 0, Param_Temp2_Array, Param_Add_Index_Int, Param_Temp_Array.Length);
             LengthOfList_Int32Array = Param_Temp2_Array;
         }
-        logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_117.In(LengthOfList_Int32Array, ref Total_Int32);
+        logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_117.In(LengthOfList_Int32Array, out Total_Int32);
         local_TypeCount_System_Int32 = Total_Int32;
         bool Out_True = logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_117.Out;
         if (Out_True)
@@ -2383,7 +2383,7 @@ public class WeaponLoadoutIO : uScriptLogic
             Array.Copy(Param_Temp_Array, 0, Param_Temp2_Array, Param_Add_Index_Int, Param_Temp_Array.Length);
             LengthOfList_Int32Array = Param_Temp2_Array;
         }
-        logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_120.In(LengthOfList_Int32Array, ref Total_Int32);
+        logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_120.In(LengthOfList_Int32Array, out Total_Int32);
         local_VariantCount_System_Int32 = Total_Int32;
         bool Out_True = logic_uScriptAct_GetListSizeInt_uScriptAct_GetListSizeInt_120.Out;
         if (Out_True)
@@ -2397,7 +2397,7 @@ public class WeaponLoadoutIO : uScriptLogic
         int Value_Int32 = (int)0;
         int Result_Int32 = (int)0;
         Value_Int32 = local_VariantCount_System_Int32;
-        logic_uScriptAct_SetInt_uScriptAct_SetInt_121.In(Value_Int32, ref Result_Int32);
+        logic_uScriptAct_SetInt_uScriptAct_SetInt_121.In(Value_Int32, out Result_Int32);
         external_88 = Result_Int32;
     }
     

@@ -13,7 +13,7 @@ public partial class XPSystem : uScriptLogic
 		// returned.
 		string logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131_Key = local_LevelKey_System_String;
 		string logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131_Collection = local_XPCollection_System_String;
-		PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131_Type = PersistentData.DataType.Default;
+		PersistentData.DataType logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131_Type = PersistentData.DataType.Persistent;
 		// 0 is the level used when nothing is stored under the key. With the lookup below, that
 		// means XPList[0] becomes the first requirement shown.
 		int logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_131_DefaultValue = (int)0;

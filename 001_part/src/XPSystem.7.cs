@@ -1,9 +1,6 @@
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("XP System","")]
 public partial class XPSystem : uScriptLogic
 {
     private void Relay_False_224()

@@ -130,7 +130,7 @@ public partial class XPSystem : uScriptLogic
        UnityEngine.Color local_colorA_UnityEngine_Color_previous_432 = new Color(0f,0f,0f,0f);
        UnityEngine.Color local_colorB_UnityEngine_Color_previous_432 = new Color(0f,0f,0f,0f);
        float local_duration_System_Single_previous_432 = (float)0;
-       uScript_Lerper.LoopType local_loopType_uScript_Lerper_LoopType_previous_432 = uScript_Lerper.LoopType.Normal;
+       uScript_Lerper.LoopType local_loopType_uScript_Lerper_LoopType_previous_432 = uScript_Lerper.LoopType.None;
        float local_delayStart_System_Single_previous_432 = (float)0;
        bool local_enableEditorUpdate_System_Boolean_previous_432 = (bool)false;
        int local_lerpGroupID_System_Int32_previous_432 = (int)-1;
@@ -172,7 +172,7 @@ public partial class XPSystem : uScriptLogic
        UnityEngine.Color local_colorA_UnityEngine_Color_previous_432 = new Color(0f,0f,0f,0f);
        UnityEngine.Color local_colorB_UnityEngine_Color_previous_432 = new Color(0f,0f,0f,0f);
        float local_duration_System_Single_previous_432 = (float)0;
-       uScript_Lerper.LoopType local_loopType_uScript_Lerper_LoopType_previous_432 = uScript_Lerper.LoopType.Normal;
+       uScript_Lerper.LoopType local_loopType_uScript_Lerper_LoopType_previous_432 = uScript_Lerper.LoopType.None;
        float local_delayStart_System_Single_previous_432 = (float)0;
        bool local_enableEditorUpdate_System_Boolean_previous_432 = (bool)false;
        int local_lerpGroupID_System_Int32_previous_432 = (int)-1;
@@ -210,7 +210,7 @@ public partial class XPSystem : uScriptLogic
        UnityEngine.Color local_colorA_UnityEngine_Color_previous_432 = new Color(0f,0f,0f,0f);
        UnityEngine.Color local_colorB_UnityEngine_Color_previous_432 = new Color(0f,0f,0f,0f);
        float local_duration_System_Single_previous_432 = (float)0;
-       uScript_Lerper.LoopType local_loopType_uScript_Lerper_LoopType_previous_432 = uScript_Lerper.LoopType.Normal;
+       uScript_Lerper.LoopType local_loopType_uScript_Lerper_LoopType_previous_432 = uScript_Lerper.LoopType.None;
        float local_delayStart_System_Single_previous_432 = (float)0;
        bool local_enableEditorUpdate_System_Boolean_previous_432 = (bool)false;
        int local_lerpGroupID_System_Int32_previous_432 = (int)-1;
@@ -511,7 +511,7 @@ public partial class XPSystem : uScriptLogic
    {
       System.String local_482_System_String_previous = @"";
       System.String local_482_System_String_previous1 = @"Default";
-      PersistentData.DataType local_482_PersistentData_DataType_previous = PersistentData.DataType.BOOL;
+      PersistentData.DataType local_482_PersistentData_DataType_previous = PersistentData.DataType.Temporary;
       System.Boolean local_482_System_Boolean_previous = (bool)true;
       local_482_System_String_previous = local_GameSummaryBusy_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_482.In(local_482_System_String_previous, local_482_System_String_previous1, local_482_PersistentData_DataType_previous, local_482_System_Boolean_previous);
@@ -560,7 +560,7 @@ public partial class XPSystem : uScriptLogic
    {
       System.String local_493_System_String_previous = @"";
       System.String local_493_System_String_previous1 = @"Default";
-      PersistentData.DataType local_493_PersistentData_DataType_previous = PersistentData.DataType.BOOL;
+      PersistentData.DataType local_493_PersistentData_DataType_previous = PersistentData.DataType.Temporary;
       System.Boolean local_493_System_Boolean_previous = (bool)false;
       local_493_System_String_previous = local_GameSummaryBusy_System_String;
       logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_493.In(local_493_System_String_previous, local_493_System_String_previous1, local_493_PersistentData_DataType_previous, local_493_System_Boolean_previous);
@@ -574,7 +574,7 @@ public partial class XPSystem : uScriptLogic
    {
       System.String local_495_System_String_previous = @"";
       System.String local_495_System_String_previous1 = @"Default";
-      PersistentData.DataType local_495_PersistentData_DataType_previous = PersistentData.DataType.Int;
+      PersistentData.DataType local_495_PersistentData_DataType_previous = PersistentData.DataType.Persistent;
       System.Int32 local_495_System_Int32_previous = (int)1;
       System.Int32 local_495_System_Int32_previous1 = (int)0;
       local_495_System_String_previous = local_496_System_String;
@@ -588,7 +588,7 @@ public partial class XPSystem : uScriptLogic
    {
       System.String local_497_System_String_previous = @"";
       System.String local_497_System_String_previous1 = @"Default";
-      PersistentData.DataType local_497_PersistentData_DataType_previous = PersistentData.DataType.Int;
+      PersistentData.DataType local_497_PersistentData_DataType_previous = PersistentData.DataType.Persistent;
       System.Int32 local_497_System_Int32_previous = (int)1;
       System.Int32 local_497_System_Int32_previous1 = (int)0;
       local_497_System_String_previous = local_498_System_String;
@@ -672,7 +672,7 @@ public partial class XPSystem : uScriptLogic
    {
       System.String local_508_System_String_previous = @"";
       System.String local_508_System_String_previous1 = @"";
-      PersistentData.DataType local_508_PersistentData_DataType_previous = PersistentData.DataType.BOOL;
+      PersistentData.DataType local_508_PersistentData_DataType_previous = PersistentData.DataType.Persistent;
       System.Boolean local_508_System_Boolean_previous = (bool)false;
       System.Boolean local_508_System_Boolean_Out = (bool)false;
       local_508_System_String_previous = local_509_System_String;

@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using UnityEngine;
 using UnityEngine.Profiling;
+using Debug = UnityEngine.Debug;
 
 /// <summary>
 /// Each method carries a Conditional attribute, so the call site and its argument evaluation are

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 
 /// <summary>
 /// Triggers the initialization of the Amazon GameCircle SDK.

@@ -4,7 +4,7 @@ using UnityEngine;
 
 
 /// <summary>
-/// Node declared for converting a Quaternion to a Vector4. It exposes only the Out socket.
+/// Node for converting a Quaternion to a Vector4: In copies x, y, z and w across, then Out fires.
 /// </summary>
 [NodeCopyright("Copyright 2014 by Example Studio")]
 [NodePath("Actions/Math/Conversions")]
@@ -18,6 +18,13 @@ public class uScriptAct_ConvertQuaternionToVector4 : uScriptLogic
     public uScriptAct_ConvertQuaternionToVector4()
     {
       // *** MAIN CONSTRUCTOR ***
+    }
+
+    public void In(
+        [FriendlyName("Value", "The Quaternion to convert.")] Quaternion Value,
+        [FriendlyName("Result", "The Vector4 with the same x, y, z and w.")] out Vector4 Result)
+    {
+        Result = new Vector4(Value.x, Value.y, Value.z, Value.w);
     }
 
     public bool Out

@@ -4,7 +4,7 @@ using UnityEngine;
 
 
 /// <summary>
-/// Node declared for converting a Vector4 to a Quaternion. It exposes only the Out socket.
+/// Node for converting a Vector4 to a Quaternion: In copies x, y, z and w across, then Out fires.
 /// </summary>
 [NodeCopyright("Copyright 2014 by Example Studio")]
 [NodePath("Actions/Math/Conversions")]
@@ -18,6 +18,13 @@ public class uScriptAct_ConvertVector4ToQuaternion : uScriptLogic
     public uScriptAct_ConvertVector4ToQuaternion()
     {
       // *** MAIN CONSTRUCTOR ***
+    }
+
+    public void In(
+        [FriendlyName("Value", "The Vector4 to convert.")] Vector4 Value,
+        [FriendlyName("Result", "The Quaternion with the same x, y, z and w.")] out Quaternion Result)
+    {
+        Result = new Quaternion(Value.x, Value.y, Value.z, Value.w);
     }
 
     public bool Out

@@ -12,6 +12,16 @@ public class uScriptAct_GetPersistentDataInt : uScriptLogic
 	private PersistentData.DataBase<int> dataElement = null;
 	private string cachedKey;
 	private string cachedColleciton;
+	private bool valueFound;
+
+	/// <summary>True when the last In call found the element and read its value.</summary>
+	public bool ValueFound
+	{
+		get
+		{
+			return valueFound;
+		}
+	}
 	public bool Out
 	{
 		get
@@ -35,6 +45,7 @@ public class uScriptAct_GetPersistentDataInt : uScriptLogic
 	{
 		// Set first so every early return still leaves the output holding the default.
 		valueData = defaultValue;
+		valueFound = false;
 	
 		//if data key or collection changed, trash cached data
 		if (keyName != cachedKey || collection != cachedColleciton)
@@ -65,6 +76,7 @@ public class uScriptAct_GetPersistentDataInt : uScriptLogic
 		if (dataElement != null)
 		{
 			valueData = dataElement.DataValue;
+			valueFound = true;
 		}
 	}
 }

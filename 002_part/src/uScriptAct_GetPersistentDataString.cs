@@ -13,6 +13,16 @@ public class uScriptAct_GetPersistentDataString : uScriptLogic
 	private PersistentData.DataBase<string> dataElement = null;
 	private string cachedKey;
 	private string cachedColleciton;
+	private bool valueFound;
+
+	/// <summary>True when the last In call found the element and read its value.</summary>
+	public bool ValueFound
+	{
+		get
+		{
+			return valueFound;
+		}
+	}
 	public bool Out
 	{
 		get
@@ -36,6 +46,7 @@ public class uScriptAct_GetPersistentDataString : uScriptLogic
 	{
 		// Set first so every early return still leaves the output holding the default.
 		valueData = defaultValue;
+		valueFound = false;
 		
 		//if data key or collection changed, trash cached data
 		if (keyName != cachedKey || collection != cachedColleciton)
@@ -66,6 +77,7 @@ public class uScriptAct_GetPersistentDataString : uScriptLogic
 		if (dataElement != null)
 		{
 			valueData = dataElement.DataValue;
+			valueFound = true;
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 
 /// <summary>
 /// Writes the current UTC time, shifted by optional offsets, under a key as a long. Each data type

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 
 /// <summary>
 /// Flips a stored bool under a key. Per-type elements are cached and reset when the key or

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UScript;
 
 /// <summary>
 /// Outputs true or false depending upon whether the specified Amazon Billing product is available.

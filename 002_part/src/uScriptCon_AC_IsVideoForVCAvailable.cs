@@ -1,5 +1,4 @@
 using UnityEngine;
-using UScript;
 
 /// <summary>
 /// Outputs true or false depending upon whether there is a video ad for virtual currency is available from AdColony.

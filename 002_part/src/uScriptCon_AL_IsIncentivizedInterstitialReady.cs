@@ -1,5 +1,4 @@
 using UnityEngine;
-using UScript;
 
 /// <summary>
 /// Outputs true or false depending upon whether an incentivized interstitial AppLovin ad is ready to be shown.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UScript;
 
 /// <summary>
 /// Outputs true or false depending upon whether the specified user has sent an App Request to the local User via the Facebook SDK.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UScript;
 
 /// <summary>
 /// Outputs true or false depending upon whether the platform specific Share Prompt for Facebook can be opened.

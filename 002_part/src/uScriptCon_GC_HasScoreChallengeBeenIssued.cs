@@ -1,5 +1,4 @@
 using UnityEngine;
-using UScript;
 
 /// <summary>
 /// Outputs true or false depending upon whether the specified user has had a score challenge sent to them by the local User via the Game Center SDK.

@@ -1,0 +1,211 @@
+// Stand-in for Unity's UNET low-level transport UnityEngine.Networking.NetworkTransport and its settings
+// (ConnectionConfig, HostTopology, QosType, Channels, NetworkEventType), NetworkCRC and LogFilter (engine not
+// available here). Hosts live in this process only; a broadcast started on one host reaches every host of
+// this process added on the broadcast port with the same key, version and subversion (local discovery).
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.Networking
+{
+    public enum QosType
+    {
+        Unreliable, UnreliableFragmented, UnreliableSequenced, Reliable, ReliableFragmented, ReliableSequenced,
+        StateUpdate, ReliableStateUpdate, AllCostDelivery
+    }
+
+    public enum NetworkEventType { DataEvent, ConnectEvent, DisconnectEvent, Nothing, BroadcastEvent }
+
+    public static class Channels
+    {
+        public const int DefaultReliable = 0;
+        public const int DefaultUnreliable = 1;
+    }
+
+    public class ChannelQOS
+    {
+        public ChannelQOS(QosType value) { QOS = value; }
+        public QosType QOS { get; private set; }
+    }
+
+    public class ConnectionConfig
+    {
+        readonly List<ChannelQOS> channels = new List<ChannelQOS>();
+
+        public List<ChannelQOS> Channels { get { return channels; } }
+        public int ChannelCount { get { return channels.Count; } }
+
+        public byte AddChannel(QosType value)
+        {
+            channels.Add(new ChannelQOS(value));
+            return (byte)(channels.Count - 1);
+        }
+
+        public QosType GetChannel(byte idx) { return channels[idx].QOS; }
+    }
+
+    public class HostTopology
+    {
+        public HostTopology(ConnectionConfig defaultConfig, int maxDefaultConnections)
+        {
+            DefaultConfig = defaultConfig;
+            MaxDefaultConnections = maxDefaultConnections;
+        }
+
+        public ConnectionConfig DefaultConfig { get; private set; }
+        public int MaxDefaultConnections { get; private set; }
+    }
+
+    public static class NetworkTransport
+    {
+        class Host
+        {
+            public int port;
+            public int key = -1, version, subversion;
+            public Broadcast received;
+            public readonly Dictionary<Broadcast, float> lastHeard = new Dictionary<Broadcast, float>();
+        }
+
+        class Broadcast
+        {
+            public int hostId, port, key, version, subversion;
+            public byte[] data;
+            public float interval;
+        }
+
+        static readonly Dictionary<int, Host> hosts = new Dictionary<int, Host>();
+        static readonly List<Broadcast> broadcasts = new List<Broadcast>();
+        static int nextHostId;
+        static int nextFreePort = 50000;
+
+        // Loopback address every in-process peer reports.
+        internal const string LoopbackAddress = "localhost";
+
+        public static bool IsStarted { get; private set; }
+
+        public static void Init() { IsStarted = true; }
+
+        public static void Shutdown()
+        {
+            hosts.Clear();
+            broadcasts.Clear();
+            IsStarted = false;
+        }
+
+        public static int AddHost(HostTopology topology, int port)
+        {
+            if (!IsStarted || topology == null || port < 0 || port > 65535) return -1;
+            int id = nextHostId++;
+            hosts[id] = new Host { port = port };
+            return id;
+        }
+
+        public static int AddHost(HostTopology topology) { return AddHost(topology, nextFreePort++); }
+
+        public static bool RemoveHost(int hostId)
+        {
+            broadcasts.RemoveAll(b => b.hostId == hostId);
+            return hosts.Remove(hostId);
+        }
+
+        public static void SetBroadcastCredentials(int hostId, int key, int version, int subversion, out byte error)
+        {
+            Host host;
+            error = 0;
+            if (!hosts.TryGetValue(hostId, out host)) { error = 1; return; }
+            host.key = key;
+            host.version = version;
+            host.subversion = subversion;
+        }
+
+        // Sends the buffer to the broadcast port every timeout milliseconds until stopped.
+        public static bool StartBroadcastDiscovery(int hostId, int broadcastPort, int key, int version, int subversion, byte[] buffer, int size, int timeout, out byte error)
+        {
+            error = 0;
+            if (!hosts.ContainsKey(hostId) || buffer == null || size < 0 || size > buffer.Length) { error = 1; return false; }
+            byte[] data = new byte[size];
+            Buffer.BlockCopy(buffer, 0, data, 0, size);
+            broadcasts.RemoveAll(b => b.hostId == hostId);
+            broadcasts.Add(new Broadcast { hostId = hostId, port = broadcastPort, key = key, version = version, subversion = subversion, data = data, interval = timeout / 1000f });
+            return true;
+        }
+
+        public static void StopBroadcastDiscovery() { broadcasts.Clear(); }
+
+        public static bool IsBroadcastDiscoveryRunning() { return broadcasts.Count > 0; }
+
+        // A host on a broadcast port hears each matching broadcast once per its interval; nothing else
+        // arrives on these hosts (game traffic uses NetworkServer/NetworkClient).
+        public static NetworkEventType ReceiveFromHost(int hostId, out int connectionId, out int channelId, byte[] buffer, int bufferSize, out int receivedSize, out byte error)
+        {
+            connectionId = channelId = receivedSize = 0;
+            error = 0;
+            Host host;
+            if (!hosts.TryGetValue(hostId, out host)) { error = 1; return NetworkEventType.Nothing; }
+            float now = Time.time;
+            foreach (Broadcast b in broadcasts)
+            {
+                if (b.port != host.port || b.key != host.key || b.version != host.version || b.subversion != host.subversion) continue;
+                float last;
+                if (host.lastHeard.TryGetValue(b, out last) && now - last < b.interval) continue;
+                host.lastHeard[b] = now;
+                host.received = b;
+                receivedSize = Math.Min(b.data.Length, bufferSize);
+                if (buffer != null) Buffer.BlockCopy(b.data, 0, buffer, 0, Math.Min(receivedSize, buffer.Length));
+                return NetworkEventType.BroadcastEvent;
+            }
+            return NetworkEventType.Nothing;
+        }
+
+        public static void GetBroadcastConnectionMessage(int hostId, byte[] buffer, int bufferSize, out int receivedSize, out byte error)
+        {
+            receivedSize = 0;
+            error = 0;
+            Host host;
+            if (!hosts.TryGetValue(hostId, out host) || host.received == null) { error = 1; return; }
+            receivedSize = Math.Min(host.received.data.Length, Math.Min(bufferSize, buffer.Length));
+            Buffer.BlockCopy(host.received.data, 0, buffer, 0, receivedSize);
+        }
+
+        public static void GetBroadcastConnectionInfo(int hostId, out string address, out int port, out byte error)
+        {
+            address = string.Empty;
+            port = 0;
+            error = 0;
+            Host host, sender;
+            if (!hosts.TryGetValue(hostId, out host) || host.received == null) { error = 1; return; }
+            address = LoopbackAddress;
+            port = hosts.TryGetValue(host.received.hostId, out sender) ? sender.port : 0;
+        }
+
+        // Round trip of an in-memory connection: no transit time.
+        public static int GetCurrentRtt(int hostId, int connectionId, out byte error)
+        {
+            error = 0;
+            foreach (NetworkConnection conn in NetworkServer.connections)
+                if (conn.hostId == hostId && conn.connectionId == connectionId && conn.isConnected) return 0;
+            error = 2;
+            return 0;
+        }
+    }
+
+    public static class NetworkCRC
+    {
+        static readonly Dictionary<string, int> scripts = new Dictionary<string, int>();
+        public static bool scriptCRCCheck { get; set; }
+        public static Dictionary<string, int> scriptCRCs { get { return scripts; } }
+        public static void RegisterBehaviour(string name, int channel) { scripts[name] = channel; }
+    }
+
+    public class LogFilter
+    {
+        public enum FilterLevel { Developer = 0, Debug = 1, Info = 2, Warn = 3, Error = 4, Fatal = 5 }
+
+        public static FilterLevel current = FilterLevel.Info;
+        public static int currentLogLevel { get { return (int)current; } set { current = (FilterLevel)value; } }
+        public static bool logDev { get { return current <= FilterLevel.Developer; } }
+        public static bool logDebug { get { return current <= FilterLevel.Debug; } }
+        public static bool logInfo { get { return current <= FilterLevel.Info; } }
+        public static bool logWarn { get { return current <= FilterLevel.Warn; } }
+        public static bool logError { get { return current <= FilterLevel.Error; } }
+    }
+}

@@ -1,0 +1,93 @@
+// Stand-in only (not part of Unity): the handle by which the host program and the tests drive the stand-in engine -
+// settings (platform, data folder, scene table, log output), the frame loop, application events and input.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
+
+namespace UnityEngine
+{
+    public static class EngineHost
+    {
+        static RuntimePlatform RealPlatform() =>
+            RuntimeInformation.IsOSPlatform(OSPlatform.Windows) ? RuntimePlatform.WindowsPlayer :
+            RuntimeInformation.IsOSPlatform(OSPlatform.OSX) ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
+        static string DefaultDataFolder() => Environment.GetEnvironmentVariable("ENGINE_DATA_FOLDER") ?? Path.Combine(Directory.GetCurrentDirectory(), "data");
+        static void DefaultLog(LogType t, string msg)
+        {
+            string prefix = t == LogType.Log ? "" : t == LogType.Warning ? "[warning] " : t == LogType.Exception ? "[exception] " : "[error] ";
+            Console.WriteLine(prefix + msg);
+        }
+
+        /// Called with a scene name when a level loads; builds it and returns false if the scene is unknown.
+        public static Func<string, bool> SceneBuilder;
+        /// Scene names in build order (index = build index); when set, names not in it can't be loaded.
+        public static List<string> SceneNames = new List<string>();
+        public static RuntimePlatform Platform = RealPlatform();
+        public static string DataFolder = DefaultDataFolder();
+        public static bool DebugBuild;
+        public static NetworkReachability Reachability = NetworkReachability.NotReachable;
+        public static SystemLanguage Language = SystemLanguage.English;
+        public static float FrameSeconds = 1f / 60f;
+        public static Action<LogType, string> LogHandler = DefaultLog;
+        public static List<string> OpenedUrls = new List<string>();
+        public static bool QuitRequested;
+
+        internal static void Emit(LogType t, object message)
+        {
+            string s = message is Exception ex ? ex.GetType().Name + ": " + ex.Message + "\n" + ex.StackTrace : message?.ToString() ?? "Null";
+            LogHandler?.Invoke(t, s);
+            Application.RaiseLog(s, "", t);
+        }
+
+        /// A fresh engine: destroys every object and resets time, input, random, PlayerPrefs cache and settings.
+        public static void Reset()
+        {
+            Engine.Reset();
+            Time.Reset();
+            Input.Reset();
+            Random.Reset();
+            PlayerPrefs.Reset();
+            Resources.Reset();
+            Physics.Reset();
+            RenderTexture.active = null;
+            SceneManagement.SceneManager.Reset();
+            SceneBuilder = null; SceneNames = new List<string>();
+            Platform = RealPlatform(); DataFolder = DefaultDataFolder(); DebugBuild = false;
+            Reachability = NetworkReachability.NotReachable; Language = SystemLanguage.English;
+            FrameSeconds = 1f / 60f; LogHandler = DefaultLog; OpenedUrls = new List<string>(); QuitRequested = false;
+            Screen.s_Width = 1280; Screen.s_Height = 720;
+        }
+
+        /// Loads a scene now through SceneBuilder (the first scene of a run).
+        public static void LoadScene(string name) => SceneManagement.SceneManager.Load(name, SceneManagement.LoadSceneMode.Single);
+
+        /// One frame: starts, fixed steps with physics, invokes and coroutines, Update, LateUpdate, end-of-frame
+        /// coroutines, pending destroys, pending level loads.
+        public static void Step() => Engine.Step(FrameSeconds);
+        public static void Run(int frames) { for (int i = 0; i < frames && !QuitRequested; i++) Step(); }
+
+        /// OnApplicationQuit to every live script, then PlayerPrefs saved.
+        public static void Quit()
+        {
+            if (QuitRequested) return;
+            QuitRequested = true;
+            Engine.Broadcast("OnApplicationQuit", null, false);
+            PlayerPrefs.Save();
+        }
+        public static void Pause(bool paused) => Engine.Broadcast("OnApplicationPause", paused, true);
+        public static void Focus(bool focused) { Application.isFocused = focused; Engine.Broadcast("OnApplicationFocus", focused, true); }
+
+        public static IEnumerable<GameObject> AllObjects => Engine.LiveObjects();
+
+        // input as the player gives it; the Down/Up edges show in the next frame
+        public static void SetKey(KeyCode key, bool down) => Input.SetKey(key, down);
+        public static void SetMouseButton(int button, bool down) => Input.SetKey(KeyCode.Mouse0 + button, down);
+        public static void SetMousePosition(Vector3 position) => Input.s_MousePosition = position;
+        public static void SetTouches(params Touch[] touches) => Input.s_Touches = touches ?? new Touch[0];
+        public static void SetAxis(string axis, float value) => Input.s_Axes[axis] = value;
+        public static void SetButton(string button, bool down) => Input.SetButton(button, down);
+        public static void SetAcceleration(Vector3 acceleration) => Input.s_Acceleration = acceleration;
+        public static void SetScreenSize(int width, int height) => Screen.SetResolution(width, height, true);
+    }
+}
