@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Host
 {
-   public static class Scenes
+   public static partial class Scenes
    {
       // The first scene: the one holding Init (its name is not in the source).
       public const string First = "Init";
@@ -14,27 +14,9 @@ namespace Host
       public static readonly Dictionary<string, Action> Table = new Dictionary<string, Action>
       {
          { First, BuildFirst },
-         { "Load", () => { } },
+         { "Load", BuildLoad },
+         { "MainMenu", BuildMainMenu },
       };
-
-      // Init's splash: a UITexture widget that fades out, under a UI root, and the splash textures by screen height
-      // (their art is not in the source; Resources.Load gives a blank placeholder of that name).
-      static void BuildFirst()
-      {
-         var ui = new GameObject("UI Root");
-         var splash = new GameObject("Splash");
-         splash.transform.parent = ui.transform;
-         splash.AddComponent<UITexture>();
-         TweenAlpha fade = splash.AddComponent<TweenAlpha>();
-         fade.from = 1f; fade.to = 0f; fade.duration = 0.5f; fade.enabled = false;
-         var init = new GameObject("Init");
-         init.transform.parent = ui.transform;
-         Init_Component graph = init.AddComponent<Init_Component>();
-         graph.ScreenWidget = splash;
-         graph.Screen0480 = "Splash/Screen0480";
-         graph.Screen1280 = "Splash/Screen1280";
-         graph.ScreenMax = "Splash/ScreenMax";
-      }
 
       public static bool Build(string name)
       {
@@ -44,5 +26,104 @@ namespace Host
          build();
          return true;
       }
+
+      // A splash: a UITexture widget that fades out (its art is not in the source; Resources.Load gives a
+      // blank placeholder of the texture names below).
+      static GameObject Splash(Transform parent)
+      {
+         var splash = Child(parent, "Splash");
+         splash.AddComponent<UITexture>();
+         TweenAlpha fade = splash.AddComponent<TweenAlpha>();
+         fade.from = 1f; fade.to = 0f; fade.duration = 0.5f; fade.enabled = false;
+         return splash;
+      }
+
+      public static GameObject Child(Transform parent, string name)
+      {
+         var go = new GameObject(name);
+         if (parent != null) go.transform.parent = parent;
+         return go;
+      }
+
+      static void BuildFirst()
+      {
+         var ui = new GameObject("UI Root");
+         GameObject splash = Splash(ui.transform);
+         Init_Component graph = Child(ui.transform, "Init").AddComponent<Init_Component>();
+         graph.ScreenWidget = splash;
+         graph.Screen0480 = "Splash/Screen0480";
+         graph.Screen1280 = "Splash/Screen1280";
+         graph.ScreenMax = "Splash/ScreenMax";
+      }
+
+      static void BuildLoad()
+      {
+         var ui = new GameObject("Load Root");
+         GameObject splash = Splash(ui.transform);
+         GameObject progress = Child(ui.transform, "Progress Bar");
+         progress.AddComponent<UISlider>();
+         GameObject loader = Child(ui.transform, "Load");
+         Load_Component graph = loader.AddComponent<Load_Component>();
+         graph.ScreenWidget = splash;
+         graph.ScreenProgressBar = progress;
+         graph.Screen0480 = "Splash/Screen0480";
+         graph.Screen1280 = "Splash/Screen1280";
+         graph.ScreenMax = "Splash/ScreenMax";
+         graph.GameplayVoxels = Child(loader.transform, "Gameplay Voxels");
+         graph.ModelingVoxels = Child(loader.transform, "Modeling Voxels");
+      }
+
+      // The MainMenu scene: the objects Load and the graphs find by name. Each graph group adds its graphs
+      // to these objects in its own file (host/MainMenu.<Group>.cs) by implementing one of the partial
+      // methods below.
+      public class MainMenuScene
+      {
+         public GameObject MainMenuUI, ModelingUI, ModelingRoot, ModelingVoxelManager, GameplayManagerObjects,
+            GameplayCamera, GameplayVoxelManager, MultiplayerManager, MenuComponentsRoot, MultiplayerMenu;
+      }
+
+      static void BuildMainMenu()
+      {
+         var s = new MainMenuScene();
+         s.MainMenuUI = Child(null, "Main Menu UI");
+         s.ModelingUI = Child(null, "Modeling UI");
+         s.ModelingRoot = Child(null, "Modeling Root");
+         s.ModelingVoxelManager = Child(null, "Modeling Voxel Manager");
+         s.GameplayManagerObjects = Child(null, "Gameplay Manager Objects");
+         s.GameplayCamera = Child(null, "Gameplay Camera");
+         s.GameplayCamera.AddComponent<Camera>();
+         s.GameplayVoxelManager = Child(null, "Gameplay Voxel Manager");
+         s.MultiplayerManager = Child(null, "Multiplayer Manager");
+         GameObject menuComponents = Child(null, "Menu Components");
+         s.MenuComponentsRoot = Child(menuComponents.transform, "Root");
+         s.MultiplayerMenu = Child(menuComponents.transform, "Multiplayer Menu");
+         AddMenus(s);
+         AddSettings(s);
+         AddVoxels(s);
+         AddUpgrades(s);
+         AddFlight(s);
+         AddTraffic(s);
+         AddCombat(s);
+         AddScore(s);
+         AddSummary(s);
+         AddShop(s);
+         AddAds(s);
+         AddMultiplayer(s);
+         AddSocial(s);
+      }
+
+      static partial void AddMenus(MainMenuScene s);
+      static partial void AddSettings(MainMenuScene s);
+      static partial void AddVoxels(MainMenuScene s);
+      static partial void AddUpgrades(MainMenuScene s);
+      static partial void AddFlight(MainMenuScene s);
+      static partial void AddTraffic(MainMenuScene s);
+      static partial void AddCombat(MainMenuScene s);
+      static partial void AddScore(MainMenuScene s);
+      static partial void AddSummary(MainMenuScene s);
+      static partial void AddShop(MainMenuScene s);
+      static partial void AddAds(MainMenuScene s);
+      static partial void AddMultiplayer(MainMenuScene s);
+      static partial void AddSocial(MainMenuScene s);
    }
 }

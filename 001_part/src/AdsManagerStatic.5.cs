@@ -274,13 +274,13 @@ public partial class AdsManagerStatic : uScriptLogic
       // owner_Connection_828 or its component is missing, so new blocks belong above it.
       if (null == this.owner_Connection_828)
         return;
-      uScript_ReceiveSignalString component2 = this.owner_Connection_828.GetComponent<uScript_ReceiveSignalString>();
+      uScript_ReceiveSignalString component13 = this.owner_Connection_828.GetComponent<uScript_ReceiveSignalString>();
       // The component is tested with Unity's overloaded != so that a destroyed component is
       // treated as absent, just like the GameObject checks.
-      if (!(null != component2))
+      if (!(null != component13))
         return;
       // This is the last listener. After it, the graph holds no subscription on any component that
       // this method reaches.
-      component2.OnReceiveSignal -= new uScript_ReceiveSignalString.uScriptEventHandler(this.Instance_OnReceiveSignal_754);
+      component13.OnReceiveSignal -= new uScript_ReceiveSignalString.uScriptEventHandler(this.Instance_OnReceiveSignal_754);
     }
 }

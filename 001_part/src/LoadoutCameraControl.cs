@@ -1753,7 +1753,7 @@ public class LoadoutCameraControl : uScriptLogic
         local_134_UnityEngine_Vector3 = new Vector3();
         UnityEngine.Vector3 local_135_UnityEngine_Vector3;
         local_135_UnityEngine_Vector3 = new Vector3();
-        UnityEngine.Quaternion local_183_UnityEngine_Quaternion;
+        UnityEngine.Quaternion local_183_UnityEngine_Quaternion = default(UnityEngine.Quaternion);
         local_183_UnityEngine_Quaternion = new Quaternion();
         local_134_UnityEngine_Vector3 = local_NewLook_UnityEngine_Vector3;
         local_135_UnityEngine_Vector3 = local_137_UnityEngine_Vector3;

@@ -929,7 +929,7 @@ public class StatusItemWeapon : uScriptLogic
    {
       int local_IntA_System_Int32 = (int) 0;
       int local_IntB_System_Int32 = (int) 2;
-      int local_Out_System_Int32;
+      int local_Out_System_Int32 = 0;
       
       //in 
       local_IntA_System_Int32 = BlinkCount;
