@@ -47,6 +47,9 @@ namespace Host
 
       static void BuildFirst()
       {
+         // The persistent store and the constant data it is seeded with.
+         GameObject store = PersistentData.Instance.gameObject;
+         ConstantData.Build(store);
          var ui = new GameObject("UI Root");
          GameObject splash = Splash(ui.transform);
          Init_Component graph = Child(ui.transform, "Init").AddComponent<Init_Component>();

@@ -764,7 +764,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       System.Boolean local_17_System_Boolean = (bool) false;
       logic_uScriptAct_SetBool_uScriptAct_SetBool_177.True( out local_17_System_Boolean );
       local_ConfirmationResult_System_Boolean = (System.Boolean) local_17_System_Boolean;
-      // Continues on the action's SetTrue output. The False path below gates on the same output.
+      // Continues on the action's SetTrue output; the False path below on SetFalse.
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_177.SetTrue;
       if ( test_0 == true )
       {
@@ -781,7 +781,7 @@ public partial class PopUpDisplayManager : uScriptLogic
       System.Boolean local_17_System_Boolean = (bool) false;
       logic_uScriptAct_SetBool_uScriptAct_SetBool_177.False( out local_17_System_Boolean );
       local_ConfirmationResult_System_Boolean = (System.Boolean) local_17_System_Boolean;
-      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_177.SetTrue;
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_177.SetFalse;
       if ( test_0 == true )
       {
          Relay_In_144();

@@ -174,7 +174,7 @@ public partial class PopUpDisplayManager : uScriptLogic
             // Emit Relays 
             if(test_0 == true)
             {            
-                Relay_AtIndex_108();
+                Relay_AtIndex_11();
             }
         }
     }

@@ -712,7 +712,7 @@ public class PowerupItems : uScriptLogic
       {
          System.String unityNamedKeyValue = PUKey;
          System.String unityNamedCollectionValue = local_Collection_System_String;
-         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Temporary;
+         PersistentData.DataType unityNamedDataType = PersistentData.DataType.Persistent;
          System.Int32 unityNamedDefaultValue = (System.Int32)0;
          System.Int32 unityNamedDataValue = (System.Int32)0;
          logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_1.In(unityNamedKeyValue, unityNamedCollectionValue, unityNamedDataType, unityNamedDefaultValue, out unityNamedDataValue);

@@ -488,7 +488,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string key = string.Empty;
         string dictionaryName = "Default";
-        PersistentData.DataType type = PersistentData.DataType.Temporary;
+        PersistentData.DataType type = PersistentData.DataType.Persistent;
         float dataValue = 0f;
         key = local_62_System_String;
         dataValue = local_TotalScore_System_Single;

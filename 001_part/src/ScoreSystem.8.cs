@@ -434,7 +434,7 @@ public partial class ScoreSystem : uScriptLogic
     {
         string local_31_System_String = (string) string.Empty;
         string local_32_System_String = (string) "Default";
-        PersistentData.DataType local_33_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Temporary;
+        PersistentData.DataType local_33_uScript_PlayerPrefs_DataType = (PersistentData.DataType) PersistentData.DataType.Persistent;
         float local_34_System_Single = (float) 0;
         local_31_System_String = this.local_259_System_String;
         // The current session total is written unconditionally under local_259's key, with no

@@ -726,8 +726,7 @@ public partial class ScoreSystem : uScriptLogic
    
    
    /// <summary>
-   /// Only the watched-video signal grants the reward. Other signals that share this event are left
-   /// for other comparisons, such as Relay_In_519.
+   /// Only the watched-video signal grants the reward. Other signals on this listener are ignored.
    /// </summary>
    private void Relay_In_471()
    {
@@ -1124,7 +1123,7 @@ public partial class ScoreSystem : uScriptLogic
       System.String local_525_System_String = default(System.String);
       
       
-      local_520_System_String = (System.String) local_Signal_System_String;
+      local_520_System_String = (System.String) local_String_System_String;
       local_525_System_String = (System.String) local_SetAccumulation_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_519.In( local_520_System_String, local_525_System_String );
       

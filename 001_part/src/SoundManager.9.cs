@@ -13,7 +13,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
       // All three fields are written before the relay runs, so anything that reads them during the
       // relay sees this notice's key and values rather than those of an earlier notice. Keep the
       // relay call after the assignments.
-      event_UnityEngine_GameObject_Key_420 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_420 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_420 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_420 = (int)e.CurrentValue;
       // The fields are already updated when the relay is called, so if the relay throws they still
@@ -29,7 +29,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_EqualToTargetEvent_420(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_420 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_420 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_420 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_420 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_420();
@@ -41,7 +41,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_LessThanTargetEvent_420(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_420 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_420 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_420 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_420 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_420();
@@ -53,7 +53,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_GreaterThanTargetEvent_420(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_420 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_420 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_420 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_420 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_420();
@@ -65,7 +65,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_426 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_426 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_426 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_426 = (int)e.CurrentValue;
       Relay_ModificationEvent_426();
@@ -73,7 +73,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_426 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_426 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_426 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_426 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_426();
@@ -81,7 +81,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_426 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_426 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_426 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_426 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_426();
@@ -89,7 +89,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_426(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_426 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_426 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_426 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_426 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_426();
@@ -101,7 +101,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_441(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_441 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_441 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_441 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_441 = (int)e.CurrentValue;
       Relay_ModificationEvent_441();
@@ -109,7 +109,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_441(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_441 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_441 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_441 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_441 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_441();
@@ -117,7 +117,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_441(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_441 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_441 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_441 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_441 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_441();
@@ -125,7 +125,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_441(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_441 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_441 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_441 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_441 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_441();
@@ -137,7 +137,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_452(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_452 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_452 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_452 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_452 = (int)e.CurrentValue;
       Relay_ModificationEvent_452();
@@ -145,7 +145,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_452(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_452 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_452 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_452 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_452 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_452();
@@ -153,7 +153,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_452(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_452 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_452 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_452 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_452 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_452();
@@ -161,7 +161,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_452(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_452 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_452 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_452 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_452 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_452();
@@ -173,7 +173,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_455 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_455 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_455 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_455 = (int)e.CurrentValue;
       Relay_ModificationEvent_455();
@@ -181,7 +181,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_455 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_455 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_455 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_455 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_455();
@@ -189,7 +189,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_455 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_455 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_455 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_455 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_455();
@@ -197,7 +197,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
    {
-      event_UnityEngine_GameObject_Key_455 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_455 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_455 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_455 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_455();
@@ -209,7 +209,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_481(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_481 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_481 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_481 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_481 = (int)e.CurrentValue;
       Relay_ModificationEvent_481();
@@ -217,7 +217,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_481(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_481 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_481 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_481 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_481 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_481();
@@ -225,7 +225,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_481(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_481 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_481 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_481 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_481 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_481();
@@ -233,7 +233,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_481(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_481 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_481 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_481 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_481 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_481();
@@ -245,7 +245,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_492(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_492 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_492 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_492 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_492 = (bool)e.CurrentValue;
       Relay_ModificationEvent_492();
@@ -253,7 +253,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_492(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_492 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_492 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_492 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_492 = (bool)e.CurrentValue;
       Relay_EqualToTargetEvent_492();
@@ -261,7 +261,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_492(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_492 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_492 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_492 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_492 = (bool)e.CurrentValue;
       Relay_LessThanTargetEvent_492();
@@ -269,7 +269,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_492(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_492 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_492 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_492 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_492 = (bool)e.CurrentValue;
       Relay_GreaterThanTargetEvent_492();
@@ -281,7 +281,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_527(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_527 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_527 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_527 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_527 = (bool)e.CurrentValue;
       Relay_ModificationEvent_527();
@@ -289,7 +289,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_527(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_527 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_527 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_527 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_527 = (bool)e.CurrentValue;
       Relay_EqualToTargetEvent_527();
@@ -297,7 +297,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_527(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_527 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_527 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_527 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_527 = (bool)e.CurrentValue;
       Relay_LessThanTargetEvent_527();
@@ -305,7 +305,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_527(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_527 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_527 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_527 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_527 = (bool)e.CurrentValue;
       Relay_GreaterThanTargetEvent_527();
@@ -317,7 +317,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_536(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_536 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_536 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_536 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_536 = (bool)e.CurrentValue;
       Relay_ModificationEvent_536();
@@ -325,7 +325,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_536(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_536 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_536 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_536 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_536 = (bool)e.CurrentValue;
       Relay_EqualToTargetEvent_536();
@@ -333,7 +333,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_536(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_536 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_536 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_536 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_536 = (bool)e.CurrentValue;
       Relay_LessThanTargetEvent_536();
@@ -341,7 +341,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_536(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_536 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_536 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_536 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_536 = (bool)e.CurrentValue;
       Relay_GreaterThanTargetEvent_536();
@@ -353,7 +353,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_546(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_546 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_546 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_546 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_546 = (int)e.CurrentValue;
       Relay_ModificationEvent_546();
@@ -361,7 +361,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_546(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_546 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_546 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_546 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_546 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_546();
@@ -369,7 +369,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_546(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_546 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_546 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_546 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_546 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_546();
@@ -377,7 +377,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_546(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_546 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_546 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_546 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_546 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_546();
@@ -389,7 +389,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_569(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_569 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_569 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_569 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_569 = (int)e.CurrentValue;
       Relay_ModificationEvent_569();
@@ -397,7 +397,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_569(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_569 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_569 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_569 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_569 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_569();
@@ -405,7 +405,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_569(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_569 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_569 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_569 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_569 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_569();
@@ -413,7 +413,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_569(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_569 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_569 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_569 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_569 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_569();
@@ -425,7 +425,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_585(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_585 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_585 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_585 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_585 = (int)e.CurrentValue;
       Relay_ModificationEvent_585();
@@ -433,7 +433,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_585(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_585 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_585 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_585 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_585 = (int)e.CurrentValue;
       Relay_EqualToTargetEvent_585();
@@ -441,7 +441,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_585(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_585 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_585 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_585 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_585 = (int)e.CurrentValue;
       Relay_LessThanTargetEvent_585();
@@ -449,7 +449,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_585(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_585 = (int)e.Key;
+      event_UnityEngine_GameObject_Key_585 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_585 = (int)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_585 = (int)e.CurrentValue;
       Relay_GreaterThanTargetEvent_585();
@@ -461,7 +461,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
    /// </summary>
    private void Instance_ModificationEvent_1173(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_1173 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_1173 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_1173 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_1173 = (bool)e.CurrentValue;
       Relay_ModificationEvent_1173();
@@ -469,7 +469,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_EqualToTargetEvent_1173(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_1173 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_1173 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_1173 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_1173 = (bool)e.CurrentValue;
       Relay_EqualToTargetEvent_1173();
@@ -477,7 +477,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_LessThanTargetEvent_1173(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_1173 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_1173 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_1173 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_1173 = (bool)e.CurrentValue;
       Relay_LessThanTargetEvent_1173();
@@ -485,7 +485,7 @@ private void Instance_ModificationEvent_420(object o, uScript_PersistentDataList
 
    private void Instance_GreaterThanTargetEvent_1173(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e) 
    {
-      event_UnityEngine_GameObject_Key_1173 = (bool)e.Key;
+      event_UnityEngine_GameObject_Key_1173 = e.Key;
       event_UnityEngine_GameObject_PreviousValue_1173 = (bool)e.PreviousValue;
       event_UnityEngine_GameObject_CurrentValue_1173 = (bool)e.CurrentValue;
       Relay_GreaterThanTargetEvent_1173();

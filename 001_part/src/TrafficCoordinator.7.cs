@@ -288,10 +288,8 @@ public partial class TrafficCoordinator : uScriptLogic
 
    private void Instance_MessageEvent_522(object o, uScript_NeworkMessageHandler.TriggerEventArgs e)
    {
-      // The message is kept as a plain object together with its type code. Interpreting it is left
-      // to the nodes reached through the relay.
       event_UnityEngine_GameObject_Type_522 = (System.Int32) e.Type;
-      event_UnityEngine_GameObject_Message_522 = (System.Object) e.Message;
+      event_UnityEngine_GameObject_Message_522 = (UnityEngine.Networking.NetworkMessage) e.Message;
       Relay_MessageEvent_522();
    }
 

@@ -308,9 +308,18 @@ public class TrafficObjectMovement : uScriptLogic
       Relay_Locate(0f, true);
    }
 
+   /// <summary>
+   /// Lanes are numbered from the centre, as the spawner and the avoidance graph count them: -n..n for
+   /// 2n+1 lanes, and -n..-1, 1..n for 2n lanes (no lane 0).
+   /// </summary>
    private void Relay_ChangeLane(int lane)
    {
-      lane = Mathf.Clamp(lane, 0, local_LaneCount_System_Int32 - 1);
+      int half = local_LaneCount_System_Int32 / 2;
+      lane = Mathf.Clamp(lane, -half, half);
+      if (lane == 0 && local_LaneCount_System_Int32 % 2 == 0)
+      {
+         return;
+      }
       if (lane == local_LaneIndex_System_Int32)
       {
          return;
@@ -418,7 +427,12 @@ public class TrafficObjectMovement : uScriptLogic
          float rotT = LaneChangeRotInterp != null && LaneChangeRotInterp.length > 0 ? LaneChangeRotInterp.Evaluate(t) : 0f;
          lean = -Mathf.Sign(local_LaneIndex_System_Int32 - local_LaneFrom_System_Int32) * LaneChangeLeanAngle * rotT;
       }
-      Vector3 local = local_LaneOffset_UnityEngine_Vector3 * (lane - (local_LaneCount_System_Int32 - 1) * 0.5f);
+      // Signed lanes: with an even count the lanes sit half a lane off the centre line.
+      if (local_LaneCount_System_Int32 % 2 == 0)
+      {
+         lane -= 0.5f * Mathf.Sign(lane);
+      }
+      Vector3 local = local_LaneOffset_UnityEngine_Vector3 * lane;
       if (SpawnPosInterpDuration > 0f && local_SpawnTimer_System_Single < SpawnPosInterpDuration)
       {
          float t = local_SpawnTimer_System_Single / SpawnPosInterpDuration;

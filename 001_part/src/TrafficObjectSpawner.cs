@@ -44,11 +44,7 @@ public partial class TrafficObjectSpawner : uScriptLogic
      private int local_525_System_Int32 = (int) 0;
      private int local_562_System_Int32 = (int) 0;
      private int local_63_System_Int32 = (int) 0;
-     /// <summary>
-     /// Allocated starts true, unlike the other bool locals, which start false. Code reading it
-     /// before any assignment sees true.
-     /// </summary>
-     private bool local_Allocated_System_Boolean = (bool) true;
+     private bool local_Allocated_System_Boolean = (bool) false;
      private UnityEngine.GameObject local_AllocateInstanceIterator_UnityEngine_GameObject = null;
      private UnityEngine.GameObject local_AllocateInstanceIterator_UnityEngine_GameObject_previous = null;
      private bool local_BoolValue_System_Boolean = (bool) false;

@@ -6,8 +6,8 @@ using UnityEngine;
 /// <summary>
 /// Timing shared by the Interpolate nodes. Begin starts at the start value (Started fires). Each Driven call advances
 /// by the frame's time and gives the value (Interpolating) and returns true; on the call that reaches the end of the
-/// last run it gives the end value, fires Finished and returns true; later calls return false. LoopType None, Once,
-/// Normal and onceForward run once; Loop restarts from the start and PingPong reverses, each after LoopDelay seconds,
+/// last run it gives the end value, fires Finished and returns true; later calls return false. LoopType None runs
+/// once; Loop restarts from the start and PingPong reverses, each after LoopDelay seconds,
 /// LoopCount more times (a negative LoopCount loops for ever). Smooth eases in and out (smoothstep). Stop pauses
 /// (Stopped fires); Resume continues a paused run.
 /// </summary>

@@ -228,5 +228,5 @@ public class uScript_GraphEvents : uScriptLogic
 /// <summary>Holds the loop modes of the Interpolate nodes (which do their own timing).</summary>
 public class uScript_Lerper
 {
-   public enum LoopType { None, Loop, PingPong, Once, Normal, onceForward }
+   public enum LoopType { None, Loop, PingPong }
 }

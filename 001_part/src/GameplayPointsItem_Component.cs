@@ -1,0 +1,33 @@
+using UnityEngine;
+[AddComponentMenu("uScript/Graphs/GameplayPointsItem")]
+public class GameplayPointsItem_Component : uScriptCode {
+   public GameplayPointsItem ExposedVariables = new GameplayPointsItem();
+   public UnityEngine.GameObject Parent { get { return ExposedVariables.Parent; } set { ExposedVariables.Parent = value; } }
+   public UnityEngine.GameObject Tweeners { get { return ExposedVariables.Tweeners; } set { ExposedVariables.Tweeners = value; } }
+   void Awake () {
+      useGUILayout = false;
+      this.ExposedVariables.Awake();
+      this.ExposedVariables.SetParent(gameObject);
+      if("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         this.ExposedVariables = null;
+         Debug.Break();
+      }
+   }
+   void Start () {
+      ExposedVariables.Start();
+   }
+   void OnEnable () {
+      ExposedVariables.OnEnable();
+   }
+   void OnDisable () {
+      ExposedVariables.OnDisable();
+   }
+   void Update () {
+      ExposedVariables.Update();
+   }
+   void OnDestroy () {
+      ExposedVariables.OnDestroy();
+   }
+}
