@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using Host;
 using UnityEngine;
@@ -28,5 +29,33 @@ public class BootTests
       PersistentData pd = PersistentData.Instance;
       Assert.Equal("MainMenu", pd.GetString("DestinationScene", "Settings", PersistentData.DataType.Temporary, null));
       Assert.True(pd.HasBool("HighPerformanceDevice", "Settings", PersistentData.DataType.Temporary));
+   }
+}
+
+public class LoadTests
+{
+   [Fact]
+   public void BootGoesThroughLoadToMainMenuAndCompletes()
+   {
+      string data = Path.Combine(Path.GetTempPath(), "boot-" + System.Guid.NewGuid().ToString("N"));
+      var host = new GameHost(RuntimePlatform.Android, data);
+      var heard = new List<string>();
+      System.Func<string, bool> build = EngineHost.SceneBuilder;
+      EngineHost.SceneBuilder = name =>
+      {
+         bool built = build(name);
+         if (name == "MainMenu")
+            new GameObject("Event Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
+         return built;
+      };
+      host.Run(1500, quit: false);
+
+      Assert.Contains("LoadWillComplete", heard);
+      Assert.Contains("LoadComplete", heard);
+      foreach (string name in new[] { "Main Menu UI", "Modeling UI", "Modeling Root", "Modeling Voxel Manager", "Gameplay Manager Objects", "Gameplay Camera", "Gameplay Voxel Manager", "Multiplayer Manager" })
+         Assert.True(EngineHost.AllObjects.Any(go => go.name == name), name);
+      Assert.Null(GameObject.Find("Load"));
+      PersistentData pd = PersistentData.Instance;
+      Assert.True(pd.GetBool("AdsInitialized", "Ads", PersistentData.DataType.Persistent, false));
    }
 }

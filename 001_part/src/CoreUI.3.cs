@@ -994,7 +994,10 @@ public partial class CoreUI : uScriptLogic
       local_ResetSeed_System_Boolean = value;
    }
 
-   /// <summary>The seed from the system clock (milliseconds of the day).</summary>
+   /// <summary>
+   /// The seed from the system clock (milliseconds of the day). The stand-ins of the Get System
+   /// Time (252) and Set Random Seed (263) nodes offer no input yet, so their work is done here.
+   /// </summary>
    void Relay_In_252()
    {
       local_Seed_System_Int32 = (int)System.DateTime.Now.TimeOfDay.TotalMilliseconds;

@@ -210,6 +210,7 @@ public partial class PopUpDisplayManager : uScriptLogic
 
    private void Relay_Output3_206()
    {
+      // Output 3 is not linked.
    }
 
    private void Relay_In_210()
@@ -259,7 +260,8 @@ public partial class PopUpDisplayManager : uScriptLogic
       }
    }
 
-   // ---- Focus navigation (gamepad/TV); on touch devices the nodes answer Inactive. ----
+   // ---- Focus navigation (gamepad/TV); on touch devices the nodes answer Inactive, and the Inactive,
+   // Disable and Destroy outputs are not linked. ----
 
    /// <summary>All pop-ups closed: give the selection back.</summary>
    private void Relay_Get_Active_207()

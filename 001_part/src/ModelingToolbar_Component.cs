@@ -1,0 +1,33 @@
+using UnityEngine;
+[AddComponentMenu("uScript/Graphs/ModelingToolbar")]
+public class ModelingToolbar_Component : uScriptCode {
+   public ModelingToolbar ExposedVariables = new ModelingToolbar();
+   public string[] ResetScenePromptText { get { return ExposedVariables.ResetScenePromptText; } set { ExposedVariables.ResetScenePromptText = value; } }
+   public UnityEngine.GameObject UIRoot { get { return ExposedVariables.UIRoot; } set { ExposedVariables.UIRoot = value; } }
+   void Awake () {
+      useGUILayout = false;
+      this.ExposedVariables.Awake();
+      this.ExposedVariables.SetParent(gameObject);
+      if("1.CMR" != uScript_MasterComponent.Version)
+      {
+         uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+         this.ExposedVariables = null;
+         Debug.Break();
+      }
+   }
+   void Start () {
+      ExposedVariables.Start();
+   }
+   void OnEnable () {
+      ExposedVariables.OnEnable();
+   }
+   void OnDisable () {
+      ExposedVariables.OnDisable();
+   }
+   void Update () {
+      ExposedVariables.Update();
+   }
+   void OnDestroy () {
+      ExposedVariables.OnDestroy();
+   }
+}

@@ -1,0 +1,176 @@
+// Combat and power-ups in the MainMenu scene (jobs 7 and 9 of shared/JOBS.md): the projectile pools under
+// "Gameplay Manager Objects" (Load sends LoadProjectiles down from there), and the power-up menu, system and
+// manager.
+using UnityEngine;
+
+namespace Host
+{
+   public static partial class Scenes
+   {
+      // A prefab asset: outside the scene and inactive; Instantiate gives an active copy.
+      static GameObject CombatPrefab(string name)
+      {
+         return Resources.Load<GameObject>("Host Prefabs/" + name);
+      }
+
+      // The objects this group adds are built inactive and switched on once their references are set, as a
+      // scene's objects wake with their saved values already in place.
+      static readonly System.Collections.Generic.List<GameObject> combatObjects = new System.Collections.Generic.List<GameObject>();
+
+      static GameObject Part(Transform parent, string name)
+      {
+         GameObject go = Child(parent, name);
+         go.SetActive(false);
+         combatObjects.Add(go);
+         return go;
+      }
+
+      static T Widget<T>(Transform parent, string name) where T : Component
+      {
+         return Child(parent, name).AddComponent<T>();
+      }
+
+      static void ListenString(GameObject go, string key)
+      {
+         PersistentDataListenerString listener = go.AddComponent<PersistentDataListenerString>();
+         listener.key = key;
+      }
+
+      // The power-ups on sale (their names are scene data, not in the source): the key of each is also its
+      // category (Shield, CoinMagnet, Damage, Vaporizer are the categories PowerupManager applies).
+      public static readonly string[] Powerups = { "Shield", "CoinMagnet", "Damage", "Vaporizer" };
+
+      static partial void AddCombat(MainMenuScene s)
+      {
+         Transform gameplay = s.GameplayManagerObjects.transform;
+
+         // Projectile pools: LoadProjectiles builds one pool (a copy of PoolPrefab) per projectile prefab and
+         // answers ProjectilesLoaded to the loader.
+         GameObject pool = CombatPrefab("Projectile Pool");
+         pool.AddComponent<ProjectilePool_Component>();
+         // A bolt: flies (Projectile), and its trigger collider deals damage and force to what it hits
+         // (ImpactDamage), then goes back to its pool.
+         GameObject bolt = CombatPrefab("Projectile Bolt");
+         bolt.layer = 8; // projectiles: outside ImpactDamage's DamageLayers (layer 0), so bolts do not hit bolts
+         SphereCollider trigger = bolt.AddComponent<SphereCollider>();
+         trigger.isTrigger = true;
+         bolt.AddComponent<Rigidbody>().isKinematic = true;
+         bolt.AddComponent<Projectile_Component>().Collider = bolt;
+         ImpactDamage_Component impact = bolt.AddComponent<ImpactDamage_Component>();
+         impact.ExposedVariables.Collider = bolt;
+         GameObject live = Part(null, "Live Projectiles");
+         ProjectilePoolManager_Component pools = Part(gameplay, "Projectile Pool Manager").AddComponent<ProjectilePoolManager_Component>();
+         pools.GameplayEventRoot = s.GameplayManagerObjects;
+         pools.LiveProjectileWorldRoot = live;
+         pools.PoolPrefab = pool;
+         pools.ProjectilePrefabs = new[] { bolt };
+         pools.ProjectilePoolSizes = new[] { 8 };
+
+         // The player's craft (the flight group's, when it is already in the scene under this name).
+         GameObject craft = GameObject.Find("HoverCraft") ?? Part(gameplay, "HoverCraft");
+         AddPowerups(s, craft);
+         AddWeapons(s, craft, pools.gameObject, bolt);
+         foreach (GameObject go in combatObjects) go.SetActive(true);
+         combatObjects.Clear();
+      }
+
+      // Weapons and targeting in a run: the targeting manager picks for each weapon node the closest
+      // targetable in range; the craft's attack coordinator configures and activates its weapon nodes at
+      // HoverStart; the health bar and lock-on managers place their widgets over the targets.
+      static void AddWeapons(MainMenuScene s, GameObject craft, GameObject projectileManager, GameObject projectile)
+      {
+         Transform gameplay = s.GameplayManagerObjects.transform;
+         GameplayTargetingManager_Component targeting = Part(gameplay, "Gameplay Targeting Manager").AddComponent<GameplayTargetingManager_Component>();
+         targeting.GameplayEventRoot = s.GameplayManagerObjects;
+         targeting.TargetableEventRoot = s.GameplayManagerObjects;
+         targeting.TargetingEventRoot = s.GameplayManagerObjects;
+
+         GameObject hud = Part(null, "Enemy HUD");
+         EnemyLockOnManager_Component lockOns = Child(hud.transform, "Enemy Lock On Manager").AddComponent<EnemyLockOnManager_Component>();
+         EnemyHealthManager_Component health = Child(hud.transform, "Enemy Health Manager").AddComponent<EnemyHealthManager_Component>();
+         health.GameplayManager = s.GameplayManagerObjects;
+
+         // The craft's targeting: the coordinator registers each weapon node with it (RegisterTargetingNode),
+         // and it registers them with the manager.
+         GameplayTargeting_Component aim = Part(craft.transform, "Gameplay Targeting").AddComponent<GameplayTargeting_Component>();
+         aim.TargetingManager = targeting.gameObject;
+         aim.TargetingRadius = 100f;
+         GameObject node = Part(craft.transform, "Weapon Node");
+         AttackProjectile_Component gun = node.AddComponent<AttackProjectile_Component>();
+         gun.ProjectilePrefab = projectile;
+         gun.ProjectileManager = projectileManager;
+         gun.ProjectileLaunchNode = node;
+
+         AttackCoordinator_Component attacks = Part(craft.transform, "Attack Coordinator").AddComponent<AttackCoordinator_Component>();
+         attacks.Owner = craft;
+         attacks.NodeRoot = craft;
+         attacks.NodeList = new[] { node };
+         attacks.RegisterAllNodes = true;
+         attacks.GameplayEventRoot = s.GameplayManagerObjects;
+         attacks.GameplayTargetingObject = aim.gameObject;
+         attacks.ProjectileManager = projectileManager;
+         attacks.LockOnManager = lockOns.gameObject;
+         // The craft's weapon system: the loadout names the upgrade collection here (ApplyUpgradeValues).
+         attacks.NodeSignalRoot = Part(craft.transform, "Weapon System");
+      }
+
+      static void AddPowerups(MainMenuScene s, GameObject craft)
+      {
+         Transform ui = s.MainMenuUI.transform;
+         // The menu of owned power-ups: each item takes the "Select" signal; the menu's listener on
+         // Default/ActivePowerup moves the highlight.
+         GameObject menu = Part(ui, "Powerup Menu");
+         ListenString(menu, "ActivePowerup");
+         foreach (string name in Powerups)
+         {
+            GameObject item = Child(menu.transform, "Powerup " + name);
+            item.AddComponent<UIButton>();
+            PowerupItems_Component graph = item.AddComponent<PowerupItems_Component>();
+            graph.PowerupMenu = menu;
+            graph.PUKey = name;
+            graph.PUCatKey = name;
+            graph.PUDescKey = name;
+            graph.Rarity = 1;
+            graph.NameLabel = Widget<UILabel>(item.transform, "Name").gameObject;
+            graph.DescLabel = Widget<UILabel>(item.transform, "Description").gameObject;
+            graph.QuantityLabel = Widget<UILabel>(item.transform, "Quantity").gameObject;
+            graph.RarityLabel = Widget<UILabel>(item.transform, "Rarity").gameObject;
+            graph.Highlight = Child(item.transform, "Highlight");
+            graph.Notif = Child(item.transform, "Notif");
+         }
+
+         // The main menu's power-up button shows the selection; HoverStart spends one of it.
+         GameObject panel = Part(ui, "Powerup Panel");
+         GameObject systemObject = Part(s.GameplayManagerObjects.transform, "Powerup System");
+         ListenString(systemObject, "ActivePowerup");
+         PowerupSystem_Component system = systemObject.AddComponent<PowerupSystem_Component>();
+         system.GameplayManagerObjects = s.GameplayManagerObjects;
+         system.MainMenuPanel = panel;
+         system.MainMenuPUIcon = Widget<UISprite>(panel.transform, "Powerup Icon").gameObject;
+         system.MainMenuPUQty = Widget<UILabel>(panel.transform, "Powerup Quantity").gameObject;
+         system.MainMenuRarity = Widget<UISprite>(panel.transform, "Powerup Rarity").gameObject;
+
+         // In the run: the effect of the active power-up and its HUD icon and timer.
+         GameObject hud = Part(null, "Powerup HUD");
+         GameObject managerObject = Part(s.GameplayManagerObjects.transform, "Powerup Manager");
+         PersistentDataListenerInt impacts = managerObject.AddComponent<PersistentDataListenerInt>();
+         impacts.key = "HovercraftImpacts";
+         PowerupManager_Component manager = managerObject.AddComponent<PowerupManager_Component>();
+         manager.GameplayManagerObjects = s.GameplayManagerObjects;
+         manager.GameplayHUD = hud;
+         manager.HUDPowerup = Widget<UISprite>(hud.transform, "Powerup").gameObject;
+         manager.HUDPUIcon = Widget<UISprite>(hud.transform, "Powerup Icon").gameObject;
+         manager.Timer = Widget<UILabel>(hud.transform, "Powerup Timer").gameObject;
+         manager.Hovercraft = craft;
+         // The shield around the craft: BlockDamage (bool) on the craft raises and drops it, ShieldHitFlash
+         // on the shield flashes it.
+         GameObject shield = Part(craft.transform, "Shield");
+         ShieldEffect_Component effect = shield.AddComponent<ShieldEffect_Component>();
+         effect.SignalHandler = craft;
+         effect.ShieldMeshObject = Child(shield.transform, "Shield Mesh");
+         effect.ShieldMeshObject.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Standard"));
+         effect.ShieldMeshObject.SetActive(false);
+         manager.HovercraftShield = shield;
+      }
+   }
+}

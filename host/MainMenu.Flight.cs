@@ -1,0 +1,211 @@
+// The hovercraft, its camera, the track and the environment in the MainMenu scene (jobs 4 and 5 of
+// shared/JOBS.md): "Hovercraft" under "Gameplay Manager Objects" with HoverCraft, ForceControlHovering,
+// MultiNodeHovering, HoverCraftCollisionHandling and VoxelCollisionManagement; HoverCameraControl on
+// "Gameplay Camera"; the shadow camera; "Track Manager" with its scene track segments (a straight spline with
+// a road under it each); "Environment Settings" with the day, night and boss settings.
+using UnityEngine;
+
+namespace Host
+{
+   public static partial class Scenes
+   {
+      // The road's surface lies RoadDepth below the track line the craft is launched on (its hover height).
+      public const float SegmentLength = 120f, RoadWidth = 24f, RoadDepth = 2f;
+
+      // The curves the scene gives the craft (their data is not in the source): a plain rise from 0 to 1.
+      static AnimationCurve Rise() { return new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f)); }
+
+      static Material Mat(string name) { Material m = new Material(Shader.Find("Standard")); m.name = name; return m; }
+
+      // A track segment as the scene holds it: a straight spline along +Z from its start to its end node, the
+      // road (a box collider on the default layer, which the hover rays hit) and the visuals.
+      static GameObject Segment(Transform parent, int index)
+      {
+         GameObject segment = Child(parent, "Segment " + index);
+         segment.transform.position = new Vector3(0f, 0f, index * SegmentLength);
+         GameObject splineObject = Child(segment.transform, "Spline");
+         Spline spline = splineObject.AddComponent<Spline>();
+         for (int i = 0; i < 3; i++)
+         {
+            GameObject node = Child(splineObject.transform, "Node " + i);
+            node.transform.localPosition = new Vector3(0f, 0f, i * SegmentLength / 2f);
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+         }
+         GameObject road = Child(segment.transform, "Road");
+         road.transform.localPosition = new Vector3(0f, -RoadDepth - 0.5f, SegmentLength / 2f);
+         road.AddComponent<BoxCollider>().size = new Vector3(RoadWidth, 1f, SegmentLength);
+         TrackSegmentSpline_Component graph = segment.AddComponent<TrackSegmentSpline_Component>();
+         graph.Spline = splineObject;
+         graph.SplineVisuals = Child(segment.transform, "Visuals");
+         // An obstacle on the second segment, in the middle of the road: the craft runs into it unless steered.
+         if (index == 1)
+         {
+            GameObject barrier = Child(segment.transform, "Barrier");
+            barrier.transform.localPosition = new Vector3(0f, 0f, SegmentLength / 2f);
+            barrier.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 1f);
+         }
+         graph.BatchGroupRoot = Child(segment.transform, "Batch Group");
+         return segment;
+      }
+
+      // The craft's model as loaded into its model root when no model loader is in the scene (the default
+      // model's voxel data is not in the source): a 3 x 5 deck of voxels, two power cores (special type 4) in
+      // the middle and four thrusters (special type 8) at the corners.
+      static void DefaultModel(GameObject modelRoot)
+      {
+         // A voxel as the voxel managers pool it: VoxelBehavior with its collider, node and mesh child.
+         GameObject prefab = new GameObject("Voxel");
+         prefab.SetActive(false);
+         prefab.AddComponent<BoxCollider>();
+         prefab.AddComponent<VoxelNode>();
+         GameObject mesh = Child(prefab.transform, "Mesh");
+         mesh.AddComponent<Voxel>();
+         prefab.AddComponent<VoxelBehavior>().meshObject = mesh;
+         for (int x = -1; x <= 1; x++)
+            for (int z = -2; z <= 2; z++)
+            {
+               GameObject voxel = Object.Instantiate(prefab);
+               voxel.name = "Voxel " + x + "," + z;
+               voxel.transform.parent = modelRoot.transform;
+               voxel.SetActive(true);
+               VoxelBehavior behavior = voxel.GetComponent<VoxelBehavior>();
+               behavior.DetachFromManager(new Vector3(x, 0f, z), true);
+               behavior.meshObject.SetActive(true);
+               int type = x == 0 && (z == -1 || z == 1) ? 4 : (x != 0 && (z == -2 || z == 2) ? 8 : 0);
+               behavior.SetSpecialVoxelType(type);
+            }
+         Object.Destroy(prefab);
+      }
+
+      static partial void AddFlight(MainMenuScene s)
+      {
+         GameObject events = s.GameplayManagerObjects;
+
+         // The craft: a rigidbody whose model root holds the voxels; the graphs on it.
+         GameObject craft = Child(events.transform, "Hovercraft");
+         craft.transform.position = new Vector3(0f, 3f, 10f);
+         craft.AddComponent<Rigidbody>();
+         GameObject model = Child(craft.transform, "Model");
+         GameObject centerOfMass = Child(craft.transform, "Center Of Mass");
+         PersistentDataListenerBool loading = craft.AddComponent<PersistentDataListenerBool>();
+         loading.key = "ModelLoadInProgress";
+         loading.collection = "VoxelCounts";
+         loading.type = PersistentData.DataType.Temporary;
+
+         HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();
+         hover.GameplayEventRoot = events;
+         hover.ModelObject = model;
+         hover.CenterOfMassObj = centerOfMass;
+         hover.ConstantForceObj = craft;
+         hover.TriggerObject = Child(craft.transform, "Trigger");
+         hover.TriggerObject.AddComponent<BoxCollider>().isTrigger = true;
+         hover.Lights = Child(craft.transform, "Lights");
+         hover.DailyLabelParent = Child(craft.transform, "Daily Label");
+         hover.ConstantForceCurve = Rise();
+         hover.ImbalancePushCurve = Rise();
+         hover.RestoreRollTorqueCurve = Rise();
+         hover.RestoreYawTorqueCurve = Rise();
+         hover.LaunchDelay = 1f;
+         hover.InputForceExtentRatioMin = 0.5f;
+
+         // Steering: the left / centre / right input areas of the gameplay interface (NGUI press and drag).
+         ForceControlHovering_Component control = craft.AddComponent<ForceControlHovering_Component>();
+         control.GameplayEventRoot = events;
+         control.ForceApplicationObj = craft;
+         control.InputHandler = craft;
+         control.InputObjectLeft = Child(craft.transform, "Input Left");
+         control.InputObjectCenter = Child(craft.transform, "Input Center");
+         control.InputObjectRight = Child(craft.transform, "Input Right");
+         control.ForceToTorqueRatio = 1f;
+         control.LaunchDelay = 1f;
+
+         MultiNodeHovering_Component nodes = craft.AddComponent<MultiNodeHovering_Component>();
+         nodes.GameplayEventRoot = events;
+         nodes.PlatformRayCastNode = craft;
+         nodes.SignalWithPlatformInfo = craft;
+         nodes.AllocatedThrustNodeRoot = Child(craft.transform, "Thrust Nodes");
+         nodes.HeightOffsetForceFalloff = Rise();
+         nodes.GravityScaleFromHeightTarget = Rise();
+
+         HoverCraftCollisionHandling_Component collisions = craft.AddComponent<HoverCraftCollisionHandling_Component>();
+         collisions.GameplayEventRoot = events;
+         collisions.HovercraftModelRoot = model;
+         collisions.ImpactLocation = Child(craft.transform, "Impact Location");
+         collisions.VoxelDebrisRoot = Child(events.transform, "Voxel Debris");
+         collisions.SignalWithImpactMagnitude = s.GameplayCamera;
+         collisions.SignalWithImpactPosition = s.GameplayCamera;
+
+         VoxelCollisionManagement_Component groups = craft.AddComponent<VoxelCollisionManagement_Component>();
+         groups.GameplayEventRoot = events;
+         groups.VoxelRoot = model;
+         groups.ColliderGroupRoot = Child(craft.transform, "Collider Groups");
+         GameObject groupPrefab = new GameObject("Collider Group");
+         groupPrefab.SetActive(false);
+         groupPrefab.AddComponent<BoxCollider>();
+         groups.ColliderGroupPrefab = groupPrefab;
+
+         // The track: scene segments laid out along +Z, moved ahead by the manager.
+         GameObject track = Child(null, "Track");
+         GameObject[] segments = new GameObject[4];
+         for (int i = 0; i < segments.Length; i++) segments[i] = Segment(track.transform, i);
+         GameObject trackManager = Child(events.transform, "Track Manager");
+         TrackSegmentManager_Component manager = trackManager.AddComponent<TrackSegmentManager_Component>();
+         manager.TrackSegments = segments;
+         manager.Hovercraft = craft;
+         manager.RecenterOnLoop = new GameObject[] { craft, s.GameplayCamera };
+
+         // The camera follows the craft.
+         HoverCameraControl_Component follow = s.GameplayCamera.AddComponent<HoverCameraControl_Component>();
+         follow.Camera = s.GameplayCamera;
+         follow.HoverCraft = craft;
+         follow.HoverCraftCenterMass = centerOfMass;
+         follow.GameplayEventRoot = events;
+         follow.TrackManager = trackManager;
+         follow.IdleOrbitOrigin = craft;
+         follow.CameraLight = Child(s.GameplayCamera.transform, "Camera Light");
+
+         GameObject shadowCamera = Child(null, "Shadow Camera");
+         shadowCamera.AddComponent<Camera>();
+         ShadowCameraProjection_Component shadow = shadowCamera.AddComponent<ShadowCameraProjection_Component>();
+         shadow.Camera = shadowCamera;
+         shadow.HoverCraft = craft;
+         shadow.ProjectorMaterial = Mat("Shadow Projector");
+
+         // The environment: day and night settings and the boss battle settings, blended on the shared road and
+         // backdrop materials.
+         Material road = Mat("Road"), backdrop = Mat("Backdrop");
+         GameObject environment = Child(null, "Environment Settings");
+         EnvironmentSettingsManager_Component settings = environment.AddComponent<EnvironmentSettingsManager_Component>();
+         settings.RoadMaterial = road;
+         settings.BackdropMaterial = backdrop;
+         settings.DefaultFogGradient = new Texture2D(2, 2);
+         string[] names = { "Day", "Night", "Boss" };
+         GameObject[] all = new GameObject[names.Length];
+         for (int i = 0; i < names.Length; i++)
+         {
+            EnvironmentSettings_Component one = Child(environment.transform, names[i]).AddComponent<EnvironmentSettings_Component>();
+            one.RoadMaterial = road;
+            one.BackdropMaterial = backdrop;
+            one.FogGradient = new Texture2D(2, 2);
+            one.GameplayCamera = s.GameplayCamera;
+            one.SnapshotCamera = s.GameplayCamera;
+            one.NightMode = i == 1;
+            one.InterpolationTime = 1f;
+            all[i] = one.gameObject;
+         }
+         settings.Settings = new GameObject[] { all[0], all[1] };
+         settings.SettingsForBoss = all[2];
+
+         // Once the scene is complete: the time manager (another group's), and the craft's model when no model
+         // loader is in the scene — built into the model root and announced as loaded, as the loader does.
+         craft.AddComponent<SceneLink>().Link = () =>
+         {
+            follow.TimeManager = GameObject.Find("Time Manager");
+            if (Object.FindObjectOfType<VoxelManagementIO_Component>() != null) return;
+            DefaultModel(model);
+            PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, true);
+            PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, false);
+         };
+      }
+   }
+}

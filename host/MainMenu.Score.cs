@@ -1,0 +1,193 @@
+// Score, status, XP, crash/continue, pause and game time in the MainMenu scene (jobs 8, 10 and 12 of
+// shared/JOBS.md). The score and XP graphs sit on the root the traffic objects are spawned under (traffic sends
+// TrafficObjectHit, MultiUp and SpawnCoin to its parents; StatusSystem signals WeaponLost to it); the retry
+// handler and the pause menu under "Gameplay Manager Objects" (HoverEnd and GameOver go to its children);
+// "Time Manager" takes Pause/UnPause; the HUD, continue prompt and wrap-up labels are NGUI widgets.
+using UnityEngine;
+
+namespace Host
+{
+   public static partial class Scenes
+   {
+      static GameObject ScoreWidget<T>(Transform parent, string name) where T : Component
+      {
+         GameObject go = Child(parent, name);
+         go.AddComponent<T>();
+         return go;
+      }
+
+      // A HUD pop-up that shows and hides by its tween (the graphs replay it and hide it when it finishes).
+      static GameObject ScorePopUp(Transform parent, string name)
+      {
+         GameObject go = ScoreWidget<UILabel>(parent, name);
+         TweenScale pop = go.AddComponent<TweenScale>();
+         pop.from = Vector3.one * 1.5f; pop.to = Vector3.one; pop.duration = 0.5f;
+         go.SetActive(false);
+         return go;
+      }
+
+      static partial void AddScore(MainMenuScene s)
+      {
+         Transform gameplay = s.GameplayManagerObjects.transform;
+
+         // The game time: Pause/UnPause and the slow-motion signals (PauseMenu, TutorialFury, the camera).
+         GameObject timeManager = Child(gameplay, "Time Manager");
+         timeManager.AddComponent<TimeManagement_Component>();
+
+         // The score and XP owner: the traffic objects' world root (their events rise to it), else its own object.
+         GameObject scoreOwner = null;
+         foreach (TrafficObjectSpawner_Component spawner in Object.FindObjectsOfType<TrafficObjectSpawner_Component>())
+            if (spawner.ObjectWorldRoot != null) { scoreOwner = spawner.ObjectWorldRoot; break; }
+         if (scoreOwner == null) scoreOwner = Child(gameplay, "Score System");
+         // The boss label follows "BossBattle" (one bool listener for the owner's bool data events).
+         PersistentDataListenerBool boss = scoreOwner.AddComponent<PersistentDataListenerBool>();
+         boss.key = "BossBattle";
+
+         // The run's HUD and the wrap-up (summary) widgets.
+         Transform hud = Child(null, "Score HUD").transform;
+         Transform wrapUp = Child(null, "Wrap Up").transform;
+         GameObject wrapUpPanel = Child(wrapUp, "Wrap Up Panel");
+         GameObject bestParent = Child(wrapUpPanel.transform, "Best");
+
+         ScoreSystem_Component score = scoreOwner.AddComponent<ScoreSystem_Component>();
+         score.GameplayEventRoot = s.GameplayManagerObjects;
+         score.ScoreDisplay = ScoreWidget<UILabel>(hud, "Score");
+         score.MultiDisplay = ScoreWidget<UILabel>(hud, "Multiplier");
+         score.CoinDisplay = ScoreWidget<UILabel>(hud, "Coins");
+         score.CoinGotDisplay = ScorePopUp(hud, "Coin Got");
+         score.Coin2GotDisplay = ScorePopUp(hud, "Coin2 Got");
+         score.FuryLabel = ScoreWidget<UILabel>(hud, "Fury");
+         score.BossLabel = ScorePopUp(hud, "Boss");
+         score.Timer = ScoreWidget<UILabel>(hud, "Timer");
+         score.WrapUp = wrapUp.gameObject;
+         score.WrapUpPanel = wrapUpPanel;
+         score.SummaryScoreDisplay = ScoreWidget<UILabel>(wrapUpPanel.transform, "Score");
+         score.HighComboDisplay = ScoreWidget<UILabel>(wrapUpPanel.transform, "High Combo");
+         score.EndCoinDisplay = ScoreWidget<UILabel>(wrapUpPanel.transform, "Earned Coins");
+         score.BestParent = bestParent;
+         score.BestLabel = ScoreWidget<UILabel>(bestParent.transform, "Best Label");
+         score.BestScoreDisplay = ScoreWidget<UILabel>(bestParent.transform, "Best Score");
+
+         // Floating crash points: GameplayPointsDisplay places one of its labels at the hit object.
+         // (Built inactive: the display counts its labels when it is enabled.)
+         GameObject pointsRoot = Child(hud, "Collision Points");
+         pointsRoot.SetActive(false);
+         GameplayPointsDisplay_Component points = pointsRoot.AddComponent<GameplayPointsDisplay_Component>();
+         points.CaneraHUD = Child(null, "HUD Camera");
+         points.CaneraHUD.AddComponent<Camera>();
+         points.CaneraWorld = s.GameplayCamera;
+         GameObject[] labels = new GameObject[3];
+         for (int i = 0; i < labels.Length; i++)
+         {
+            labels[i] = ScoreWidget<UILabel>(pointsRoot.transform, "Points " + i);
+            TweenAlpha fade = labels[i].AddComponent<TweenAlpha>();
+            fade.from = 1f; fade.to = 0f; fade.duration = 1f; fade.enabled = false;
+            GameplayPointsItem_Component item = labels[i].AddComponent<GameplayPointsItem_Component>();
+            item.Parent = labels[i];
+            item.Tweeners = labels[i];
+         }
+         points.Labels = labels;
+         pointsRoot.SetActive(true);
+         score.CollisionPointsDisplay = pointsRoot;
+
+         // XP: converts the run at GameOver (MultiUp counts from the traffic reach the owner as well).
+         XPSystem_Component xp = scoreOwner.AddComponent<XPSystem_Component>();
+         xp.GameplayEventRoot = s.GameplayManagerObjects;
+         xp.XPDisplay = Child(hud, "XP");
+         xp.HUDLevelLabel = ScoreWidget<UILabel>(xp.XPDisplay.transform, "Level");
+         xp.HUDXPLabel = ScoreWidget<UILabel>(xp.XPDisplay.transform, "XP");
+         xp.HUDXPSlider = ScoreWidget<UISlider>(xp.XPDisplay.transform, "XP Slider");
+         xp.SummaryPanel = wrapUpPanel;
+         xp.SummaryLevelLabel = ScoreWidget<UILabel>(wrapUpPanel.transform, "Level");
+         xp.SummaryLevelUpLabel = ScoreWidget<UILabel>(wrapUpPanel.transform, "Level Up");
+         xp.SummaryXPLabel = ScoreWidget<UILabel>(wrapUpPanel.transform, "XP");
+         xp.SummaryXPEarnedLabel = ScoreWidget<UILabel>(wrapUpPanel.transform, "XP Earned");
+         xp.SummaryXPSlider = ScoreWidget<UISlider>(wrapUpPanel.transform, "XP Slider");
+         xp.SummarySliderForeground = ScoreWidget<UISprite>(xp.SummaryXPSlider.transform, "Foreground");
+         xp.SummaryPrizeButton = Child(wrapUpPanel.transform, "Prize Button");
+         xp.ShopXPSlider = ScoreWidget<UISlider>(null, "Shop XP Slider");
+
+         // The status icons: weapons (one item each), power cores and thrusters; the Fury tutorial.
+         GameObject statusRoot = Child(hud, "Status");
+         StatusSystem_Component status = statusRoot.AddComponent<StatusSystem_Component>();
+         status.StatusLabel = ScoreWidget<UILabel>(statusRoot.transform, "Status Label");
+         status.TrafficCoord = scoreOwner;
+         GameObject[] weapons = new GameObject[2];
+         for (int i = 0; i < weapons.Length; i++)
+         {
+            weapons[i] = Child(statusRoot.transform, "Weapon " + i);
+            StatusItemWeapon_Component item = weapons[i].AddComponent<StatusItemWeapon_Component>();
+            item.Visuals = weapons[i];
+            item.Icon = ScoreWidget<UISprite>(weapons[i].transform, "Icon");
+            item.IconBackground = ScoreWidget<UISprite>(weapons[i].transform, "Icon Background");
+         }
+         status.WeaponStatusObjects = weapons;
+
+         GameObject tutorial = Child(hud, "Tutorial Fury");
+         TutorialFury_Component fury = tutorial.AddComponent<TutorialFury_Component>();
+         fury.TimeManager = timeManager;
+         fury.TrafficCood = scoreOwner;
+         fury.TutorialFuryParent = Child(tutorial.transform, "Panel");
+         fury.TutorialFuryParent.SetActive(false);
+         fury.TutorialFuryBackground = ScoreWidget<UISprite>(fury.TutorialFuryParent.transform, "Background");
+
+         // Crash and continue: the prompt (opened with MenuOpen) with its message, price, timer slider.
+         GameObject retryObject = Child(gameplay, "Retry Handler");
+         RetryHandler_Component retry = retryObject.AddComponent<RetryHandler_Component>();
+         PersistentDataListenerInt coins = retryObject.AddComponent<PersistentDataListenerInt>();
+         coins.key = "Coins";
+         PersistentDataListenerBool popUpOpen = retryObject.AddComponent<PersistentDataListenerBool>();
+         popUpOpen.key = "data_popup_open";
+         popUpOpen.type = PersistentData.DataType.Temporary;
+         // The prompt is a menu: MenuOpen opens it, and it answers MenuOpened / MenuClosed to the handler.
+         MenuHandler_Component promptMenu = Menu(null, "Retry Prompt", retryObject);
+         GameObject prompt = promptMenu.gameObject;
+         Transform promptPanel = promptMenu.MenuPanel.transform;
+         retry.GameplayEventRoot = s.GameplayManagerObjects;
+         retry.GameplayCamera = s.GameplayCamera;
+         retry.PromptRoot = prompt;
+         retry.PromptMsgLabel = ScoreWidget<UILabel>(promptPanel, "Message");
+         retry.PromptBuyLabel = ScoreWidget<UILabel>(promptPanel, "Price");
+         retry.PromptSlider = ScoreWidget<UISlider>(promptPanel, "Timer");
+         retry.IconCar = ScoreWidget<UISprite>(promptPanel, "Icon");
+         retry.BankItem1 = Child(promptPanel, "Bank Item 1");
+         retry.BankItem2 = Child(promptPanel, "Bank Item 2");
+         retry.MPPromptRoot = Child(null, "Multiplayer Retry Prompt");
+         retry.MPPromptProgressLabel = ScoreWidget<UILabel>(retry.MPPromptRoot.transform, "Progress");
+         retry.MPPromptSlider = ScoreWidget<UISlider>(retry.MPPromptRoot.transform, "Timer");
+         retry.MultiplayerManager = s.MultiplayerManager;
+         retry.ProjectileWorldRoot = Child(null, "Projectile World");
+
+         // Pause: the pause button's "Pause" and the exit button's "ExitSession" signals.
+         GameObject pauseObject = Child(gameplay, "Pause Menu");
+         PauseMenu_Component pause = pauseObject.AddComponent<PauseMenu_Component>();
+         pause.GameplayEventRoot = s.GameplayManagerObjects;
+         pause.TimeManager = timeManager;
+         pause.PausePanel = Child(pauseObject.transform, "Pause Panel");
+         pause.PausePanel.SetActive(false);
+         pause.PauseButton = Child(hud, "Pause Button");
+         pause.ResumeButton = Child(pause.PausePanel.transform, "Resume Button");
+         pause.MPExitButton = Child(pause.PausePanel.transform, "Exit Button");
+         pause.RetryPanel = prompt;
+         pause.TutorialFury = fury.TutorialFuryParent;
+         pause.MultiplayerManager = s.MultiplayerManager;
+         pause.ResetSceneListener = s.MainMenuUI;
+
+         // Other groups' objects (built before this group): the track, the craft, the HUD and menus, the camera
+         // transition and the traffic coordinator.
+         GameObject track = GameObject.Find("Track Manager") ?? Child(gameplay, "Track Manager");
+         GameObject craft = GameObject.Find("Hovercraft");
+         GameObject gameplayHud = GameObject.Find("Gameplay HUD");
+         GameObject gameplayInterface = GameObject.Find("Gameplay Interface");
+         score.TrackManager = retry.TrackManager = track;
+         score.GameplayHUD = fury.GameplayHUD = pause.GameplayHUD = gameplayHud;
+         retry.Hovercraft = status.Hovercraft = status.HovercraftLoadout = craft;
+         retry.CameraTransition = GameObject.Find("Camera Transition");
+         retry.CameraTransitionFade = GameObject.Find("Fade Plane");
+         retry.TrafficCoordinator = GameObject.Find("Traffic Coordinator");
+         pause.MainMenuRoot = GameObject.Find("Main Menu Root");
+         if (gameplayInterface != null && gameplayInterface.transform.Find("Tutorial") != null)
+            pause.TutorialBasic = gameplayInterface.transform.Find("Tutorial").gameObject;
+      }
+   }
+}

@@ -1,0 +1,93 @@
+// Settings and audio in the MainMenu scene (job 24 of shared/JOBS.md): the settings menu with the Settings graph,
+// the SoundManager with its music source, and an SFXAwakePlayer on the settings panel.
+using UnityEngine;
+
+namespace Host
+{
+   public static partial class Scenes
+   {
+      // A control of the settings panel: a collider to take taps (the graph adds its NGUI input node).
+      static GameObject SettingsControl(Transform parent, string name)
+      {
+         GameObject go = Child(parent, name);
+         go.AddComponent<BoxCollider>();
+         return go;
+      }
+
+      // A checkbox and its checkmark (the object the graph shows or hides).
+      static GameObject SettingsCheckbox(Transform parent, string name, out GameObject check)
+      {
+         GameObject box = SettingsControl(parent, name + " Checkbox");
+         check = Child(box.transform, name + " Check");
+         return box;
+      }
+
+      static AudioClip SettingsClip(string name)
+      {
+         AudioClip clip = AudioClip.Create(name, 44100, 1, 44100, false);
+         clip.name = name;
+         return clip;
+      }
+
+      static partial void AddSettings(MainMenuScene s)
+      {
+         // The settings menu: a MenuHandler opens and closes its panel ("MenuOpen"/"MenuClose" signals from the
+         // settings button); the graph stays on the menu root and each time the panel is enabled it reloads the
+         // checkmarks, labels and platform controls. It sits with the menu components, outside "Main Menu UI",
+         // which Load switches on with all its descendants.
+         GameObject menu = Child(s.MenuComponentsRoot.transform.parent, "Settings Menu");
+         GameObject panel = Child(menu.transform, "Settings Panel");
+         panel.SetActive(false);
+         menu.AddComponent<MenuHandler_Component>().MenuPanel = panel;
+         Transform p = panel.transform;
+         Settings_Component settings = menu.AddComponent<Settings_Component>();
+         settings.SettingsMenu = panel;
+         GameObject check;
+         settings.CheckboxMusic = SettingsCheckbox(p, "Music", out check); settings.MusicCheck = check;
+         settings.CheckboxSFX = SettingsCheckbox(p, "SFX", out check); settings.SFXCheck = check;
+         settings.RemindersButton = Child(p, "Reminders Button");
+         settings.CheckboxReminders = SettingsCheckbox(settings.RemindersButton.transform, "Reminders", out check);
+         settings.RemindersCheck = check;
+         settings.CheckboxTutorial = SettingsCheckbox(p, "Tutorial", out check); settings.TutorialCheck = check;
+         settings.CheckboxReplay = SettingsCheckbox(p, "Replay", out check); settings.ReplayCheck = check;
+         settings.PurchasesButton = SettingsControl(p, "Purchases Button");
+         settings.FaceBookButton = SettingsControl(p, "FaceBook Button");
+         settings.FaceBookButton.AddComponent<UIButton>();
+         // The Google Play sign-in buttons exist only for Android, where the graph shows the one that applies.
+         settings.GooglePlayLoginButton = SettingsControl(p, "Google Play Login Button");
+         settings.GooglePlayLoginButton.SetActive(false);
+         settings.GooglePlayLogoutButton = SettingsControl(p, "Google Play Logout Button");
+         settings.GooglePlayLogoutButton.SetActive(false);
+         settings.AboutButton = SettingsControl(p, "About Button");
+         settings.PrivacyButton = SettingsControl(p, "Privacy Button");
+         settings.VersionLabel = Child(p, "Version Label");
+         settings.VersionLabel.AddComponent<UILabel>();
+         settings.BuildInfoLabel = Child(p, "Build Info Label");
+         settings.BuildInfoLabel.AddComponent<UILabel>();
+
+         // The panel's open sound: played by SFXAwakePlayer from the second enable on, unless sfx_off.
+         SFXAwakePlayer_Component awake = panel.AddComponent<SFXAwakePlayer_Component>();
+         awake.Self = panel;
+         awake.SoundEffect = SettingsClip("MenuOpenSFX");
+
+         // The SoundManager: its own object listens to Default/music_off (the owner listener of nodes 280/285;
+         // one key per listener), the music object to in_gameplay and UserMode, whose changes switch tracks.
+         // Built inactive so that the graph's enable (which starts the music) finds its references set.
+         GameObject sound = Child(null, "Sound Manager");
+         sound.SetActive(false);
+         PersistentDataListenerBool musicOff = sound.AddComponent<PersistentDataListenerBool>();
+         musicOff.key = "music_off";
+         GameObject music = Child(sound.transform, "Music");
+         AudioSource source = music.AddComponent<AudioSource>();
+         source.loop = true;
+         music.AddComponent<PersistentDataListenerBool>().key = "in_gameplay";
+         music.AddComponent<PersistentDataListenerString>().key = "UserMode";
+         SoundManager_Component manager = sound.AddComponent<SoundManager_Component>();
+         manager.Music = music;
+         manager.MusicGame = SettingsClip("MusicGame");
+         manager.MusicGameplay = SettingsClip("MusicGameplay");
+         manager.MusicModeling = SettingsClip("MusicModeling");
+         sound.SetActive(true);
+      }
+   }
+}
