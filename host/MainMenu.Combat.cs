@@ -55,7 +55,9 @@ namespace Host
          SphereCollider trigger = bolt.AddComponent<SphereCollider>();
          trigger.isTrigger = true;
          bolt.AddComponent<Rigidbody>().isKinematic = true;
-         bolt.AddComponent<Projectile_Component>().Collider = bolt;
+         Projectile_Component flight = bolt.AddComponent<Projectile_Component>();
+         flight.Collider = bolt;
+         flight.Lifetime = 2f; // 600 units at Speed 300
          ImpactDamage_Component impact = bolt.AddComponent<ImpactDamage_Component>();
          impact.ExposedVariables.Collider = bolt;
          GameObject live = Part(null, "Live Projectiles");
@@ -64,10 +66,10 @@ namespace Host
          pools.LiveProjectileWorldRoot = live;
          pools.PoolPrefab = pool;
          pools.ProjectilePrefabs = new[] { bolt };
-         pools.ProjectilePoolSizes = new[] { 8 };
+         pools.ProjectilePoolSizes = new[] { 24 }; // a 2 s burst at FireRate 0.1 while the last burst is still in flight
 
-         // The player's craft (the flight group's, when it is already in the scene under this name).
-         GameObject craft = GameObject.Find("HoverCraft") ?? Part(gameplay, "HoverCraft");
+         // The player's craft (the flight group's "Hovercraft"; made here when the scene has none).
+         GameObject craft = GameObject.Find("Hovercraft") ?? Part(gameplay, "Hovercraft");
          AddPowerups(s, craft);
          AddWeapons(s, craft, pools.gameObject, bolt);
          foreach (GameObject go in combatObjects) go.SetActive(true);
@@ -89,6 +91,34 @@ namespace Host
          EnemyLockOnManager_Component lockOns = Child(hud.transform, "Enemy Lock On Manager").AddComponent<EnemyLockOnManager_Component>();
          EnemyHealthManager_Component health = Child(hud.transform, "Enemy Health Manager").AddComponent<EnemyHealthManager_Component>();
          health.GameplayManager = s.GameplayManagerObjects;
+         Camera hudCamera = Child(hud.transform, "Enemy HUD Camera").AddComponent<Camera>();
+         // Two health bars and two lock-on markers: each follows the enemy it is given (TrackEnemy) over the
+         // gameplay camera's view.
+         var bars = new GameObject[2];
+         var markers = new GameObject[2];
+         for (int i = 0; i < 2; i++)
+         {
+            GameObject bar = Child(hud.transform, "Enemy Health " + i);
+            bar.AddComponent<UISlider>();
+            EnemyHealthPosition_Component follow = bar.AddComponent<EnemyHealthPosition_Component>();
+            follow.EnemyHealthOwner = bar;
+            follow.Foreground = Widget<UISprite>(bar.transform, "Foreground").gameObject;
+            follow.Background = Widget<UISprite>(bar.transform, "Background").gameObject;
+            follow.CaneraWorld = s.GameplayCamera;
+            follow.CaneraHUD = hudCamera.gameObject;
+            bars[i] = bar;
+
+            GameObject marker = Child(hud.transform, "Enemy Lock On " + i);
+            EnemyLockOnPosition_Component lockOn = marker.AddComponent<EnemyLockOnPosition_Component>();
+            lockOn.EnemyLockOnOwner = marker;
+            lockOn.EnemyLockOnSprite = marker;
+            lockOn.Sprite = Widget<UISprite>(marker.transform, "Sprite").gameObject;
+            lockOn.CaneraWorld = s.GameplayCamera;
+            lockOn.CaneraHUD = hudCamera.gameObject;
+            markers[i] = marker;
+         }
+         health.Sliders = bars;
+         lockOns.LockOns = markers;
 
          // The craft's targeting: the coordinator registers each weapon node with it (RegisterTargetingNode),
          // and it registers them with the manager.
@@ -110,8 +140,6 @@ namespace Host
          attacks.GameplayTargetingObject = aim.gameObject;
          attacks.ProjectileManager = projectileManager;
          attacks.LockOnManager = lockOns.gameObject;
-         // The craft's weapon system: the loadout names the upgrade collection here (ApplyUpgradeValues).
-         attacks.NodeSignalRoot = Part(craft.transform, "Weapon System");
       }
 
       static void AddPowerups(MainMenuScene s, GameObject craft)

@@ -18,7 +18,8 @@ namespace Host
       static Material Mat(string name) { Material m = new Material(Shader.Find("Standard")); m.name = name; return m; }
 
       // A track segment as the scene holds it: a straight spline along +Z from its start to its end node, the
-      // road (a box collider on the default layer, which the hover rays hit) and the visuals.
+      // road (a box collider on the default layer under the segment: the hover rays hit it and report its parent,
+      // the segment, as the surface) and the visuals.
       static GameObject Segment(Transform parent, int index)
       {
          GameObject segment = Child(parent, "Segment " + index);
@@ -48,8 +49,8 @@ namespace Host
          return segment;
       }
 
-      // The craft's model as loaded into its model root when no model loader is in the scene (the default
-      // model's voxel data is not in the source): a 3 x 5 deck of voxels, two power cores (special type 4) in
+      // The craft's model as loaded into its model root when the constant data names no default model (its voxel
+      // data is not in the source): a 3 x 5 deck of voxels, two power cores (special type 4) in
       // the middle and four thrusters (special type 8) at the corners.
       static void DefaultModel(GameObject modelRoot)
       {
@@ -80,6 +81,9 @@ namespace Host
       static partial void AddFlight(MainMenuScene s)
       {
          GameObject events = s.GameplayManagerObjects;
+
+         // The track manager learns from the hover rays which segment the craft is over.
+         GameObject trackManager = Child(events.transform, "Track Manager");
 
          // The craft: a rigidbody whose model root holds the voxels; the graphs on it.
          GameObject craft = Child(events.transform, "Hovercraft");
@@ -122,7 +126,7 @@ namespace Host
          MultiNodeHovering_Component nodes = craft.AddComponent<MultiNodeHovering_Component>();
          nodes.GameplayEventRoot = events;
          nodes.PlatformRayCastNode = craft;
-         nodes.SignalWithPlatformInfo = craft;
+         nodes.SignalWithPlatformInfo = trackManager;
          nodes.AllocatedThrustNodeRoot = Child(craft.transform, "Thrust Nodes");
          nodes.HeightOffsetForceFalloff = Rise();
          nodes.GravityScaleFromHeightTarget = Rise();
@@ -148,7 +152,6 @@ namespace Host
          GameObject track = Child(null, "Track");
          GameObject[] segments = new GameObject[4];
          for (int i = 0; i < segments.Length; i++) segments[i] = Segment(track.transform, i);
-         GameObject trackManager = Child(events.transform, "Track Manager");
          TrackSegmentManager_Component manager = trackManager.AddComponent<TrackSegmentManager_Component>();
          manager.TrackSegments = segments;
          manager.Hovercraft = craft;
@@ -197,11 +200,12 @@ namespace Host
          settings.SettingsForBoss = all[2];
 
          // Once the scene is complete: the time manager (another group's), and the craft's model when no model
-         // loader is in the scene — built into the model root and announced as loaded, as the loader does.
+         // data is in the constant data (StartingValues/DefaultModel) — built into the model root and announced as
+         // loaded, as the model loader does.
          craft.AddComponent<SceneLink>().Link = () =>
          {
             follow.TimeManager = GameObject.Find("Time Manager");
-            if (Object.FindObjectOfType<VoxelManagementIO_Component>() != null) return;
+            if (PersistentData.Instance.HasString("DefaultModel", "StartingValues", PersistentData.DataType.Temporary)) return;
             DefaultModel(model);
             PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, true);
             PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, false);

@@ -13,13 +13,10 @@ namespace Host
          return Resources.Load<GameObject>("Host Prefabs/" + name);
       }
 
-      // The object of the first component whose class has that name (another group's graph), or null.
-      static GameObject FindGraphObject(string componentClass)
+      // The object of the first component of that type in the scene (another group's graph), or null.
+      static GameObject FindGraphObject<T>() where T : Component
       {
-         foreach (MonoBehaviour m in Object.FindObjectsOfType<MonoBehaviour>())
-         {
-            if (m.GetType().Name == componentClass) return m.gameObject;
-         }
+         foreach (T c in Object.FindObjectsOfType<T>()) return c.gameObject;
          return null;
       }
 
@@ -63,6 +60,12 @@ namespace Host
          TrafficObjectController_Component controller = car.AddComponent<TrafficObjectController_Component>();
          controller.Visuals = visuals;
          controller.DebrisRoot = debrisRoot;
+         // Its health (the combat graph): a hard hit depletes it, and death is signalled back to the car.
+         DamageHandler_Component health = car.AddComponent<DamageHandler_Component>();
+         health.DamageReceiver = car;
+         health.Collider = visuals;
+         health.SignalOnDeath = car;
+         health.SignalForDeath = "HealthDepleted";
          TrafficObjectDebrisManager_Component pieces = car.AddComponent<TrafficObjectDebrisManager_Component>();
          pieces.TrafficObject = car;
          pieces.TrafficObjectVisuals = visuals;
@@ -104,12 +107,12 @@ namespace Host
       static partial void AddTraffic(MainMenuScene s)
       {
          Transform gameplay = s.GameplayManagerObjects.transform;
-         GameObject track = FindGraphObject("TrackSegmentManager_Component");
-         GameObject craft = FindGraphObject("HoverCraft_Component");
+         GameObject track = FindGraphObject<TrackSegmentManager_Component>();
+         GameObject craft = FindGraphObject<HoverCraft_Component>();
          // The track manager signals the segment under the craft (SetSegment) to its own object, where the
          // coordinator hears it; without a track the coordinator stands on its own child.
          GameObject coordinatorObject = track != null && track.transform.IsChildOf(gameplay) ? track : Child(gameplay, "Traffic Coordinator");
-         GameObject world = Child(null, "Traffic World");
+         GameObject world = Child(gameplay, "Traffic World");
 
          // Cars: a pool of the coordinator, spawned on its timer during a run.
          TrafficObjectSpawner_Component cars = TrafficPool(coordinatorObject, world, "Traffic Pool Cars", TrafficCar(), 6);

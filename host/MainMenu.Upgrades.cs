@@ -1,7 +1,7 @@
 // Upgrades and weapon loadout in the MainMenu scene (jobs 18 and 19 of shared/JOBS.md). The upgrade group holds
 // UpgradePurchase (its buttons signal BuyDamage/BuyDurability/BuyHandling/BuyRange to it, the pop-up manager
-// PopUp Positive) and the level bars of UpgradeStatus; NotifUpgradeChecker shows the upgrade badge. The loadout menu holds LoadoutController and LoadoutCameraControl; its slot, type and
-// variant buttons raise SlotSelected/TypeSelected/VariantSelected (int) and SwitchMode up to it when clicked.
+// PopUp Positive) and the level bars of UpgradeStatus; NotifUpgradeChecker shows the upgrade badge. The loadout menu
+// holds LoadoutController and LoadoutCameraControl; its slot, type and variant buttons raise SlotSelected/TypeSelected/VariantSelected (int) and SwitchMode up to it when clicked.
 // "Weapon Loadout Manager" is the WeaponLoadout graph that keeps the hard points of the model.
 using UnityEngine;
 
@@ -32,7 +32,8 @@ namespace Host
 
       static partial void AddUpgrades(MainMenuScene s)
       {
-         Transform ui = s.MainMenuUI.transform;
+         // A root of their own: Load switches "Main Menu UI" on with all its children.
+         Transform ui = Child(null, "Garage Menus").transform;
 
          // The upgrade menu ("Upgrade Menu" takes MenuOpened) and its group: UpgradePurchase and UpgradeStatus
          // both on "Upgrade Group", so the RefreshUpgrade the purchase sends to its group also reprices it. The
@@ -81,6 +82,70 @@ namespace Host
 
          // "Not enough points" sends OpenBank to the currency HUD (built by the menus group).
          group.AddComponent<SceneLink>().Link = () => purchase.CurrencyHUD = GameObject.Find("Currency HUD");
+
+         // The weapon loadout manager (WeaponLoadout): it keeps the hard points of the model and their weapon types
+         // and variants, answers the loadout menu's Get*/Set* signals and saves/loads <model>/WeaponLoadout on
+         // SaveLoadout/LoadLoadout. Game events (HoverStart, GameOver...) reach it on "Gameplay Manager Objects";
+         // the model's hard-point voxels signal Register/UnregisterHardPoint to it with themselves; the model
+         // saver's data (VoxelColor/VoxelPosition of each voxel, SetUserModelName) is heard on the voxel IO of the
+         // editor ("Modeling Voxel IO", the voxels group's; else "Weapon Loadout Model Data"), and the end of a
+         // model save (VoxelCounts/ModelSaveInProgress) through the listener on "Weapon Loadout Model Data".
+         GameObject manager = Child(s.GameplayManagerObjects.transform, "Weapon Loadout Manager");
+         WeaponLoadout_Component loadout = manager.AddComponent<WeaponLoadout_Component>();
+         loadout.GameplayEventRoot = s.GameplayManagerObjects;
+         loadout.NodeSignalRoot = manager;
+         loadout.ManipulationSignalRoot = manager;
+         loadout.NodeSignalRegister = "RegisterHardPoint";
+         loadout.NodeSignalUnregister = "UnregisterHardPoint";
+         GameObject modelData = Child(manager.transform, "Weapon Loadout Model Data");
+         PersistentDataListenerBool saving = modelData.AddComponent<PersistentDataListenerBool>();
+         saving.key = "ModelSaveInProgress";
+         saving.collection = loadout.ModelDataCollection;
+         saving.type = PersistentData.DataType.Temporary;
+         loadout.ModelDataBoolListener = modelData;
+         loadout.ModelDataVoxelIO = GameObject.Find("Modeling Voxel IO") ?? modelData;
+         // One weapon system a weapon type (the attack nodes of the combat group take the registered voxels).
+         string[] systems = { "Weapon System Cannon", "Weapon System Missile", "Weapon System Laser" };
+         loadout.WeaponSystems = new GameObject[systems.Length];
+         for (int i = 0; i < systems.Length; i++) loadout.WeaponSystems[i] = Child(manager.transform, systems[i]);
+
+         // The loadout menu ("Loadout Menu", shown by the garage's "Loadout Button", an NGUI button activating it):
+         // LoadoutController and LoadoutCameraControl start with it when it is switched on and take MenuOpened,
+         // LoadoutConfirm and the custom events of its buttons; the weapon type and variant pickers; the preview.
+         GameObject loadoutMenu = Inactive(ui, "Loadout Menu");
+         UIButtonActivate open = UpgradeWidget<UISprite>(ui, "Loadout Button").AddComponent<UIButtonActivate>();
+         open.target = loadoutMenu;
+         LoadoutController_Component controller = loadoutMenu.AddComponent<LoadoutController_Component>();
+         controller.WeaponLoadoutManager = manager;
+         controller.SlotLabel = UpgradeWidget<UILabel>(loadoutMenu.transform, "Slot Label");
+         controller.WeaponType = Child(loadoutMenu.transform, "Weapon Types");
+         controller.WeaponVariant = Inactive(loadoutMenu.transform, "Weapon Variants");
+         GameObject preview = Child(loadoutMenu.transform, "Loadout Preview");
+         controller.PreviewConfig = preview;
+         LoadoutCameraControl_Component camera = loadoutMenu.AddComponent<LoadoutCameraControl_Component>();
+         camera.WeaponLoadoutManager = manager;
+         camera.MenuRoot = loadoutMenu;
+         camera.ModelMeshPreview = Child(preview.transform, "Model Mesh Preview");
+         camera.SelectionArrow = Inactive(loadoutMenu.transform, "Selection Arrow");
+         camera.UICamera2D = UpgradeWidget<Camera>(loadoutMenu.transform, "UI Camera 2D");
+         camera.UICamera3D = UpgradeWidget<Camera>(loadoutMenu.transform, "UI Camera 3D");
+         LoadoutPreview_Component previewGraph = preview.AddComponent<LoadoutPreview_Component>();
+         previewGraph.WeaponLoadoutManager = manager;
+         PersistentDataListenerString previewModel = preview.AddComponent<PersistentDataListenerString>();
+         previewModel.key = "GarageModel";
+         previewModel.type = PersistentData.DataType.Temporary;
+         for (int i = 0; i < 4; i++) LoadoutClick(loadoutMenu.transform, "Slot " + (i + 1), "SlotSelected", i);
+         for (int i = 0; i < systems.Length; i++) LoadoutClick(controller.WeaponType.transform, "Type " + (i + 1), "TypeSelected", i);
+         for (int i = 0; i < 3; i++) LoadoutClick(controller.WeaponVariant.transform, "Variant " + (i + 1), "VariantSelected", i);
+         LoadoutClick(loadoutMenu.transform, "Switch Mode", "SwitchMode", 0).HasValue = false;
+      }
+
+      static LoadoutButton LoadoutClick(Transform parent, string name, string eventName, int value)
+      {
+         LoadoutButton button = UpgradeWidget<UISprite>(parent, name).AddComponent<LoadoutButton>();
+         button.EventName = eventName;
+         button.Value = value;
+         return button;
       }
    }
 }

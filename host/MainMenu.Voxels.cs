@@ -1,6 +1,7 @@
 // The voxel managers of the MainMenu scene: VoxelManagement on "Gameplay Voxel Manager" and "Modeling Voxel
 // Manager" (Load sends LoadVoxels to them and waits for VoxelsLoaded), with the voxel prefab they pool; the voxel
 // editor (job 20 of shared/JOBS.md: modelling input, save/load, toolbar, help) and the garage (job 17).
+// In the modelling world: Modeling Root > Modeling Voxel IO > Modeling Voxel Manager.
 using UnityEngine;
 
 namespace Host
@@ -36,6 +37,13 @@ namespace Host
       {
          GameObject prefab = VoxelPrefab();
          VoxelManager(s.GameplayVoxelManager, prefab);
+         // The gameplay model's IO (the garage loads the chosen model with it); its manager is its child.
+         GameObject gameplayParent = Child(s.GameplayManagerObjects.transform, "Gameplay Model Parent");
+         VoxelManagementIO_Component gameplayIO = Child(null, "Gameplay Voxel IO").AddComponent<VoxelManagementIO_Component>();
+         gameplayIO.VoxelManager = s.GameplayVoxelManager;
+         gameplayIO.ModelParent = gameplayParent;
+         gameplayIO.RecallListener = s.GameplayManagerObjects;
+         s.GameplayVoxelManager.transform.parent = gameplayIO.transform;
          VoxelManagement_Component modeling = VoxelManager(s.ModelingVoxelManager, prefab);
          modeling.ModelingIsEnabled = true;
          modeling.ModellingGrid = Child(s.ModelingRoot.transform, "Grid");
@@ -44,6 +52,7 @@ namespace Host
          modeling.ModellingGrid.layer = IgnoreRaycastLayer;
          modeling.ModellingGridOrigin = Child(modeling.ModellingGrid.transform, "Grid Origin");
          AddVoxelEditor(s, modeling);
+         AddGarage(s, GameObject.Find("Modeling Voxel IO"));
       }
 
       public const int IgnoreRaycastLayer = 2;
@@ -98,8 +107,14 @@ namespace Host
          // The model's voxels live under the model parent; the IO saves, loads and deletes user models.
          GameObject modelParent = Child(root, "Model Parent");
          GameObject previewCamera = Child(root, "Preview Camera");
-         previewCamera.AddComponent<Camera>().enabled = false;
-         VoxelManagementIO_Component io = Child(s.ModelingVoxelManager.transform, "Modeling Voxel IO").AddComponent<VoxelManagementIO_Component>();
+         // The preview is rendered into the camera's own target (the IO reads it back into the saved PNG).
+         Camera preview = previewCamera.AddComponent<Camera>();
+         preview.enabled = false;
+         preview.targetTexture = new RenderTexture(128, 128, 24);
+         // The voxel manager is a child of the IO (which sends SaveVoxels to its children) inside the root, where the
+         // recall events of the modelling mode (sent to the root's children) reach it.
+         VoxelManagementIO_Component io = Child(root, "Modeling Voxel IO").AddComponent<VoxelManagementIO_Component>();
+         s.ModelingVoxelManager.transform.parent = io.transform;
          io.VoxelManager = s.ModelingVoxelManager;
          io.ModelParent = modelParent;
          io.RecallListener = s.ModelingRoot;
@@ -112,7 +127,7 @@ namespace Host
          check.CheckSave = Child(check.transform, "Check Save");
          check.CheckSaveAs = Child(check.transform, "Check Save As");
          ModelingToolbar_Component toolbar = Child(root, "Modeling Toolbar").AddComponent<ModelingToolbar_Component>();
-         toolbar.UIRoot = s.ModelingUI;
+         toolbar.UIRoot = s.MainMenuUI;
          toolbar.ResetScenePromptText = new[] { "Reset", "Remove every voxel of this model?" };
          HelpSystem_Component help = Child(root, "Help").AddComponent<HelpSystem_Component>();
          help.HelpScreen = Inactive(help.transform, "Help Screen");
@@ -122,6 +137,131 @@ namespace Host
          help.GamepadLabel = Child(help.LabelParent.transform, "Gamepad Label");
          help.tvOSLabel = Child(help.LabelParent.transform, "tvOS Label");
          help.FocusSelectionOnDismiss = input;
+      }
+
+      static GameObject Label(Transform parent, string name)
+      {
+         GameObject go = Child(parent, name);
+         go.AddComponent<UILabel>();
+         return go;
+      }
+
+      static GameObject Button(Transform parent, string name)
+      {
+         GameObject go = Child(parent, name);
+         go.AddComponent<UISprite>();
+         go.AddComponent<BoxCollider>();
+         go.AddComponent<UIButton>();
+         return go;
+      }
+
+      // A file item of the garage list, built on a loaded asset (outside the scene; the list's Instantiate copies
+      // it active, as a prefab): its collider takes the touch, its preview shows the model's mesh.
+      static GameObject FileItemPrefab()
+      {
+         GameObject item = Resources.Load<GameObject>("Garage/File Item");
+         CustomDialogItem_Component graph = item.AddComponent<CustomDialogItem_Component>();
+         graph.WidgetRoot = Child(item.transform, "Widgets");
+         item.AddComponent<UIWidget>();
+         graph.Frame = Child(graph.WidgetRoot.transform, "Frame");
+         graph.Frame.AddComponent<UISprite>();
+         graph.ActionCollider = Button(graph.WidgetRoot.transform, "Action Collider");
+         graph.Button1 = Button(graph.WidgetRoot.transform, "Button 1");
+         graph.Button2 = Button(graph.WidgetRoot.transform, "Button 2");
+         graph.Button3 = Button(graph.WidgetRoot.transform, "Button 3");
+         ModelMeshPreviewConfig_Component preview = Child(graph.WidgetRoot.transform, "Preview").AddComponent<ModelMeshPreviewConfig_Component>();
+         preview.MeshObject = Child(preview.transform, "Mesh");
+         preview.MeshObject.AddComponent<MeshFilter>();
+         preview.MeshObject.AddComponent<MeshRenderer>();
+         preview.Name = Label(graph.WidgetRoot.transform, "Name");
+         preview.TimeStamp = Label(graph.WidgetRoot.transform, "Time Stamp");
+         return item;
+      }
+
+      // The garage: Garage Menu on the garage interface (Core UI's target of the garage mode), its file list
+      // of game and user models, the variant buttons, the test drive, the badges and the mesh loader.
+      static void AddGarage(MainMenuScene s, GameObject modelingIO)
+      {
+         Transform garage = GameObject.Find("Garage Interface").transform;
+         GarageMenu_Component menu = garage.gameObject.AddComponent<GarageMenu_Component>();
+         GameObject list = Child(garage, "File List");
+         FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
+         files.ScrollView = Child(list.transform, "Scroll View");
+         files.ScrollView.AddComponent<UIPanel>();
+         files.ScrollView.AddComponent<UIScrollView>();
+         files.ContentRoot = Child(files.ScrollView.transform, "Content");
+         files.ContentRoot.AddComponent<UIWrapContent>();
+         files.ContentRoot.AddComponent<UICenterOnChild>();
+         files.FileItemPrefab = FileItemPrefab();
+         menu.FileList = list;
+         menu.SelectionFocusRelay = Child(garage, "Selection Focus Relay");
+         menu.Name = Label(garage, "Model Name");
+         menu.PurchaseLabel = Label(garage, "Purchase Label");
+         menu.LockedLabel = Label(garage, "Locked Label");
+         menu.DirectLabel = Label(garage, "Direct Label");
+         menu.DirectBuyLabel = Label(garage, "Direct Buy Label");
+         menu.OrLabel = Label(garage, "Or Label");
+         menu.WeaponsLabel = Label(garage, "Weapons Label");
+         menu.LockedIcon = Child(garage, "Locked Icon");
+         menu.BuyGroup = Child(garage, "Buy Group");
+         menu.BuyButton = Button(menu.BuyGroup.transform, "Buy Button");
+         menu.DirectBuyButton = Button(menu.BuyGroup.transform, "Direct Buy Button");
+         menu.BuyVariantButton = Button(menu.BuyGroup.transform, "Buy Variant Button");
+         menu.OwnGroup = Child(garage, "Own Group");
+         menu.OwnVariantButton = Button(menu.OwnGroup.transform, "Own Variant Button");
+         menu.EditButton = Button(menu.OwnGroup.transform, "Edit Button");
+         menu.DeleteButton = Button(menu.OwnGroup.transform, "Delete Button");
+         menu.LoadoutButton = Button(menu.OwnGroup.transform, "Loadout Button");
+         menu.WeaponGroup = Child(garage, "Weapon Group");
+         menu.ColorWidget = Child(garage, "Color Widget");
+         menu.ColorWidget.AddComponent<UISprite>();
+         menu.ModelSelectTweeners = Child(garage, "Model Select Tweeners");
+         menu.CurrencyHUD = GameObject.Find("Currency HUD");
+         menu.PromptSignalHandler = garage.gameObject;
+         // Load: the gameplay model's IO; edit: Core UI switches to modelling, where the modelling IO loads it.
+         menu.LoadFileManager = GameObject.Find("Gameplay Voxel IO");
+         menu.LoadSignalHandler = menu.LoadFileManager;
+         menu.EditFileManager = modelingIO;
+         menu.EditSignalHandler = modelingIO;
+         menu.DeleteFilePromptText = new[] { "Delete", "Delete this model?" };
+
+         // Colour variants of the selected model.
+         GameObject variants = Child(garage, "Variants");
+         for (int i = 1; i <= 3; i++)
+         {
+            VariantButton_Component v = Button(variants.transform, "Variant " + i).AddComponent<VariantButton_Component>();
+            v.MyVariant = "Variant" + i;
+            v.EventRoot = garage.gameObject;
+            v.LoadFileManager = menu.LoadFileManager;
+            v.Highlight = Child(v.transform, "Highlight");
+            v.Name = Label(v.transform, "Name");
+            v.MainName = menu.Name;
+            v.Preview = Child(v.transform, "Preview");
+            v.MainPreview = Child(garage, "Main Preview " + i);
+            v.Notif = Child(v.transform, "Notif");
+         }
+
+         // Test drive of a premium model from the main menu.
+         TestSystem_Component test = Child(garage, "Test Drive").AddComponent<TestSystem_Component>();
+         test.TestDriveParent = Child(test.transform, "Test Drive Panel");
+         test.TestButton = Button(test.transform, "Test Button");
+         test.TestMsgDimmer = Child(test.transform, "Test Dimmer");
+         test.Item1 = Child(test.TestDriveParent.transform, "Item 1");
+         test.TapToStart = GameObject.Find("Tap To Start");
+         test.UIRoot = s.MainMenuUI;
+         test.VoxelManager = menu.LoadFileManager;
+
+         NotifGarageChecker_Component notif = Child(garage, "Garage Notif").AddComponent<NotifGarageChecker_Component>();
+         notif.Notif = Child(notif.transform, "Notif");
+         notif.MultiButtonNotif = Child(notif.transform, "Multi Button Notif");
+         notif.GarageVariantsPanel = variants;
+         ModelCounter_Component counter = Child(garage, "Model Counter").AddComponent<ModelCounter_Component>();
+         counter.Label = Label(counter.transform, "Label");
+         GarageUpgrade_Component upgrade = Child(garage, "Garage Upgrade").AddComponent<GarageUpgrade_Component>();
+         upgrade.Name = Label(upgrade.transform, "Name");
+         upgrade.Preview = Child(upgrade.transform, "Preview");
+         VoxelMeshLoader_Component loader = Child(garage, "Voxel Mesh Loader").AddComponent<VoxelMeshLoader_Component>();
+         loader.RequestEventListener = garage.gameObject;
       }
    }
 }

@@ -118,4 +118,15 @@ public class SettingsTests
       Assert.False(Saved("TutorialFuryShown"));
       Assert.True(Named("Tutorial Check").activeSelf);
    }
+
+   [Fact]
+   public void OnAndroidTheGooglePlaySignInTakesTheRestoreButtonsPlace()
+   {
+      GameHost host = Boot(RuntimePlatform.Android, "600:signal:Settings Menu:MenuOpen");
+      host.Run(60, quit: false);
+      Assert.False(Named("Purchases Button").activeSelf);
+      Assert.True(Named("Google Play Login Button").activeSelf);
+      Assert.False(Named("Google Play Logout Button").activeSelf);
+      Assert.True(Named("Reminders Button").activeSelf);
+   }
 }

@@ -910,7 +910,7 @@ void Relay_In_48()
 {
 string local_MarketItemName_System_String = string.Empty;
 string local_Profile_UnityEngine_String = "Default";
-PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Persistent;
+PersistentData.DataType local_Type_PersistentData_DataType = PersistentData.DataType.Temporary;
 int local_DefaultValue_System_Int32 = (int)0;
 int local_Value_System_Int32 = (int)0;
 local_MarketItemName_System_String = (string)local_MarketPrice1_System_String;

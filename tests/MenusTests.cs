@@ -1,0 +1,202 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Host;
+using UnityEngine;
+using Xunit;
+
+// Jobs 2 (navigate: modes, menus, pop-ups) and 3 (start a run) from the start, through the MainMenu scene.
+public class MenusTests
+{
+   const int Booted = 600; // Init splash, Load, then LoadComplete shows the initial mode (~frame 480)
+
+   static GameHost Boot(params string[] inputs)
+   {
+      string dir = Path.Combine(Path.GetTempPath(), "menus-" + System.Guid.NewGuid().ToString("N"));
+      var host = new GameHost(RuntimePlatform.Android, dir);
+      foreach (string input in inputs) host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(Booted, quit: false);
+      return host;
+   }
+
+   static GameObject Named(string name)
+   {
+      return EngineHost.AllObjects.First(go => go.name == name);
+   }
+
+   static T Graph<T>() where T : MonoBehaviour
+   {
+      return Object.FindObjectsOfType<T>().Single();
+   }
+
+   // Records the plain signals an object receives.
+   static List<string> Listen(GameObject go)
+   {
+      var heard = new List<string>();
+      uScript_ReceiveSignal receiver = go.GetComponent<uScript_ReceiveSignal>() ?? go.AddComponent<uScript_ReceiveSignal>();
+      receiver.OnReceiveSignal += (o, e) => heard.Add(e.Signal);
+      return heard;
+   }
+
+   static string UserMode()
+   {
+      return PersistentData.Instance.GetString("UserMode", "Default", PersistentData.DataType.Persistent, null);
+   }
+
+   [Fact]
+   public void ModeButtonsSwitchTheInterfaceRootsAndCameras()
+   {
+      GameHost host = Boot("600:signal:Main Menu UI:GarageMode", "800:signal:Main Menu UI:GameplayMode");
+      Assert.True(Named("Gameplay Interface").activeSelf);
+      Assert.False(Named("Garage Interface").activeSelf);
+      Assert.Equal("Gameplay", UserMode());
+
+      host.Run(150, quit: false);
+      Assert.False(Named("Gameplay Interface").activeSelf);
+      Assert.False(Named("Gameplay Camera").activeSelf);
+      Assert.True(Named("Garage Interface").activeSelf);
+      Assert.True(Named("Garage Camera").activeSelf);
+      Assert.False(Named("Input Blocker").activeSelf);
+      Assert.Equal("Garage", UserMode());
+
+      host.Run(150, quit: false);
+      Assert.True(Named("Gameplay Interface").activeSelf);
+      Assert.True(Named("Gameplay Camera").activeSelf);
+      Assert.False(Named("Garage Interface").activeSelf);
+      Assert.False(Named("Garage Camera").activeSelf);
+      Assert.Equal("Gameplay", UserMode());
+      // Back in gameplay, the main menu heard TransitionComplete and opened its menu again.
+      Assert.True(Named("Main Menu Root Panel").activeSelf);
+   }
+
+   [Fact]
+   public void MenuCloseAndMenuOpenSwitchTheMenuPanel()
+   {
+      GameHost host = Boot("600:signal:Main Menu Root:MenuClose", "700:signal:Main Menu Root:MenuOpen");
+      Assert.True(Named("Main Menu Root Panel").activeSelf);
+      List<string> heard = Listen(Named("Main Menu"));
+      host.Run(60, quit: false);
+      Assert.False(Named("Main Menu Root Panel").activeSelf);
+      host.Run(60, quit: false);
+      Assert.True(Named("Main Menu Root Panel").activeSelf);
+      Assert.Equal(new[] { "MenuClosed", "MenuOpened" }, heard);
+   }
+
+   static GameObject AskConfirm(out List<string> replies)
+   {
+      GameObject opener = new GameObject("Opener");
+      replies = Listen(opener);
+      new uScriptAct_SendCustomEventStringList().SendCustomEvent("Display Confirm", new[] { "gift reminders", "settings reminders2" }, uScriptCustomEvent.SendGroup.All, opener);
+      return opener;
+   }
+
+   [Fact]
+   public void DisplayConfirmShowsAPopUpWhosePositiveReplyReachesItsSender()
+   {
+      GameHost host = Boot();
+      List<string> replies;
+      AskConfirm(out replies);
+      host.Run(30, quit: false);
+      GameObject confirm = Named("Confirm");
+      Assert.True(confirm.activeSelf);
+      Assert.Equal(Localization.instance.Get("gift reminders"), confirm.transform.Find("Message").GetComponent<UILabel>().text);
+      Assert.Equal(Localization.instance.Get("settings reminders2"), confirm.transform.Find("Title").GetComponent<UILabel>().text);
+      Assert.True(PersistentData.Instance.GetBool("data_popup_open", "Default", PersistentData.DataType.Temporary, false));
+
+      new uScriptAct_SendSignal().SendSignal(Named("Pop Up Manager"), "Positive");
+      host.Run(60, quit: false);
+      Assert.False(confirm.activeSelf);
+      Assert.Equal(new[] { "PopUp Positive" }, replies);
+      Assert.False(PersistentData.Instance.GetBool("data_popup_open", "Default", PersistentData.DataType.Temporary, true));
+   }
+
+   [Fact]
+   public void TapToStartLaunchesTheHovercraftAndTheDefaultModelIsOwned()
+   {
+      GameHost host = Boot();
+      MainMenu_Component menu = Graph<MainMenu_Component>();
+      List<string> hovercraft = Listen(menu.Hovercraft);
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:Main Menu:TapToStart"));
+      host.Run(10, quit: false);
+      Assert.Contains("LaunchHovercraft", hovercraft);
+      PersistentData pd = PersistentData.Instance;
+      string model = pd.GetString("DefaultModel", "StartingValues", PersistentData.DataType.Persistent, "");
+      Assert.True(pd.GetBool(model, "PurchasedModels", PersistentData.DataType.Persistent, false));
+   }
+
+   // ---- rules the jobs rest on ----
+
+   [Fact]
+   public void TheCountdownRunsWhenAMultiplayerSessionStarts()
+   {
+      GameHost host = Boot();
+      PersistentData pd = PersistentData.Instance;
+      pd.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
+      pd.SetBool("MultiplayerActive", "Multiplayer", PersistentData.DataType.Temporary, true);
+      GameObject countDown = Named("Count Down");
+      var shown = new List<string>();
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:Main Menu:TapToStart"));
+      for (int i = 0; i < 300; i++)
+      {
+         host.Run(1, quit: false);
+         string text = countDown.GetComponent<UILabel>().text;
+         if (countDown.activeSelf && (shown.Count == 0 || shown[shown.Count - 1] != text)) shown.Add(text);
+      }
+      Assert.Equal(new[] { "3", "2", "1" }, shown.Where(t => t != "").ToArray());
+      Assert.False(countDown.activeSelf);
+   }
+
+   [Fact]
+   public void NegativeAndDismissRepliesAndTheQueueShowOnePopUpAfterTheOther()
+   {
+      GameHost host = Boot();
+      List<string> first, second;
+      AskConfirm(out first);
+      AskConfirm(out second);
+      host.Run(30, quit: false);
+      new uScriptAct_SendSignal().SendSignal(Named("Pop Up Manager"), "Negative");
+      host.Run(60, quit: false);
+      Assert.Equal(new[] { "PopUp Negative" }, first);
+      Assert.True(Named("Confirm").activeSelf); // the queued one is shown next
+      new uScriptAct_SendSignal().SendSignal(Named("Pop Up Manager"), "Dismiss");
+      host.Run(60, quit: false);
+      Assert.Equal(new[] { "PopUp Dismissed" }, second);
+      Assert.False(Named("Confirm").activeSelf);
+   }
+
+   [Fact]
+   public void ResetSceneRecallsTheVoxelsAndTellsTheMainMenuItWasAReset()
+   {
+      GameHost host = Boot();
+      var recalls = new List<bool>();
+      uScript_CustomEventBool recall = Named("Gameplay Manager Objects").AddComponent<uScript_CustomEventBool>();
+      recall.OnCustomEventBool += (o, e) => { if (e.EventName == "RecallAllVoxels") recalls.Add(e.EventData); };
+      var transitions = new List<string>();
+      uScript_ReceiveSignalBool main = Named("Main Menu").GetComponent<uScript_ReceiveSignalBool>();
+      main.OnReceiveSignal += (o, e) => transitions.Add(e.Signal + "=" + e.EventData);
+      new uScriptAct_SendSignal().SendSignal(Named("Main Menu UI"), "ResetScene");
+      host.Run(120, quit: false);
+      Assert.Equal(new[] { true }, recalls);
+      Assert.Equal(new[] { "TransitionStart=True", "TransitionComplete=True" }, transitions);
+      Assert.True(Named("Gameplay Interface").activeSelf);
+
+      new uScriptAct_SendSignal().SendSignal(Named("Main Menu UI"), "ResetSceneNoRecall");
+      host.Run(120, quit: false);
+      Assert.Single(recalls);
+   }
+
+   [Fact]
+   public void SetRandSeedDrawsANewSeedOnlyWhenSeedRandomIsSet()
+   {
+      GameHost host = Boot();
+      PersistentData pd = PersistentData.Instance;
+      pd.SetInt("MostRecentSeed", "Default", PersistentData.DataType.Temporary, 1234);
+      new uScriptAct_SendSignal().SendSignal(Named("Main Menu UI"), "SetRandSeed");
+      Assert.Equal(1234, Random.seed);
+
+      pd.SetBool("SeedRandom", "Default", PersistentData.DataType.Temporary, true);
+      new uScriptAct_SendSignal().SendSignal(Named("Main Menu UI"), "SetRandSeed");
+      int drawn = pd.GetInt("MostRecentSeed", "Default", PersistentData.DataType.Temporary, 1234);
+      Assert.Equal(drawn, Random.seed);
+   }
+}

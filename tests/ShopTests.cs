@@ -1,0 +1,145 @@
+using System;
+using System.IO;
+using System.Linq;
+using Host;
+using UnityEngine;
+using Xunit;
+
+// Jobs 14 (shop packs and market), 15 (bank and in-app purchases) and the cheat panel, through the MainMenu
+// scene as the host builds it.
+public class ShopTests
+{
+   const PersistentData.DataType Keep = PersistentData.DataType.Persistent;
+   const PersistentData.DataType Session = PersistentData.DataType.Temporary;
+   static PersistentData Data { get { return PersistentData.Instance; } }
+   static int Coins { get { return Data.GetInt("Coins", "Default", Keep, -1); } }
+
+   static GameHost Boot(int coins)
+   {
+      var host = new GameHost(RuntimePlatform.Android, Path.Combine(Path.GetTempPath(), "shop-" + Guid.NewGuid().ToString("N")));
+      host.Run(800, quit: false);
+      Data.SetInt("Coins", "Default", Keep, coins);
+      return host;
+   }
+
+   static void Signal(GameHost host, string target, string name, int after = 20)
+   {
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:" + target + ":" + name));
+      host.Run(after, quit: false);
+   }
+
+   static GameObject Named(string name, string parent = null)
+   {
+      return EngineHost.AllObjects.First(go => go != null && go.name == name && (parent == null || (go.transform.parent != null && go.transform.parent.name == parent)));
+   }
+
+   static string Text(string parent, string child) { return Named(child, parent).GetComponent<UILabel>().text; }
+   static GameObject PopUp(string kind) { return Named(kind, "Pop Up Manager"); }
+
+   [Fact]
+   public void BuyingPacksAndMarketItemsSpendsCoinsAndTooFewCoinsOpenTheBank()
+   {
+      GameHost host = Boot(500);
+      Signal(host, "Currency HUD", "OpenBank");
+      Assert.True(Named("Bank Menu Panel").activeInHierarchy);
+
+      // A paid pack: its price (Default/Pack2Cost) is deducted and its four cards go to the prize menu.
+      Signal(host, "Shop Item Full", "Purchase");
+      Assert.Equal(300, Coins);
+      Assert.Equal(4, Data.GetInt("PrizeCards", "Default", Session, 0));
+      Assert.Equal(1, Data.GetInt("GotFullPack", "Default", Keep, 0));
+
+      // The free gift: granted, then its button stays off until the gift timer has run out.
+      Signal(host, "Shop Item Mini", "PurchaseFree");
+      Assert.Equal(300, Coins);
+      Assert.Equal(2, Data.GetInt("PrizeCards", "Default", Session, 0));
+      UIButton free = Named("Free", "Shop Item Mini").GetComponent<UIButton>();
+      Assert.False(free.isEnabled);
+      Data.SetLong("FreeGiftTime", "Default", Keep, DateTime.UtcNow.AddMinutes(-1).ToBinary());
+      host.Run(20, quit: false);
+      Assert.True(free.isEnabled);
+
+      // The market: the card the prize selection puts up shows its price; buying it deducts that and awards it.
+      Signal(host, "Bank Market", "MarketOpen");
+      new uScriptAct_SendSignalGameObject().SendSignal(Named("Market Shield"), "PrizeSet", Named("Market Item 1", "Market"));
+      host.Run(20, quit: false);
+      Assert.Equal("300", Text("Market Item 1", "Price"));
+      Signal(host, "Market Item 1", "Purchase");
+      Assert.Equal(0, Coins);
+      Assert.Equal(1, Data.GetInt("Shield", "PowerupInventory", Keep, 0));
+
+      // Too few coins: the confirm pop-up; its positive answer asks the bank for coins (no network here).
+      Signal(host, "Bank Market", "BankOpen");
+      Signal(host, "Shop Item Full", "Purchase", 30);
+      Assert.True(PopUp("Confirm").activeSelf);
+      Assert.Equal("not enough", Text("Confirm", "Title"));
+      Signal(host, "Pop Up Manager", "Positive", 60);
+      Assert.True(PopUp("Prompt").activeSelf);
+      Assert.Equal("iap no connectivity", Text("Prompt", "Title"));
+      Assert.Equal(0, Coins);
+      Assert.Equal(1, Data.GetInt("GotFullPack", "Default", Keep, 0));
+   }
+
+   [Fact]
+   public void TheBankListsTheStoreAndOnlyASucceededTransactionGrants()
+   {
+      GameHost host = Boot(100);
+      Signal(host, "Currency HUD", "OpenBank");
+      Assert.Equal("$0.99", Text("Coin Pack 1", "Price"));
+      Assert.Equal("$7.99", Text("Coin Pack 3", "Price"));
+
+      // The unpaid store: the purchase starts, then ends cancelled; nothing is granted.
+      EngineHost.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+      Signal(host, "Coin Pack 1", "PurchaseCoins", 30);
+      Assert.Equal("iap cancel", Text("Prompt", "Title"));
+      Assert.Equal(100, Coins);
+      Signal(host, "Pop Up Manager", "Dismiss", 30);
+
+      // A test's own succeeded transactions: a coin pack adds CoinValues/<product>, a model is owned.
+      GoogleBillingEventManager.Instance.TestOnly_CompletePurchase("coins_small", 1, "test receipt");
+      host.Run(5, quit: false);
+      Assert.Equal(100 + Data.GetInt("coins_small", "CoinValues", Keep, 0), Coins);
+      Assert.Equal("1100", Named("Coins Label", "Currency Panel").GetComponent<UILabel>().text);
+      Assert.False(Data.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      GoogleBillingEventManager.Instance.TestOnly_CompletePurchase("model_interceptor", 1, "test receipt");
+      host.Run(5, quit: false);
+      Assert.True(Data.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      Assert.Equal("iap succeed", Text("Prompt", "Title"));
+   }
+
+   [Fact]
+   public void WithoutNetworkTheBankRefusesBeforeTheStore()
+   {
+      GameHost host = Boot(100);
+      Signal(host, "Currency HUD", "OpenBank");
+      Signal(host, "Coin Pack 2", "PurchaseCoins", 30);
+      Assert.Equal("iap no connectivity", Text("Prompt", "Title"));
+      Assert.False(PopUp("Blocker").activeSelf);
+      Assert.Equal(100, Coins);
+   }
+
+   [Fact]
+   public void TheCheatButtonsGrantAndResetTheData()
+   {
+      GameHost host = Boot(0);
+      // Outside a debug build the graph removes its buttons; its signals still do their work.
+      Assert.Null(GameObject.Find("Cheat Buttons"));
+      Signal(host, "Cheats", "Coins");
+      Signal(host, "Cheats", "Blueprints");
+      Signal(host, "Cheats", "Upgrades");
+      Assert.Equal(1000, Coins);
+      Assert.Equal(1000, Data.GetInt("Blueprints", "Default", Keep, 0));
+      Assert.Equal(1000, Data.GetInt("Upgrades", "Default", Keep, 0));
+      // Own every model and weapon the data names: models true, weapons 5, variants 1 (the session inventory).
+      Data.SetBool("Interceptor", "PurchasedModels", Keep, false);
+      Data.SetInt("Bolt", "WeaponInventory", Session, 0);
+      Data.SetInt("Bolt_Red", "WeaponInventoryVariants", Session, 0);
+      Signal(host, "Cheats", "Models");
+      Signal(host, "Cheats", "Weapons");
+      Assert.True(Data.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      Assert.Equal(5, Data.GetInt("Bolt", "WeaponInventory", Session, 0));
+      Assert.Equal(1, Data.GetInt("Bolt_Red", "WeaponInventoryVariants", Session, 0));
+      Signal(host, "Cheats", "Reset");
+      Assert.Equal(-1, Data.GetInt("Coins", "Default", Keep, -1));
+   }
+}

@@ -1,0 +1,149 @@
+using System.IO;
+using System.Linq;
+using Host;
+using UnityEngine;
+using Xunit;
+
+// Jobs 20 (build a hovercraft in the voxel editor) and 17 (garage: list, selection, test drive) from the start,
+// through the MainMenu scene.
+public class VoxelTests
+{
+   const int Booted = 600;
+   static readonly string Centre = (Screen.width / 2) + "," + (Screen.height / 2);
+
+   static GameHost Boot(out string dir, params string[] inputs)
+   {
+      dir = Path.Combine(Path.GetTempPath(), "voxels-" + System.Guid.NewGuid().ToString("N"));
+      var host = new GameHost(RuntimePlatform.Android, dir);
+      foreach (string input in inputs) host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      return host;
+   }
+
+   static GameObject Named(string name)
+   {
+      return EngineHost.AllObjects.First(go => go.name == name);
+   }
+
+   static Vector3[] ModelVoxels()
+   {
+      return Named("Model Parent").GetComponentsInChildren<VoxelBehavior>().Select(v => v.transform.localPosition).OrderBy(p => p.z).ToArray();
+   }
+
+   static PersistentData PD { get { return PersistentData.Instance; } }
+
+   // Modelling mode, then the toolbar's reset (confirmed) leaves the single starting voxel at the grid origin.
+   static readonly string[] EnterEditor =
+   {
+      "600:signal:Main Menu UI:ModelingMode",
+      "700:signal:Modeling Toolbar:ResetScene",
+      "720:signal:Pop Up Manager:Positive",
+   };
+
+   [Fact]
+   public void VoxelEditorAddsRemovesSavesLoadsAndDeletesAModel()
+   {
+      string dir;
+      GameHost host = Boot(out dir, EnterEditor.Concat(new[]
+      {
+         // Tap the starting voxel: a voxel is added on the face towards the camera.
+         "800:touch:" + Centre, "803:release",
+         // Remove mode, tap: the voxel in front goes; add mode, tap: it comes back.
+         "840:signal:Modeling Input:SetModeRemove", "850:touch:" + Centre, "853:release",
+         "890:signal:Modeling Input:SetModeAdd", "900:touch:" + Centre, "903:release",
+         "960:signal:Modeling Voxel IO:SaveModel",
+      }).ToArray());
+      host.Run(1100, quit: false);
+
+      Assert.Equal(new[] { new Vector3(0f, 0f, -1f), Vector3.zero }, ModelVoxels());
+      Assert.Equal(2, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(1, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
+      // Saved under the default name (the localised "DefaultHovercraftName"; no language table here).
+      string name = PD.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, null);
+      Assert.Equal("DefaultHovercraftName", name);
+      Assert.True(PD.HasLong(name, "ModelCollections", PersistentData.DataType.Persistent));
+      Assert.False(string.IsNullOrEmpty(PD.GetString("ModelData", name, PersistentData.DataType.Persistent, null)));
+      Assert.Equal(2, PD.GetInt("SavedFileCount", "Default", PersistentData.DataType.Persistent, 0));
+      string preview = PD.GetString("PreviewImage", name, PersistentData.DataType.Persistent, null);
+      Assert.Equal("/UserModels/" + name, preview);
+      Assert.True(File.Exists(Path.Combine(dir, "cache", "UserModels", name + ".png")));
+
+      // A reset leaves the starting voxel; loading brings the saved two back.
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1100:signal:Main Menu UI:ResetScene"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1250:signal:Modeling Voxel IO:LoadModel"));
+      host.Run(120, quit: false);
+      Assert.Equal(new[] { Vector3.zero }, ModelVoxels());
+      host.Run(150, quit: false);
+      Assert.Equal(new[] { new Vector3(0f, 0f, -1f), Vector3.zero }, ModelVoxels());
+
+      // Deleting the user model removes its entry and its data.
+      new uScriptAct_SendSignalString().SendSignal(Named("Modeling Voxel IO"), "DeleteUserModel", name);
+      host.Run(30, quit: false);
+      Assert.False(PD.HasLong(name, "ModelCollections", PersistentData.DataType.Persistent));
+      Assert.False(PD.HasString("ModelData", name, PersistentData.DataType.Persistent));
+   }
+
+   [Fact]
+   public void ATapThatHitsNoVoxelAddsNothing()
+   {
+      string dir;
+      // A touch at the screen's corner sweeps past the starting voxel.
+      GameHost host = Boot(out dir, EnterEditor.Concat(new[] { "800:touch:5,5", "803:release" }).ToArray());
+      host.Run(860, quit: false);
+      Assert.Equal(new[] { Vector3.zero }, ModelVoxels());
+      Assert.Equal(0, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
+   }
+
+   [Fact]
+   public void RecallingAllVoxelsPutsTheInputBackInAddMode()
+   {
+      string dir;
+      // Remove mode, then the reset's recall: the next tap adds instead of removing.
+      GameHost host = Boot(out dir, "600:signal:Main Menu UI:ModelingMode", "690:signal:Modeling Input:SetModeRemove",
+         "700:signal:Modeling Toolbar:ResetScene", "720:signal:Pop Up Manager:Positive", "800:touch:" + Centre, "803:release");
+      host.Run(860, quit: false);
+      Assert.Equal(2, ModelVoxels().Length);
+      Assert.Equal(0, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
+   }
+
+   [Fact]
+   public void GarageListsTheModelsSelectsOneAndTestDrivesIt()
+   {
+      string dir;
+      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "800:signal:Test Drive:TestOpen", "830:signal:Test Drive:TestGo");
+      host.Run(780, quit: false);
+      // The file list made an item for the built-in model (listed as a game and as a stored model).
+      GameObject[] items = Named("Content").GetComponentsInChildren<CustomDialogItem_Component>().Select(c => c.gameObject).ToArray();
+      Assert.Equal(2, items.Length);
+
+      // An item selecting the game model makes it the garage model.
+      new uScriptAct_SendCustomEventString().SendCustomEvent("SelectGameModel", "Hovercraft1", uScriptCustomEvent.SendGroup.All, items[0]);
+      host.Run(20, quit: false);
+      Assert.Equal("Hovercraft1", PD.GetString("GarageModel", "Default", PersistentData.DataType.Temporary, null));
+      Assert.False(PD.GetBool("GarageModelUser", "Default", PersistentData.DataType.Temporary, true));
+
+      // Test drive: TestGo sets the test mode and keeps the model to go back to.
+      host.Run(100, quit: false);
+      Assert.True(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, false));
+      Assert.True(PD.HasString("TestPreviousModel", "TestHovercraft", PersistentData.DataType.Persistent));
+   }
+
+   [Fact]
+   public void TheTestModeEndsWhenTheTestDriveComesBackAfterADrive()
+   {
+      string dir;
+      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "700:signal:Test Drive:TestGo");
+      host.Run(760, quit: false);
+      Assert.True(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, false));
+      GameObject test = Named("Test Drive");
+      // Closing the panel keeps it; coming back (re-enabled) after a drive clears it.
+      new uScriptAct_SendSignal().SendSignal(test, "TestClose");
+      host.Run(10, quit: false);
+      Assert.True(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, false));
+      PD.SetInt("TestDrives", "TestHovercraft", PersistentData.DataType.Persistent, 1);
+      test.SetActive(false);
+      host.Run(2, quit: false);
+      test.SetActive(true);
+      host.Run(10, quit: false);
+      Assert.False(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, true));
+   }
+}
