@@ -86,8 +86,9 @@ namespace Host
          GameObject trackManager = Child(events.transform, "Track Manager");
 
          // The craft: a rigidbody whose model root holds the voxels; the graphs on it.
+         // Made at the origin and moved to its start once the scene is complete, so that the parts every group
+         // hangs on it (model root, centre of mass, weapon nodes, shield) sit on its origin.
          GameObject craft = Child(events.transform, "Hovercraft");
-         craft.transform.position = new Vector3(0f, 3f, 10f);
          craft.AddComponent<Rigidbody>();
          GameObject model = Child(craft.transform, "Model");
          GameObject centerOfMass = Child(craft.transform, "Center Of Mass");
@@ -199,11 +200,12 @@ namespace Host
          settings.Settings = new GameObject[] { all[0], all[1] };
          settings.SettingsForBoss = all[2];
 
-         // Once the scene is complete: the time manager (another group's), and the craft's model when no model
-         // data is in the constant data (StartingValues/DefaultModel) — built into the model root and announced as
-         // loaded, as the model loader does.
+         // Once the scene is complete: the craft at its start, the time manager (another group's), and the craft's
+         // model when no model data is in the constant data (StartingValues/DefaultModel) — built into the model
+         // root and announced as loaded, as the model loader does.
          craft.AddComponent<SceneLink>().Link = () =>
          {
+            craft.transform.position = new Vector3(0f, 3f, 10f);
             follow.TimeManager = GameObject.Find("Time Manager");
             if (PersistentData.Instance.HasString("DefaultModel", "StartingValues", PersistentData.DataType.Temporary)) return;
             DefaultModel(model);

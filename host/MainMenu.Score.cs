@@ -156,7 +156,6 @@ namespace Host
          retry.MPPromptProgressLabel = ScoreWidget<UILabel>(retry.MPPromptRoot.transform, "Progress");
          retry.MPPromptSlider = ScoreWidget<UISlider>(retry.MPPromptRoot.transform, "Timer");
          retry.MultiplayerManager = s.MultiplayerManager;
-         retry.ProjectileWorldRoot = Child(null, "Projectile World");
 
          // Pause: the pause button's "Pause" and the exit button's "ExitSession" signals.
          GameObject pauseObject = Child(gameplay, "Pause Menu");
@@ -185,6 +184,8 @@ namespace Host
          retry.CameraTransition = GameObject.Find("Camera Transition");
          retry.CameraTransitionFade = GameObject.Find("Fade Plane");
          retry.TrafficCoordinator = GameObject.Find("Traffic Coordinator");
+         // The projectiles in flight (culled before a relaunch).
+         retry.ProjectileWorldRoot = GameObject.Find("Live Projectiles") ?? Child(null, "Live Projectiles");
          pause.MainMenuRoot = GameObject.Find("Main Menu Root");
          if (gameplayInterface != null && gameplayInterface.transform.Find("Tutorial") != null)
             pause.TutorialBasic = gameplayInterface.transform.Find("Tutorial").gameObject;

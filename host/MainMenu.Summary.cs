@@ -1,5 +1,6 @@
 // The game summary and its snapshots in the MainMenu scene (job 11 of shared/JOBS.md). The score system's "Wrap Up"
-// (MenuOpen after GameOver) is the summary menu: its panel holds the summary graphs, which fill the summary when
+// (MenuOpen after GameOver; the score system shows its own "Wrap Up Panel") is the summary menu: its "Summary Panel"
+// holds the summary graphs, which fill the summary when
 // the panel is enabled (GameSummarySystem's enable event) and take MenuOpened/MenuClosed, Stage2 and
 // CleanUpShots/ReloadShots (GameSummarySystem sends them to its owner) on the panel. The snapshot manager sits under "Gameplay Manager Objects" (HoverStart/GameOver reach its children) and
 // hears the craft's impact magnitude on the gameplay camera.
@@ -19,9 +20,9 @@ namespace Host
       static partial void AddSummary(MainMenuScene s)
       {
          GameObject wrapUp = GameObject.Find("Wrap Up") ?? Child(null, "Wrap Up");
-         Transform panel = wrapUp.transform.Find("Wrap Up Panel") ?? Child(wrapUp.transform, "Wrap Up Panel").transform;
-         GameObject owner = panel.gameObject;
-         owner.SetActive(false);
+         Transform scorePanel = wrapUp.transform.Find("Wrap Up Panel");
+         GameObject owner = Inactive(wrapUp.transform, "Summary Panel");
+         Transform panel = owner.transform;
          if (wrapUp.GetComponent<MenuHandler_Component>() == null)
          {
             MenuHandler_Component menu = wrapUp.AddComponent<MenuHandler_Component>();
@@ -43,7 +44,7 @@ namespace Host
          summary.FreeButton = SummaryWidget<UIButton>(summary.FreeGift.transform, "Free Button");
          summary.FreeButtonIcon = SummaryWidget<UISprite>(summary.FreeButton.transform, "Icon");
          summary.PointerGift = Child(summary.FreeGift.transform, "Pointer");
-         summary.PrizeButton = panel.Find("Prize Button") != null ? panel.Find("Prize Button").gameObject : Child(panel, "Prize Button");
+         summary.PrizeButton = scorePanel != null && scorePanel.Find("Prize Button") != null ? scorePanel.Find("Prize Button").gameObject : Child(panel, "Prize Button");
          summary.PrizeButtonIcon = SummaryWidget<UISprite>(summary.PrizeButton.transform, "Icon");
          summary.CardIcon = SummaryWidget<UISprite>(panel, "Card Icon");
          summary.BPIcon = SummaryWidget<UISprite>(panel, "Blueprint Icon");
@@ -56,6 +57,11 @@ namespace Host
          summary.PrizeMenuPanel = Inactive(null, "Prize Menu Panel");
 
          // The snapshots: the crash shot (screen 1) and the close call (screen 2), each with its share button.
+         // (share buttons off while a full-screen ad is up: the snapshots listen to Ads/FullScreenAdActive)
+         PersistentDataListenerBool adActive = owner.AddComponent<PersistentDataListenerBool>();
+         adActive.key = "FullScreenAdActive";
+         adActive.collection = "Ads";
+         adActive.type = PersistentData.DataType.Temporary;
          GameSummarySnapshots_Component shots = owner.AddComponent<GameSummarySnapshots_Component>();
          shots.Screen1 = SummaryWidget<UITexture>(panel, "Crash Shot");
          shots.Screen2 = SummaryWidget<UITexture>(panel, "Close Call Shot");

@@ -1,7 +1,8 @@
 // Upgrades and weapon loadout in the MainMenu scene (jobs 18 and 19 of shared/JOBS.md). The upgrade group holds
 // UpgradePurchase (its buttons signal BuyDamage/BuyDurability/BuyHandling/BuyRange to it, the pop-up manager
-// PopUp Positive) and the level bars of UpgradeStatus; NotifUpgradeChecker shows the upgrade badge. The loadout menu
-// holds LoadoutController and LoadoutCameraControl; its slot, type and variant buttons raise SlotSelected/TypeSelected/VariantSelected (int) and SwitchMode up to it when clicked.
+// PopUp Positive) and the level bars of UpgradeStatus; NotifUpgradeChecker shows the upgrade badge. The loadout
+// menu holds LoadoutController and LoadoutCameraControl; its slot, type and variant buttons raise SlotSelected,
+// TypeSelected, VariantSelected (int) and SwitchMode up to it when clicked.
 // "Weapon Loadout Manager" is the WeaponLoadout graph that keeps the hard points of the model.
 using UnityEngine;
 

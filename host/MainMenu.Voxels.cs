@@ -1,7 +1,8 @@
 // The voxel managers of the MainMenu scene: VoxelManagement on "Gameplay Voxel Manager" and "Modeling Voxel
 // Manager" (Load sends LoadVoxels to them and waits for VoxelsLoaded), with the voxel prefab they pool; the voxel
 // editor (job 20 of shared/JOBS.md: modelling input, save/load, toolbar, help) and the garage (job 17).
-// In the modelling world: Modeling Root > Modeling Voxel IO > Modeling Voxel Manager.
+// Each manager is the child of its VoxelManagementIO (which sends SaveVoxels to its children): Gameplay Voxel IO >
+// Gameplay Voxel Manager, and in the modelling world Modeling Root > Modeling Voxel IO > Modeling Voxel Manager.
 using UnityEngine;
 
 namespace Host
@@ -75,8 +76,8 @@ namespace Host
       // The voxel editor. "Modeling Root" holds the modelling world and its controls: Load switches it off and Core
       // UI shows it with the modelling mode (its disable group); "Modeling UI" itself is switched off recursively
       // by Load, so nothing that must run is put under it. On the root: the camera rig, the modelling input (the
-      // touch surface), the toolbar (reset), the save check marks, the help screen; the voxel IO that saves and
-      // loads models sits by the modelling voxel manager.
+      // touch surface), the toolbar (reset), the save check marks, the help screen, and the voxel IO that saves
+      // and loads models with the modelling voxel manager under it.
       static void AddVoxelEditor(MainMenuScene s, VoxelManagement_Component modeling)
       {
          Transform root = s.ModelingRoot.transform;

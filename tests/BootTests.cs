@@ -59,3 +59,20 @@ public class LoadTests
       Assert.True(pd.GetBool("AdsInitialized", "Ads", PersistentData.DataType.Persistent, false));
    }
 }
+
+public class SaveAndLoadTests
+{
+   [Fact]
+   public void ASettingSavedOnQuitIsLoadedByTheNextStart()
+   {
+      string data = Path.Combine(Path.GetTempPath(), "save-" + System.Guid.NewGuid().ToString("N"));
+      var first = new GameHost(RuntimePlatform.Android, data);
+      first.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Settings Menu:MenuOpen"));
+      first.Inputs.Add(GameHost.PlayerInput.Parse("660:click:Music Checkbox"));
+      first.Run(700);
+      Assert.Contains("music_off", File.ReadAllText(PersistentData.FilePath));
+
+      new GameHost(RuntimePlatform.Android, data).Run(700, quit: false);
+      Assert.True(PersistentData.Instance.GetBool("music_off", "Default", PersistentData.DataType.Persistent, false));
+   }
+}

@@ -110,7 +110,7 @@ public class ScoreTests
    }
 
    // Job 10: after earlier sessions a crash offers a continue at RetryCost0; the positive reply pays it
-   // (Coins - 50, RetryCount 1) and the run goes on (no GameOver: Sessions unchanged). Pause stops the game
+   // (Coins - 50, RetryCount 1) and the craft is relaunched (HoverResume), no GameOver (Sessions unchanged). Pause stops the game
    // time, a second Pause resumes it.
    [Fact]
    public void CrashOffersAPaidContinueAndPauseStopsGameTime()
@@ -120,13 +120,18 @@ public class ScoreTests
          Data.SetInt("Sessions", "Default", Keep, 3);
          Data.SetInt("Coins", "Default", Keep, 500);
       });
+      var heard = new System.Collections.Generic.List<string>();
+      var listener = new GameObject("Test Listener");
+      listener.transform.parent = Events.transform;
+      listener.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
       HoverEnd();
       host.Run(30, quit: false);
       Assert.True(GameObject.Find("Retry Prompt Panel") != null);
       Assert.Equal("50", Label("Retry Prompt/Retry Prompt Panel/Price"));
 
       Signal("Retry Handler", "Positive");
-      host.Run(60, quit: false);
+      host.Run(150, quit: false);               // camera transition, then the craft is rebuilt and relaunched
+      Assert.Contains("HoverResume", heard);
       Assert.Equal(450, Data.GetInt("Coins", "Default", Keep, 0));
       Assert.Equal(1, Data.GetInt("RetryCount", "Default", Keep, 0));
       Assert.Equal(3, Data.GetInt("Sessions", "Default", Keep, 0));

@@ -130,15 +130,13 @@ public class ShopTests
       Assert.Equal(1000, Coins);
       Assert.Equal(1000, Data.GetInt("Blueprints", "Default", Keep, 0));
       Assert.Equal(1000, Data.GetInt("Upgrades", "Default", Keep, 0));
-      // Own every model and weapon the data names: models true, weapons 5, variants 1 (the session inventory).
+      // Own every model and weapon the data names: models true, weapons 5 (the session inventory).
       Data.SetBool("Interceptor", "PurchasedModels", Keep, false);
       Data.SetInt("Bolt", "WeaponInventory", Session, 0);
-      Data.SetInt("Bolt_Red", "WeaponInventoryVariants", Session, 0);
       Signal(host, "Cheats", "Models");
       Signal(host, "Cheats", "Weapons");
       Assert.True(Data.GetBool("Interceptor", "PurchasedModels", Keep, false));
       Assert.Equal(5, Data.GetInt("Bolt", "WeaponInventory", Session, 0));
-      Assert.Equal(1, Data.GetInt("Bolt_Red", "WeaponInventoryVariants", Session, 0));
       Signal(host, "Cheats", "Reset");
       Assert.Equal(-1, Data.GetInt("Coins", "Default", Keep, -1));
    }

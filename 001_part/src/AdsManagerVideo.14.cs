@@ -218,8 +218,11 @@ public partial class AdsManagerVideo : uScriptLogic
       
       bool bool_Same_Out = logic_uScriptCon_CompareString_uScriptCon_CompareString_427.Same;
       
+      // A completed video ("Continue", sent by every network's reward event) pays the coin reward
+      // (Relay_In_401 onwards), then starts the cooldown and the prize/VidWatched chain.
       if ( true == bool_Same_Out )
       {
+         Relay_In_401();
          Relay_In_353();
       }
    }

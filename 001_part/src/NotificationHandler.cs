@@ -750,8 +750,13 @@ public class NotificationHandler : uScriptLogic
         Relay_In_24();
     }
     
+    /// <summary>
+    /// Third step of each resume: the comeback check (last_session far enough in the past grants
+    /// the re-activation reward).
+    /// </summary>
     void Relay_Output3_21()
     {
+        Relay_In_123();
     }
     
     void Relay_In_21()
@@ -1734,7 +1739,7 @@ public class NotificationHandler : uScriptLogic
         
         if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_127_GreaterThanOrEqualTo == true )
         {
-            Relay_In_139();
+            Relay_In_150();
         }
         
         if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_127_LessThan == true )
@@ -1773,7 +1778,7 @@ public class NotificationHandler : uScriptLogic
         // chain here.
         if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_133_GreaterThanOrEqualTo == true )
         {
-            Relay_In_150();
+            Relay_In_139();
         }
     }
     

@@ -1,4 +1,4 @@
-﻿using System;
+using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -1368,7 +1368,10 @@ FreeSlider_previous = FreeSlider;
 
 
     private void Relay_OnReceiveSignal_122() {
-        local_Signal_System_String = event_UnityEngine_GameObject_Signal_122;
+        // Relay_In_249 compares local_Signal_System_String, not local_Sginal_System_String, so the
+        // signal stored here is never read; the purchase signal to BankItem1 fires only when the
+        // last signal routed through local_Signal_System_String was "PopUp Positive".
+        local_Sginal_System_String = event_UnityEngine_GameObject_Signal_122;
         Relay_In_249();
     }
 

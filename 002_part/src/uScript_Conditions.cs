@@ -684,12 +684,10 @@ using System;
         }
 
         /// <summary>
-        /// Ends the running loop and raises Finally. Called when no loop is running it does nothing (a
-        /// Finally handler that reaches Stop again must not raise Finally once more).
+        /// Can also be called when no loop is running. It then just raises Finally.
         /// </summary>
         public void Stop()
         {
-            if (!looping) return;
             looping = false;
 
             if (Finally != null)

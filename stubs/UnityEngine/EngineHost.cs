@@ -40,10 +40,12 @@ namespace UnityEngine
             Application.RaiseLog(s, "", t);
         }
 
-        /// A fresh engine: destroys every object and resets time, input, random, PlayerPrefs cache and settings.
+        /// A fresh engine: destroys every object and resets time, input, random, PlayerPrefs cache and settings, and
+        /// the other stand-ins' static state (SDKs, NGUI input, network loopback, uScript nodes) as a new process has it.
         public static void Reset()
         {
             Engine.Reset();
+            ResetStandInStatics();
             Time.Reset();
             Input.Reset();
             Random.Reset();
@@ -57,6 +59,21 @@ namespace UnityEngine
             Reachability = NetworkReachability.NotReachable; Language = SystemLanguage.English;
             FrameSeconds = 1f / 60f; LogHandler = DefaultLog; OpenedUrls = new List<string>(); QuitRequested = false;
             Screen.s_Width = 1280; Screen.s_Height = 720;
+        }
+
+        // Runs each stand-in type's static initialiser again (or clears its statics where it has none), outside the
+        // engine core, which resets itself above.
+        static void ResetStandInStatics()
+        {
+            foreach (Type t in typeof(EngineHost).Assembly.GetTypes())
+            {
+                string ns = t.Namespace ?? "";
+                if (t.ContainsGenericParameters || t.IsEnum || typeof(Delegate).IsAssignableFrom(t)) continue;
+                if ((ns == "UnityEngine" || ns.StartsWith("UnityEngine.")) && !ns.StartsWith("UnityEngine.Networking") && ns != "UnityEngine.Advertisements" && ns != "UnityEngine.iOS") continue;
+                if (t.TypeInitializer != null) { t.TypeInitializer.Invoke(null, null); continue; }
+                foreach (System.Reflection.FieldInfo f in t.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                    if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+            }
         }
 
         /// Loads a scene now through SceneBuilder (the first scene of a run).

@@ -221,6 +221,7 @@ public class uScriptAct_LoadTexture2DFromPNG : uScriptLogic
       m_Pending = false;
       string p = m_Path ?? "";
       if (p.StartsWith("file://", StringComparison.OrdinalIgnoreCase)) p = new Uri(p).LocalPath;
+      if (Path.GetExtension(p).Length == 0) p += ".png"; // the path names a PNG as the save node wrote it
       Texture2D t = new Texture2D(2, 2, TextureFormat.RGBA32, m_Mipmap);
       if (File.Exists(p) && t.LoadImage(File.ReadAllBytes(p))) { m_Texture = t; m_Loaded = true; }
       else m_Failed = true;

@@ -95,3 +95,10 @@ public class uScriptCustomEvent
       else SendCustomEventUp(eventName, eventData, sender);
    }
 }
+
+/// <summary>The generated code's arithmetic helper (MultiplayerSessionCoordinator adds a delay's elapsed time and
+/// the frame time with it).</summary>
+public static class uScr_Mathf
+{
+   public static float add(float a, float b) { return a + b; }
+}

@@ -1,0 +1,68 @@
+// Local multiplayer in the MainMenu scene (job 21 of shared/JOBS.md). "Multiplayer Manager" holds the session
+// coordinator and the hovercraft spawning handler (MultiLobby sends it StartDiscovery / Start*LH / Shutdown /
+// LaunchHovercraft; the coordinator signals SpawnPlayer to its PlayerSpawnManager and hears PlayerSpawned back),
+// the local discovery manager its discovery nodes drive, and two message-handler children: the server one
+// (switched on by the coordinator when it listens) and the client one, whose first two entries are the custom
+// messages the graphs look up by index (0: the random seed, 1: the session start). The lobby sits on the
+// multiplayer menu, which takes its MenuOpened / Abort / Start* signals.
+using UnityEngine;
+using UnityEngine.Networking;
+
+namespace Host
+{
+   public static partial class Scenes
+   {
+      // Custom message ids (above MsgType.Highest); the graphs read them from the handler by index.
+      public const int SetRandomSeedMsg = 100, StartSessionMsg = 101;
+      public const string HovercraftAssetId = "4d50486f766572";
+
+      static MessageHandler Named(string name) { return new MessageHandler { messageTypeName = name }; }
+      static MessageHandler Custom(int id) { return new MessageHandler { customTypeId = id, targetedCustomMessage = true }; }
+
+      static partial void AddMultiplayer(MainMenuScene s)
+      {
+         GameObject manager = s.MultiplayerManager;
+         manager.SetActive(false);
+         manager.AddComponent<NetworkLocalDiscoveryManager>();
+
+         GameObject server = Inactive(manager.transform, "Server Message Handler");
+         server.AddComponent<NetworkMessageServerHandler>().messagesToHandle = new[] {
+            Named("AddPlayer"), Named("RemovePlayer"), Named("Connect"), Named("Disconnect"), Named("Error") };
+         GameObject client = Inactive(manager.transform, "Client Message Handler");
+         client.AddComponent<NetworkMessageClientHandler>().messagesToHandle = new[] {
+            Custom(SetRandomSeedMsg), Custom(StartSessionMsg), Named("Connect"), Named("Disconnect"), Named("Error") };
+         client.SetActive(true);
+
+         GameObject spawner = Child(manager.transform, "Client Spawn Handler");
+         spawner.AddComponent<NetworkClientSceneSpawnHandler>();
+         GameObject prefab = Inactive(null, "Hovercraft Instance");
+         prefab.AddComponent<NetworkIdentity>().SetDynamicAssetId(NetworkHash128.Parse(HovercraftAssetId));
+         prefab.AddComponent<NetworkBehaviourEvents>();
+
+         MultiplayerSessionCoordinator_Component session = manager.AddComponent<MultiplayerSessionCoordinator_Component>();
+         session.ServerMessageHandler = server;
+         session.ClientMessageHandler = client;
+         session.PlayerSpawnManager = manager;
+         session.SceneResetListener = s.GameplayManagerObjects;
+         session.CoreUIRoot = s.MainMenuUI;
+
+         HovercraftSpawningHandler_Component spawning = manager.AddComponent<HovercraftSpawningHandler_Component>();
+         spawning.ClientMessageHandler = client;
+         spawning.ClientSpawnHandler = spawner;
+         spawning.HovercraftInstancePrefab = prefab;
+         spawning.GameplayVoxelManager = s.GameplayVoxelManager;
+         spawning.MultiplayerUIOwner = s.MultiplayerMenu;
+         manager.SetActive(true);
+
+         GameObject menu = s.MultiplayerMenu;
+         menu.SetActive(false);
+         MultiLobby_Component lobby = menu.AddComponent<MultiLobby_Component>();
+         lobby.MultiplayerManager = manager;
+         lobby.MultiplayerMenu = menu;
+         lobby.MainMenu = GameObject.Find("Main Menu");
+         lobby.IconP1 = Child(menu.transform, "P1 Icon");
+         lobby.IconP2 = Child(menu.transform, "P2 Icon");
+         menu.SetActive(true);
+      }
+   }
+}

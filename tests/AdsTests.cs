@@ -1,0 +1,154 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Host;
+using UnityEngine;
+using Xunit;
+
+// Job 16: interstitials at load complete / main menu through the priority system, and the rewarded video.
+public class AdsTests
+{
+   // What a run shows each frame: the log, the full-screen flag and the input blocker.
+   class Watch
+   {
+      public readonly List<string> Log = new List<string>();
+      public bool AdActiveSeen, BlockerWhileActive, AdActiveAtEnd;
+   }
+
+   // The SDK stand-ins keep static state (loaded ads, listeners of earlier runs' objects, queued callbacks)
+   // that EngineHost.Reset does not clear; each run here starts them fresh, as a new app start would.
+   static void ResetSdks()
+   {
+      System.Type[] types = { typeof(SdkCallbacks), typeof(GoogleMobileAdsManager), typeof(AudienceNetworkAdsManager), typeof(AdColonyManager),
+         typeof(ChartboostSDK.Chartboost), typeof(AppLovin), typeof(AppLovinManager), typeof(SupersonicEvents), typeof(Supersonic),
+         typeof(UnityEngine.Advertisements.Advertisement) };
+      foreach (System.Type t in types) ClearFields(t, null);
+      AdNetworkSettings.AdsAvailable = true;
+   }
+
+   static void ClearFields(System.Type t, object target)
+   {
+      var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | (target == null ? System.Reflection.BindingFlags.Static : System.Reflection.BindingFlags.Instance);
+      foreach (System.Reflection.FieldInfo f in t.GetFields(flags))
+      {
+         if (f.IsLiteral) continue;
+         object v = f.GetValue(target);
+         if (!f.IsInitOnly) f.SetValue(target, f.FieldType.IsValueType ? System.Activator.CreateInstance(f.FieldType) : null);
+         else if (v is System.Collections.IList list) list.Clear();
+         else if (v != null && v.GetType().GetMethod("Clear", System.Type.EmptyTypes) != null) v.GetType().GetMethod("Clear", System.Type.EmptyTypes).Invoke(v, null);
+         else if (v != null && !f.FieldType.IsValueType && v.GetType() != typeof(string)) ClearFields(v.GetType(), v);
+      }
+   }
+
+   static GameHost NewHost(RuntimePlatform platform)
+   {
+      ResetSdks();
+      string dir = Path.Combine(Path.GetTempPath(), "ads-" + System.Guid.NewGuid().ToString("N"));
+      return new GameHost(platform, dir);
+   }
+
+   static Watch Run(GameHost host, int frames, System.Action<int> eachFrame = null)
+   {
+      var w = new Watch();
+      System.Action<LogType, string> log = EngineHost.LogHandler;
+      EngineHost.LogHandler = (t, m) => { w.Log.Add(m); log(t, m); };
+      for (int f = 0; f < frames; f++)
+      {
+         if (eachFrame != null) eachFrame(host.Frame);
+         host.Run(1, quit: false);
+         bool active = PersistentData.Instance.GetBool("FullScreenAdActive", "Ads", PersistentData.DataType.Temporary, false);
+         GameObject blocker = EngineHost.AllObjects.FirstOrDefault(go => go.name == "Input Blocker");
+         if (active) { w.AdActiveSeen = true; if (blocker != null && blocker.activeSelf) w.BlockerWhileActive = true; }
+         w.AdActiveAtEnd = active;
+      }
+      EngineHost.LogHandler = log;
+      return w;
+   }
+
+   static int Index(Watch w, string text)
+   {
+      return w.Log.FindIndex(m => m.Contains(text));
+   }
+
+   [Fact]
+   public void LoadCompleteAndMainMenuInterstitialsShowByPriorityAndSignalDone()
+   {
+      Watch w = Run(NewHost(RuntimePlatform.Android), 700);
+
+      // Load complete: priority 1 (AdMob, its unit loaded during Load) is shown, then done after it closes.
+      Assert.True(Index(w, "Static Ad Priority 1 Selected: AdMob") >= 0);
+      Assert.InRange(Index(w, "Show Load Ad AdMob"), 0, Index(w, "Load Complete Done: AdMob") - 1);
+      // Main menu: AdMob and Facebook have no main-menu ad loaded yet, so priority 3 (Chartboost) shows.
+      Assert.True(Index(w, "Static Ad Priority 3 Selected: Chartboost") >= 0);
+      Assert.InRange(Index(w, "Show Main Ad Chartboost"), 0, Index(w, "Main Menu Done: Chartboost") - 1);
+      Assert.True(w.AdActiveSeen && w.BlockerWhileActive);
+      Assert.False(w.AdActiveAtEnd);
+      Assert.False(EngineHost.AllObjects.First(go => go.name == "Input Blocker").activeSelf);
+      Assert.Equal(2, PersistentData.Instance.GetInt("AdsMainCount", "Ads", PersistentData.DataType.Temporary, 0));
+   }
+
+   [Fact]
+   public void AnUnavailableNetworkFallsThroughToTheNext()
+   {
+      GameHost host = NewHost(RuntimePlatform.IPhonePlayer);
+      // The AdMob load-complete unit (priority 1) is gone when the main menu scene starts (as after a failed
+      // load); Facebook (priority 2) has none either.
+      System.Func<string, bool> build = EngineHost.SceneBuilder;
+      EngineHost.SceneBuilder = name =>
+      {
+         if (name == "MainMenu") GoogleMobileAdsManager.Instance.ReleaseInterstitial("admob-loadcomplete-ios");
+         return build(name);
+      };
+      Watch w = Run(host, 400);
+
+      Assert.True(Index(w, "Static Ad Priority 1 Selected") < 0);
+      Assert.True(Index(w, "Static Ad Priority 3 Selected: Chartboost") >= 0);
+      Assert.InRange(Index(w, "Show Load Ad Chartboost"), 0, Index(w, "Load Complete Done: Chartboost") - 1);
+      Assert.False(w.AdActiveAtEnd);
+   }
+
+   [Fact]
+   public void WithNoAdAnywhereNothingShowsAndDoneStillFollows()
+   {
+      GameHost host = NewHost(RuntimePlatform.Android);
+      AdNetworkSettings.AdsAvailable = false;
+      try
+      {
+         Watch w = Run(host, 400);
+         Assert.True(Index(w, "Static Ad Priority None Available For: LoadComplete") >= 0);
+         Assert.True(Index(w, "Load Complete Done: <none>") >= 0);
+         Assert.False(w.AdActiveSeen);
+      }
+      finally { AdNetworkSettings.AdsAvailable = true; }
+   }
+
+   [Fact]
+   public void WatchVidPaysTheCoinRewardAndStartsTheCooldown()
+   {
+      GameHost host = NewHost(RuntimePlatform.Android);
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Vid Button:WatchVid"));
+      Watch w = Run(host, 620);
+
+      PersistentData pd = PersistentData.Instance;
+      // Priority 1 (AdColony) has no video; priority 2 (Unity) plays it.
+      Assert.True(Index(w, "Video Ad Priority 2 Selected: Unity") >= 0);
+      Assert.True(Index(w, "ShowUnityVid") >= 0);
+      Assert.Equal(25, pd.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(1, pd.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
+      // The cooldown: VidTimer is set VidTimerMins (5) minutes ahead.
+      long timer = pd.GetLong("VidTimer", "Default", PersistentData.DataType.Persistent, 0);
+      double ahead = (System.DateTime.FromBinary(timer).ToUniversalTime() - System.DateTime.UtcNow).TotalMinutes;
+      Assert.InRange(ahead, 4.5, 5.5);
+      Assert.False(w.AdActiveAtEnd);
+   }
+
+   [Fact]
+   public void TheCoinDoublerDoublesTheVideoReward()
+   {
+      GameHost host = NewHost(RuntimePlatform.Android);
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Vid Button:WatchVid"));
+      Run(host, 620, f => { if (f == 590) PersistentData.Instance.SetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, true); });
+
+      Assert.Equal(50, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+   }
+}

@@ -1,0 +1,232 @@
+using System.Collections.Generic;
+using System.IO;
+using Host;
+using UnityEngine;
+using Xunit;
+
+// Jobs 7 and 9 (combat and power-ups) through the graphs as host/MainMenu.Combat.cs joins them.
+public class CombatTests
+{
+   static GameHost Boot()
+   {
+      string dir = Path.Combine(Path.GetTempPath(), "combat-" + System.Guid.NewGuid().ToString("N"));
+      Directory.CreateDirectory(dir);
+      var host = new GameHost(RuntimePlatform.Android, dir);
+      host.Run(700, quit: false);
+      // A player who has seen the first-run tutorial: otherwise MainMenu shows it 2 s after HoverStart and
+      // pauses the game (Time Manager "Pause") until TutorialClose.
+      PersistentData.Instance.SetBool("TutorialShown", "Default", PersistentData.DataType.Persistent, true);
+      return host;
+   }
+
+   static GameObject Named(string name)
+   {
+      foreach (GameObject go in EngineHost.AllObjects) if (go.name == name) return go;
+      return null;
+   }
+
+   // A loader as Load is one: it sends LoadProjectiles down from "Gameplay Manager Objects" with itself as
+   // the data and counts the signals it gets back.
+   static List<string> SendLoadProjectiles()
+   {
+      var got = new List<string>();
+      GameObject loader = new GameObject("Test Loader");
+      loader.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => got.Add(e.Signal);
+      uScriptCustomEvent.SendCustomEvent("LoadProjectiles", loader, uScriptCustomEvent.SendGroup.Children, GameObject.Find("Gameplay Manager Objects"));
+      return got;
+   }
+
+   // Boots and records the signals the loader ("Load", kept alive through the load) receives; when the boot has
+   // not got as far as LoadProjectiles (a partial scene), sends it as Load does.
+   [Fact]
+   public void LoadProjectilesBuildsThePoolsAndAnswersProjectilesLoaded()
+   {
+      string dir = Path.Combine(Path.GetTempPath(), "combat-" + System.Guid.NewGuid().ToString("N"));
+      var host = new GameHost(RuntimePlatform.Android, dir);
+      var got = new List<string>();
+      uScript_ReceiveSignal hooked = null;
+      for (int frame = 0; frame < 700; frame++)
+      {
+         host.Run(1, quit: false);
+         GameObject load = GameObject.Find("Load");
+         uScript_ReceiveSignal receiver = load != null ? load.GetComponent<uScript_ReceiveSignal>() : null;
+         if (receiver != null && receiver != hooked) { receiver.OnReceiveSignal += (o, e) => got.Add(e.Signal); hooked = receiver; }
+      }
+      if (GameObject.Find("Projectile Pool(Clone)") == null)
+      {
+         got = SendLoadProjectiles();
+         host.Run(60, quit: false);
+      }
+
+      Assert.Contains("ProjectilesLoaded", got);
+      Assert.NotNull(GameObject.Find("Projectile Pool(Clone)"));
+      int bolts = 0;
+      foreach (GameObject go in EngineHost.AllObjects) if (go.name == "Projectile Bolt(Clone)") bolts++;
+      Assert.Equal(24, bolts); // ProjectilePoolSizes[0] copies of the bolt prefab
+   }
+
+   [Fact]
+   public void RequestPoolAnswersWithThePoolOfTheRequestedPrefabOnly()
+   {
+      GameHost host = Boot();
+      EnsurePools(host);
+      var replies = new List<GameObject>();
+      GameObject weapon = new GameObject("Test Weapon"); // RequestPool goes up from the weapon to the gameplay root
+      weapon.transform.parent = GameObject.Find("Gameplay Manager Objects").transform;
+      weapon.AddComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => { if (e.Signal == "RequestedPool") replies.Add(e.EventData); };
+      GameObject prefab = GameObject.Find("Projectile Pool Manager").GetComponent<ProjectilePoolManager_Component>().ProjectilePrefabs[0];
+      host.Run(1, quit: false);
+      uScriptCustomEvent.SendCustomEvent("RequestPool", new GameObject("Unknown Projectile"), uScriptCustomEvent.SendGroup.Parents, weapon);
+      Assert.Empty(replies);
+
+      uScriptCustomEvent.SendCustomEvent("RequestPool", prefab, uScriptCustomEvent.SendGroup.Parents, weapon);
+      Assert.Single(replies);
+      Assert.Equal(GameObject.Find("Projectile Pool(Clone)"), replies[0]);
+   }
+
+   // The pools as Load builds them at boot (sent here when the boot has not got that far).
+   static void EnsurePools(GameHost host)
+   {
+      if (GameObject.Find("Projectile Pool(Clone)") != null) return;
+      SendLoadProjectiles();
+      host.Run(60, quit: false);
+   }
+
+   // A target as the traffic cars carry one: targetable, with a damage handler, spawned (SetActive) ahead.
+   static DamageHandler_Component Enemy(string name, float ahead)
+   {
+      GameObject enemy = new GameObject(name);
+      enemy.transform.parent = GameObject.Find("Gameplay Manager Objects").transform;
+      enemy.transform.position = Named("Weapon Node").transform.position + new Vector3(0f, 0f, ahead);
+      enemy.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 8f);
+      GameplayTargetable_Component targetable = enemy.AddComponent<GameplayTargetable_Component>();
+      targetable.TargetableNode = enemy;
+      targetable.Collider = enemy;
+      targetable.TargetingManager = GameObject.Find("Gameplay Targeting Manager");
+      DamageHandler_Component health = enemy.AddComponent<DamageHandler_Component>();
+      health.TargetableNode = enemy;
+      health.ExposedVariables.Collider = enemy;
+      health.ExposedVariables.Enemy = true;
+      new uScriptAct_SendSignalBool().SendSignal(enemy, "SetActive", true);
+      return health;
+   }
+
+   static void GameplayEvent(string name)
+   {
+      uScriptCustomEvent.SendCustomEvent(name, null, uScriptCustomEvent.SendGroup.All, GameObject.Find("Gameplay Manager Objects"));
+   }
+
+   [Fact]
+   public void WeaponTargetsTheEnemyFiresAndDepletesItsHealthUntilGameOver()
+   {
+      GameHost host = Boot();
+      EnsurePools(host);
+      DamageHandler_Component enemy = Enemy("Enemy", 30f);
+      var signals = new List<string>();
+      enemy.GetComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
+      host.Run(2, quit: false);
+      GameplayEvent("HoverStart");
+      host.Run(1, quit: false);
+      // The loadout names the upgrade collection the weapon's projectile stats are read for.
+      new uScriptAct_SendSignalString().SendSignal(Named("Weapon Node"), "ApplyUpgradeValues", "Test Model");
+      host.Run(40, quit: false);
+
+      Assert.True(enemy.ExposedVariables.Health < 100f);
+      float lowest = 1f;
+      foreach (string bar in new[] { "Enemy Health 0", "Enemy Health 1" }) lowest = Mathf.Min(lowest, Named(bar).GetComponent<UISlider>().value);
+      Assert.True(lowest < 1f); // a health bar was given to the enemy and shows its loss
+
+      host.Run(120, quit: false);
+      Assert.Equal(0f, enemy.ExposedVariables.Health);
+      Assert.Contains("HealthDepleted", signals);
+
+      GameplayEvent("GameOver");
+      host.Run(2, quit: false);
+      DamageHandler_Component second = Enemy("Enemy 2", 30f);
+      host.Run(120, quit: false);
+      Assert.Equal(100f, second.ExposedVariables.Health);
+   }
+
+   [Fact]
+   public void ProjectilesWithoutUpgradeValuesDealNoDamage()
+   {
+      GameHost host = Boot();
+      EnsurePools(host);
+      DamageHandler_Component enemy = Enemy("Enemy", 30f);
+      host.Run(2, quit: false);
+      GameplayEvent("HoverStart");
+      host.Run(120, quit: false);
+      Assert.Equal(100f, enemy.ExposedVariables.Health); // the pool reads its stats only for a named collection
+   }
+
+   // The player opens the power-up menu: its items refresh their quantity and highlight on enable.
+   static void OpenPowerupMenu()
+   {
+      GameObject menu = Named("Powerup Menu");
+      menu.SetActive(false);
+      for (Transform t = menu.transform.parent; t != null; t = t.parent) t.gameObject.SetActive(true);
+      foreach (Transform item in menu.transform) item.gameObject.SetActive(true);
+      menu.SetActive(true);
+   }
+
+   static PersistentData Pd { get { return PersistentData.Instance; } }
+
+   static void Own(string powerup, int count)
+   {
+      Pd.SetInt(powerup, "PowerupInventory", PersistentData.DataType.Persistent, count);
+   }
+
+   static void HoverStart()
+   {
+      GameplayEvent("HoverStart");
+   }
+
+   [Fact]
+   public void SelectedPowerupIsSpentAtHoverStartAndItsShieldGoesUp()
+   {
+      GameHost host = Boot();
+      Own("Shield", 2); // PowerupDuration/Shield is 3 hits (host/ConstantData.txt)
+      OpenPowerupMenu();
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + 2 + ":signal:Powerup Shield:Select"));
+      host.Run(5, quit: false);
+      Assert.Equal("Shield", Pd.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, null));
+      Assert.Equal("Shield", Pd.GetString("ActivePowerupCat", "Default", PersistentData.DataType.Persistent, null));
+
+      HoverStart();
+      host.Run(240, quit: false); // PowerupDelay 3 s
+      Assert.Equal(1, Pd.GetInt("Shield", "PowerupInventory", PersistentData.DataType.Persistent, -1));
+      Assert.Equal(1, Pd.GetInt("UsedPowerUp", "Default", PersistentData.DataType.Persistent, -1));
+      Assert.True(Named("Shield Mesh").activeInHierarchy);
+      Assert.Equal("3", Named("Powerup Timer").GetComponent<UILabel>().text); // hits the shield absorbs
+   }
+
+   [Fact]
+   public void PowerupNotOwnedCannotBeSelected()
+   {
+      GameHost host = Boot();
+      Own("Vaporizer", 0);
+      OpenPowerupMenu();
+      new uScriptAct_SendSignal().SendSignal(Named("Powerup Vaporizer"), "Select");
+      host.Run(2, quit: false);
+      Assert.Equal("", Pd.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
+      Assert.False(Named("Powerup Vaporizer").GetComponent<UIButton>().isEnabled);
+   }
+
+   [Fact]
+   public void DamagePowerupRaisesTheMultiplierForItsDurationThenRestoresIt()
+   {
+      GameHost host = Boot();
+      Own("Damage", 1); // PowerupDuration/Damage: 2 (multiplier and seconds)
+      OpenPowerupMenu();
+      new uScriptAct_SendSignal().SendSignal(Named("Powerup Damage"), "Select");
+      HoverStart();
+      host.Run(200, quit: false); // 3 s delay, then on
+      float during = Pd.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, -1f);
+      host.Run(180, quit: false); // 2 s countdown, then off
+      float after = Pd.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, -1f);
+
+      Assert.Equal(2f, during);
+      Assert.NotEqual(during, after);
+      Assert.Equal(0, Pd.GetInt("Damage", "PowerupInventory", PersistentData.DataType.Persistent, -1));
+   }
+}
