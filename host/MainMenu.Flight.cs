@@ -90,6 +90,8 @@ namespace Host
          // hangs on it (model root, centre of mass, weapon nodes, shield) sit on its origin.
          GameObject craft = Child(events.transform, "Hovercraft");
          craft.AddComponent<Rigidbody>();
+         // Started before the craft's graphs, which record where it starts.
+         SceneLink start = craft.AddComponent<SceneLink>();
          GameObject model = Child(craft.transform, "Model");
          GameObject centerOfMass = Child(craft.transform, "Center Of Mass");
          PersistentDataListenerBool loading = craft.AddComponent<PersistentDataListenerBool>();
@@ -101,7 +103,7 @@ namespace Host
          hover.GameplayEventRoot = events;
          hover.ModelObject = model;
          hover.CenterOfMassObj = centerOfMass;
-         hover.ConstantForceObj = craft;
+         hover.ConstantForceObj = Child(craft.transform, "Constant Force");
          hover.TriggerObject = Child(craft.transform, "Trigger");
          hover.TriggerObject.AddComponent<BoxCollider>().isTrigger = true;
          hover.Lights = Child(craft.transform, "Lights");
@@ -203,7 +205,7 @@ namespace Host
          // Once the scene is complete: the craft at its start, the time manager (another group's), and the craft's
          // model when no model data is in the constant data (StartingValues/DefaultModel) — built into the model
          // root and announced as loaded, as the model loader does.
-         craft.AddComponent<SceneLink>().Link = () =>
+         start.Link = () =>
          {
             craft.transform.position = new Vector3(0f, 3f, 10f);
             follow.TimeManager = GameObject.Find("Time Manager");

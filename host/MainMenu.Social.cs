@@ -73,7 +73,8 @@ namespace Host
          RateUsButton_Component rateUs = rate.AddComponent<RateUsButton_Component>();
          rateUs.Button = Child(rate.transform, "Rate Us Button");
          rateUs.Button.AddComponent<UISprite>();
-         GameObject more = Child(ui, "More Games");
+         // On the main menu's interface, which Core UI switches off in the garage and the editor.
+         GameObject more = Child(ui.Find("Gameplay Interface"), "More Games");
          MoreGames_Component moreGames = more.AddComponent<MoreGames_Component>();
          moreGames.Button = SocialButton(more.transform, "More Games Button");
          moreGames.Notif = Child(moreGames.Button.transform, "More Games Notif");
