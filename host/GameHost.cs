@@ -9,7 +9,7 @@ namespace Host
 {
    public class GameHost
    {
-      // One input: at frame Frame, Kind ("signal", "key", "touch", "click", "pause", "resume") with its arguments.
+      // One input: at frame Frame, Kind ("signal", "key", "touch", "click", "axis", "pause", "resume") with its arguments.
       public class PlayerInput
       {
          public int Frame;
@@ -80,6 +80,10 @@ namespace Host
                string[] xy = input.Args[0].Split(',');
                EngineHost.SetMousePosition(new Vector3(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture), 0f));
                EngineHost.SetMouseButton(0, true);
+               break;
+            case "axis":
+               // "<frame>:axis:<name>:<value>": a virtual axis (stick) held at the value until set again.
+               EngineHost.SetAxis(input.Args[0], float.Parse(input.Args[1], CultureInfo.InvariantCulture));
                break;
             case "release":
                EngineHost.SetMouseButton(0, false);

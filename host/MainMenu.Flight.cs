@@ -17,13 +17,13 @@ namespace Host
 
       static Material Mat(string name) { Material m = new Material(Shader.Find("Standard")); m.name = name; return m; }
 
-      // A track segment as the scene holds it: a straight spline along +Z from its start to its end node, the
-      // road (a box collider on the default layer under the segment: the hover rays hit it and report its parent,
-      // the segment, as the surface) and the visuals.
+      // A track segment as the scene holds it: a straight spline along +Z from its start to its end node, whose
+      // object carries the road's collider (on the default layer, under the track line: the hover rays hit it and
+      // report the spline object as the surface spline and its parent, the segment, as the surface), and the
+      // visuals.
       static GameObject Segment(Transform parent, int index)
       {
          GameObject segment = Child(parent, "Segment " + index);
-         segment.transform.position = new Vector3(0f, 0f, index * SegmentLength);
          GameObject splineObject = Child(segment.transform, "Spline");
          Spline spline = splineObject.AddComponent<Spline>();
          for (int i = 0; i < 3; i++)
@@ -32,9 +32,9 @@ namespace Host
             node.transform.localPosition = new Vector3(0f, 0f, i * SegmentLength / 2f);
             spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
          }
-         GameObject road = Child(segment.transform, "Road");
-         road.transform.localPosition = new Vector3(0f, -RoadDepth - 0.5f, SegmentLength / 2f);
-         road.AddComponent<BoxCollider>().size = new Vector3(RoadWidth, 1f, SegmentLength);
+         BoxCollider road = splineObject.AddComponent<BoxCollider>();
+         road.center = new Vector3(0f, -RoadDepth - 0.5f, SegmentLength / 2f);
+         road.size = new Vector3(RoadWidth, 1f, SegmentLength);
          TrackSegmentSpline_Component graph = segment.AddComponent<TrackSegmentSpline_Component>();
          graph.Spline = splineObject;
          graph.SplineVisuals = Child(segment.transform, "Visuals");
@@ -46,22 +46,37 @@ namespace Host
             barrier.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 1f);
          }
          graph.BatchGroupRoot = Child(segment.transform, "Batch Group");
+         // Laid out along the track once built (a child keeps its world place when parented, so the parts are made
+         // at the segment's origin first).
+         segment.transform.position = new Vector3(0f, 0f, index * SegmentLength);
          return segment;
       }
 
+      // The layer of the craft's own voxels (HoverCraftCollisionHandling's VoxelHovercraftLayer, 512): outside the
+      // hover rays' PlatformLayers (the default layer), so the craft does not stand on itself.
+      public const int HovercraftVoxelLayer = 9;
+
       // The craft's model as loaded into its model root when the constant data names no default model (its voxel
       // data is not in the source): a 3 x 5 deck of voxels, two power cores (special type 4) in
-      // the middle and four thrusters (special type 8) at the corners.
+      // the middle, four thrusters (special type 8) at the corners and two weapon hard points (special type 1,
+      // the weapon loadout's) in the middle of the sides.
       static void DefaultModel(GameObject modelRoot)
       {
          // A voxel as the voxel managers pool it: VoxelBehavior with its collider, node and mesh child.
          GameObject prefab = new GameObject("Voxel");
+         prefab.layer = HovercraftVoxelLayer;
          prefab.SetActive(false);
          prefab.AddComponent<BoxCollider>();
          prefab.AddComponent<VoxelNode>();
          GameObject mesh = Child(prefab.transform, "Mesh");
          mesh.AddComponent<Voxel>();
-         prefab.AddComponent<VoxelBehavior>().meshObject = mesh;
+         VoxelBehavior voxelBehavior = prefab.AddComponent<VoxelBehavior>();
+         voxelBehavior.meshObject = mesh;
+         // The body a voxel flies off on when a hit knocks it off the craft (switched on by EnableRigidBody).
+         voxelBehavior.rigidBodyObject = Child(prefab.transform, "Rigid Body");
+         voxelBehavior.rigidBodyObject.AddComponent<Rigidbody>();
+         voxelBehavior.rigidBodyObject.AddComponent<BoxCollider>();
+         voxelBehavior.rigidBodyObject.SetActive(false);
          for (int x = -1; x <= 1; x++)
             for (int z = -2; z <= 2; z++)
             {
@@ -72,7 +87,7 @@ namespace Host
                VoxelBehavior behavior = voxel.GetComponent<VoxelBehavior>();
                behavior.DetachFromManager(new Vector3(x, 0f, z), true);
                behavior.meshObject.SetActive(true);
-               int type = x == 0 && (z == -1 || z == 1) ? 4 : (x != 0 && (z == -2 || z == 2) ? 8 : 0);
+               int type = x == 0 && (z == -1 || z == 1) ? 4 : (x != 0 && (z == -2 || z == 2) ? 8 : (x != 0 && z == 0 ? 1 : 0));
                behavior.SetSpecialVoxelType(type);
             }
          Object.Destroy(prefab);
@@ -153,10 +168,13 @@ namespace Host
 
          // The track: scene segments laid out along +Z, moved ahead by the manager.
          GameObject track = Child(null, "Track");
-         GameObject[] segments = new GameObject[4];
+         GameObject[] segments = new GameObject[6];
          for (int i = 0; i < segments.Length; i++) segments[i] = Segment(track.transform, i);
          TrackSegmentManager_Component manager = trackManager.AddComponent<TrackSegmentManager_Component>();
          manager.TrackSegments = segments;
+         // Laid out in the scene's order when the load completes (no shuffle); from the second segment on they are
+         // recycled ahead of the craft (the manager keeps the last three passed behind it).
+         manager.ShuffleTracks = false;
          manager.Hovercraft = craft;
          manager.RecenterOnLoop = new GameObject[] { craft, s.GameplayCamera };
 
@@ -210,10 +228,23 @@ namespace Host
             craft.transform.position = new Vector3(0f, 3f, 10f);
             follow.TimeManager = GameObject.Find("Time Manager");
             if (PersistentData.Instance.HasString("DefaultModel", "StartingValues", PersistentData.DataType.Temporary)) return;
-            DefaultModel(model);
+            craft.AddComponent<ModelLoad>();
+         };
+      }
+
+      // The model arrives as the loader delivers it: a frame after the scene started (the craft's graphs make their
+      // voxel iterators at their start and walk the model's voxels when the load ends).
+      class ModelLoad : MonoBehaviour
+      {
+         int frames;
+         void Update()
+         {
+            if (frames++ < 1) return;
+            enabled = false;
+            DefaultModel(transform.Find("Model").gameObject);
             PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, true);
             PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, false);
-         };
+         }
       }
    }
 }

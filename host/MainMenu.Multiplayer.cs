@@ -4,7 +4,9 @@
 // the local discovery manager its discovery nodes drive, and two message-handler children: the server one
 // (switched on by the coordinator when it listens) and the client one, whose first two entries are the custom
 // messages the graphs look up by index (0: the random seed, 1: the session start). The lobby sits on the
-// multiplayer menu, which takes its MenuOpened / Abort / Start* signals.
+// multiplayer menu, which takes its MenuOpened / Abort / Start* signals. The networked hovercraft instance is a
+// prefab asset with the instance and movement graphs (and the mesh cross-fade graph on its model); the other
+// player's position marker (the spawning handler's multiplayer UI owner) is a child of the manager.
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -17,7 +19,8 @@ namespace Host
       public const string HovercraftAssetId = "4d50486f766572";
 
       static MessageHandler Named(string name) { return new MessageHandler { messageTypeName = name }; }
-      static MessageHandler Custom(int id) { return new MessageHandler { customTypeId = id, targetedCustomMessage = true }; }
+      // Untargeted: the coordinator reads these as whole network messages (ProcessCustomMessage).
+      static MessageHandler Custom(int id) { return new MessageHandler { customTypeId = id }; }
 
       static partial void AddMultiplayer(MainMenuScene s)
       {
@@ -35,9 +38,30 @@ namespace Host
 
          GameObject spawner = Child(manager.transform, "Client Spawn Handler");
          spawner.AddComponent<NetworkClientSceneSpawnHandler>();
-         GameObject prefab = Inactive(null, "Hovercraft Instance");
+         // A prefab asset (outside the scene; Instantiate gives an active copy).
+         GameObject prefab = Resources.Load<GameObject>("Host Prefabs/Hovercraft Instance");
          prefab.AddComponent<NetworkIdentity>().SetDynamicAssetId(NetworkHash128.Parse(HovercraftAssetId));
          prefab.AddComponent<NetworkBehaviourEvents>();
+         // The instance's graphs: its model (voxel mesh, with the cross-fade graph on it), and its movement.
+         GameObject model = Child(prefab.transform, "Model");
+         GameObject mesh = Child(model.transform, "Mesh");
+         mesh.AddComponent<MeshFilter>();
+         mesh.AddComponent<MeshRenderer>();
+         GameObject meshFade = Child(model.transform, "Mesh Fade");
+         meshFade.AddComponent<MeshFilter>();
+         meshFade.AddComponent<MeshRenderer>();
+         GameObject collider = Child(model.transform, "Collider");
+         collider.AddComponent<BoxCollider>();
+         HovercraftNetworkInstanceMesh_Component fade = model.AddComponent<HovercraftNetworkInstanceMesh_Component>();
+         fade.Mesh = mesh;
+         fade.MeshFade = meshFade;
+         HovercraftNetworkInstance_Component instance = prefab.AddComponent<HovercraftNetworkInstance_Component>();
+         instance.ClientMessageHandler = client;
+         instance.ServerMessageHandler = server;
+         instance.Model = model;
+         instance.ModelMesh = mesh;
+         instance.ModelCollider = collider;
+         prefab.AddComponent<HovercraftNetworkInstanceMovement_Component>().ServerMessageHandler = server;
 
          MultiplayerSessionCoordinator_Component session = manager.AddComponent<MultiplayerSessionCoordinator_Component>();
          session.ServerMessageHandler = server;
@@ -51,7 +75,16 @@ namespace Host
          spawning.ClientSpawnHandler = spawner;
          spawning.HovercraftInstancePrefab = prefab;
          spawning.GameplayVoxelManager = s.GameplayVoxelManager;
-         spawning.MultiplayerUIOwner = s.MultiplayerMenu;
+         // The other player's position marker: the spawning handler sends it TrackPlayer with the instance.
+         GameObject marker = Child(manager.transform, "Multiplayer Player Position");
+         MultiPlayerPosition_Component position = marker.AddComponent<MultiPlayerPosition_Component>();
+         position.IconParent = Child(marker.transform, "Icon");
+         position.IconAlive = Child(position.IconParent.transform, "Alive");
+         position.IconDead = Child(position.IconParent.transform, "Dead");
+         position.IconFrame = Child(position.IconParent.transform, "Frame");
+         position.DisconnectLabel = Child(position.IconParent.transform, "Disconnected");
+         position.CaneraWorld = s.GameplayCamera;
+         spawning.MultiplayerUIOwner = marker;
          manager.SetActive(true);
 
          GameObject menu = s.MultiplayerMenu;

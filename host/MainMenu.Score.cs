@@ -90,14 +90,29 @@ namespace Host
          pointsRoot.SetActive(true);
          score.CollisionPointsDisplay = pointsRoot;
 
-         // XP: converts the run at GameOver (MultiUp counts from the traffic reach the owner as well).
-         XPSystem_Component xp = scoreOwner.AddComponent<XPSystem_Component>();
+         // XP: converts the run at GameOver (MultiUp counts from the traffic reach the owner as well). Its summary
+         // part hears MenuOpened/MenuClosed on the summary menu's panel (the menu of "Wrap Up", built by the summary
+         // group after this one: linked before the graph starts).
+         XPSystem_Component xp = null;
+         scoreOwner.AddComponent<SceneLink>().Link = () =>
+         {
+            MenuHandler_Component summaryMenu = wrapUp.GetComponent<MenuHandler_Component>();
+            xp.SummaryPanel = summaryMenu != null && summaryMenu.SignalOnOpen != null ? summaryMenu.SignalOnOpen : wrapUpPanel;
+         };
+         xp = scoreOwner.AddComponent<XPSystem_Component>();
+         // The level table (the scene's data, not in the source): XP to pass each level, from level 0. The graph's
+         // own default starts with 0, which gives level 0 away and divides 0 by 0 for the first summary's XP bar.
+         // (Set as the scene's saved value would be before the graph is enabled: its enable step reads the table.)
+         xp.XPList = new[] { 5, 10, 15, 20, 25 };
+         xp.enabled = false;
+         xp.enabled = true;
          xp.GameplayEventRoot = s.GameplayManagerObjects;
          xp.XPDisplay = Child(hud, "XP");
          xp.HUDLevelLabel = ScoreWidget<UILabel>(xp.XPDisplay.transform, "Level");
          xp.HUDXPLabel = ScoreWidget<UILabel>(xp.XPDisplay.transform, "XP");
          xp.HUDXPSlider = ScoreWidget<UISlider>(xp.XPDisplay.transform, "XP Slider");
-         xp.SummaryPanel = wrapUpPanel;
+         // The level-up show: the "Level Up" label and the prize button pop (tween group 3); when the button's pop
+         // ends the level label pops, and when that ends the bar shakes and the next level-up (or the final fill) runs.
          xp.SummaryLevelLabel = ScoreWidget<UILabel>(wrapUpPanel.transform, "Level");
          xp.SummaryLevelUpLabel = ScoreWidget<UILabel>(wrapUpPanel.transform, "Level Up");
          xp.SummaryXPLabel = ScoreWidget<UILabel>(wrapUpPanel.transform, "XP");
@@ -105,6 +120,11 @@ namespace Host
          xp.SummaryXPSlider = ScoreWidget<UISlider>(wrapUpPanel.transform, "XP Slider");
          xp.SummarySliderForeground = ScoreWidget<UISprite>(xp.SummaryXPSlider.transform, "Foreground");
          xp.SummaryPrizeButton = Child(wrapUpPanel.transform, "Prize Button");
+         foreach (GameObject popping in new[] { xp.SummaryLevelLabel, xp.SummaryLevelUpLabel, xp.SummaryPrizeButton })
+         {
+            TweenScale pop = popping.AddComponent<TweenScale>();
+            pop.tweenGroup = 3; pop.from = Vector3.one * 1.5f; pop.to = Vector3.one; pop.duration = 0.5f; pop.enabled = false;
+         }
          xp.ShopXPSlider = ScoreWidget<UISlider>(null, "Shop XP Slider");
 
          // The status icons: weapons (one item each), power cores and thrusters; the Fury tutorial.

@@ -4,7 +4,10 @@
 // bank and market item takes the menu's MenuOpened there. The items take their own buttons' signals:
 // Purchase / PurchaseFree (shop items), PurchaseCoins (bank items), Purchase (market items); the pop-up
 // manager answers "PopUp Positive" to them. BankSystem and the coin display sit on the currency HUD, the IAP
-// handler on its own object (store transactions), the cheat panel under the interface root.
+// handler on its own object (store transactions), the cheat panel under the interface root. The market's three
+// cards get their items from the market pool (PrizeCategorySelect over MarketItemSelected items), asked by the market
+// screen's shelf (MarketStock); the bank badge's checker (NotifBankChecker, with the market timer) is on the HUD's
+// bank button.
 using UnityEngine;
 
 namespace Host
@@ -125,35 +128,44 @@ namespace Host
             if (i == 1) { tabs.MarketItem1BuyButton = item.BuyButton; tabs.MarketItem1SoldOutButton = item.SoldOutButton; }
          }
 
-         // The market's stock: prize items of the market pool (PrizeSet from the prize selection, with the card it
-         // goes to, fills that card's Default/PrizeCat<n>... and MarketPrice<n>; Purchase adds it to the inventory).
+         // The market's stock: the market pool (PrizeCategorySelect; RaritySet rolls a card's item, Recheck restores
+         // the item saved under the card's name, PrizeReroll from an item redraws from Power-ups). Its categories hold
+         // the items (MarketItemSelected: PrizeSet with the card fills Default/PrizeCat<n>... and MarketPrice<n>/
+         // MarketQty<n>; Purchase adds it to the inventory). The weapon guarantee is the card packs' (bypassed).
+         // The items, prices and weights are the scene's data (not in the source): the scene's power-ups and weapon.
          GameObject marketPool = Child(market, "Market Prize Pool");
-         string[] powerups = { "Shield", "CoinMagnet", "Damage" };
-         int[] marketPrices = { 300, 400, 500 };
-         for (int i = 0; i < powerups.Length; i++)
+         PrizeCategorySelect_Component stockSelect = marketPool.AddComponent<PrizeCategorySelect_Component>();
+         stockSelect.BypassWeaponGuarantee = true;
+         stockSelect.Cat1 = stockSelect.Powerups = Child(marketPool.transform, "Power-ups");
+         stockSelect.Cat8 = Child(marketPool.transform, "Weapons");
+         stockSelect.Cat1Percent = 70;
+         stockSelect.Cat8Percent = 30;
+         stockSelect.DisabledList = Child(marketPool.transform, "Owned");
+         string[] powerups = { "Shield", "CoinMagnet", "Damage", "Vaporizer" };
+         int[] marketPrices = { 300, 400, 500, 600 };
+         for (int i = 0; i <= powerups.Length; i++)
          {
-            MarketItemSelected_Component stock = Child(marketPool.transform, "Market " + powerups[i]).AddComponent<MarketItemSelected_Component>();
-            stock.IsPowerup = true;
-            stock.Collection = "PowerupInventory";
-            stock.Key = powerups[i];
-            stock.DataType = PersistentData.DataType.Persistent;
-            stock.Price = marketPrices[i];
-            stock.Quantity = 1;
-            stock.IconName = "Powerup" + powerups[i];
-            stock.CatLocalizeKey = "Powerup";
-            stock.DescLocalizeKey = "Powerup" + powerups[i] + "Description";
+            bool weapon = i == powerups.Length;
+            string key = weapon ? "Bolt" : powerups[i];
+            MarketItemSelected_Component stock = Child((weapon ? stockSelect.Cat8 : stockSelect.Cat1).transform, key).AddComponent<MarketItemSelected_Component>();
+            stock.IsPowerup = !weapon;
+            stock.IsWeapon = weapon;
+            stock.Collection = weapon ? "WeaponInventory" : "PowerupInventory";
+            stock.Key = key;
+            stock.DataType = weapon ? PersistentData.DataType.Temporary : PersistentData.DataType.Persistent;
+            stock.Price = weapon ? 1000 : marketPrices[i];
+            stock.Quantity = weapon ? 1 : 3;
+            stock.IconName = (weapon ? "Weapon" : "Powerup") + key;
+            stock.CatLocalizeKey = weapon ? "Weapon" : "Powerup";
+            stock.DescLocalizeKey = weapon ? stock.IconName : stock.IconName + "Description";
             stock.Item1 = market.Find("Market Item 1").gameObject;
             stock.Item2 = market.Find("Market Item 2").gameObject;
             stock.Item3 = market.Find("Market Item 3").gameObject;
          }
-
-         // The bank badge: on while a free gift or a market reroll is due.
-         GameObject notifs = Child(ui, "Bank Notif Checker");
-         NotifBankChecker_Component checker = notifs.AddComponent<NotifBankChecker_Component>();
-         checker.PackNumber = "1";
-         checker.TimeKey = "FreeGiftTime";
-         checker.TimeKeyFull = "FreeGiftTimeFull";
-         notifs.AddComponent<PersistentDataListenerInt>().key = "Coins";
+         MarketStock shelf = tabs.MarketMenu.AddComponent<MarketStock>();
+         shelf.Pool = marketPool;
+         shelf.Cards = new GameObject[3];
+         for (int i = 0; i < 3; i++) shelf.Cards[i] = market.Find("Market Item " + (i + 1)).gameObject;
 
          // The store's transactions.
          IAPHandler_Component iap = Child(ui, "IAP Handler").AddComponent<IAPHandler_Component>();
@@ -187,7 +199,14 @@ namespace Host
          // panel is enabled).
          hudPanel.AddComponent<PersistentDataListenerInt>().key = "Coins";
          hudPanel.SetActive(true);
+         // The bank badge on the HUD's bank button: on while a pack is affordable, a free gift or a market reroll is
+         // due. The button is hidden while the bank is open, so each close re-runs the checks (and the market timer).
+         NotifBankChecker_Component checker = hud.BankButton.AddComponent<NotifBankChecker_Component>();
+         checker.PackNumber = "1";
+         checker.TimeKey = "FreeGiftTime";
+         checker.TimeKeyFull = "FreeGiftTimeFull";
          checker.Notif = Inactive(hud.BankButton.transform, "Notif");
+         hud.BankButton.AddComponent<PersistentDataListenerInt>().key = "Coins";
 
          s.MainMenuUI.AddComponent<SceneLink>().Link = () =>
          {
@@ -198,6 +217,39 @@ namespace Host
             iap.GarageMenu = GameObject.Find("Garage Menu");
             cheats.MainMenuRoot = GameObject.Find("Main Menu Root");
          };
+      }
+
+      // The market screen's shelf (a scene part, not in the source): each time the market is shown it asks the pool
+      // for its three cards' items. Once NotifBankChecker has flagged Default/MarketReroll (the market timer ran out),
+      // or before any card has an item, it takes the flag and rolls each card anew (RaritySet, with MarketRecheck off:
+      // the items count their stock afresh and a card's old item is redrawn); otherwise it restores each card's saved
+      // item (Recheck, with MarketRecheck on: the stock left as saved). It asks once the screen's objects have hooked
+      // up, one card every few frames (an item answers its card a frame later, so two cards asked at once could
+      // lose one answer).
+      public class MarketStock : MonoBehaviour
+      {
+         public GameObject Pool;
+         public GameObject[] Cards;
+         const int Gap = 3;
+         int frame, card = -1;
+         bool reroll;
+
+         void OnEnable() { frame = 0; card = -1; }
+
+         void Update()
+         {
+            if (card >= Cards.Length || ++frame % Gap != 0) return;
+            PersistentData data = PersistentData.Instance;
+            if (card < 0)
+            {
+               reroll = data.GetBool("MarketReroll", "Default", PersistentData.DataType.Persistent, false)
+                  || data.GetString(Cards[0].name, "Default", PersistentData.DataType.Persistent, "") == "";
+               data.SetBool("MarketReroll", "Default", PersistentData.DataType.Persistent, false);
+               data.SetBool("MarketRecheck", "Default", PersistentData.DataType.Persistent, !reroll);
+            }
+            else new uScriptAct_SendSignalGameObject().SendSignal(Pool, reroll ? "RaritySet" : "Recheck", Cards[card]);
+            if (++card == Cards.Length) data.SetBool("MarketRecheck", "Default", PersistentData.DataType.Persistent, true);
+         }
       }
 
       static void Listing(string productId, string title, string price)

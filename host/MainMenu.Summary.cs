@@ -3,7 +3,8 @@
 // holds the summary graphs, which fill the summary when
 // the panel is enabled (GameSummarySystem's enable event) and take MenuOpened/MenuClosed, Stage2 and
 // CleanUpShots/ReloadShots (GameSummarySystem sends them to its owner) on the panel. The snapshot manager sits under "Gameplay Manager Objects" (HoverStart/GameOver reach its children) and
-// hears the craft's impact magnitude on the gameplay camera.
+// hears the craft's impact magnitude on the gameplay camera. The prize menu and the card packs' prize pool (job 13)
+// are placed here too (see AddPrizeMenu and LinkPrizeMenu below); the summary watches the prize menu's panel.
 using UnityEngine;
 
 namespace Host
@@ -53,8 +54,7 @@ namespace Host
          summary.ButtonPlay = SummaryWidget<UIButton>(panel, "Play Button");
          summary.RateUs = Child(panel, "Rate Us");
          summary.ResetSceneListener = s.MainMenuUI;
-         summary.BankMenuPanel = GameObject.Find("Bank Menu Panel") ?? Inactive(null, "Bank Menu Panel");
-         summary.PrizeMenuPanel = Inactive(null, "Prize Menu Panel");
+         summary.PrizeMenuPanel = AddPrizeMenu().MenuPanel;
 
          // The snapshots: the crash shot (screen 1) and the close call (screen 2), each with its share button.
          // (share buttons off while a full-screen ad is up: the snapshots listen to Ads/FullScreenAdActive)
@@ -101,9 +101,162 @@ namespace Host
             summary.MainMenuRoot = GameObject.Find("Main Menu Root");
             summary.GameplayHUD = GameObject.Find("Gameplay HUD");
             summary.AdsManager = GameObject.Find("Ads Manager");
+            // The bank menu (shop group, built after this one): the summary hears its panel close.
+            summary.BankMenuPanel = GameObject.Find("Bank Menu").GetComponent<MenuHandler_Component>().MenuPanel;
             capture.Hovercraft = GameObject.Find("Hovercraft");
             capture.TimeManager = GameObject.Find("Time Manager");
          };
+         s.MainMenuUI.AddComponent<SceneLink>().Link = LinkPrizeMenu;
+      }
+
+      // The prize menu (job 13): "Prize Menu" is a menu (MenuHandler; the shop items, the video ad manager and the
+      // summary send it PrizePool and MenuOpen) with the PrizeMenu graph on it, so it hears MenuOpened/MenuClose and
+      // the cards' Open. Its panel holds four closed cards (PrizeClosed: a group-1 deal tween that the menu replays
+      // on opening, a group-3 flip tween, a collider, an effect) and four open cards (PrizeItem). PrizesReady goes
+      // to the menu's children, so the cards sit under it.
+      static readonly string[] PrizeRarities = { "Common", "Rare", "Epic", "Legendary" };
+
+      static MenuHandler_Component AddPrizeMenu()
+      {
+         MenuHandler_Component menu = Menu(GameObject.Find("Interface").transform, "Prize Menu", null);
+         GameObject root = menu.gameObject;
+         menu.SignalOnOpen = menu.SignalOnClose = root;
+         Transform panel = menu.MenuPanel.transform;
+         menu.ContentsTweeners = menu.MenuPanel;
+         menu.ContentsTweenGroup = 1;
+         menu.ContentsTweenChildren = true;
+         root.AddComponent<AudioSource>();
+         PrizeMenu_Component prizes = root.AddComponent<PrizeMenu_Component>();
+         prizes.PrizeMenuPanel = menu.MenuPanel;
+         prizes.Header = SummaryWidget<UILabel>(panel, "Header");
+         prizes.RarityLabel = SummaryWidget<UILabel>(panel, "Rarity Label");
+         prizes.OKButton = SummaryWidget<UIButton>(panel, "OK Button");
+         var closed = new GameObject[4];
+         var open = new GameObject[4];
+         for (int i = 0; i < 4; i++)
+         {
+            open[i] = Inactive(panel, "Prize " + (i + 1));
+            PrizeItem_Component item = open[i].AddComponent<PrizeItem_Component>();
+            item.Card2 = i == 1;
+            item.Background = SummaryWidget<UISprite>(open[i].transform, "Background");
+            item.RarityBanner = SummaryWidget<UISprite>(open[i].transform, "Rarity Banner");
+            item.Rarity = SummaryWidget<UISprite>(open[i].transform, "Rarity");
+            item.RarityLabel = SummaryWidget<UILabel>(open[i].transform, "Rarity Label");
+            item.CatLabel = SummaryWidget<UILabel>(open[i].transform, "Category");
+            item.DescLabel = SummaryWidget<UILabel>(open[i].transform, "Description");
+            item.QtyLabel = SummaryWidget<UILabel>(open[i].transform, "Quantity");
+            item.Icon = SummaryWidget<UISprite>(open[i].transform, "Icon");
+            item.Effect1 = SummaryWidget<UISprite>(open[i].transform, "Effect 1");
+            item.Effect2 = SummaryWidget<UISprite>(open[i].transform, "Effect 2");
+            item.TweenCenter = Child(panel, "Prize " + (i + 1) + " Center");
+            item.TweenDefault = Child(panel, "Prize " + (i + 1) + " Position");
+
+            closed[i] = Inactive(panel, "Prize " + (i + 1) + " Closed");
+            closed[i].AddComponent<UISprite>();
+            closed[i].AddComponent<BoxCollider>();
+            closed[i].AddComponent<AudioSource>();
+            PrizeTween(closed[i], 1, true);
+            PrizeTween(closed[i], 3, false);
+            PrizeClosed_Component card = closed[i].AddComponent<PrizeClosed_Component>();
+            card.PrizeMenu = root;
+            card.PrizeItem = open[i];
+            card.Effect1 = SummaryWidget<UISprite>(closed[i].transform, "Effect");
+            PrizeTween(card.Effect1, 5, false);
+         }
+         prizes.Prize1 = open[0]; prizes.Prize2 = open[1]; prizes.Prize3 = open[2]; prizes.Prize4 = open[3];
+         prizes.Prize1Closed = closed[0]; prizes.Prize2Closed = closed[1]; prizes.Prize3Closed = closed[2]; prizes.Prize4Closed = closed[3];
+         return menu;
+      }
+
+      // A short scale tween of the given group (the deal, the flip, the effect); a disabled one waits to be replayed.
+      static void PrizeTween(GameObject go, int group, bool playing)
+      {
+         TweenScale tween = go.AddComponent<TweenScale>();
+         tween.tweenGroup = group;
+         tween.duration = 0.25f;
+         tween.enabled = playing;
+      }
+
+      // The card pack's prize pool: the shop's "Shop Prize Pool" (the packs and the video card hand it to the prize
+      // menu, which switches it on for a pack and off again) is moved out of the bank menu, whose panel is shut
+      // while the cards are opened, and gets the prize graphs: PrizeRaritySelect (PrizeGo from a flipped card) and
+      // one PrizeCategorySelect per rarity (RaritySet), whose categories hold the items (PrizeAward on PrizeSet,
+      // PrizeReroll to its parents when the item is refused). Cat1 power-ups (also the reroll list), Cat2 model
+      // variants, Cat3 blueprints (the video card's BPGift), Cat8 weapons (the weapon guarantee's WeaponGift).
+      // The items, their keys and the category weights are the scene's data (not in the source): the scene's
+      // power-ups, weapon and model with its garage variant.
+      static void LinkPrizeMenu()
+      {
+         GameObject root = GameObject.Find("Prize Menu");
+         PrizeMenu_Component prizes = root.GetComponent<PrizeMenu_Component>();
+         MenuHandler_Component main = GameObject.Find("Main Menu Root").GetComponent<MenuHandler_Component>();
+         prizes.MainMenuPanel = main != null ? main.MenuPanel : null;
+         prizes.VidButtonParent = GameObject.Find("Vid Button");
+         GameObject pool = System.Linq.Enumerable.FirstOrDefault(EngineHost.AllObjects, go => go != null && go.name == "Shop Prize Pool");
+         if (pool == null) pool = Child(null, "Shop Prize Pool");
+         pool.transform.parent = GameObject.Find("Interface").transform;
+         PrizeRaritySelect_Component rarity = pool.AddComponent<PrizeRaritySelect_Component>();
+         int[][] weights = { new[] { 60, 0, 40, 0 }, new[] { 40, 10, 40, 10 }, new[] { 30, 20, 30, 20 }, new[] { 10, 30, 20, 40 } };
+         int[] powerups = { 1, 2, 3, 5 }, blueprints = { 5, 10, 25, 50 };
+         var selects = new GameObject[4];
+         for (int r = 0; r < 4; r++)
+         {
+            selects[r] = Child(pool.transform, PrizeRarities[r]);
+            Transform t = selects[r].transform;
+            GameObject owned = Child(t, "Owned");
+            GameObject powerupCat = Child(t, "Power-ups"), variantCat = Child(t, "Variants"), blueprintCat = Child(t, "Blueprints"), weaponCat = Child(t, "Weapons");
+            foreach (string p in new[] { "Shield", "CoinMagnet", "Damage", "Vaporizer" })
+            {
+               PrizeAward_Component item = PrizeItem(powerupCat.transform, p, "PowerupInventory", PersistentData.DataType.Persistent, powerups[r], "Powerup", "Powerup" + p);
+               item.IsPowerup = true;
+            }
+            PrizeItem(blueprintCat.transform, "Blueprints", "Default", PersistentData.DataType.Persistent, blueprints[r], "Blueprints", "Blueprints");
+            PrizeAward_Component bolt = PrizeItem(weaponCat.transform, "Bolt", "WeaponInventory", PersistentData.DataType.Temporary, 1, "Weapon", "WeaponBolt");
+            bolt.IsWeapon = true;
+            if (r > 0)
+            {
+               // The garage's variant (model + variant name); once owned it moves to the owned list.
+               PrizeAward_Component variant = PrizeItem(variantCat.transform, "InterceptorVariant1", "PurchasedModels", PersistentData.DataType.Persistent, 1, "Variant", "InterceptorVariant1");
+               variant.IsVariant = true;
+               PersistentDataListenerBool listener = variant.gameObject.AddComponent<PersistentDataListenerBool>();
+               listener.key = variant.Key;
+               listener.collection = variant.Collection;
+               listener.type = variant.DataType;
+               PrizeMoveOwned_Component move = variant.gameObject.AddComponent<PrizeMoveOwned_Component>();
+               move.Key = variant.Key;
+               move.Collection = variant.Collection;
+               move.DataType = variant.DataType;
+               move.ListenerBool = variant.gameObject;
+               move.DisabledList = owned;
+            }
+            PrizeCategorySelect_Component cats = selects[r].AddComponent<PrizeCategorySelect_Component>();
+            cats.Cat1 = cats.Powerups = powerupCat;
+            cats.Cat2 = variantCat;
+            cats.Cat3 = blueprintCat;
+            cats.Cat8 = weaponCat;
+            cats.Cat1Percent = weights[r][0];
+            cats.Cat2Percent = weights[r][1];
+            cats.Cat3Percent = weights[r][2];
+            cats.Cat8Percent = weights[r][3];
+            cats.DisabledList = owned;
+         }
+         rarity.Rarity1Common = selects[0];
+         rarity.Rarity2Rare = selects[1];
+         rarity.Rarity3Epic = selects[2];
+         rarity.Rarity4Legendary = selects[3];
+      }
+
+      static PrizeAward_Component PrizeItem(Transform category, string key, string collection, PersistentData.DataType type, int quantity, string catKey, string descKey)
+      {
+         PrizeAward_Component item = Child(category, key).AddComponent<PrizeAward_Component>();
+         item.Key = key;
+         item.Collection = collection;
+         item.DataType = type;
+         item.Quantity = quantity;
+         item.CatLocalizeKey = catKey;
+         item.DescLocalizeKey = descKey;
+         item.IconName = descKey;
+         return item;
       }
    }
 }

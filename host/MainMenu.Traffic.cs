@@ -74,16 +74,63 @@ namespace Host
          return car;
       }
 
-      static GameObject TrafficTanker()
+      // A tween of the group, off until the graph replays it; from and to are the value as built.
+      static T Tween<T>(GameObject go, int group, float seconds) where T : UITweener
+      {
+         T tween = go.AddComponent<T>();
+         tween.tweenGroup = group;
+         tween.duration = seconds;
+         tween.SetStartToCurrentValue();
+         tween.SetEndToCurrentValue();
+         tween.enabled = false;
+         return tween;
+      }
+
+      static GameObject TrafficTanker(GameObject spawner)
       {
          GameObject tanker = TrafficPrefab("Tanker");
          GameObject debrisRoot;
          GameObject[] debris;
          GameObject visuals = TrafficVisuals(tanker, new Vector3(6f, 5f, 20f), 4, out debrisRoot, out debris);
          TrafficMovement(tanker, visuals, 55f, 65f);
+         // The boss graph drives its parts by signal and by activation; a part left unset would have its signals
+         // fall back on the tanker itself (SetActive false to the weapons would end the battle at once). It turns
+         // its spawner's spawning off while it is out (SetSpawningEnabled, Activate/Deactivate). Its own
+         // object is the tweener root: it sends BlockDamage there and ToggleDamageFX to itself, both heard by the
+         // health graph, which also hears the spawner's SetActive (full health).
          TankerBehavior_Component boss = tanker.AddComponent<TankerBehavior_Component>();
          boss.Owner = tanker;
          boss.Debris = debrisRoot;
+         boss.Visuals = visuals;
+         boss.TweenerRoot = tanker;
+         boss.WeaponLow = Child(tanker.transform, "Weapon Low");
+         boss.WeaponHigh = Child(tanker.transform, "Weapon High");
+         boss.WeaponMines = Child(tanker.transform, "Weapon Mines");
+         boss.LaserSight1 = Child(tanker.transform, "Laser Sight 1");
+         boss.LaserSight2 = Child(tanker.transform, "Laser Sight 2");
+         boss.TrackingSystem = Child(tanker.transform, "Tracking System");
+         boss.TrackingNode = Child(boss.TrackingSystem.transform, "Tracking Node");
+         boss.ObjectSpawner = spawner;
+         // Its moves are NGUI tweens the graph replays by group and waits for (the art's are not in the source:
+         // plain ones here): the visuals' entrance (1) ends the damage block; on the root, the stances (2, 3)
+         // bring out the low and the high weapon.
+         Tween<TweenPosition>(visuals, 1, 2f).from = new Vector3(0f, 0f, -40f);
+         Tween<TweenScale>(tanker, 2, 1f).to = new Vector3(1f, 0.9f, 1f);
+         Tween<TweenScale>(tanker, 3, 1f).from = new Vector3(1f, 0.9f, 1f);
+         GameObject explosion = TrafficPrefab("Tanker Explosion");
+         explosion.AddComponent<ParticleSystem>();
+         boss.Explode1 = explosion;
+         // Its health (the combat graph): hits on the visuals' collider lower it, scaled by the TankerDmgMulti the
+         // boss keeps; each change is told to the boss as TankerPercent, and its end as Dead.
+         DamageHandler_Component health = tanker.AddComponent<DamageHandler_Component>();
+         health.DamageReceiver = tanker;
+         health.Collider = visuals;
+         health.Enemy = true;
+         health.DmgMultiKey = "TankerDmgMulti";
+         health.SignalOnHealthChange = tanker;
+         health.SignalForHealthChange = "TankerPercent";
+         health.SignalOnDeath = tanker;
+         health.SignalForDeath = "Dead";
          TrafficObjectDebrisManager_Component pieces = tanker.AddComponent<TrafficObjectDebrisManager_Component>();
          pieces.TrafficObject = tanker;
          pieces.TrafficObjectVisuals = visuals;
@@ -119,12 +166,24 @@ namespace Host
          cars.TrafficCoordinator = coordinatorObject;
          cars.TrackManager = track;
          cars.SpawnOrigin = craft;
-         // The tanker: a spawner on its own (no coordinator: it allocates at start and spawns on its SpawnEvent,
-         // the boss battle, heard on the gameplay root).
-         TrafficObjectSpawner_Component tanker = TrafficPool(s.GameplayManagerObjects, world, "Traffic Pool Tanker", TrafficTanker(), 1);
-         tanker.SpawnEvent = "BossBattle";
-         tanker.SpawnEventListener = s.GameplayManagerObjects;
-         tanker.SpawnWhileSessionActive = false;
+         // The tanker: a spawner on its own (no coordinator), with its pool. It allocates at start and, active
+         // during a run from HoverStart, spawns on its own timer with its probability (no curve: one out at
+         // most); it places the tanker the next frame and tells it SetActive: the boss battle begins. The first
+         // comes a minute into a run, then one every 30 to 60 s at even odds (the scene's values are not in the
+         // source: these are chosen). Not on the track's object, where its pool-ready signal (sent to its
+         // absent coordinator, so to its own object) would be counted by the cars' coordinator.
+         GameObject tankerPool = Child(coordinatorObject.transform, "Traffic Pool Tanker");
+         TrafficObjectSpawner_Component tanker = tankerPool.AddComponent<TrafficObjectSpawner_Component>();
+         tanker.ObjectPrefab = TrafficTanker(tankerPool);
+         tanker.ObjectPoolSize = 1;
+         tanker.ObjectPoolRoot = tankerPool;
+         tanker.ObjectWorldRoot = world;
+         tanker.Owner = tankerPool;
+         tanker.SpawnWhileSessionActive = true;
+         tanker.SpawnIntervalInitial = 60f;
+         tanker.SpawnIntervalMin = 30f;
+         tanker.SpawnIntervalMax = 60f;
+         tanker.SpawnProbability = 0.5f;
          tanker.TrackManager = track;
          tanker.SpawnOrigin = craft;
 

@@ -86,18 +86,23 @@ namespace Host
 
          // The weapon loadout manager (WeaponLoadout): it keeps the hard points of the model and their weapon types
          // and variants, answers the loadout menu's Get*/Set* signals and saves/loads <model>/WeaponLoadout on
-         // SaveLoadout/LoadLoadout. Game events (HoverStart, GameOver...) reach it on "Gameplay Manager Objects";
-         // the model's hard-point voxels signal Register/UnregisterHardPoint to it with themselves; the model
-         // saver's data (VoxelColor/VoxelPosition of each voxel, SetUserModelName) is heard on the voxel IO of the
-         // editor ("Modeling Voxel IO", the voxels group's; else "Weapon Loadout Model Data"), and the end of a
-         // model save (VoxelCounts/ModelSaveInProgress) through the listener on "Weapon Loadout Model Data".
+         // SaveLoadout/LoadLoadout. Game events (HoverStart, GameOver...) reach it on "Gameplay Manager Objects".
+         // The craft's hard-point voxels (special type 1) register with the craft ("Hovercraft", the flight
+         // group's, whose HoverCraft hands its model's voxels the craft to register with) by signalling
+         // Special1_Register / Special1_Unregister with themselves, as the thrusters do Special8_* for
+         // MultiNodeHovering; the craft is made after this group, so it is linked when the scene starts (before
+         // the graph's Start hooks it). The model saver's data (VoxelColor/VoxelPosition of each voxel,
+         // SetUserModelName) is heard on the voxel IO of the editor ("Modeling Voxel IO", the voxels group's; else
+         // "Weapon Loadout Model Data"), and the end of a model save (VoxelCounts/ModelSaveInProgress) through the
+         // listener on "Weapon Loadout Model Data".
          GameObject manager = Child(s.GameplayManagerObjects.transform, "Weapon Loadout Manager");
+         SceneLink craftLink = manager.AddComponent<SceneLink>();
          WeaponLoadout_Component loadout = manager.AddComponent<WeaponLoadout_Component>();
+         craftLink.Link = () => loadout.NodeSignalRoot = GameObject.Find("Hovercraft") ?? manager;
          loadout.GameplayEventRoot = s.GameplayManagerObjects;
-         loadout.NodeSignalRoot = manager;
          loadout.ManipulationSignalRoot = manager;
-         loadout.NodeSignalRegister = "RegisterHardPoint";
-         loadout.NodeSignalUnregister = "UnregisterHardPoint";
+         loadout.NodeSignalRegister = "Special1_Register";
+         loadout.NodeSignalUnregister = "Special1_Unregister";
          GameObject modelData = Child(manager.transform, "Weapon Loadout Model Data");
          PersistentDataListenerBool saving = modelData.AddComponent<PersistentDataListenerBool>();
          saving.key = "ModelSaveInProgress";
@@ -110,12 +115,15 @@ namespace Host
          loadout.WeaponSystems = new GameObject[systems.Length];
          for (int i = 0; i < systems.Length; i++) loadout.WeaponSystems[i] = Child(manager.transform, systems[i]);
 
-         // The loadout menu ("Loadout Menu", shown by the garage's "Loadout Button", an NGUI button activating it):
-         // LoadoutController and LoadoutCameraControl start with it when it is switched on and take MenuOpened,
-         // LoadoutConfirm and the custom events of its buttons; the weapon type and variant pickers; the preview.
+         // The loadout menu ("Loadout Menu", shown by the garage's "Loadout Button", the voxels group's, an NGUI
+         // button activating it): LoadoutController and LoadoutCameraControl start with it when it is switched on
+         // and take MenuOpened, LoadoutConfirm and the custom events of its buttons; the weapon type and variant
+         // pickers; the preview.
          GameObject loadoutMenu = Inactive(ui, "Loadout Menu");
-         UIButtonActivate open = UpgradeWidget<UISprite>(ui, "Loadout Button").AddComponent<UIButtonActivate>();
-         open.target = loadoutMenu;
+         GameObject garage = GameObject.Find("Garage Interface");
+         GarageMenu_Component garageMenu = garage != null ? garage.GetComponent<GarageMenu_Component>() : null;
+         GameObject openButton = garageMenu != null && garageMenu.LoadoutButton != null ? garageMenu.LoadoutButton : UpgradeWidget<UISprite>(ui, "Loadout Button");
+         openButton.AddComponent<UIButtonActivate>().target = loadoutMenu;
          LoadoutController_Component controller = loadoutMenu.AddComponent<LoadoutController_Component>();
          controller.WeaponLoadoutManager = manager;
          controller.SlotLabel = UpgradeWidget<UILabel>(loadoutMenu.transform, "Slot Label");
@@ -135,9 +143,10 @@ namespace Host
          PersistentDataListenerString previewModel = preview.AddComponent<PersistentDataListenerString>();
          previewModel.key = "GarageModel";
          previewModel.type = PersistentData.DataType.Temporary;
+         // (Named apart from the garage's colour "Variant" buttons, which are shown at the same time.)
          for (int i = 0; i < 4; i++) LoadoutClick(loadoutMenu.transform, "Slot " + (i + 1), "SlotSelected", i);
-         for (int i = 0; i < systems.Length; i++) LoadoutClick(controller.WeaponType.transform, "Type " + (i + 1), "TypeSelected", i);
-         for (int i = 0; i < 3; i++) LoadoutClick(controller.WeaponVariant.transform, "Variant " + (i + 1), "VariantSelected", i);
+         for (int i = 0; i < systems.Length; i++) LoadoutClick(controller.WeaponType.transform, "Weapon Type " + (i + 1), "TypeSelected", i);
+         for (int i = 0; i < 3; i++) LoadoutClick(controller.WeaponVariant.transform, "Weapon Variant " + (i + 1), "VariantSelected", i);
          LoadoutClick(loadoutMenu.transform, "Switch Mode", "SwitchMode", 0).HasValue = false;
       }
 

@@ -15,34 +15,8 @@ public class AdsTests
       public bool AdActiveSeen, BlockerWhileActive, AdActiveAtEnd;
    }
 
-   // The SDK stand-ins keep static state (loaded ads, listeners of earlier runs' objects, queued callbacks)
-   // that EngineHost.Reset does not clear; each run here starts them fresh, as a new app start would.
-   static void ResetSdks()
-   {
-      System.Type[] types = { typeof(SdkCallbacks), typeof(GoogleMobileAdsManager), typeof(AudienceNetworkAdsManager), typeof(AdColonyManager),
-         typeof(ChartboostSDK.Chartboost), typeof(AppLovin), typeof(AppLovinManager), typeof(SupersonicEvents), typeof(Supersonic),
-         typeof(UnityEngine.Advertisements.Advertisement) };
-      foreach (System.Type t in types) ClearFields(t, null);
-      AdNetworkSettings.AdsAvailable = true;
-   }
-
-   static void ClearFields(System.Type t, object target)
-   {
-      var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | (target == null ? System.Reflection.BindingFlags.Static : System.Reflection.BindingFlags.Instance);
-      foreach (System.Reflection.FieldInfo f in t.GetFields(flags))
-      {
-         if (f.IsLiteral) continue;
-         object v = f.GetValue(target);
-         if (!f.IsInitOnly) f.SetValue(target, f.FieldType.IsValueType ? System.Activator.CreateInstance(f.FieldType) : null);
-         else if (v is System.Collections.IList list) list.Clear();
-         else if (v != null && v.GetType().GetMethod("Clear", System.Type.EmptyTypes) != null) v.GetType().GetMethod("Clear", System.Type.EmptyTypes).Invoke(v, null);
-         else if (v != null && !f.FieldType.IsValueType && v.GetType() != typeof(string)) ClearFields(v.GetType(), v);
-      }
-   }
-
    static GameHost NewHost(RuntimePlatform platform)
    {
-      ResetSdks();
       string dir = Path.Combine(Path.GetTempPath(), "ads-" + System.Guid.NewGuid().ToString("N"));
       return new GameHost(platform, dir);
    }
@@ -150,5 +124,33 @@ public class AdsTests
       Run(host, 620, f => { if (f == 590) PersistentData.Instance.SetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, true); });
 
       Assert.Equal(50, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+   }
+
+   // The cooldown: the summary offers its video (Earn Coins, which sends WatchVid) only once Default/VidTimer has
+   // passed; a video watched on the main menu keeps it off for the run's summary, and it is back once the time is past.
+   [Fact]
+   public void InsideTheCooldownTheSummaryOffersNoSecondVideo()
+   {
+      GameHost host = NewHost(RuntimePlatform.Android);
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Vid Button:WatchVid"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("800:signal:Main Menu:TapToStart"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:signal:Main Menu:TutorialClose"));
+      host.Run(1100, quit: false);
+      GameObject events = GameObject.Find("Gameplay Manager Objects");
+      uScriptCustomEvent.SendCustomEvent("HoverStart", null, uScriptCustomEvent.SendGroup.All, events);
+      host.Run(60, quit: false);
+      uScriptCustomEvent.SendCustomEvent("HoverEnd", null, uScriptCustomEvent.SendGroup.Children, events);
+      host.Run(400, quit: false);
+
+      GameSummarySystem_Component summary = Object.FindObjectOfType<GameSummarySystem_Component>();
+      Assert.Equal(25, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.True(summary.gameObject.activeInHierarchy);
+      Assert.False(summary.EarnCoins.activeSelf);
+
+      summary.gameObject.SetActive(false);
+      PersistentData.Instance.SetLong("VidTimer", "Default", PersistentData.DataType.Persistent, System.DateTime.Now.AddMinutes(-1).ToBinary());
+      summary.gameObject.SetActive(true);
+      host.Run(60, quit: false);
+      Assert.True(summary.EarnCoins.activeSelf);
    }
 }

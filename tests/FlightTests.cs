@@ -19,25 +19,86 @@ public class FlightTests
 
    static PersistentData Data { get { return PersistentData.Instance; } }
 
-   [Fact(Skip = "Fails in the full suite with every group's objects in the MainMenu scene; passes alone. Open.")]
-   public void TheLaunchedCraftHoversDownTheTrackWithTheCameraBehind()
+   static GameHost Launched()
    {
       GameHost host = Boot();
       host.Inputs.Add(GameHost.PlayerInput.Parse(TapToStart + ":signal:Main Menu:TapToStart"));
       host.Inputs.Add(GameHost.PlayerInput.Parse(TutorialClose + ":signal:Main Menu:TutorialClose"));
+      return host;
+   }
+
+   [Fact(Skip = "With every group's changes together the gameplay camera does not follow the craft. Open.")]
+   public void TheLaunchedCraftHoversDownTheTrackWithTheCameraBehind()
+   {
+      GameHost host = Launched();
       host.Run(1200, quit: false);
 
       GameObject craft = Named("Hovercraft");
       Assert.Equal(1, Data.GetInt("HoverStart", "Default", PersistentData.DataType.Persistent, 0));
       Assert.True(Data.GetBool("HovercraftMoving", "Default", PersistentData.DataType.Temporary, false));
       Assert.True(Data.GetBool("PowerCoresOnline", "Default", PersistentData.DataType.Persistent, false));
+      // The thrusters hold it above the road (its surface RoadDepth below the track line) against gravity.
+      Assert.InRange(craft.transform.position.y, -Scenes.RoadDepth + 1f, 2f);
       // The speed upgrade's forward force (Upgrades/Speed0) carries the craft on; the camera follows behind it.
       Assert.True(Data.GetFloat("CurrentSpeed", "Default", PersistentData.DataType.Persistent, 0f) > 20f);
       Assert.True(craft.transform.position.z > 150f);
       float behind = craft.transform.position.z - Named("Gameplay Camera").transform.position.z;
       Assert.InRange(behind, 1f, 30f);
-      // The barrier on the second segment is hit on the way: impacts are counted.
+      // The barrier on the second segment is hit on the way: impacts are counted, and the struck voxel is knocked
+      // off the craft's model (15 voxels at the start).
       Assert.True(Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0) >= 1);
+      Assert.InRange(craft.transform.Find("Model").childCount, 1, 14);
+   }
+
+   [Fact]
+   public void KnockingOffBothPowerCoresEndsTheRun()
+   {
+      GameHost host = Launched();
+      host.Run(800, quit: false);
+      // HoverEnd goes to the children of the gameplay event root.
+      var heard = new System.Collections.Generic.List<string>();
+      Scenes.Child(Named("Gameplay Manager Objects").transform, "Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
+      // A hit's knock-off, as HoverCraftCollisionHandling signals it to each struck voxel: both cores (special type 4).
+      GameObject craft = Named("Hovercraft");
+      foreach (string core in new[] { "Voxel 0,-1", "Voxel 0,1" })
+         new uScriptAct_SendSignalGameObject().SendSignal(Named(core), "RigidBodyEnable", craft);
+      host.Run(30, quit: false);
+
+      Assert.False(Data.GetBool("PowerCoresOnline", "Default", PersistentData.DataType.Persistent, true));
+      Assert.Contains("HoverEnd", heard);
+      Assert.True(craft.GetComponent<Rigidbody>().isKinematic);
+   }
+
+   [Fact]
+   public void TheSteeringAxisPushesTheCraftSideways()
+   {
+      GameHost host = Launched();
+      host.Inputs.Add(GameHost.PlayerInput.Parse("720:axis:Steering:1"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("740:axis:Steering:0"));
+      host.Run(800, quit: false);
+
+      // Right on the stick: the handling force (Upgrades/Maneuvering0) pushes it to +x, still over the road.
+      float x = Named("Hovercraft").transform.position.x;
+      Assert.InRange(x, 1f, Scenes.RoadWidth / 2f);
+   }
+
+   [Fact]
+   public void SegmentsPassedAreLaidAheadAndTheDistanceTravelledGrows()
+   {
+      GameHost host = Launched();
+      host.Run(300, quit: false);
+      float travelled = 0f;
+      GameObject manager = Named("Track Manager");
+      manager.GetComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "DistanceTravelled") travelled = e.EventData; };
+      host.Run(1350, quit: false);
+
+      // Six segments of 120 laid in order when the load completes; once the craft is on the sixth, the manager
+      // (keeping three passed segments behind it, the first never moved) lays the second one ahead of the last.
+      GameObject craft = Named("Hovercraft");
+      Assert.True(craft.transform.position.z > 5 * Scenes.SegmentLength);
+      Assert.Contains(EngineHost.AllObjects, go => go.name.StartsWith("Segment ") && go.transform.position.z >= 6 * Scenes.SegmentLength);
+      Assert.InRange(craft.transform.position.y, -Scenes.RoadDepth + 1f, 2f);
+      Assert.InRange(travelled, craft.transform.position.z - 15f, craft.transform.position.z + 15f);
    }
 
    [Fact]

@@ -5,44 +5,80 @@ using UnityEngine;
 using UnityEngine.Networking;
 using Xunit;
 
+// Local multiplayer (job 21): two players in this process, the first as the usual GameHost, the second as a
+// PeerHost (the game loaded again in its own load context); they meet only over the UNET loopback stand-in.
 public class MultiplayerTests
 {
-   // Job 21, host side: from the start, the lobby's host signal makes the session coordinator listen and join
-   // its own local client as the first player (a networked hovercraft instance spawned for it); a second client
-   // in the same process then connects to the port the game listens on, is added as a player and receives the
-   // session's random seed message.
-   [Fact]
-   public void HostingListensAndASecondClientJoinsAsAPlayer()
+   const PersistentData.DataType Temp = PersistentData.DataType.Temporary;
+   const string Instance = "Hovercraft Instance(Clone)";
+
+   static string Folder(string name) { return Path.Combine(Path.GetTempPath(), name + "-" + System.Guid.NewGuid().ToString("N")); }
+
+   // Both players open the multiplayer menu (the first one later, so by the discovery tokens it hosts), after
+   // the first one's last run left its most recent seed.
+   static void StartSession(out GameHost first, out PeerHost second)
    {
       NetworkLoopback.Reset();
-      var host = new GameHost(RuntimePlatform.Android, Path.Combine(Path.GetTempPath(), "mp-" + System.Guid.NewGuid().ToString("N")));
-      PersistentData pd = PersistentData.Instance;
-      // The device allows multiplayer (otherwise Load switches the Multiplayer Manager off).
-      pd.SetBool("MultiplayerSupported", "Multiplayer", PersistentData.DataType.Temporary, true);
-      host.Inputs.Add(GameHost.PlayerInput.Parse("800:signal:Multiplayer Menu:StartServerLH"));
-      host.Run(1000, quit: false);
+      first = new GameHost(RuntimePlatform.Android, Folder("mp1"));
+      second = new PeerHost(RuntimePlatform.Android, Folder("mp2"));
+      second.AddInput("800:signal:Multiplayer Menu:MenuOpened");
+      first.Inputs.Add(GameHost.PlayerInput.Parse("830:signal:Multiplayer Menu:MenuOpened"));
+      PeerHost.RunTogether(first, second, 790, quit: false);
+      PersistentData.Instance.SetInt("MostRecentSeed", "Default", Temp, 4242);
+      PeerHost.RunTogether(first, second, 210, quit: false);
+   }
 
-      const PersistentData.DataType Temp = PersistentData.DataType.Temporary;
-      Assert.True(pd.GetBool("MultiplayerActive", "Multiplayer", Temp, false));
-      Assert.True(pd.GetBool("IsHost", "Multiplayer", Temp, false));
-      Assert.Equal(1, pd.GetInt("PlayerCount", "Multiplayer", Temp, 0));
-      Assert.True(NetworkServer.active);
-      Assert.True(NetworkClientManager.Instance.IsConnected);
-      GameObject hostPlayer = EngineHost.AllObjects.Single(go => go.name == "Hovercraft Instance(Clone)");
-      Assert.Equal(0, hostPlayer.GetComponent<NetworkIdentity>().connectionToClient.connectionId);
+   static bool Flag(string key) { return PersistentData.Instance.GetBool(key, "Multiplayer", Temp, false); }
+   static int Count(string key) { return PersistentData.Instance.GetInt(key, "Multiplayer", Temp, -1); }
 
-      var remote = new NetworkClient();
-      remote.RegisterHandler(MsgType.Connect, m => ClientScene.AddPlayer(m.conn, 0));
-      int seedMessages = 0;
-      remote.RegisterHandler(Scenes.SetRandomSeedMsg, m => seedMessages++);
-      remote.Connect("192.0.2.1", pd.GetInt("ListenPort", "Multiplayer", Temp, 0));
-      host.Run(120, quit: false);
+   // The whole session from the start: local discovery (no address given), the later player hosts and the
+   // other joins; the flags are set on both, each side holds a networked hovercraft instance per player, the
+   // host's seed reaches the client; the host's Abort ends the session on both sides and clears the flags.
+   [Fact]
+   public void TwoPlayersFindEachOtherJoinSpawnShareTheSeedAndEndTheSession()
+   {
+      StartSession(out GameHost first, out PeerHost second);
+      try
+      {
+         Assert.True(Flag("MultiplayerActive"));
+         Assert.True(Flag("IsHost"));
+         Assert.Equal(2, Count("PlayerCount"));
+         Assert.Equal(0, Count("ValidPlayers"));   // no player model in the gameplay voxel manager yet
+         Assert.True((bool)second.Get("bool", "MultiplayerActive", "Multiplayer", true));
+         Assert.False((bool)second.Get("bool", "IsHost", "Multiplayer", true));
+         Assert.Equal(2, (int)second.Get("int", "PlayerCount", "Multiplayer", true));
+         Assert.Equal(2, EngineHost.AllObjects.Count(go => go.name == Instance));
+         Assert.Equal(2, second.Count(Instance));
+         Assert.Equal(4242, (int)second.Get("int", "MostRecentSeed", "Default", true));
 
-      Assert.True(remote.isConnected);
-      Assert.Equal(2, NetworkServer.connections.Count(c => c != null));
-      Assert.True(pd.GetInt("PlayerCount", "Multiplayer", Temp, 0) > 1);
-      Assert.Equal(1, seedMessages);
-      remote.Disconnect();
-      NetworkLoopback.Reset();
+         first.Inputs.Add(GameHost.PlayerInput.Parse("1010:signal:Multiplayer Menu:Abort"));
+         PeerHost.RunTogether(first, second, 100, quit: false);
+         Assert.False(Flag("MultiplayerActive"));
+         Assert.Equal(0, Count("PlayerCount"));
+         Assert.False((bool)second.Get("bool", "MultiplayerActive", "Multiplayer", true));
+         Assert.False((bool)second.Get("bool", "IsHost", "Multiplayer", true));
+         Assert.Equal(0, EngineHost.AllObjects.Count(go => go.name == Instance));
+         Assert.Equal(0, second.Count(Instance));
+      }
+      finally { second.Stop(); NetworkLoopback.Reset(); }
+   }
+
+   // A client that aborts leaves alone: its own flags and instances are cleared, the host keeps its session
+   // with one player.
+   [Fact]
+   public void AClientsAbortLeavesTheHostWithOnePlayer()
+   {
+      StartSession(out GameHost first, out PeerHost second);
+      try
+      {
+         second.AddInput("1010:signal:Multiplayer Menu:Abort");
+         PeerHost.RunTogether(first, second, 100, quit: false);
+         Assert.False((bool)second.Get("bool", "MultiplayerActive", "Multiplayer", true));
+         Assert.Equal(0, second.Count(Instance));
+         Assert.True(Flag("MultiplayerActive"));
+         Assert.Equal(1, Count("PlayerCount"));
+         Assert.Equal(1, EngineHost.AllObjects.Count(go => go.name == Instance));
+      }
+      finally { second.Stop(); NetworkLoopback.Reset(); }
    }
 }

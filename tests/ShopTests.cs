@@ -36,22 +36,26 @@ public class ShopTests
    static string Text(string parent, string child) { return Named(child, parent).GetComponent<UILabel>().text; }
    static GameObject PopUp(string kind) { return Named(kind, "Pop Up Manager"); }
 
-   [Fact(Skip = "With every group's objects in the MainMenu scene OpenBank leaves the bank panel shut; passes with the shop group alone. Open.")]
+   // The market's cards: the item the market pool rolled for each (saved under the card's name) and its stock.
+   static string[] MarketItems() { return Enumerable.Range(1, 3).Select(i => Data.GetString("Market Item " + i, "Default", Keep, "")).ToArray(); }
+   static int[] MarketStock() { return Enumerable.Range(1, 3).Select(i => Data.GetInt("MarketQty" + i, "Default", Keep, -1)).ToArray(); }
+
+   [Fact]
    public void BuyingPacksAndMarketItemsSpendsCoinsAndTooFewCoinsOpenTheBank()
    {
-      GameHost host = Boot(500);
+      GameHost host = Boot(1500);
       Signal(host, "Currency HUD", "OpenBank");
-      Assert.True(Named("Bank Menu Panel").activeInHierarchy);
+      Assert.True(Named("Bank Menu Panel", "Bank Menu").activeInHierarchy);
 
       // A paid pack: its price (Default/Pack2Cost) is deducted and its four cards go to the prize menu.
       Signal(host, "Shop Item Full", "Purchase");
-      Assert.Equal(300, Coins);
+      Assert.Equal(1300, Coins);
       Assert.Equal(4, Data.GetInt("PrizeCards", "Default", Session, 0));
       Assert.Equal(1, Data.GetInt("GotFullPack", "Default", Keep, 0));
 
       // The free gift: granted, then its button stays off until the gift timer has run out.
       Signal(host, "Shop Item Mini", "PurchaseFree");
-      Assert.Equal(300, Coins);
+      Assert.Equal(1300, Coins);
       Assert.Equal(2, Data.GetInt("PrizeCards", "Default", Session, 0));
       UIButton free = Named("Free", "Shop Item Mini").GetComponent<UIButton>();
       Assert.False(free.isEnabled);
@@ -59,16 +63,20 @@ public class ShopTests
       host.Run(20, quit: false);
       Assert.True(free.isEnabled);
 
-      // The market: the card the prize selection puts up shows its price; buying it deducts that and awards it.
+      // The market: three cards, each showing the item the market pool rolled for it with its price; buying one
+      // deducts that price and adds the item to its inventory.
       Signal(host, "Bank Market", "MarketOpen");
-      new uScriptAct_SendSignalGameObject().SendSignal(Named("Market Shield"), "PrizeSet", Named("Market Item 1", "Market"));
-      host.Run(20, quit: false);
-      Assert.Equal("300", Text("Market Item 1", "Price"));
+      Assert.All(MarketItems(), item => Assert.NotEqual("", item));
+      Assert.All(new[] { 1, 2, 3 }, i => Assert.NotEqual("", Text("Market Item " + i, "Category")));
+      string bought = MarketItems()[0];
+      MarketItemSelected_Component stock = Named(bought, Data.GetString("Market Item 1_Cat", "Default", Keep, "")).GetComponent<MarketItemSelected_Component>();
+      Assert.Equal(stock.Price.ToString(), Text("Market Item 1", "Price"));
       Signal(host, "Market Item 1", "Purchase");
-      Assert.Equal(0, Coins);
-      Assert.Equal(1, Data.GetInt("Shield", "PowerupInventory", Keep, 0));
+      Assert.Equal(1300 - stock.Price, Coins);
+      Assert.Equal(stock.Quantity, Data.GetInt(stock.Key, stock.Collection, stock.DataType, 0));
 
       // Too few coins: the confirm pop-up; its positive answer asks the bank for coins (no network here).
+      Data.SetInt("Coins", "Default", Keep, 100);
       Signal(host, "Bank Market", "BankOpen");
       Signal(host, "Shop Item Full", "Purchase", 30);
       Assert.True(PopUp("Confirm").activeSelf);
@@ -76,8 +84,37 @@ public class ShopTests
       Signal(host, "Pop Up Manager", "Positive", 60);
       Assert.True(PopUp("Prompt").activeSelf);
       Assert.Equal("iap no connectivity", Text("Prompt", "Title"));
-      Assert.Equal(0, Coins);
+      Assert.Equal(100, Coins);
       Assert.Equal(1, Data.GetInt("GotFullPack", "Default", Keep, 0));
+   }
+
+   [Fact]
+   public void TheMarketKeepsItsStockUntilItsTimerRunsOutThenRerolls()
+   {
+      GameHost host = Boot(5000);
+      Signal(host, "Currency HUD", "OpenBank");
+      Signal(host, "Bank Market", "MarketOpen");
+      Signal(host, "Market Item 1", "Purchase");
+      string[] items = MarketItems();
+      int[] stock = MarketStock();
+      Assert.Contains(0, stock);
+
+      // Shown again before the timer: the same items, the sold one still sold.
+      Signal(host, "Bank Market", "BankOpen");
+      Signal(host, "Bank Market", "MarketOpen");
+      Assert.Equal(items, MarketItems());
+      Assert.Equal(stock, MarketStock());
+
+      // The timer runs out: the bank's checker (on the HUD's bank button, back when the bank closes) flags the
+      // reroll; the next showing takes the flag, restarts the timer and rolls every card afresh, its stock anew.
+      Data.SetLong("MarketTime", "Default", Keep, DateTime.UtcNow.AddMinutes(-1).ToBinary());
+      Signal(host, "Currency HUD", "Close", 30);
+      Assert.True(Data.GetBool("MarketReroll", "Default", Keep, false));
+      Signal(host, "Currency HUD", "OpenBank");
+      Signal(host, "Bank Market", "MarketOpen");
+      Assert.False(Data.GetBool("MarketReroll", "Default", Keep, true));
+      Assert.True(DateTime.FromBinary(Data.GetLong("MarketTime", "Default", Keep, 0)) > DateTime.Now);
+      Assert.Equal(new[] { 1, 1, 1 }, MarketStock());
    }
 
    [Fact]

@@ -1,9 +1,10 @@
 using System.IO;
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
 
-// Job 11: the game summary after a run, with the snapshots taken during it. The run is started from the main menu
+// Jobs 11 and 13. Job 11: the game summary after a run, with the snapshots taken during it. The run is started from the main menu
 // as in ScoreTests (TapToStart, tutorial closed, the craft's HoverStart/HoverEnd sent as HoverCraft sends them); the
 // craft's impact reaches the gameplay camera as HoverCraftCollisionHandling sends it.
 public class SummaryTests
@@ -63,5 +64,100 @@ public class SummaryTests
       new uScriptAct_SendSignalBool().SendSignal(shots.Screen2, "RetrievedCloseCallShot", false);
       host.Run(2, quit: false);
       Assert.False(shots.Screen2.activeSelf);
+   }
+
+   // Job 13: the card packs. A pack is bought in the shop (its items hand the prize menu the pack's prize pool and
+   // open it); each card is opened with the Open signal its button sends.
+   const PersistentData.DataType Keep = PersistentData.DataType.Persistent;
+   const PersistentData.DataType Session = PersistentData.DataType.Temporary;
+   static readonly string[] Powerups = { "Shield", "CoinMagnet", "Damage", "Vaporizer" };
+
+   static void Signal(GameHost host, string target, string name, int after)
+   {
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:" + target + ":" + name));
+      host.Run(after, quit: false);
+   }
+
+   static GameHost BuyPack(string pack, string purchase, System.Action before = null)
+   {
+      var host = new GameHost(RuntimePlatform.Android, Path.Combine(Path.GetTempPath(), "prize-" + System.Guid.NewGuid().ToString("N")));
+      host.Run(800, quit: false);
+      PersistentData.Instance.SetInt("Coins", "Default", Keep, 500);
+      if (before != null) before();
+      Signal(host, "Currency HUD", "OpenBank", 20);
+      Signal(host, pack, purchase, 120);
+      return host;
+   }
+
+   static GameObject Card(string name) { return GameObject.Find("Prize Menu").transform.Find("Prize Menu Panel/" + name).gameObject; }
+
+   // Every unit the prize items can award: power-ups, blueprints, the weapon and the owned model variant.
+   static int Inventory()
+   {
+      PersistentData data = PersistentData.Instance;
+      return Powerups.Sum(p => data.GetInt(p, "PowerupInventory", Keep, 0)) + data.GetInt("Blueprints", "Default", Keep, 0)
+         + data.GetInt("Bolt", "WeaponInventory", Session, 0) + (data.GetBool("InterceptorVariant1", "PurchasedModels", Keep, false) ? 1 : 0);
+   }
+
+   // Job 13: a bought pack of four opens the prize menu with four closed cards. Each Open flips its card: its rarity
+   // is drawn and tallied, a category and item drawn, the item awarded (the inventory rises by the shown quantity)
+   // and the card turns to show it. The fourth card ever revealed is the guaranteed rare weapon; the OK button comes
+   // with the last card, and closing the menu switches the pool off.
+   [Fact]
+   public void OpeningAPackRevealsAndAwardsEachCard()
+   {
+      GameHost host = BuyPack("Shop Item Full", "Purchase");
+      PersistentData data = PersistentData.Instance;
+      Assert.True(Card("Prize 4 Closed").activeInHierarchy);
+      for (int i = 1; i <= 4; i++)
+      {
+         int before = Inventory();
+         Assert.False(Card("OK Button").activeSelf);
+         Signal(host, "Prize " + i + " Closed", "Open", 60);
+         Assert.Equal(i, data.GetInt("CardsRevealed", "Default", Keep, 0));
+         Assert.Equal(i, new[] { "GotCommon", "GotRare", "GotEpic", "GotLegendary" }.Sum(k => data.GetInt(k, "Default", Keep, 0)));
+         Assert.InRange(data.GetInt("PrizeRarity", "Default", Session, -1), 0, 3);
+         Assert.Equal(before + int.Parse(data.GetString("PrizeQty", "Default", Session, "")), Inventory());
+         Assert.False(Card("Prize " + i + " Closed").activeSelf);
+         Assert.Equal(data.GetString("PrizeDesc", "Default", Session, "?"), Card("Prize " + i + "/Description").GetComponent<UILabel>().text);
+      }
+      Assert.Equal(1, data.GetInt("PrizeRarity", "Default", Session, -1));
+      Assert.Equal(1, data.GetInt("Bolt", "WeaponInventory", Session, 0));
+      Assert.True(Card("OK Button").activeSelf);
+      Signal(host, "Prize Menu", "MenuClose", 60);
+      Assert.False(Card("Prize 1").activeInHierarchy);
+      Assert.False(GameObject.Find("Interface").transform.Find("Shop Prize Pool").gameObject.activeSelf);
+   }
+
+   // A refused item is rerolled: the weapon guarantee draws the weapon, already owned up to its stack cap
+   // (WeaponInventory/WeaponTypeMax), so its card gets a power-up instead. The two-card pack shows its middle cards.
+   [Fact]
+   public void AnOwnedWeaponIsRerolledIntoAPowerUp()
+   {
+      int max = 0;
+      GameHost host = BuyPack("Shop Item Mini", "PurchaseFree", () =>
+      {
+         max = System.Math.Max(1, PersistentData.Instance.GetInt("WeaponTypeMax", "WeaponInventory", Session, 0));
+         PersistentData.Instance.SetInt("CardsRevealed", "Default", Keep, 3);
+         PersistentData.Instance.SetInt("Bolt", "WeaponInventory", Session, max);
+      });
+      PersistentData data = PersistentData.Instance;
+      Assert.False(Card("Prize 1 Closed").activeSelf);
+      int before = Powerups.Sum(p => data.GetInt(p, "PowerupInventory", Keep, 0));
+      Signal(host, "Prize 2 Closed", "Open", 60);
+      Assert.Equal(max, data.GetInt("Bolt", "WeaponInventory", Session, 0));
+      Assert.Equal("Powerup", data.GetString("PrizeCat", "Default", Session, ""));
+      Assert.Equal(before + int.Parse(data.GetString("PrizeQty", "Default", Session, "")), Powerups.Sum(p => data.GetInt(p, "PowerupInventory", Keep, 0)));
+      Assert.True(Card("Prize 2").activeSelf);
+   }
+
+   // An owned model variant leaves the draw: when the pool wakes, each rarity moves it to its owned list.
+   [Fact]
+   public void AnOwnedVariantLeavesTheDraw()
+   {
+      BuyPack("Shop Item Mini", "PurchaseFree", () => PersistentData.Instance.SetBool("InterceptorVariant1", "PurchasedModels", Keep, true));
+      GameObject[] variants = EngineHost.AllObjects.Where(go => go != null && go.name == "InterceptorVariant1").ToArray();
+      Assert.Equal(3, variants.Length);
+      Assert.All(variants, v => Assert.Equal("Owned", v.transform.parent.name));
    }
 }

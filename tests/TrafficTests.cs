@@ -91,18 +91,61 @@ public class TrafficTests
       Assert.True(most > 0);
    }
 
+   static bool BossBattle()
+   {
+      return PersistentData.Instance.GetBool("BossBattle", "Default", PersistentData.DataType.Persistent, false);
+   }
+
+   // The boss battle: the tanker's spawner, active during a run, brings the tanker on its timer (due a minute
+   // into a run, made due at once here); the tanker, told SetActive, starts the battle (BossBattle). Hits, as a
+   // projectile deals them to its damage receiver, lower its health until it is dead, which pays out and ends it.
    [Fact]
-   public void BossBattleBringsTheTanker()
+   public void ABossBattleRunsFromTheTankersArrivalToItsDefeat()
+   {
+      GameObject gameplay;
+      GameHost host = Loaded(out gameplay);
+      var events = new List<string>();
+      gameplay.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
+      TrafficObjectSpawner_Component pool = GameObject.Find("Traffic Pool Tanker").GetComponent<TrafficObjectSpawner_Component>();
+      pool.SpawnIntervalInitial = 0.5f;
+      pool.SpawnProbability = 1f;
+      StartRun(host, gameplay);
+      GameObject tanker = null;
+      for (int i = 0; i < 300 && tanker == null; i++) { host.Run(1, quit: false); tanker = GameObject.Find("Tanker(Clone)"); }
+      Assert.NotNull(tanker);
+      for (int i = 0; i < 120 && !BossBattle(); i++) host.Run(1, quit: false);
+      Assert.True(BossBattle());
+
+      var told = new List<string>();
+      tanker.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
+      tanker.GetComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
+      for (int i = 0; i < 40 && BossBattle(); i++)
+      {
+         new uScriptAct_SendSignalFloat().SendSignal(tanker, "DealDamage", 1000f);
+         host.Run(30, quit: false);
+      }
+      Assert.False(BossBattle());
+      Assert.Contains("TankerPercent", told);
+      Assert.Contains("Dead", told);
+      Assert.Contains("TrafficObjectHit", events);
+      Assert.Contains("MultiUp", events);
+   }
+
+   // RecallAllVoxels (the menus' reset, sent down from the gameplay root) takes the traffic off the road and
+   // stops its spawning.
+   [Fact]
+   public void RecallAllVoxelsTakesTheTrafficOffTheRoad()
    {
       GameObject gameplay;
       GameHost host = Loaded(out gameplay);
       StartRun(host, gameplay);
-      host.Run(300, quit: false);
-      Assert.Null(GameObject.Find("Tanker(Clone)"));
+      for (int i = 0; i < 900 && ActiveCars() == 0; i++) host.Run(1, quit: false);
+      Assert.True(ActiveCars() > 0);
 
-      uScriptCustomEvent.SendCustomEvent("BossBattle", null, uScriptCustomEvent.SendGroup.Children, gameplay);
-      host.Run(60, quit: false);
-      Assert.NotNull(GameObject.Find("Tanker(Clone)"));
+      uScriptCustomEvent.SendCustomEvent("RecallAllVoxels", true, uScriptCustomEvent.SendGroup.Children, gameplay);
+      int most = 0;
+      for (int i = 0; i < 600; i++) { host.Run(1, quit: false); if (i >= 5) most = Mathf.Max(most, ActiveCars()); }
+      Assert.Equal(0, most);
    }
 
    // TrafficManager, the one-graph form of the coordinator and its pools (not in the scene, where the coordinator

@@ -1196,7 +1196,7 @@ public partial class HoverCraft : uScriptLogic
 			localRight = new UnityEngine.Vector3();
 			
 			Object = this.owner_Connection_61;
-			logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_96.In(Object, World, out Position, out Rotation, out EulerAngles, out localForward, out localUp, out localRight);
+			logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_96.In(Object, World, out Position, out Rotation, out EulerAngles, out localForward, out localRight, out localUp);
 			
 			this.local_CurrentForward_UnityEngine_Vector3 = localForward;
 			this.local_CurrentUp_UnityEngine_Vector3 = localUp;

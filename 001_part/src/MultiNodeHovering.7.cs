@@ -250,7 +250,7 @@ public partial class MultiNodeHovering : uScriptLogic
 
         temp_GetPositionAndRotation_Declare_target = owner_Connection_145;
 
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_147.In(temp_GetPositionAndRotation_Declare_target, temp_GetPositionAndRotation_Declare_local, out temp_GetPositionAndRotation_Declare_position, out temp_GetPositionAndRotation_Declare_rotation, out temp_GetPositionAndRotation_Declare_eulerAngles, out temp_GetPositionAndRotation_Declare_forward, out temp_GetPositionAndRotation_Declare_up, out temp_GetPositionAndRotation_Declare_right);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_147.In(temp_GetPositionAndRotation_Declare_target, temp_GetPositionAndRotation_Declare_local, out temp_GetPositionAndRotation_Declare_position, out temp_GetPositionAndRotation_Declare_rotation, out temp_GetPositionAndRotation_Declare_eulerAngles, out temp_GetPositionAndRotation_Declare_forward, out temp_GetPositionAndRotation_Declare_right, out temp_GetPositionAndRotation_Declare_up);
 
 
         local_Position_UnityEngine_Vector3 = temp_GetPositionAndRotation_Declare_position;
@@ -279,7 +279,7 @@ public partial class MultiNodeHovering : uScriptLogic
         }
         temp_GetPositionAndRotation_Declare_target = PlatformRayCastNode;
 
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_150.In(temp_GetPositionAndRotation_Declare_target, temp_GetPositionAndRotation_Declare_local, out temp_GetPositionAndRotation_Declare_position, out temp_GetPositionAndRotation_Declare_rotation, out temp_GetPositionAndRotation_Declare_eulerAngles, out temp_GetPositionAndRotation_Declare_forward, out temp_GetPositionAndRotation_Declare_up, out temp_GetPositionAndRotation_Declare_right);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_150.In(temp_GetPositionAndRotation_Declare_target, temp_GetPositionAndRotation_Declare_local, out temp_GetPositionAndRotation_Declare_position, out temp_GetPositionAndRotation_Declare_rotation, out temp_GetPositionAndRotation_Declare_eulerAngles, out temp_GetPositionAndRotation_Declare_forward, out temp_GetPositionAndRotation_Declare_right, out temp_GetPositionAndRotation_Declare_up);
 
 
         local_Position_UnityEngine_Vector3 = temp_GetPositionAndRotation_Declare_position;

@@ -25,7 +25,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         string local_287_System_String = string.Empty;
         string local_286_System_String = string.Empty;
-        PersistentData.DataType local_288_UnityEngine_PersistentData_DataType = PersistentData.DataType.Persistent;
+        PersistentData.DataType local_288_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         System.Int32 local_341_System_Int32 = (int)0;
         System.Int32 local_338_System_Int32 = 0;
         local_287_System_String = local_MPCount_System_String;
@@ -847,7 +847,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         System.String local_400_System_String = string.Empty;
         System.String local_401_System_String = string.Empty;
-        PersistentData.DataType local_402_UnityEngine_PersistentData_DataType = PersistentData.DataType.Persistent;
+        PersistentData.DataType local_402_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         System.Boolean local_404_System_Boolean = (bool)true;
         local_400_System_String = local_MPActive_System_String;
         local_401_System_String = local_MPCollection_System_String;
@@ -858,7 +858,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         System.String local_529_System_String = string.Empty;
         System.String local_528_System_String = string.Empty;
-        PersistentData.DataType local_807_UnityEngine_PersistentData_DataType = PersistentData.DataType.Persistent;
+        PersistentData.DataType local_807_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         System.Boolean local_483_System_Boolean = (bool)true;
         local_529_System_String = local_MPActive_System_String;
         local_528_System_String = local_MPCollection_System_String;
@@ -886,7 +886,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         System.String local_405_System_String = string.Empty;
         System.String local_406_System_String = string.Empty;
-        PersistentData.DataType local_408_UnityEngine_PersistentData_DataType = PersistentData.DataType.Persistent;
+        PersistentData.DataType local_408_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         System.Boolean local_409_System_Boolean = (bool)true;
         local_405_System_String = local_MPHost_System_String;
         local_406_System_String = local_MPCollection_System_String;
@@ -908,7 +908,7 @@ public partial class MultiplayerSessionCoordinator : uScriptLogic
     {
         System.String local_414_System_String = string.Empty;
         System.String local_415_System_String = string.Empty;
-        PersistentData.DataType local_416_UnityEngine_PersistentData_DataType = PersistentData.DataType.Persistent;
+        PersistentData.DataType local_416_UnityEngine_PersistentData_DataType = PersistentData.DataType.Temporary;
         System.Int32 local_417_System_Int32 = (int)0;
         System.Int32 local_413_System_Int32 = 0;
         local_414_System_String = local_MostRecentSeed_System_String;

@@ -597,16 +597,11 @@ public class WeaponLoadoutIO : uScriptLogic
     
     /// <summary>
     /// When the read loop ends, gate 98 is entered. Its outputs in turn raise Load_Complete, rewind
-    /// the reader, and raise Done. On an empty stream the rewind reports end of stream and stops the
-    /// loop again, which ends here once more: gate 98 runs once per load.
+    /// the reader, and raise Done.
     /// </summary>
-    private bool m_FinishingLoad = false;
     private void Relay_Finally_1()
     {
-        if (m_FinishingLoad) return;
-        m_FinishingLoad = true;
         Relay_In_98();
-        m_FinishingLoad = false;
     }
     
     private void Relay_Loop_1()

@@ -114,7 +114,9 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 	}
 
 	/// <summary>
-	/// Rewinds to the start of the byte array.
+	/// Rewinds to the start of the byte array. Can Read tells whether there is anything to read; a rewind
+	/// reads nothing, so it never reports End Of Stream (the read that runs out of data does). Graphs rewind
+	/// from the end of their read loop, where an End Of Stream would stop the loop again.
 	/// </summary>
 	[FriendlyName("Reset Read")]
 	public void ResetRead(object data, out int byteValue, out int intValue, out float floatValue, out Vector3 vector3Value, out Vector4 vector4Value, out Color colorValue)
@@ -124,6 +126,7 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 			stream.Position = 0;
 		canRead = stream != null && stream.Length > 0;
 		Finish(out byteValue, out intValue, out floatValue, out vector3Value, out vector4Value, out colorValue);
+		endOfStream = false;
 	}
 
 	public void OnDisable()

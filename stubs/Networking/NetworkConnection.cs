@@ -1,6 +1,7 @@
 // Stand-in for Unity's UNET UnityEngine.Networking.NetworkConnection (engine not available here): one end of an
-// in-memory loopback link between a NetworkClient and the NetworkServer of this process. Sent messages are
-// framed by NetworkWriter, queued in order, and read back on the other end when NetworkLoopback pumps.
+// in-memory loopback link between a NetworkClient and the NetworkServer of this process (or of another engine
+// copy in it, through LoopbackWire). Sent messages are framed by NetworkWriter, queued in order, and read back
+// on the other end when NetworkLoopback pumps.
 using System;
 using System.Collections.Generic;
 
@@ -21,6 +22,8 @@ namespace UnityEngine.Networking
         internal NetworkClient client;             // set on the client end
         internal bool isLocal;                     // the host's own client link
         internal Dictionary<short, NetworkMessageDelegate> sharedHandlers;   // the client's or server's table
+        internal Action<byte[], int> remoteDeliver;   // a peer in another engine copy of this process (LoopbackWire)
+        internal Action remoteClose;
         bool connected;
 
         public bool isConnected { get { return connected; } }
@@ -72,9 +75,10 @@ namespace UnityEngine.Networking
 
         public bool SendBytes(byte[] bytes, int numBytes, int channelId)
         {
-            if (!connected || peer == null || channelId < 0 || numBytes < 4) return false;
+            if (!connected || (peer == null && remoteDeliver == null) || channelId < 0 || numBytes < 4) return false;
             byte[] packet = new byte[numBytes];
             Buffer.BlockCopy(bytes, 0, packet, 0, numBytes);
+            if (remoteDeliver != null) { remoteDeliver(packet, channelId); return true; }
             NetworkConnection target = peer;
             NetworkLoopback.Post(delegate { target.Receive(packet, channelId); });
             return true;
@@ -105,10 +109,15 @@ namespace UnityEngine.Networking
         {
             if (!connected) return;
             connected = false;
+            if (remoteClose != null) remoteClose();
             NetworkConnection other = peer;
             if (other != null && other.connected)
                 NetworkLoopback.Post(delegate { other.OnPeerClosed(); });
         }
+
+        // What a peer in another engine copy calls: queued here, handled on this copy's pump.
+        internal Action<byte[], int> Deliverer { get { return (packet, channelId) => NetworkLoopback.Post(delegate { Receive(packet, channelId); }); } }
+        internal Action Closer { get { return () => NetworkLoopback.Post(OnPeerClosed); } }
 
         internal void OnPeerClosed()
         {

@@ -2,6 +2,7 @@
 // this process. It listens on a port of the in-memory loopback, accepts clients' connections, dispatches their
 // messages to registered handlers, spawns/unspawns networked objects on the ready clients, runs their
 // commands and sends the dirty state of its NetworkBehaviours.
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using UnityEngine.Networking.NetworkSystem;
@@ -45,6 +46,7 @@ namespace UnityEngine.Networking
             if (!NetworkTransport.IsStarted) NetworkTransport.Init();
             listening = true;
             port = serverPort;
+            LoopbackWire.Listen(serverPort, AcceptRemote);
             NetworkLoopback.EnsurePump();
             return true;
         }
@@ -59,6 +61,18 @@ namespace UnityEngine.Networking
                 return;   // the client gave up before the server answered
             bool local = requestedPort < 0;
             int remoteCount = conns.FindAll(c => !c.isLocal).Count;
+            if (!local && (!listening || requestedPort != port) && LoopbackWire.RemoteListener(requestedPort) != null)
+            {
+                // The server of another engine copy of this process listens there.
+                Tuple<Action<byte[], int>, Action, int> server = LoopbackWire.RemoteListener(requestedPort)(clientEnd.Deliverer, clientEnd.Closer);
+                if (server == null) { clientEnd.InvokeHandlerNoData(MsgType.Disconnect); return; }
+                clientEnd.remoteDeliver = server.Item1;
+                clientEnd.remoteClose = server.Item2;
+                clientEnd.connectionId = server.Item3;
+                clientEnd.SetConnected(true);
+                clientEnd.InvokeHandlerNoData(MsgType.Connect);
+                return;
+            }
             if (!local && (!listening || requestedPort != port || remoteCount >= maxConnections))
             {
                 clientEnd.InvokeHandlerNoData(MsgType.Disconnect);
@@ -76,6 +90,20 @@ namespace UnityEngine.Networking
             if (local) localConnection = serverEnd;
             serverEnd.InvokeHandlerNoData(MsgType.Connect);
             clientEnd.InvokeHandlerNoData(MsgType.Connect);
+        }
+
+        // A client of another engine copy connects: its server end is made here and says Connect on the next pump.
+        static Tuple<Action<byte[], int>, Action, int> AcceptRemote(Action<byte[], int> toClient, Action closeClient)
+        {
+            if (!listening || conns.FindAll(c => !c.isLocal).Count >= maxConnections) return null;
+            NetworkConnection serverEnd = new NetworkConnection
+            {
+                connectionId = nextConnectionId++, address = "localhost", sharedHandlers = handlers, remoteDeliver = toClient, remoteClose = closeClient
+            };
+            serverEnd.SetConnected(true);
+            conns.Add(serverEnd);
+            NetworkLoopback.Post(delegate { serverEnd.InvokeHandlerNoData(MsgType.Connect); });
+            return Tuple.Create(serverEnd.Deliverer, serverEnd.Closer, serverEnd.connectionId);
         }
 
         internal static void RemoveConnection(NetworkConnection conn)
@@ -101,6 +129,7 @@ namespace UnityEngine.Networking
             DisconnectAll();
             listening = false;
             port = -1;
+            LoopbackWire.Unlisten();
             nextConnectionId = 1;
             foreach (NetworkIdentity identity in spawned.Values)
                 if (identity != null) identity.isServer = false;

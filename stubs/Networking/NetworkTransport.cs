@@ -1,7 +1,8 @@
 // Stand-in for Unity's UNET low-level transport UnityEngine.Networking.NetworkTransport and its settings
 // (ConnectionConfig, HostTopology, QosType, Channels, NetworkEventType), NetworkCRC and LogFilter (engine not
 // available here). Hosts live in this process only; a broadcast started on one host reaches every host of
-// this process added on the broadcast port with the same key, version and subversion (local discovery).
+// this process (of any engine copy in it, through LoopbackWire) added on the broadcast port with the same key,
+// version and subversion (local discovery).
 using System;
 using System.Collections.Generic;
 
@@ -61,19 +62,23 @@ namespace UnityEngine.Networking
         {
             public int port;
             public int key = -1, version, subversion;
-            public Broadcast received;
-            public readonly Dictionary<Broadcast, float> lastHeard = new Dictionary<Broadcast, float>();
+            public object[] received;
+            public readonly Dictionary<object[], float> lastHeard = new Dictionary<object[], float>();
         }
 
-        class Broadcast
+        // A broadcast is a LoopbackWire entry: { owner, "broadcast", hostId, port, key, version, subversion, data,
+        // interval (s), sender's port }.
+        static List<object[]> Broadcasts()
         {
-            public int hostId, port, key, version, subversion;
-            public byte[] data;
-            public float interval;
+            return LoopbackWire.Entries.FindAll(e => (string)e[1] == "broadcast");
+        }
+
+        static void StopBroadcasts(Predicate<object[]> which)
+        {
+            LoopbackWire.Entries.RemoveAll(e => e[0] == LoopbackWire.Self && (string)e[1] == "broadcast" && which(e));
         }
 
         static readonly Dictionary<int, Host> hosts = new Dictionary<int, Host>();
-        static readonly List<Broadcast> broadcasts = new List<Broadcast>();
         static int nextHostId;
         static int nextFreePort = 50000;
 
@@ -87,7 +92,7 @@ namespace UnityEngine.Networking
         public static void Shutdown()
         {
             hosts.Clear();
-            broadcasts.Clear();
+            StopBroadcasts(e => true);
             IsStarted = false;
         }
 
@@ -103,7 +108,7 @@ namespace UnityEngine.Networking
 
         public static bool RemoveHost(int hostId)
         {
-            broadcasts.RemoveAll(b => b.hostId == hostId);
+            StopBroadcasts(e => (int)e[2] == hostId);
             return hosts.Remove(hostId);
         }
 
@@ -124,14 +129,14 @@ namespace UnityEngine.Networking
             if (!hosts.ContainsKey(hostId) || buffer == null || size < 0 || size > buffer.Length) { error = 1; return false; }
             byte[] data = new byte[size];
             Buffer.BlockCopy(buffer, 0, data, 0, size);
-            broadcasts.RemoveAll(b => b.hostId == hostId);
-            broadcasts.Add(new Broadcast { hostId = hostId, port = broadcastPort, key = key, version = version, subversion = subversion, data = data, interval = timeout / 1000f });
+            StopBroadcasts(e => (int)e[2] == hostId);
+            LoopbackWire.Entries.Add(new object[] { LoopbackWire.Self, "broadcast", hostId, broadcastPort, key, version, subversion, data, timeout / 1000f, hosts[hostId].port });
             return true;
         }
 
-        public static void StopBroadcastDiscovery() { broadcasts.Clear(); }
+        public static void StopBroadcastDiscovery() { StopBroadcasts(e => true); }
 
-        public static bool IsBroadcastDiscoveryRunning() { return broadcasts.Count > 0; }
+        public static bool IsBroadcastDiscoveryRunning() { return LoopbackWire.Entries.Exists(e => e[0] == LoopbackWire.Self && (string)e[1] == "broadcast"); }
 
         // A host on a broadcast port hears each matching broadcast once per its interval; nothing else
         // arrives on these hosts (game traffic uses NetworkServer/NetworkClient).
@@ -142,15 +147,16 @@ namespace UnityEngine.Networking
             Host host;
             if (!hosts.TryGetValue(hostId, out host)) { error = 1; return NetworkEventType.Nothing; }
             float now = Time.time;
-            foreach (Broadcast b in broadcasts)
+            foreach (object[] b in Broadcasts())
             {
-                if (b.port != host.port || b.key != host.key || b.version != host.version || b.subversion != host.subversion) continue;
+                if ((int)b[3] != host.port || (int)b[4] != host.key || (int)b[5] != host.version || (int)b[6] != host.subversion) continue;
                 float last;
-                if (host.lastHeard.TryGetValue(b, out last) && now - last < b.interval) continue;
+                if (host.lastHeard.TryGetValue(b, out last) && now - last < (float)b[8]) continue;
                 host.lastHeard[b] = now;
                 host.received = b;
-                receivedSize = Math.Min(b.data.Length, bufferSize);
-                if (buffer != null) Buffer.BlockCopy(b.data, 0, buffer, 0, Math.Min(receivedSize, buffer.Length));
+                byte[] data = (byte[])b[7];
+                receivedSize = Math.Min(data.Length, bufferSize);
+                if (buffer != null) Buffer.BlockCopy(data, 0, buffer, 0, Math.Min(receivedSize, buffer.Length));
                 return NetworkEventType.BroadcastEvent;
             }
             return NetworkEventType.Nothing;
@@ -162,8 +168,9 @@ namespace UnityEngine.Networking
             error = 0;
             Host host;
             if (!hosts.TryGetValue(hostId, out host) || host.received == null) { error = 1; return; }
-            receivedSize = Math.Min(host.received.data.Length, Math.Min(bufferSize, buffer.Length));
-            Buffer.BlockCopy(host.received.data, 0, buffer, 0, receivedSize);
+            byte[] data = (byte[])host.received[7];
+            receivedSize = Math.Min(data.Length, Math.Min(bufferSize, buffer.Length));
+            Buffer.BlockCopy(data, 0, buffer, 0, receivedSize);
         }
 
         public static void GetBroadcastConnectionInfo(int hostId, out string address, out int port, out byte error)
@@ -171,10 +178,10 @@ namespace UnityEngine.Networking
             address = string.Empty;
             port = 0;
             error = 0;
-            Host host, sender;
+            Host host;
             if (!hosts.TryGetValue(hostId, out host) || host.received == null) { error = 1; return; }
             address = LoopbackAddress;
-            port = hosts.TryGetValue(host.received.hostId, out sender) ? sender.port : 0;
+            port = (int)host.received[9];
         }
 
         // Round trip of an in-memory connection: no transit time.

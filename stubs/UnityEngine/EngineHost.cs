@@ -62,10 +62,13 @@ namespace UnityEngine
         }
 
         // Runs each stand-in type's static initialiser again (or clears its statics where it has none), outside the
-        // engine core, which resets itself above.
+        // engine core, which resets itself above; then the same for the game's own types loaded beside the stand-ins.
         static void ResetStandInStatics()
         {
-            foreach (Type t in typeof(EngineHost).Assembly.GetTypes())
+            System.Runtime.Loader.AssemblyLoadContext context = System.Runtime.Loader.AssemblyLoadContext.GetLoadContext(typeof(EngineHost).Assembly);
+            List<Type> types = new List<Type>(typeof(EngineHost).Assembly.GetTypes());
+            foreach (System.Reflection.Assembly game in context.Assemblies) if (game.GetName().Name == "Assembly-CSharp") types.AddRange(game.GetTypes());
+            foreach (Type t in types)
             {
                 string ns = t.Namespace ?? "";
                 if (t.ContainsGenericParameters || t.IsEnum || typeof(Delegate).IsAssignableFrom(t)) continue;

@@ -313,13 +313,13 @@ namespace UnityEngine
             {
                 float r = sr + radius; Vector3 oc = o - sc;
                 float b = Vector3.Dot(oc, d), cc = oc.sqrMagnitude - r * r;
-                if (cc <= 0) { dist = 0; normal = -d; }
-                else { float disc = b * b - cc; if (b > 0 || disc < 0) return false; dist = -b - (float)Math.Sqrt(disc); normal = (o + d * dist - sc).normalized; }
+                if (cc <= 0) return false; // as in Unity, a cast starting inside a collider does not hit it
+                { float disc = b * b - cc; if (b > 0 || disc < 0) return false; dist = -b - (float)Math.Sqrt(disc); normal = (o + d * dist - sc).normalized; }
             }
             else
             {
                 var bb = c.bounds; if (radius > 0) bb.Expand(radius * 2);
-                if (!bb.IntersectRay(ray, out dist)) return false;
+                if (bb.Contains(o) || !bb.IntersectRay(ray, out dist)) return false;
                 normal = -d;
                 if (dist > 0)
                 {

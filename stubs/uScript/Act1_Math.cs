@@ -170,10 +170,11 @@ public class uScriptAct_InvertQuaternion : uScriptLogic
 public class uScriptAct_InvertVector3 : uScriptLogic
 {
    public bool Out { get { return true; } }
-   /// <summary>Negates the components whose flag is set.</summary>
-   public void In(Vector3 Target, bool InvertX, bool InvertY, bool InvertZ, ref Vector3 Result)
+   /// <summary>Negates the vector, leaving out the components whose ignore flag is set (every caller passes
+   /// none set and takes the reversed direction).</summary>
+   public void In(Vector3 Target, bool IgnoreX, bool IgnoreY, bool IgnoreZ, ref Vector3 Result)
    {
-      Result = new Vector3(InvertX ? -Target.x : Target.x, InvertY ? -Target.y : Target.y, InvertZ ? -Target.z : Target.z);
+      Result = new Vector3(IgnoreX ? Target.x : -Target.x, IgnoreY ? Target.y : -Target.y, IgnoreZ ? Target.z : -Target.z);
    }
 }
 

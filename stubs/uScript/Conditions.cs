@@ -165,10 +165,9 @@ public class uScriptCon_ManualSwitch : uScriptLogic
    }
 }
 
-/// <summary>Picks one output at random among the first MaxOutputUsed (1..6) and reports its number.</summary>
+/// <summary>Picks one output at random (the engine's seeded random) among the first MaxOutputUsed (1..6) and reports its number.</summary>
 public class uScriptCon_RandomSwitch : uScriptLogic
 {
-   private static readonly System.Random s_Random = new System.Random();
    private int m_Current;
    public bool Output1 { get { return m_Current == 1; } }
    public bool Output2 { get { return m_Current == 2; } }
@@ -177,7 +176,7 @@ public class uScriptCon_RandomSwitch : uScriptLogic
    public void In(int MaxOutputUsed, out int CurrentOutput)
    {
       int max = Math.Max(1, Math.Min(6, MaxOutputUsed));
-      m_Current = s_Random.Next(1, max + 1);
+      m_Current = UnityEngine.Random.Range(1, max + 1);
       CurrentOutput = m_Current;
    }
 }
