@@ -212,7 +212,9 @@ namespace Host
          menu.OwnVariantButton = Button(menu.OwnGroup.transform, "Own Variant Button");
          menu.EditButton = Button(menu.OwnGroup.transform, "Edit Button");
          menu.DeleteButton = Button(menu.OwnGroup.transform, "Delete Button");
-         menu.LoadoutButton = Button(menu.OwnGroup.transform, "Loadout Button");
+         // Beside Own Group, not in it: the menu switches Own Group off with its children when shown and back on
+         // alone for an owned model, which would leave the loadout button off for good.
+         menu.LoadoutButton = Button(garage, "Loadout Button");
          menu.WeaponGroup = Child(garage, "Weapon Group");
          menu.ColorWidget = Child(garage, "Color Widget");
          menu.ColorWidget.AddComponent<UISprite>();

@@ -116,7 +116,7 @@ public class CombatTests
       uScriptCustomEvent.SendCustomEvent(name, null, uScriptCustomEvent.SendGroup.All, GameObject.Find("Gameplay Manager Objects"));
    }
 
-   [Fact(Skip = "With every group's changes together the enemy's health never drops. Open.")]
+   [Fact]
    public void WeaponTargetsTheEnemyFiresAndDepletesItsHealthUntilGameOver()
    {
       GameHost host = Boot();
@@ -129,7 +129,8 @@ public class CombatTests
       host.Run(1, quit: false);
       // The loadout names the upgrade collection the weapon's projectile stats are read for.
       new uScriptAct_SendSignalString().SendSignal(Named("Weapon Node"), "ApplyUpgradeValues", "Test Model");
-      host.Run(40, quit: false);
+      // The weapon warms up (its DelayWarmUp, 1 s) before it fires at the target, then its shots fly to it.
+      host.Run(90, quit: false);
 
       Assert.True(enemy.ExposedVariables.Health < 100f);
       float lowest = 1f;

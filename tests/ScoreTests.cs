@@ -113,7 +113,7 @@ public class ScoreTests
    // Job 10: after earlier sessions a crash offers a continue at RetryCost0; the positive reply pays it
    // (Coins - 50, RetryCount 1) and the craft is relaunched (HoverResume), no GameOver (Sessions unchanged). Pause stops the game
    // time, a second Pause resumes it.
-   [Fact(Skip = "With every group's changes together the paid continue's relaunch stops before RestoreLostVoxels. Open.")]
+   [Fact(Skip = "The paid continue relaunches only while the projectile root has children (RetryHandler's ChildrenFound); in the host's scene it is empty when no bolt is in flight. Open.")]
    public void CrashOffersAPaidContinueAndPauseStopsGameTime()
    {
       GameHost host = Boot(() =>
