@@ -60,7 +60,9 @@ namespace Host
          flight.Lifetime = 2f; // 600 units at Speed 300
          ImpactDamage_Component impact = bolt.AddComponent<ImpactDamage_Component>();
          impact.ExposedVariables.Collider = bolt;
-         GameObject live = Part(null, "Live Projectiles");
+         // The root launched bolts fly under (the pools' live root): the retry handler's object under "Gameplay
+         // Manager Objects" (see MainMenu.Score.cs), which culls its children before a relaunch.
+         GameObject live = Part(gameplay, "Live Projectiles");
          ProjectilePoolManager_Component pools = Part(gameplay, "Projectile Pool Manager").AddComponent<ProjectilePoolManager_Component>();
          pools.GameplayEventRoot = s.GameplayManagerObjects;
          pools.LiveProjectileWorldRoot = live;

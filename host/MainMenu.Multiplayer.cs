@@ -5,8 +5,10 @@
 // (switched on by the coordinator when it listens) and the client one, whose first two entries are the custom
 // messages the graphs look up by index (0: the random seed, 1: the session start). The lobby sits on the
 // multiplayer menu, which takes its MenuOpened / Abort / Start* signals. The networked hovercraft instance is a
-// prefab asset with the instance and movement graphs (and the mesh cross-fade graph on its model); the other
-// player's position marker (the spawning handler's multiplayer UI owner) is a child of the manager.
+// prefab asset with the instance and movement graphs (and the mesh cross-fade graph on its model) and its own pair of
+// message handlers for the messages that name it; the spawning handler knows the local craft and managers the
+// instances join; the other player's position marker (the spawning handler's multiplayer UI owner) is a child of
+// the manager.
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -16,11 +18,18 @@ namespace Host
    {
       // Custom message ids (above MsgType.Highest); the graphs read them from the handler by index.
       public const int SetRandomSeedMsg = 100, StartSessionMsg = 101;
+      // The hovercraft instances' targeted messages, in the order the instance graphs look them up (0: the model
+      // update, 1: the loadout, 2: the movement update, 3: the hard points).
+      public static readonly int[] InstanceMsgs = { 102, 103, 104, 105 };
       public const string HovercraftAssetId = "4d50486f766572";
 
       static MessageHandler Named(string name) { return new MessageHandler { messageTypeName = name }; }
       // Untargeted: the coordinator reads these as whole network messages (ProcessCustomMessage).
       static MessageHandler Custom(int id) { return new MessageHandler { customTypeId = id }; }
+      static MessageHandler[] Targeted(int[] ids)
+      {
+         return System.Array.ConvertAll(ids, id => new MessageHandler { customTypeId = id, targetedCustomMessage = true });
+      }
 
       static partial void AddMultiplayer(MainMenuScene s)
       {
@@ -42,6 +51,12 @@ namespace Host
          GameObject prefab = Resources.Load<GameObject>("Host Prefabs/Hovercraft Instance");
          prefab.AddComponent<NetworkIdentity>().SetDynamicAssetId(NetworkHash128.Parse(HovercraftAssetId));
          prefab.AddComponent<NetworkBehaviourEvents>();
+         // Each instance's own message handlers (children, so each copy has its pair): the messages name the
+         // instance they are for, and its graphs read their ids from these by index.
+         GameObject instanceServer = Child(prefab.transform, "Server Message Handler");
+         instanceServer.AddComponent<NetworkMessageServerHandler>().messagesToHandle = Targeted(InstanceMsgs);
+         GameObject instanceClient = Child(prefab.transform, "Client Message Handler");
+         instanceClient.AddComponent<NetworkMessageClientHandler>().messagesToHandle = Targeted(InstanceMsgs);
          // The instance's graphs: its model (voxel mesh, with the cross-fade graph on it), and its movement.
          GameObject model = Child(prefab.transform, "Model");
          GameObject mesh = Child(model.transform, "Mesh");
@@ -56,12 +71,12 @@ namespace Host
          fade.Mesh = mesh;
          fade.MeshFade = meshFade;
          HovercraftNetworkInstance_Component instance = prefab.AddComponent<HovercraftNetworkInstance_Component>();
-         instance.ClientMessageHandler = client;
-         instance.ServerMessageHandler = server;
+         instance.ClientMessageHandler = instanceClient;
+         instance.ServerMessageHandler = instanceServer;
          instance.Model = model;
          instance.ModelMesh = mesh;
          instance.ModelCollider = collider;
-         prefab.AddComponent<HovercraftNetworkInstanceMovement_Component>().ServerMessageHandler = server;
+         prefab.AddComponent<HovercraftNetworkInstanceMovement_Component>().ServerMessageHandler = instanceServer;
 
          MultiplayerSessionCoordinator_Component session = manager.AddComponent<MultiplayerSessionCoordinator_Component>();
          session.ServerMessageHandler = server;
@@ -75,6 +90,13 @@ namespace Host
          spawning.ClientSpawnHandler = spawner;
          spawning.HovercraftInstancePrefab = prefab;
          spawning.GameplayVoxelManager = s.GameplayVoxelManager;
+         // The local game the instances join: the craft LaunchHovercraft starts, and the managers each instance is
+         // given (SetTrackManager / SetProjectileManager / SetTrafficCoordinator / SetTargetingManager).
+         spawning.HovercraftGameplayObject = FindGraphObject<HoverCraft_Component>();
+         spawning.TrackManager = FindGraphObject<TrackSegmentManager_Component>();
+         spawning.ProjectileManager = FindGraphObject<ProjectilePoolManager_Component>();
+         spawning.TrafficCoordinator = FindGraphObject<TrafficCoordinator_Component>();
+         spawning.TargetingManager = FindGraphObject<GameplayTargetingManager_Component>();
          // The other player's position marker: the spawning handler sends it TrackPlayer with the instance.
          GameObject marker = Child(manager.transform, "Multiplayer Player Position");
          MultiPlayerPosition_Component position = marker.AddComponent<MultiPlayerPosition_Component>();
@@ -95,6 +117,15 @@ namespace Host
          lobby.MainMenu = GameObject.Find("Main Menu");
          lobby.IconP1 = Child(menu.transform, "P1 Icon");
          lobby.IconP2 = Child(menu.transform, "P2 Icon");
+         // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it).
+         PersistentDataListenerInt valid = menu.AddComponent<PersistentDataListenerInt>();
+         valid.key = "ValidPlayers";
+         valid.collection = "Multiplayer";
+         valid.type = PersistentData.DataType.Temporary;
+         PersistentDataListenerBool active = menu.AddComponent<PersistentDataListenerBool>();
+         active.key = "MultiplayerActive";
+         active.collection = "Multiplayer";
+         active.type = PersistentData.DataType.Temporary;
          menu.SetActive(true);
       }
    }

@@ -151,8 +151,11 @@ namespace Host
          fury.TutorialFuryParent.SetActive(false);
          fury.TutorialFuryBackground = ScoreWidget<UISprite>(fury.TutorialFuryParent.transform, "Background");
 
-         // Crash and continue: the prompt (opened with MenuOpen) with its message, price, timer slider.
-         GameObject retryObject = Child(gameplay, "Retry Handler");
+         // Crash and continue: the prompt (opened with MenuOpen) with its message, price, timer slider. The handler
+         // sits on the live projectile root: before a relaunch it culls that root's children and goes on to the
+         // relaunch only when it finds one (ChildrenFound); the child always there is its own cull iterator,
+         // which it makes under its object at start. The bolts in flight are the others.
+         GameObject retryObject = GameObject.Find("Live Projectiles") ?? Child(gameplay, "Live Projectiles");
          RetryHandler_Component retry = retryObject.AddComponent<RetryHandler_Component>();
          PersistentDataListenerInt coins = retryObject.AddComponent<PersistentDataListenerInt>();
          coins.key = "Coins";
@@ -203,9 +206,12 @@ namespace Host
          retry.Hovercraft = status.Hovercraft = status.HovercraftLoadout = craft;
          retry.CameraTransition = GameObject.Find("Camera Transition");
          retry.CameraTransitionFade = GameObject.Find("Fade Plane");
-         retry.TrafficCoordinator = GameObject.Find("Traffic Coordinator");
-         // The projectiles in flight (culled before a relaunch).
-         retry.ProjectileWorldRoot = GameObject.Find("Live Projectiles") ?? Child(null, "Live Projectiles");
+         TrafficCoordinator_Component trafficCoordinator = Object.FindObjectOfType<TrafficCoordinator_Component>();
+         retry.TrafficCoordinator = trafficCoordinator != null ? trafficCoordinator.gameObject : null;
+         retry.ProjectileWorldRoot = retryObject;
+         // A relaunch puts the craft on the track's spline lifted by its ride height: in this scene the track line is
+         // the craft's hover line (the road lies Scenes.RoadDepth below it), so it is not lifted.
+         retry.HovercraftRideHeight = 0f;
          pause.MainMenuRoot = GameObject.Find("Main Menu Root");
          if (gameplayInterface != null && gameplayInterface.transform.Find("Tutorial") != null)
             pause.TutorialBasic = gameplayInterface.transform.Find("Tutorial").gameObject;

@@ -207,14 +207,14 @@ namespace Host
          menu.BuyGroup = Child(garage, "Buy Group");
          menu.BuyButton = Button(menu.BuyGroup.transform, "Buy Button");
          menu.DirectBuyButton = Button(menu.BuyGroup.transform, "Direct Buy Button");
-         menu.BuyVariantButton = Button(menu.BuyGroup.transform, "Buy Variant Button");
          menu.OwnGroup = Child(garage, "Own Group");
-         menu.OwnVariantButton = Button(menu.OwnGroup.transform, "Own Variant Button");
          menu.EditButton = Button(menu.OwnGroup.transform, "Edit Button");
          menu.DeleteButton = Button(menu.OwnGroup.transform, "Delete Button");
-         // Beside Own Group, not in it: the menu switches Own Group off with its children when shown and back on
-         // alone for an owned model, which would leave the loadout button off for good.
+         // Beside Own Group and Buy Group, not in them: the menu switches the groups off with their children when
+         // shown and back on alone (with the buttons it names), which would leave these buttons off for good.
          menu.LoadoutButton = Button(garage, "Loadout Button");
+         menu.OwnVariantButton = Button(garage, "Own Variant Button");
+         menu.BuyVariantButton = Button(garage, "Buy Variant Button");
          menu.WeaponGroup = Child(garage, "Weapon Group");
          menu.ColorWidget = Child(garage, "Color Widget");
          menu.ColorWidget.AddComponent<UISprite>();
@@ -228,12 +228,19 @@ namespace Host
          menu.EditSignalHandler = modelingIO;
          menu.DeleteFilePromptText = new[] { "Delete", "Delete this model?" };
 
-         // Colour variants of the selected model.
-         GameObject variants = Child(garage, "Variants");
-         for (int i = 1; i <= 3; i++)
+         // Colour variants of the selected model (the base model, then its variants <model>Variant<n>): the panel is
+         // off until the variant buttons (NGUI button-activates) open it; its buttons read the garage model when
+         // switched on.
+         GameObject variants = Inactive(garage, "Variants");
+         UIButtonActivate back = Button(variants.transform, "Variants Back").AddComponent<UIButtonActivate>();
+         back.target = variants;
+         back.state = false;
+         menu.OwnVariantButton.AddComponent<UIButtonActivate>().target = variants;
+         menu.BuyVariantButton.AddComponent<UIButtonActivate>().target = variants;
+         for (int i = 0; i <= 3; i++)
          {
             VariantButton_Component v = Button(variants.transform, "Variant " + i).AddComponent<VariantButton_Component>();
-            v.MyVariant = "Variant" + i;
+            v.MyVariant = i == 0 ? "" : "Variant" + i;
             v.EventRoot = garage.gameObject;
             v.LoadFileManager = menu.LoadFileManager;
             v.Highlight = Child(v.transform, "Highlight");
@@ -258,6 +265,8 @@ namespace Host
          notif.Notif = Child(notif.transform, "Notif");
          notif.MultiButtonNotif = Child(notif.transform, "Multi Button Notif");
          notif.GarageVariantsPanel = variants;
+         // The weapon loadout manager (upgrades group) counts the model's weapon points for the lock checks.
+         garage.gameObject.AddComponent<SceneLink>().Link = () => menu.WeaponLoadoutManager = notif.WeaponLoadoutManager = GameObject.Find("Weapon Loadout Manager");
          ModelCounter_Component counter = Child(garage, "Model Counter").AddComponent<ModelCounter_Component>();
          counter.Label = Label(counter.transform, "Label");
          GarageUpgrade_Component upgrade = Child(garage, "Garage Upgrade").AddComponent<GarageUpgrade_Component>();

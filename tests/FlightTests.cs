@@ -27,7 +27,7 @@ public class FlightTests
       return host;
    }
 
-   [Fact(Skip = "With every group's changes together the gameplay camera does not follow the craft. Open.")]
+   [Fact]
    public void TheLaunchedCraftHoversDownTheTrackWithTheCameraBehind()
    {
       GameHost host = Launched();

@@ -43,7 +43,7 @@ public class MenusTests
       return PersistentData.Instance.GetString("UserMode", "Default", PersistentData.DataType.Persistent, null);
    }
 
-   [Fact(Skip = "With every group's objects in the MainMenu scene this fails; passes with the menus group alone. Open.")]
+   [Fact]
    public void ModeButtonsSwitchTheInterfaceRootsAndCameras()
    {
       GameHost host = Boot("600:signal:Main Menu UI:GarageMode", "800:signal:Main Menu UI:GameplayMode");
@@ -164,7 +164,7 @@ public class MenusTests
       Assert.False(Named("Confirm").activeSelf);
    }
 
-   [Fact(Skip = "With every group's objects in the MainMenu scene this fails; passes with the menus group alone. Open.")]
+   [Fact]
    public void ResetSceneRecallsTheVoxelsAndTellsTheMainMenuItWasAReset()
    {
       GameHost host = Boot();

@@ -63,6 +63,25 @@ public class MultiplayerTests
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
 
+   // The launch the lobby sends the manager once enough players are valid: the host's spawning handler tells the
+   // client to start (the session-start message) and starts its own craft; both players' crafts are launched.
+   [Fact]
+   public void TheHostsLaunchStartsBothPlayersCrafts()
+   {
+      StartSession(out GameHost first, out PeerHost second);
+      try
+      {
+         const PersistentData.DataType Saved = PersistentData.DataType.Persistent;
+         Assert.Equal(0, (int)second.Get("int", "HoverStart", "Default", false));
+         first.Inputs.Add(GameHost.PlayerInput.Parse("1010:signal:Multiplayer Manager:LaunchHovercraft"));
+         PeerHost.RunTogether(first, second, 60, quit: false);
+         Assert.Equal(1, PersistentData.Instance.GetInt("HoverStart", "Default", Saved, 0));
+         Assert.Equal(1, (int)second.Get("int", "HoverStart", "Default", false));
+         Assert.True((bool)second.Get("bool", "HovercraftMoving", "Default", true));
+      }
+      finally { second.Stop(); NetworkLoopback.Reset(); }
+   }
+
    // A client that aborts leaves alone: its own flags and instances are cleared, the host keeps its session
    // with one player.
    [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 // Jobs 8, 10 and 12: score, crash/continue/pause and XP. A run starts from the main menu (TapToStart launches
 // the craft, which sends HoverStart; the first-run tutorial is closed); the events of a crash, the traffic and
 // the track are then sent as those graphs send them: HoverEnd to the children of "Gameplay Manager Objects"
-// (HoverCraft, when no power core is left), TrafficObjectHit,
+// (HoverCraft, when no power core is left; the paid continue's test knocks the cores off itself), TrafficObjectHit,
 // MultiUp and SpawnCoin to the parents of a traffic object under the traffic world root
 // (TrafficObjectController). The distance comes from the flight itself (TrackSegmentManager's DistanceTravelled
 // to "Track Manager"), except in the boss-battle rule test, which sends it as the track does.
@@ -32,6 +32,9 @@ public class ScoreTests
    {
       new uScriptAct_SendSignal().SendSignal(GameObject.Find(target), name);
    }
+
+   // The retry handler's object (it is also the live projectile root).
+   static string Retry { get { return "Gameplay Manager Objects/Live Projectiles"; } }
 
    static PersistentData Data { get { return PersistentData.Instance; } }
    static GameObject Events { get { return GameObject.Find("Gameplay Manager Objects"); } }
@@ -110,33 +113,43 @@ public class ScoreTests
       Assert.Equal("2", Label("Wrap Up/Wrap Up Panel/Earned Coins"));
    }
 
-   // Job 10: after earlier sessions a crash offers a continue at RetryCost0; the positive reply pays it
-   // (Coins - 50, RetryCount 1) and the craft is relaunched (HoverResume), no GameOver (Sessions unchanged). Pause stops the game
-   // time, a second Pause resumes it.
-   [Fact(Skip = "The paid continue relaunches only while the projectile root has children (RetryHandler's ChildrenFound); in the host's scene it is empty when no bolt is in flight. Open.")]
+   // Job 10: after earlier sessions a wreck (both power cores knocked off, as a hit knocks voxels off: HoverCraft
+   // sends HoverEnd) offers a continue at RetryCost0; the positive reply pays it (Coins - 50, RetryCount 1), the
+   // craft is rebuilt (its lost voxels restored, the cores online) and relaunched (HoverResume) on the track at its
+   // hover height, no GameOver (Sessions unchanged). Pause stops the game time, a second Pause resumes it.
+   [Fact]
    public void CrashOffersAPaidContinueAndPauseStopsGameTime()
    {
       GameHost host = Boot(() =>
       {
          Data.SetInt("Sessions", "Default", Keep, 3);
          Data.SetInt("Coins", "Default", Keep, 500);
+         Data.SetBool("TutorialFuryShown", "Default", Keep, true);   // the weapon-lost tutorial of an earlier session
       });
       var heard = new System.Collections.Generic.List<string>();
       var listener = new GameObject("Test Listener");
       listener.transform.parent = Events.transform;
       listener.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
-      HoverEnd();
+      GameObject craft = GameObject.Find("Hovercraft");
+      string[] cores = { "Voxel 0,-1", "Voxel 0,1" };
+      foreach (string core in cores)
+         new uScriptAct_SendSignalGameObject().SendSignal(craft.transform.Find("Model/" + core).gameObject, "RigidBodyEnable", craft);
       host.Run(30, quit: false);
+      Assert.Contains("HoverEnd", heard);
       Assert.True(GameObject.Find("Retry Prompt Panel") != null);
       Assert.Equal("50", Label("Retry Prompt/Retry Prompt Panel/Price"));
 
-      Signal("Retry Handler", "Positive");
+      Signal(Retry, "Positive");
       host.Run(150, quit: false);               // camera transition, then the craft is rebuilt and relaunched
       Assert.Contains("HoverResume", heard);
       Assert.Equal(450, Data.GetInt("Coins", "Default", Keep, 0));
       Assert.Equal(1, Data.GetInt("RetryCount", "Default", Keep, 0));
       Assert.Equal(3, Data.GetInt("Sessions", "Default", Keep, 0));
       Assert.True(GameObject.Find("Retry Prompt Panel") == null);
+      Assert.True(Data.GetBool("PowerCoresOnline", "Default", Keep, false));
+      foreach (string core in cores) Assert.True(craft.transform.Find("Model/" + core).gameObject.activeInHierarchy);
+      Assert.False(craft.GetComponent<Rigidbody>().isKinematic);
+      Assert.InRange(craft.transform.position.y, -Scenes.RoadDepth + 1f, 2f);   // back on its hover height
 
       Signal("Pause Menu", "Pause");
       host.Run(2, quit: false);
@@ -223,7 +236,7 @@ public class ScoreTests
       listener.AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => heard.Add(e.EventName);
       HoverEnd();
       host.Run(30, quit: false);
-      Signal("Retry Handler", "Positive");
+      Signal(Retry, "Positive");
       host.Run(400, quit: false);                // past the prompt's time: the timer was stopped
       Assert.Contains("Display Confirm", heard);
       Assert.Equal(10, Data.GetInt("Coins", "Default", Keep, 0));

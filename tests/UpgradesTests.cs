@@ -117,7 +117,7 @@ public class UpgradesTests
       return tv.ToArray();
    }
 
-   [Fact(Skip = "In some full-suite runs the garage list is missing, as in the voxel tests (order or timing dependent; passes alone). Open.")]
+   [Fact]
    public void TheChosenLoadoutIsSavedAndComesBackOnTheNextRun()
    {
       string data = Path.Combine(Path.GetTempPath(), "loadout-" + System.Guid.NewGuid().ToString("N"));

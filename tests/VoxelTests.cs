@@ -4,8 +4,8 @@ using Host;
 using UnityEngine;
 using Xunit;
 
-// Jobs 20 (build a hovercraft in the voxel editor) and 17 (garage: list, selection, test drive) from the start,
-// through the MainMenu scene.
+// Jobs 20 (build a hovercraft in the voxel editor) and 17 (garage: list, selection, variants, purchase, test drive)
+// from the start, through the MainMenu scene.
 public class VoxelTests
 {
    const int Booted = 600;
@@ -39,7 +39,7 @@ public class VoxelTests
       "720:signal:Pop Up Manager:Positive",
    };
 
-   [Fact(Skip = "In some full-suite runs the editor's starting voxel and the garage list are missing (order or timing dependent; passes alone). Open.")]
+   [Fact]
    public void VoxelEditorAddsRemovesSavesLoadsAndDeletesAModel()
    {
       string dir;
@@ -82,7 +82,7 @@ public class VoxelTests
       Assert.False(PD.HasString("ModelData", name, PersistentData.DataType.Persistent));
    }
 
-   [Fact(Skip = "In some full-suite runs the editor's starting voxel and the garage list are missing (order or timing dependent; passes alone). Open.")]
+   [Fact]
    public void ATapThatHitsNoVoxelAddsNothing()
    {
       string dir;
@@ -93,7 +93,7 @@ public class VoxelTests
       Assert.Equal(0, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
    }
 
-   [Fact(Skip = "In some full-suite runs the editor's starting voxel and the garage list are missing (order or timing dependent; passes alone). Open.")]
+   [Fact]
    public void RecallingAllVoxelsPutsTheInputBackInAddMode()
    {
       string dir;
@@ -105,7 +105,7 @@ public class VoxelTests
       Assert.Equal(0, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
    }
 
-   [Fact(Skip = "In some full-suite runs the editor's starting voxel and the garage list are missing (order or timing dependent; passes alone). Open.")]
+   [Fact]
    public void GarageListsTheModelsSelectsOneAndTestDrivesIt()
    {
       string dir;
@@ -127,7 +127,7 @@ public class VoxelTests
       Assert.True(PD.HasString("TestPreviousModel", "TestHovercraft", PersistentData.DataType.Persistent));
    }
 
-   [Fact(Skip = "In some full-suite runs the editor's starting voxel and the garage list are missing (order or timing dependent; passes alone). Open.")]
+   [Fact]
    public void TheTestModeEndsWhenTheTestDriveComesBackAfterADrive()
    {
       string dir;
@@ -145,5 +145,108 @@ public class VoxelTests
       test.SetActive(true);
       host.Run(10, quit: false);
       Assert.False(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, true));
+   }
+
+   static void SelectGameModel(string name)
+   {
+      GameObject item = Named("Content").GetComponentInChildren<CustomDialogItem_Component>().gameObject;
+      new uScriptAct_SendCustomEventString().SendCustomEvent("SelectGameModel", name, uScriptCustomEvent.SendGroup.All, item);
+   }
+
+   static bool Shown(string name) { return Named(name).activeInHierarchy; }
+
+   [Fact]
+   public void AVariantClickedInTheGarageBecomesTheModelsSelectedVariant()
+   {
+      string dir;
+      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode");
+      host.Run(780, quit: false);
+      // The player owns the model's second colour variant (as a prize pack gives it), not the third.
+      PD.SetBool("Hovercraft1Variant2", "PurchasedModels", PersistentData.DataType.Persistent, true);
+      SelectGameModel("Hovercraft1");
+      host.Run(20, quit: false);
+      GameObject panel = Named("Variant 0").transform.parent.gameObject;
+      Assert.False(panel.activeInHierarchy);
+      UICamera.Click(Named("Own Variant Button"));
+      host.Run(5, quit: false);
+      // The panel's buttons read the garage model when shown: the base model is the selected one; an
+      // unowned variant's button is disabled, so its click selects nothing.
+      Assert.True(panel.activeInHierarchy);
+      Assert.True(Named("Variant 0").transform.Find("Highlight").gameObject.activeSelf);
+      UICamera.Click(Named("Variant 3"));
+      host.Run(10, quit: false);
+      Assert.False(PD.HasString("SelectedVariant", "Hovercraft1", PersistentData.DataType.Persistent));
+      UICamera.Click(Named("Variant 2"));
+      host.Run(10, quit: false);
+      Assert.Equal("Hovercraft1Variant2", PD.GetString("SelectedVariant", "Hovercraft1", PersistentData.DataType.Persistent, null));
+      Assert.True(Named("Variant 2").transform.Find("Highlight").gameObject.activeSelf);
+      Assert.False(Named("Variant 0").transform.Find("Highlight").gameObject.activeSelf);
+   }
+
+   const PersistentData.DataType Keep = PersistentData.DataType.Persistent;
+
+   // A second game model sold in the store (50 blueprints or the store's product), with the built-in model's
+   // voxels and its two weapon points; the player holds the given blueprints.
+   static void AddStoreModel(int blueprints)
+   {
+      PD.SetLong("Interceptor", "ModelCollections", Keep, 635871744000000001);
+      foreach (string key in new[] { "ModelData", "ModelMeshFaceData", "WeaponLoadout" })
+         PD.SetString(key, "Interceptor", Keep, PD.GetString(key, "Hovercraft1", Keep, null));
+      PD.SetString("ProductID", "Interceptor", Keep, "model_interceptor");
+      PD.SetInt("Cost", "Interceptor", PersistentData.DataType.Temporary, 50);
+      PD.SetInt("Blueprints", "Default", Keep, blueprints);
+   }
+
+   [Fact]
+   public void ALockedModelCannotBeBoughtAndTheUnpaidStoreLeavesItUnowned()
+   {
+      string dir;
+      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode");
+      host.Run(590, quit: false);
+      AddStoreModel(10);
+      EngineHost.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+      host.Run(190, quit: false);
+
+      // Two weapon points over a weapon level of none: locked, its buy button disabled; its PurchaseModel
+      // grants nothing.
+      SelectGameModel("Interceptor");
+      host.Run(20, quit: false);
+      Assert.True(Shown("Locked Icon"));
+      Assert.False(Named("Buy Button").GetComponent<UIButton>().isEnabled);
+      new uScriptAct_SendSignal().SendSignal(Named("Garage Interface"), "PurchaseModel");
+      host.Run(20, quit: false);
+      Assert.False(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      Assert.Equal(10, PD.GetInt("Blueprints", "Default", Keep, 0));
+
+      // The direct purchase goes to the store, which answers unpaid: cancelled, still not owned.
+      new uScriptAct_SendSignal().SendSignal(Named("Garage Interface"), "ModelPurchaseDirect");
+      host.Run(40, quit: false);
+      Assert.Equal("iap cancel", Named("Prompt").transform.Find("Title").GetComponent<UILabel>().text);
+      Assert.False(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
+
+      // At weapon level two the same model is unlocked and its buy button enabled.
+      PD.SetInt("MaxVoxelSpecialType_1", "Modelling", PersistentData.DataType.Temporary, 2);
+      SelectGameModel("Interceptor");
+      host.Run(20, quit: false);
+      Assert.False(Shown("Locked Icon"));
+      Assert.True(Named("Buy Button").GetComponent<UIButton>().isEnabled);
+   }
+
+   [Fact]
+   public void TheGarageBadgeShowsOnlyOnceTheBlueprintsPayForAnUnlockedModel()
+   {
+      string dir;
+      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "800:signal:Main Menu UI:GameplayMode",
+         "900:signal:Main Menu UI:GarageMode");
+      host.Run(590, quit: false);
+      AddStoreModel(20);
+      PD.SetInt("MaxVoxelSpecialType_1", "Modelling", PersistentData.DataType.Temporary, 2);
+      host.Run(190, quit: false);
+      Transform badge = Named("Garage Notif").transform.Find("Notif");
+      Assert.False(badge.gameObject.activeSelf);
+      // Enough blueprints: the garage counts the model as affordable when it is opened again.
+      PD.SetInt("Blueprints", "Default", Keep, 60);
+      host.Run(160, quit: false);
+      Assert.True(badge.gameObject.activeSelf);
    }
 }

@@ -82,7 +82,8 @@ public abstract class NetworkMessageHandler : MonoBehaviour
 
     /// <summary>
     /// Decodes a NetworkCustomMessage and raises its type, target object (looked up on this side by
-    /// instance id, null when none was named or it is not here) and payload.
+    /// instance id) and payload. A message naming a target goes only to the handlers on that object
+    /// (or under it), and to none when the target is not here; one naming none goes to every listener.
     /// </summary>
     protected void OnCustomMessage(NetworkMessage netMsg)
     {
@@ -97,10 +98,15 @@ public abstract class NetworkMessageHandler : MonoBehaviour
         ResetNetReaderToPosition(position, netMsg.reader);
 
         GameObject target = message.instanceId.IsEmpty() ? null : FindTarget(message.instanceId);
+        if (!message.instanceId.IsEmpty() && target == null)
+        {
+            return;
+        }
         NetworkMessageHandler[] current = listeners.ToArray();
         for (int i = 0; i < current.Length; i++)
         {
-            if (current[i] != null && current[i].CustomNetworkMessageEvent != null)
+            if (current[i] != null && current[i].CustomNetworkMessageEvent != null
+                && (target == null || current[i].transform.IsChildOf(target.transform)))
             {
                 current[i].CustomNetworkMessageEvent(netMsg.msgType, target, message.rawData);
             }

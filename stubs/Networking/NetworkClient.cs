@@ -289,7 +289,7 @@ namespace UnityEngine.Networking
 
             if (spawned.TryGetValue(netId, out identity) && identity != null)
             {
-                identity.ApplyState(new NetworkReader(state), true);
+                if (state != null && state.Length > 0) identity.ApplyState(new NetworkReader(state), true);
                 return;
             }
 
@@ -324,7 +324,8 @@ namespace UnityEngine.Networking
             identity.SetDynamicAssetId(assetId);
             identity.SetClientState(conn);
             spawned[netId] = identity;
-            identity.ApplyState(new NetworkReader(state), true);
+            // No initial state written (no behaviour had any yet): nothing to read.
+            if (state != null && state.Length > 0) identity.ApplyState(new NetworkReader(state), true);
             foreach (NetworkBehaviour b in identity.Behaviours) b.OnStartClient();
         }
 

@@ -337,7 +337,7 @@ namespace UnityEngine.Networking
                     NetworkWriter state = new NetworkWriter();
                     bool changed = b.OnSerialize(state, false);
                     b.ClearAllDirtyBits();
-                    if (!changed) continue;
+                    if (!changed || state.Length == 0) continue;   // nothing written: nothing for the clients to read
                     NetworkWriter writer = new NetworkWriter();
                     writer.StartMessage(MsgType.UpdateVars);
                     writer.Write(identity.netId);

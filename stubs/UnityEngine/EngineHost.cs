@@ -61,22 +61,58 @@ namespace UnityEngine
             Screen.s_Width = 1280; Screen.s_Height = 720;
         }
 
-        // Runs each stand-in type's static initialiser again (or clears its statics where it has none), outside the
-        // engine core, which resets itself above; then the same for the game's own types loaded beside the stand-ins.
+        // The static fields of the stand-ins and of the game's own types loaded beside them, as they stood when the
+        // first engine of this process was made (every static initialiser run then): values are put back and
+        // collections refilled in place (a static initialiser runs only once, so it can't be run again).
+        static List<Tuple<System.Reflection.FieldInfo, object, object[]>> s_Statics;
+
         static void ResetStandInStatics()
         {
+            if (s_Statics != null)
+            {
+                foreach (Tuple<System.Reflection.FieldInfo, object, object[]> s in s_Statics)
+                {
+                    if (!s.Item1.IsInitOnly) s.Item1.SetValue(null, s.Item2);
+                    if (s.Item3 != null) Refill(s.Item2, s.Item3);
+                }
+                return;
+            }
+            s_Statics = new List<Tuple<System.Reflection.FieldInfo, object, object[]>>();
             System.Runtime.Loader.AssemblyLoadContext context = System.Runtime.Loader.AssemblyLoadContext.GetLoadContext(typeof(EngineHost).Assembly);
+            try { context.LoadFromAssemblyName(new System.Reflection.AssemblyName("Assembly-CSharp")); } catch (FileNotFoundException) { }
             List<Type> types = new List<Type>(typeof(EngineHost).Assembly.GetTypes());
             foreach (System.Reflection.Assembly game in context.Assemblies) if (game.GetName().Name == "Assembly-CSharp") types.AddRange(game.GetTypes());
             foreach (Type t in types)
             {
-                string ns = t.Namespace ?? "";
-                if (t.ContainsGenericParameters || t.IsEnum || typeof(Delegate).IsAssignableFrom(t)) continue;
-                if ((ns == "UnityEngine" || ns.StartsWith("UnityEngine.")) && !ns.StartsWith("UnityEngine.Networking") && ns != "UnityEngine.Advertisements" && ns != "UnityEngine.iOS") continue;
-                if (t.TypeInitializer != null) { t.TypeInitializer.Invoke(null, null); continue; }
-                foreach (System.Reflection.FieldInfo f in t.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
-                    if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+                if (t.ContainsGenericParameters || t == typeof(Engine) || t == typeof(EngineHost)) continue;
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+                foreach (System.Reflection.FieldInfo f in t.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    if (f.IsLiteral) continue;
+                    object value = f.GetValue(null);
+                    s_Statics.Add(Tuple.Create(f, value, Contents(value)));
+                }
             }
+        }
+
+        // The elements of an array or of a collection that can be cleared (dictionaries as entries), else null.
+        static object[] Contents(object value)
+        {
+            List<object> items = new List<object>();
+            if (value is Array array && array.Rank == 1) foreach (object item in array) items.Add(item);
+            else if (value is System.Collections.IDictionary dictionary) foreach (System.Collections.DictionaryEntry entry in dictionary) items.Add(entry);
+            else if (value is System.Collections.IEnumerable list && !(value is string) && value.GetType().GetMethod("Clear", Type.EmptyTypes) != null) foreach (object item in list) items.Add(item);
+            else return null;
+            return items.ToArray();
+        }
+
+        static void Refill(object value, object[] items)
+        {
+            if (value is Array array) { Array.Copy(items, array, items.Length); return; }
+            value.GetType().GetMethod("Clear", Type.EmptyTypes).Invoke(value, null);
+            if (value is System.Collections.IDictionary dictionary) { foreach (System.Collections.DictionaryEntry entry in items) dictionary.Add(entry.Key, entry.Value); return; }
+            System.Reflection.MethodInfo add = value.GetType().GetMethod("Add") ?? value.GetType().GetMethod("Enqueue");
+            foreach (object item in items) add.Invoke(value, new[] { item });
         }
 
         /// Loads a scene now through SceneBuilder (the first scene of a run).
