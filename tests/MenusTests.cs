@@ -12,8 +12,15 @@ public class MenusTests
 
    static GameHost Boot(params string[] inputs)
    {
+      return Boot(null, inputs);
+   }
+
+   // qualityLevel: the device's quality level, which Init compares with the low-memory level.
+   static GameHost Boot(int? qualityLevel, params string[] inputs)
+   {
       string dir = Path.Combine(Path.GetTempPath(), "menus-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
+      if (qualityLevel.HasValue) QualitySettings.SetQualityLevel(qualityLevel.Value);
       foreach (string input in inputs) host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(Booted, quit: false);
       return host;
@@ -110,6 +117,8 @@ public class MenusTests
       Assert.False(PersistentData.Instance.GetBool("data_popup_open", "Default", PersistentData.DataType.Temporary, true));
    }
 
+   // A single-player start: the craft launched by TapToStart answers HoverStart, the menu gives way to the HUD and,
+   // the first time, the tutorial follows after its delay; the countdown is the multiplayer start's (below).
    [Fact]
    public void TapToStartLaunchesTheHovercraftAndTheDefaultModelIsOwned()
    {
@@ -119,12 +128,37 @@ public class MenusTests
       host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:Main Menu:TapToStart"));
       host.Run(10, quit: false);
       Assert.Contains("LaunchHovercraft", hovercraft);
+      Assert.False(Named("Main Menu Root Panel").activeSelf);
+      Assert.True(Named("Gameplay HUD Panel").activeSelf);
+      Assert.False(Named("Tutorial").activeSelf);
+      host.Run((int)(menu.TutorialDelay * 60) + 10, quit: false);
+      Assert.True(Named("Tutorial").activeSelf);
+      Assert.False(Named("Count Down").activeSelf);
       PersistentData pd = PersistentData.Instance;
       string model = pd.GetString("DefaultModel", "StartingValues", PersistentData.DataType.Persistent, "");
       Assert.True(pd.GetBool(model, "PurchasedModels", PersistentData.DataType.Persistent, false));
    }
 
    // ---- rules the jobs rest on ----
+
+   // Above the low-memory level the camera transition captures the screens into its buffers and turns them on its
+   // faces (rendered by its camera) instead of fading; the switch completes the same way.
+   [Fact]
+   public void AboveTheLowMemoryLevelTheSwitchTurnsTheCapturedScreensInsteadOfFading()
+   {
+      GameHost host = Boot(4, "600:signal:Main Menu UI:GarageMode");
+      host.Run(3, quit: false);
+      Assert.True(Named("Render Faces").activeSelf);
+      Assert.False(Named("Fade Plane").activeSelf);
+      Assert.True(Named("Transition Camera").activeSelf);
+      host.Run(150, quit: false);
+      Assert.False(Named("Transition Camera").activeSelf);
+      Assert.False(Named("Input Blocker").activeSelf);
+      Assert.True(Named("Garage Interface").activeSelf);
+      Assert.True(Named("Garage Camera").activeSelf);
+      Assert.False(Named("Gameplay Camera").activeSelf);
+      Assert.Equal("Garage", UserMode());
+   }
 
    [Fact]
    public void TheCountdownRunsWhenAMultiplayerSessionStarts()

@@ -514,10 +514,30 @@ namespace UnityEngine
             RunCoroutines(0);
             foreach (var b in Live()) { if (!b.m_Started) { b.m_Started = true; Call(b, "Start", null, false); } if (b.m_Update != null && !b.m_Destroyed) Run(b, b.m_Update); }
             foreach (var b in Live()) if (b.m_LateUpdate != null && b.m_Started) Run(b, b.m_LateUpdate);
+            RenderCameras();
             RunCoroutines(3);
             ProcessDestroys();
             SceneManagement.SceneManager.ProcessPendingLoad();
             Input.EndFrame();
+        }
+        // Rendering, after LateUpdate: each enabled camera renders, by depth; the enabled scripts on its object hear
+        // OnPreCull and OnPreRender before and OnPostRender after, as Unity sends them.
+        static void RenderCameras()
+        {
+            var cameras = new List<Camera>(Camera.allCameras);
+            cameras.Sort((a, b) => a.depth.CompareTo(b.depth));
+            foreach (var cam in cameras)
+            {
+                if (!cam.isActiveAndEnabled) continue;
+                TellCamera(cam, "OnPreCull"); TellCamera(cam, "OnPreRender");
+                cam.Render();
+                TellCamera(cam, "OnPostRender");
+            }
+        }
+        static void TellCamera(Camera cam, string message)
+        {
+            foreach (var c in cam.m_GameObject.m_Components.ToArray())
+                if (c is MonoBehaviour mb && mb.isActiveAndEnabled) Call(mb, message, null, false);
         }
         internal static void ProcessDestroys()
         {
