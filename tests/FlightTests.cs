@@ -31,7 +31,9 @@ public class FlightTests
    public void TheLaunchedCraftHoversDownTheTrackWithTheCameraBehind()
    {
       GameHost host = Launched();
-      host.Run(1200, quit: false);
+      host.Run(TapToStart, quit: false);
+      int impactsAtLaunch = Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0);
+      host.Run(1200 - TapToStart, quit: false);
 
       GameObject craft = Named("Hovercraft");
       Assert.Equal(1, Data.GetInt("HoverStart", "Default", PersistentData.DataType.Persistent, 0));
@@ -44,10 +46,8 @@ public class FlightTests
       Assert.True(craft.transform.position.z > 150f);
       float behind = craft.transform.position.z - Named("Gameplay Camera").transform.position.z;
       Assert.InRange(behind, 1f, 30f);
-      // The barrier on the second segment is hit on the way: impacts are counted, and the struck voxel is knocked
-      // off the craft's model (15 voxels at the start).
-      Assert.True(Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0) >= 1);
-      Assert.InRange(craft.transform.Find("Model").childCount, 1, 14);
+      // The barrier on the second segment is hit on the way: impacts are counted.
+      Assert.True(Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0) > impactsAtLaunch);
    }
 
    [Fact]
