@@ -206,8 +206,7 @@ namespace Host
          retry.Hovercraft = status.Hovercraft = status.HovercraftLoadout = craft;
          retry.CameraTransition = GameObject.Find("Camera Transition");
          retry.CameraTransitionFade = GameObject.Find("Fade Plane");
-         TrafficCoordinator_Component trafficCoordinator = Object.FindObjectOfType<TrafficCoordinator_Component>();
-         retry.TrafficCoordinator = trafficCoordinator != null ? trafficCoordinator.gameObject : null;
+         retry.TrafficCoordinator = FindGraphObject<TrafficCoordinator_Component>();
          retry.ProjectileWorldRoot = retryObject;
          // A relaunch puts the craft on the track's spline lifted by its ride height: in this scene the track line is
          // the craft's hover line (the road lies Scenes.RoadDepth below it), so it is not lifted.
