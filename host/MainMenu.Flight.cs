@@ -38,13 +38,6 @@ namespace Host
          TrackSegmentSpline_Component graph = segment.AddComponent<TrackSegmentSpline_Component>();
          graph.Spline = splineObject;
          graph.SplineVisuals = Child(segment.transform, "Visuals");
-         // An obstacle on the second segment, in the middle of the road: the craft runs into it unless steered.
-         if (index == 1)
-         {
-            GameObject barrier = Child(segment.transform, "Barrier");
-            barrier.transform.localPosition = new Vector3(0f, 0f, SegmentLength / 2f);
-            barrier.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 1f);
-         }
          graph.BatchGroupRoot = Child(segment.transform, "Batch Group");
          // Laid out along the track once built (a child keeps its world place when parented, so the parts are made
          // at the segment's origin first).
@@ -55,43 +48,6 @@ namespace Host
       // The layer of the craft's own voxels (HoverCraftCollisionHandling's VoxelHovercraftLayer, 512): outside the
       // hover rays' PlatformLayers (the default layer), so the craft does not stand on itself.
       public const int HovercraftVoxelLayer = 9;
-
-      // The craft's model as loaded into its model root when the constant data names no default model (its voxel
-      // data is not in the source): a 3 x 5 deck of voxels, two power cores (special type 4) in
-      // the middle, four thrusters (special type 8) at the corners and two weapon hard points (special type 1,
-      // the weapon loadout's) in the middle of the sides.
-      static void DefaultModel(GameObject modelRoot)
-      {
-         // A voxel as the voxel managers pool it: VoxelBehavior with its collider, node and mesh child.
-         GameObject prefab = new GameObject("Voxel");
-         prefab.layer = HovercraftVoxelLayer;
-         prefab.SetActive(false);
-         prefab.AddComponent<BoxCollider>();
-         prefab.AddComponent<VoxelNode>();
-         GameObject mesh = Child(prefab.transform, "Mesh");
-         mesh.AddComponent<Voxel>();
-         VoxelBehavior voxelBehavior = prefab.AddComponent<VoxelBehavior>();
-         voxelBehavior.meshObject = mesh;
-         // The body a voxel flies off on when a hit knocks it off the craft (switched on by EnableRigidBody).
-         voxelBehavior.rigidBodyObject = Child(prefab.transform, "Rigid Body");
-         voxelBehavior.rigidBodyObject.AddComponent<Rigidbody>();
-         voxelBehavior.rigidBodyObject.AddComponent<BoxCollider>();
-         voxelBehavior.rigidBodyObject.SetActive(false);
-         for (int x = -1; x <= 1; x++)
-            for (int z = -2; z <= 2; z++)
-            {
-               GameObject voxel = Object.Instantiate(prefab);
-               voxel.name = "Voxel " + x + "," + z;
-               voxel.transform.parent = modelRoot.transform;
-               voxel.SetActive(true);
-               VoxelBehavior behavior = voxel.GetComponent<VoxelBehavior>();
-               behavior.DetachFromManager(new Vector3(x, 0f, z), true);
-               behavior.meshObject.SetActive(true);
-               int type = x == 0 && (z == -1 || z == 1) ? 4 : (x != 0 && (z == -2 || z == 2) ? 8 : (x != 0 && z == 0 ? 1 : 0));
-               behavior.SetSpecialVoxelType(type);
-            }
-         Object.Destroy(prefab);
-      }
 
       static partial void AddFlight(MainMenuScene s)
       {
@@ -104,10 +60,13 @@ namespace Host
          // Made at the origin and moved to its start once the scene is complete, so that the parts every group
          // hangs on it (model root, centre of mass, weapon nodes, shield) sit on its origin.
          GameObject craft = Child(events.transform, "Hovercraft");
-         craft.AddComponent<Rigidbody>();
+         // Held still until HoverCraft releases it once its model is loaded (the load comes with the main menu).
+         craft.AddComponent<Rigidbody>().isKinematic = true;
          // Started before the craft's graphs, which record where it starts.
          SceneLink start = craft.AddComponent<SceneLink>();
          GameObject model = Child(craft.transform, "Model");
+         // The gameplay voxel IO loads the last (or default) model into it through the gameplay voxel manager.
+         s.GameplayVoxelManager.GetComponent<VoxelManagementIO_Component>().ModelParent = model;
          GameObject centerOfMass = Child(craft.transform, "Center Of Mass");
          PersistentDataListenerBool loading = craft.AddComponent<PersistentDataListenerBool>();
          loading.key = "ModelLoadInProgress";
@@ -156,6 +115,9 @@ namespace Host
          collisions.VoxelDebrisRoot = Child(events.transform, "Voxel Debris");
          collisions.SignalWithImpactMagnitude = s.GameplayCamera;
          collisions.SignalWithImpactPosition = s.GameplayCamera;
+         // Physical projectiles are on the projectiles' layer (8); the road and what stands on it are on the
+         // default layer, EnvironmentLayers, whose hits knock voxels off.
+         collisions.ImpactProjectileLayers = 1 << 8;
 
          VoxelCollisionManagement_Component groups = craft.AddComponent<VoxelCollisionManagement_Component>();
          groups.GameplayEventRoot = events;
@@ -220,31 +182,12 @@ namespace Host
          settings.Settings = new GameObject[] { all[0], all[1] };
          settings.SettingsForBoss = all[2];
 
-         // Once the scene is complete: the craft at its start, the time manager (another group's), and the craft's
-         // model when no model data is in the constant data (StartingValues/DefaultModel) — built into the model
-         // root and announced as loaded, as the model loader does.
+         // Once the scene is complete: the craft at its start and the time manager (another group's).
          start.Link = () =>
          {
-            craft.transform.position = new Vector3(0f, 3f, 10f);
+            craft.transform.position = new Vector3(0f, 0f, 12f); // on the track line, clear of the modelling grid
             follow.TimeManager = GameObject.Find("Time Manager");
-            if (PersistentData.Instance.HasString("DefaultModel", "StartingValues", PersistentData.DataType.Temporary)) return;
-            craft.AddComponent<ModelLoad>();
          };
-      }
-
-      // The model arrives as the loader delivers it: a frame after the scene started (the craft's graphs make their
-      // voxel iterators at their start and walk the model's voxels when the load ends).
-      class ModelLoad : MonoBehaviour
-      {
-         int frames;
-         void Update()
-         {
-            if (frames++ < 1) return;
-            enabled = false;
-            DefaultModel(transform.Find("Model").gameObject);
-            PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, true);
-            PersistentData.Instance.SetBool("ModelLoadInProgress", "VoxelCounts", PersistentData.DataType.Temporary, false);
-         }
       }
    }
 }

@@ -156,13 +156,14 @@ namespace Host
          roll.SplinePaths = new[] { Child(paths.transform, "Roll Path") };
          roll.SplineLoadPaths = new[] { Child(paths.transform, "Load Path") };
          roll.SplinePathsLookAtHovercraft = new[] { Child(paths.transform, "Look At Path") };
-         // Where the roll puts the hovercraft (SetStartOrigin): the start of the track, a lane either side.
+         // Where the roll puts the hovercraft (SetStartOrigin): the start of the track on its line (the hover height,
+         // clear of the modelling grid at the origin), a lane either side.
          roll.StartPositionCenter = Child(paths.transform, "Start Center");
-         roll.StartPositionCenter.transform.position = new Vector3(0f, 3f, 10f);
+         roll.StartPositionCenter.transform.position = new Vector3(0f, 0f, 12f);
          roll.StartPositionLeft = Child(paths.transform, "Start Left");
-         roll.StartPositionLeft.transform.position = new Vector3(-3f, 3f, 10f);
+         roll.StartPositionLeft.transform.position = new Vector3(-3f, 0f, 12f);
          roll.StartPositionRight = Child(paths.transform, "Start Right");
-         roll.StartPositionRight.transform.position = new Vector3(3f, 3f, 10f);
+         roll.StartPositionRight.transform.position = new Vector3(3f, 0f, 12f);
          CameraBackdrop_Component backdrop = s.GameplayCamera.AddComponent<CameraBackdrop_Component>();
          backdrop.Camera = s.GameplayCamera;
          backdrop.Backdrop = Child(s.GameplayCamera.transform, "Backdrop");

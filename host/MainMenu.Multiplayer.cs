@@ -1,7 +1,8 @@
 // Local multiplayer in the MainMenu scene (job 21 of shared/JOBS.md). "Multiplayer Manager" holds the session
 // coordinator and the hovercraft spawning handler (MultiLobby sends it StartDiscovery / Start*LH / Shutdown /
 // LaunchHovercraft; the coordinator signals SpawnPlayer to its PlayerSpawnManager and hears PlayerSpawned back),
-// the local discovery manager its discovery nodes drive, and two message-handler children: the server one
+// the local discovery manager its discovery nodes drive, the instances' projectile pool manager (a child: with
+// multiplayer supported Load loads it too before the main menu opens), and two message-handler children: the server one
 // (switched on by the coordinator when it listens) and the client one, whose first two entries are the custom
 // messages the graphs look up by index (0: the random seed, 1: the session start). The lobby sits on the
 // multiplayer menu, which takes its MenuOpened / Abort / Start* signals. The networked hovercraft instance is a
@@ -65,8 +66,9 @@ namespace Host
          GameObject meshFade = Child(model.transform, "Mesh Fade");
          meshFade.AddComponent<MeshFilter>();
          meshFade.AddComponent<MeshRenderer>();
+         // The instance's bounds (sized to its mesh): a trigger, as the player's own instance rides on its craft.
          GameObject collider = Child(model.transform, "Collider");
-         collider.AddComponent<BoxCollider>();
+         collider.AddComponent<BoxCollider>().isTrigger = true;
          HovercraftNetworkInstanceMesh_Component fade = model.AddComponent<HovercraftNetworkInstanceMesh_Component>();
          fade.Mesh = mesh;
          fade.MeshFade = meshFade;
@@ -76,7 +78,11 @@ namespace Host
          instance.Model = model;
          instance.ModelMesh = mesh;
          instance.ModelCollider = collider;
-         prefab.AddComponent<HovercraftNetworkInstanceMovement_Component>().ServerMessageHandler = instanceServer;
+         HovercraftNetworkInstanceMovement_Component movement = prefab.AddComponent<HovercraftNetworkInstanceMovement_Component>();
+         movement.ServerMessageHandler = instanceServer;
+         // The local craft's force scale over the gap to the other player (ConstantForceScale; the art's curve is not
+         // in the source): 1 throughout.
+         movement.PlayerDistanceGapScale = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(1f, 1f));
 
          MultiplayerSessionCoordinator_Component session = manager.AddComponent<MultiplayerSessionCoordinator_Component>();
          session.ServerMessageHandler = server;
@@ -94,7 +100,17 @@ namespace Host
          // given (SetTrackManager / SetProjectileManager / SetTrafficCoordinator / SetTargetingManager).
          spawning.HovercraftGameplayObject = FindGraphObject<HoverCraft_Component>();
          spawning.TrackManager = FindGraphObject<TrackSegmentManager_Component>();
-         spawning.ProjectileManager = FindGraphObject<ProjectilePoolManager_Component>();
+         // The instances' own projectile pools: with multiplayer supported Load sends LoadProjectiles to the manager's
+         // children too and waits for their ProjectilesLoaded before the main menu opens; the same bolts as the
+         // player's pools (MainMenu.Combat.cs).
+         ProjectilePoolManager_Component gameplayPools = Object.FindObjectOfType<ProjectilePoolManager_Component>();
+         ProjectilePoolManager_Component pools = Child(manager.transform, "Multiplayer Projectile Pool Manager").AddComponent<ProjectilePoolManager_Component>();
+         pools.GameplayEventRoot = s.GameplayManagerObjects;
+         pools.LiveProjectileWorldRoot = gameplayPools.LiveProjectileWorldRoot;
+         pools.PoolPrefab = gameplayPools.PoolPrefab;
+         pools.ProjectilePrefabs = gameplayPools.ProjectilePrefabs;
+         pools.ProjectilePoolSizes = gameplayPools.ProjectilePoolSizes;
+         spawning.ProjectileManager = pools.gameObject;
          spawning.TrafficCoordinator = FindGraphObject<TrafficCoordinator_Component>();
          spawning.TargetingManager = FindGraphObject<GameplayTargetingManager_Component>();
          // The other player's position marker: the spawning handler sends it TrackPlayer with the instance.

@@ -173,6 +173,7 @@ namespace Host
          // source: these are chosen). Not on the track's object, where its pool-ready signal (sent to its
          // absent coordinator, so to its own object) would be counted by the cars' coordinator.
          GameObject tankerPool = Child(coordinatorObject.transform, "Traffic Pool Tanker");
+         tankerPool.transform.position = new Vector3(0f, -50f, 0f); // its pooled tanker kept clear of the road and the craft's start
          TrafficObjectSpawner_Component tanker = tankerPool.AddComponent<TrafficObjectSpawner_Component>();
          tanker.ObjectPrefab = TrafficTanker(tankerPool);
          tanker.ObjectPoolSize = 1;

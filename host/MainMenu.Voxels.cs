@@ -1,8 +1,8 @@
 // The voxel managers of the MainMenu scene: VoxelManagement on "Gameplay Voxel Manager" and "Modeling Voxel
 // Manager" (Load sends LoadVoxels to them and waits for VoxelsLoaded), with the voxel prefab they pool; the voxel
 // editor (job 20 of shared/JOBS.md: modelling input, save/load, toolbar, help) and the garage (job 17).
-// Each manager is the child of its VoxelManagementIO (which sends SaveVoxels to its children): Gameplay Voxel IO >
-// Gameplay Voxel Manager, and in the modelling world Modeling Root > Modeling Voxel IO > Modeling Voxel Manager.
+// The gameplay manager carries its VoxelManagementIO on its own object; in the modelling world the manager is the
+// child of its IO (which sends SaveVoxels to its children): Modeling Root > Modeling Voxel IO > Modeling Voxel Manager.
 using UnityEngine;
 
 namespace Host
@@ -22,6 +22,11 @@ namespace Host
          mesh.AddComponent<Voxel>();
          VoxelBehavior behavior = voxel.AddComponent<VoxelBehavior>();
          behavior.meshObject = mesh;
+         // The body a voxel flies off on when a hit knocks it off the craft (switched on by EnableRigidBody).
+         behavior.rigidBodyObject = Child(voxel.transform, "Rigid Body");
+         behavior.rigidBodyObject.AddComponent<Rigidbody>();
+         behavior.rigidBodyObject.AddComponent<BoxCollider>();
+         behavior.rigidBodyObject.SetActive(false);
          return voxel;
       }
 
@@ -37,14 +42,19 @@ namespace Host
       static partial void AddVoxels(MainMenuScene s)
       {
          GameObject prefab = VoxelPrefab();
-         VoxelManager(s.GameplayVoxelManager, prefab);
-         // The gameplay model's IO (the garage loads the chosen model with it); its manager is its child.
-         GameObject gameplayParent = Child(s.GameplayManagerObjects.transform, "Gameplay Model Parent");
-         VoxelManagementIO_Component gameplayIO = Child(null, "Gameplay Voxel IO").AddComponent<VoxelManagementIO_Component>();
+         // The gameplay manager's voxels are the craft's: in the world on the craft's voxel layer (HoverCraftCollisionHandling
+         // finds the struck voxels there and puts restored ones back on it).
+         VoxelManager(s.GameplayVoxelManager, prefab).VoxelLayerWorld = 1 << HovercraftVoxelLayer;
+         // The gameplay model's IO on the manager's own object: MainMenu, the garage, the test drive and the summary's
+         // model offer send the IO's signals (ReloadLastModel, WouldReloadModel, LoadModel, GetParent) and the
+         // manager's (SetSpawnFromPool, SetVoxelInterpTime...) to the one object. It loads into the craft's model
+         // root (its ModelParent, set with the craft).
+         VoxelManagementIO_Component gameplayIO = s.GameplayVoxelManager.AddComponent<VoxelManagementIO_Component>();
          gameplayIO.VoxelManager = s.GameplayVoxelManager;
-         gameplayIO.ModelParent = gameplayParent;
          gameplayIO.RecallListener = s.GameplayManagerObjects;
-         s.GameplayVoxelManager.transform.parent = gameplayIO.transform;
+         // Under the gameplay event root, whose children hear RecallAllVoxels (MainMenu's reset, the IO's own recall
+         // before a load).
+         s.GameplayVoxelManager.transform.parent = s.GameplayManagerObjects.transform;
          VoxelManagement_Component modeling = VoxelManager(s.ModelingVoxelManager, prefab);
          modeling.ModelingIsEnabled = true;
          modeling.ModellingGrid = Child(s.ModelingRoot.transform, "Grid");
@@ -222,7 +232,7 @@ namespace Host
          menu.CurrencyHUD = GameObject.Find("Currency HUD");
          menu.PromptSignalHandler = garage.gameObject;
          // Load: the gameplay model's IO; edit: Core UI switches to modelling, where the modelling IO loads it.
-         menu.LoadFileManager = GameObject.Find("Gameplay Voxel IO");
+         menu.LoadFileManager = s.GameplayVoxelManager;
          menu.LoadSignalHandler = menu.LoadFileManager;
          menu.EditFileManager = modelingIO;
          menu.EditSignalHandler = modelingIO;

@@ -73,7 +73,8 @@ public class AdsTests
          if (name == "MainMenu") GoogleMobileAdsManager.Instance.ReleaseInterstitial("admob-loadcomplete-ios");
          return build(name);
       };
-      Watch w = Run(host, 400);
+      // The load-complete ad shows when the main menu opens (about frame 435).
+      Watch w = Run(host, 500);
 
       Assert.True(Index(w, "Static Ad Priority 1 Selected") < 0);
       Assert.True(Index(w, "Static Ad Priority 3 Selected: Chartboost") >= 0);
@@ -88,7 +89,7 @@ public class AdsTests
       AdNetworkSettings.AdsAvailable = false;
       try
       {
-         Watch w = Run(host, 400);
+         Watch w = Run(host, 500);
          Assert.True(Index(w, "Static Ad Priority None Available For: LoadComplete") >= 0);
          Assert.True(Index(w, "Load Complete Done: <none>") >= 0);
          Assert.False(w.AdActiveSeen);
@@ -139,6 +140,7 @@ public class AdsTests
       GameObject events = GameObject.Find("Gameplay Manager Objects");
       uScriptCustomEvent.SendCustomEvent("HoverStart", null, uScriptCustomEvent.SendGroup.All, events);
       host.Run(60, quit: false);
+      GameObject.Find("Hovercraft").GetComponent<Rigidbody>().isKinematic = true;   // as HoverCraft ends a run
       uScriptCustomEvent.SendCustomEvent("HoverEnd", null, uScriptCustomEvent.SendGroup.Children, events);
       host.Run(400, quit: false);
 

@@ -7,7 +7,8 @@ using Xunit;
 // Jobs 4 and 5: flying the hovercraft, the camera, impacts; the environment settings.
 public class FlightTests
 {
-   const int TapToStart = 400, TutorialClose = 600;
+   // The model is loaded when the main menu opens (~frame 435); the craft is launched after it.
+   const int TapToStart = 500, TutorialClose = 700;
 
    static GameHost Boot()
    {
@@ -31,9 +32,7 @@ public class FlightTests
    public void TheLaunchedCraftHoversDownTheTrackWithTheCameraBehind()
    {
       GameHost host = Launched();
-      host.Run(TapToStart, quit: false);
-      int impactsAtLaunch = Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0);
-      host.Run(1200 - TapToStart, quit: false);
+      host.Run(1300, quit: false);
 
       GameObject craft = Named("Hovercraft");
       Assert.Equal(1, Data.GetInt("HoverStart", "Default", PersistentData.DataType.Persistent, 0));
@@ -46,24 +45,27 @@ public class FlightTests
       Assert.True(craft.transform.position.z > 150f);
       float behind = craft.transform.position.z - Named("Gameplay Camera").transform.position.z;
       Assert.InRange(behind, 1f, 30f);
-      // The barrier on the second segment is hit on the way: impacts are counted.
-      Assert.True(Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0) > impactsAtLaunch);
+      Assert.Equal(15, craft.transform.Find("Model").childCount);
    }
 
    [Fact]
-   public void KnockingOffBothPowerCoresEndsTheRun()
+   public void AHitKnocksVoxelsOffAndWithNoPowerCoreLeftEndsTheRun()
    {
       GameHost host = Launched();
-      host.Run(800, quit: false);
-      // HoverEnd goes to the children of the gameplay event root.
+      host.Run(900, quit: false);
       var heard = new System.Collections.Generic.List<string>();
       Scenes.Child(Named("Gameplay Manager Objects").transform, "Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
-      // A hit's knock-off, as HoverCraftCollisionHandling signals it to each struck voxel: both cores (special type 4).
+      // A wall across the road ahead of the craft (the default layer, the collision handling's EnvironmentLayers).
       GameObject craft = Named("Hovercraft");
-      foreach (string core in new[] { "Voxel 0,-1", "Voxel 0,1" })
-         new uScriptAct_SendSignalGameObject().SendSignal(Named(core), "RigidBodyEnable", craft);
-      host.Run(30, quit: false);
+      GameObject wall = new GameObject("Wall");
+      wall.transform.position = craft.transform.position + new Vector3(0f, 0f, 20f);
+      wall.AddComponent<BoxCollider>().size = new Vector3(Scenes.RoadWidth, 6f, 1f);
+      int impacts = Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0);
+      host.Run(120, quit: false);
 
+      Assert.True(Data.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0) > impacts);
+      // The hit at full speed knocks off the voxels within its radius, both power cores among them: HoverEnd.
+      Assert.True(craft.transform.Find("Model").childCount < 15);
       Assert.False(Data.GetBool("PowerCoresOnline", "Default", PersistentData.DataType.Persistent, true));
       Assert.Contains("HoverEnd", heard);
       Assert.True(craft.GetComponent<Rigidbody>().isKinematic);
@@ -73,9 +75,9 @@ public class FlightTests
    public void TheSteeringAxisPushesTheCraftSideways()
    {
       GameHost host = Launched();
-      host.Inputs.Add(GameHost.PlayerInput.Parse("720:axis:Steering:1"));
-      host.Inputs.Add(GameHost.PlayerInput.Parse("740:axis:Steering:0"));
-      host.Run(800, quit: false);
+      host.Inputs.Add(GameHost.PlayerInput.Parse("820:axis:Steering:1"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("840:axis:Steering:0"));
+      host.Run(900, quit: false);
 
       // Right on the stick: the handling force (Upgrades/Maneuvering0) pushes it to +x, still over the road.
       float x = Named("Hovercraft").transform.position.x;
@@ -86,7 +88,7 @@ public class FlightTests
    public void SegmentsPassedAreLaidAheadAndTheDistanceTravelledGrows()
    {
       GameHost host = Launched();
-      host.Run(300, quit: false);
+      host.Run(400, quit: false);
       float travelled = 0f;
       GameObject manager = Named("Track Manager");
       manager.GetComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "DistanceTravelled") travelled = e.EventData; };
@@ -106,10 +108,10 @@ public class FlightTests
    {
       GameHost host = Boot();
       host.Run(2, quit: false);
-      // A named default model: the scene's craft waits for the model loader, which has no data for it.
-      Data.SetString("DefaultModel", "StartingValues", PersistentData.DataType.Temporary, "Missing");
+      // The last loaded model has no data: the model loader leaves the craft's model root empty.
+      Data.SetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "Missing");
       host.Inputs.Add(GameHost.PlayerInput.Parse(TapToStart + ":signal:Main Menu:TapToStart"));
-      host.Run(700, quit: false);
+      host.Run(800, quit: false);
 
       Assert.Equal(0, Named("Hovercraft").transform.Find("Model").childCount);
       Assert.False(Data.HasInt("HoverStart", "Default", PersistentData.DataType.Persistent));

@@ -210,13 +210,15 @@ public class MenusTests
       main.OnReceiveSignal += (o, e) => transitions.Add(e.Signal + "=" + e.EventData);
       new uScriptAct_SendSignal().SendSignal(Named("Main Menu UI"), "ResetScene");
       host.Run(120, quit: false);
-      Assert.Equal(new[] { true }, recalls);
+      // The reset's recall, then the model loader's own before it reloads the last model into the craft.
+      Assert.Equal(new[] { true, false }, recalls);
+      Assert.Equal(15, Named("Hovercraft").transform.Find("Model").childCount);
       Assert.Equal(new[] { "TransitionStart=True", "TransitionComplete=True" }, transitions);
       Assert.True(Named("Gameplay Interface").activeSelf);
 
       new uScriptAct_SendSignal().SendSignal(Named("Main Menu UI"), "ResetSceneNoRecall");
       host.Run(120, quit: false);
-      Assert.Single(recalls);
+      Assert.Equal(new[] { true, false, false }, recalls);   // no reset recall, only the loader's
    }
 
    [Fact]

@@ -43,10 +43,13 @@ public class MultiplayerTests
          Assert.True(Flag("MultiplayerActive"));
          Assert.True(Flag("IsHost"));
          Assert.Equal(2, Count("PlayerCount"));
-         Assert.Equal(0, Count("ValidPlayers"));   // no player model in the gameplay voxel manager yet
+         // Each player's instance is valid once its model's voxels (the gameplay voxel manager's, loaded into the craft
+         // when the main menu opened) are saved into it.
+         Assert.Equal(2, Count("ValidPlayers"));
          Assert.True((bool)second.Get("bool", "MultiplayerActive", "Multiplayer", true));
          Assert.False((bool)second.Get("bool", "IsHost", "Multiplayer", true));
          Assert.Equal(2, (int)second.Get("int", "PlayerCount", "Multiplayer", true));
+         Assert.Equal(2, (int)second.Get("int", "ValidPlayers", "Multiplayer", true));
          Assert.Equal(2, EngineHost.AllObjects.Count(go => go.name == Instance));
          Assert.Equal(2, second.Count(Instance));
          Assert.Equal(4242, (int)second.Get("int", "MostRecentSeed", "Default", true));
@@ -78,6 +81,12 @@ public class MultiplayerTests
          Assert.Equal(1, PersistentData.Instance.GetInt("HoverStart", "Default", Saved, 0));
          Assert.Equal(1, (int)second.Get("int", "HoverStart", "Default", false));
          Assert.True((bool)second.Get("bool", "HovercraftMoving", "Default", true));
+         // After the multiplayer launch delay and the first-run tutorial, both crafts fly: on the host the client's
+         // instance moves down the track with the client's craft, as its own instance with its craft.
+         first.Inputs.Add(GameHost.PlayerInput.Parse("1200:signal:Main Menu:TutorialClose"));
+         second.AddInput("1200:signal:Main Menu:TutorialClose");
+         PeerHost.RunTogether(first, second, 350, quit: false);
+         Assert.All(EngineHost.AllObjects.Where(go => go.name == Instance), go => Assert.True(go.transform.position.z > 15f));
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }

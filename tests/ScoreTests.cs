@@ -58,8 +58,10 @@ public class ScoreTests
       new uScriptAct_SendSignalFloat().SendSignal(GameObject.Find("Track Manager"), "DistanceTravelled", travelled);
    }
 
+   // As HoverCraft ends a run: the craft held still (a falling craft would hit the road), then HoverEnd.
    static void HoverEnd()
    {
+      GameObject.Find("Hovercraft").GetComponent<Rigidbody>().isKinematic = true;
       uScriptCustomEvent.SendCustomEvent("HoverEnd", null, uScriptCustomEvent.SendGroup.Children, Events);
    }
 
@@ -131,9 +133,13 @@ public class ScoreTests
       listener.transform.parent = Events.transform;
       listener.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName);
       GameObject craft = GameObject.Find("Hovercraft");
-      string[] cores = { "Voxel 0,-1", "Voxel 0,1" };
-      foreach (string core in cores)
-         new uScriptAct_SendSignalGameObject().SendSignal(craft.transform.Find("Model/" + core).gameObject, "RigidBodyEnable", craft);
+      // The power cores of the built-in model, at (0, 0, -1) and (0, 0, 1).
+      var cores = new System.Collections.Generic.List<GameObject>();
+      foreach (VoxelBehavior v in craft.transform.Find("Model").GetComponentsInChildren<VoxelBehavior>())
+         if (v.transform.localPosition.x == 0f && Mathf.Abs(v.transform.localPosition.z) == 1f) cores.Add(v.gameObject);
+      Assert.Equal(2, cores.Count);
+      foreach (GameObject core in cores)
+         new uScriptAct_SendSignalGameObject().SendSignal(core, "RigidBodyEnable", craft);
       host.Run(30, quit: false);
       Assert.Contains("HoverEnd", heard);
       Assert.True(GameObject.Find("Retry Prompt Panel") != null);
@@ -147,7 +153,7 @@ public class ScoreTests
       Assert.Equal(3, Data.GetInt("Sessions", "Default", Keep, 0));
       Assert.True(GameObject.Find("Retry Prompt Panel") == null);
       Assert.True(Data.GetBool("PowerCoresOnline", "Default", Keep, false));
-      foreach (string core in cores) Assert.True(craft.transform.Find("Model/" + core).gameObject.activeInHierarchy);
+      foreach (GameObject core in cores) Assert.True(core.activeInHierarchy && core.transform.parent == craft.transform.Find("Model"));
       Assert.False(craft.GetComponent<Rigidbody>().isKinematic);
       Assert.InRange(craft.transform.position.y, -Scenes.RoadDepth + 1f, 2f);   // back on its hover height
 

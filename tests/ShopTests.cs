@@ -106,7 +106,8 @@ public class ShopTests
       Assert.Equal(stock, MarketStock());
 
       // The timer runs out: the bank's checker (on the HUD's bank button, back when the bank closes) flags the
-      // reroll; the next showing takes the flag, restarts the timer and rolls every card afresh, its stock anew.
+      // reroll; the next showing takes the flag, restarts the timer and rolls every card afresh, its stock anew
+      // (an item the player now owns, the one bought, comes up sold out).
       Data.SetLong("MarketTime", "Default", Keep, DateTime.UtcNow.AddMinutes(-1).ToBinary());
       Signal(host, "Currency HUD", "Close", 30);
       Assert.True(Data.GetBool("MarketReroll", "Default", Keep, false));
@@ -114,7 +115,7 @@ public class ShopTests
       Signal(host, "Bank Market", "MarketOpen");
       Assert.False(Data.GetBool("MarketReroll", "Default", Keep, true));
       Assert.True(DateTime.FromBinary(Data.GetLong("MarketTime", "Default", Keep, 0)) > DateTime.Now);
-      Assert.Equal(new[] { 1, 1, 1 }, MarketStock());
+      Assert.Equal(MarketItems().Select(item => item == items[0] ? 0 : 1), MarketStock());
    }
 
    [Fact]

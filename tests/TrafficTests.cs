@@ -46,6 +46,10 @@ public class TrafficTests
          uScriptCustomEvent.SendCustomEvent("LoadTraffic", loader, uScriptCustomEvent.SendGroup.Children, gameplay);
          host.Run(5, quit: false);
       }
+      // The main menu opens after the load, and its load of the craft's model first recalls every voxel (the
+      // traffic off the road with it): the runs of these tests start once the model is in.
+      Transform model = GameObject.Find("Hovercraft").transform.Find("Model");
+      for (int i = 0; i < 600 && model.childCount == 0; i++) host.Run(1, quit: false);
       return host;
    }
 

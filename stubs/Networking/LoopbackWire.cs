@@ -1,7 +1,7 @@
 // Stand-in only (part of the UNET loopback stand-in, not of Unity): the wire between copies of the engine that one
 // process holds in separate assembly load contexts (a second player, host/PeerHost.cs). It lives in the process's
 // AppDomain data and holds only framework types, so every copy sees the same listeners and broadcasts; each entry
-// is tagged with the load context that made it, and a copy's engine reset drops its own entries.
+// is tagged with the load context that made it, and a copy's engine reset (EngineHost.Reset) drops its own entries.
 using System;
 using System.Collections.Generic;
 using System.Runtime.Loader;
@@ -29,7 +29,8 @@ namespace UnityEngine.Networking
 
         internal static readonly object Self = AssemblyLoadContext.GetLoadContext(typeof(LoopbackWire).Assembly) ?? (object)typeof(LoopbackWire);
 
-        static LoopbackWire() { Entries.RemoveAll(e => e[0] == Self); }
+        // This copy's listener and broadcasts off the wire (its engine is reset).
+        internal static void Drop() { Entries.RemoveAll(e => e[0] == Self); }
 
         // accept: given the client end's delivery and close callbacks, the server end's and its connection id
         // (null when refused).

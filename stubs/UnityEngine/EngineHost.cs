@@ -45,6 +45,7 @@ namespace UnityEngine
         public static void Reset()
         {
             Engine.Reset();
+            Networking.LoopbackWire.Drop();
             ResetStandInStatics();
             Time.Reset();
             Input.Reset();
