@@ -140,8 +140,7 @@ public class AdsTests
       GameObject events = GameObject.Find("Gameplay Manager Objects");
       uScriptCustomEvent.SendCustomEvent("HoverStart", null, uScriptCustomEvent.SendGroup.All, events);
       host.Run(60, quit: false);
-      GameObject.Find("Hovercraft").GetComponent<Rigidbody>().isKinematic = true;   // as HoverCraft ends a run
-      uScriptCustomEvent.SendCustomEvent("HoverEnd", null, uScriptCustomEvent.SendGroup.Children, events);
+      ScoreTests.HoverEnd();
       host.Run(400, quit: false);
 
       GameSummarySystem_Component summary = Object.FindObjectOfType<GameSummarySystem_Component>();

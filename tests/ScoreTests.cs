@@ -59,7 +59,7 @@ public class ScoreTests
    }
 
    // As HoverCraft ends a run: the craft held still (a falling craft would hit the road), then HoverEnd.
-   static void HoverEnd()
+   internal static void HoverEnd()
    {
       GameObject.Find("Hovercraft").GetComponent<Rigidbody>().isKinematic = true;
       uScriptCustomEvent.SendCustomEvent("HoverEnd", null, uScriptCustomEvent.SendGroup.Children, Events);

@@ -25,8 +25,7 @@ public class SummaryTests
       host.Run(60, quit: false);
       new uScriptAct_SendSignalFloat().SendSignal(GameObject.Find("Gameplay Camera"), "HoverCraftImpactMagnitude", 50f);
       host.Run(60, quit: false);
-      GameObject.Find("Hovercraft").GetComponent<Rigidbody>().isKinematic = true;   // as HoverCraft ends a run
-      uScriptCustomEvent.SendCustomEvent("HoverEnd", null, uScriptCustomEvent.SendGroup.Children, events);
+      ScoreTests.HoverEnd();
       host.Run(400, quit: false);
       return host;
    }
