@@ -57,10 +57,8 @@ namespace UnityEngine
         public static string bundleIdentifier => identifier;
         public static string version => "1.0";
         public static string unityVersion => "5.6.0f3";
-        public static string cloudProjectId => "";
         public static void OpenURL(string url) { EngineHost.OpenedUrls.Add(url); }
         public static void Quit() { EngineHost.Quit(); }
-        public static bool CanStreamedLevelBeLoaded(string levelName) => true;
 
         // levels, through SceneManager and the host's scene table
         public static string loadedLevelName => SceneManagement.SceneManager.GetActiveScene().name;
@@ -78,7 +76,6 @@ namespace UnityEngine
     public static class Debug
     {
         public static bool isDebugBuild => EngineHost.DebugBuild;
-        public static bool developerConsoleVisible { get; set; }
         public static void Log(object message) => EngineHost.Emit(LogType.Log, message);
         public static void Log(object message, Object context) => EngineHost.Emit(LogType.Log, message);
         public static void LogWarning(object message) => EngineHost.Emit(LogType.Warning, message);
@@ -87,9 +84,6 @@ namespace UnityEngine
         public static void LogError(object message, Object context) => EngineHost.Emit(LogType.Error, message);
         public static void LogException(Exception exception) => EngineHost.Emit(LogType.Exception, exception);
         public static void LogException(Exception exception, Object context) => EngineHost.Emit(LogType.Exception, exception);
-        public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
-        public static void LogWarningFormat(string format, params object[] args) => LogWarning(string.Format(format, args));
-        public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));
         public static void Assert(bool condition) { if (!condition) EngineHost.Emit(LogType.Assert, "Assertion failed"); }
         public static void Assert(bool condition, object message) { if (!condition) EngineHost.Emit(LogType.Assert, message); }
         // The editor's pause button and scene-view drawing: nothing to pause or draw here.
@@ -102,10 +96,9 @@ namespace UnityEngine
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration, bool depthTest) { }
-        public static void ClearDeveloperConsole() { }
     }
 
-    public struct Resolution { public int width { get; set; } public int height { get; set; } public int refreshRate { get; set; } }
+    public struct Resolution { public int width { get; set; } public int height { get; set; } }
 
     public static class Screen
     {
@@ -113,51 +106,28 @@ namespace UnityEngine
         public static int width => s_Width;
         public static int height => s_Height;
         public static float dpi { get; set; } = 160f;
-        public static bool fullScreen { get; set; } = true;
-        public static int sleepTimeout { get; set; } = -2;
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-        public static bool autorotateToPortrait { get; set; }
-        public static bool autorotateToPortraitUpsideDown { get; set; }
-        public static bool autorotateToLandscapeLeft { get; set; } = true;
-        public static bool autorotateToLandscapeRight { get; set; } = true;
-        public static Resolution currentResolution => new Resolution { width = s_Width, height = s_Height, refreshRate = 60 };
-        public static Resolution[] resolutions => new[] { currentResolution };
-        public static void SetResolution(int w, int h, bool full) { s_Width = w; s_Height = h; fullScreen = full; }
-        public static void SetResolution(int w, int h, bool full, int preferredRefreshRate) => SetResolution(w, h, full);
     }
 
-    public sealed class SleepTimeout { public const int NeverSleep = -1; public const int SystemSetting = -2; }
+    public sealed class SleepTimeout { }
 
     public static class SystemInfo
     {
         public static string graphicsDeviceName => "None (stand-in engine)";
         public static string graphicsDeviceVersion => "None";
-        public static string graphicsDeviceVendor => "None";
         public static int graphicsMemorySize => 0;
         public static int graphicsShaderLevel => 0;
-        public static int systemMemorySize => (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
         public static int processorCount => Environment.ProcessorCount;
         public static string operatingSystem => Environment.OSVersion.ToString();
         public static string deviceModel => "PC";
         public static string deviceName => Environment.MachineName;
-        public static string deviceUniqueIdentifier => "00000000000000000000000000000000";
         public static DeviceType deviceType => Application.isMobilePlatform ? DeviceType.Handheld : DeviceType.Desktop;
-        public static bool supportsAccelerometer => Application.isMobilePlatform;
-        public static bool supportsGyroscope => false;
-        public static bool supportsVibration => Application.isMobilePlatform;
-        public static bool supportsImageEffects => false;
-        public static bool supportsRenderTextures => true;
-        public static bool SupportsRenderTextureFormat(RenderTextureFormat f) => true;
     }
 
     public class Display
     {
         public static Display[] displays { get; } = { new Display() };
         public static Display main => displays[0];
-        public int renderingWidth => Screen.width;
-        public int renderingHeight => Screen.height;
-        public int systemWidth => Screen.width;
-        public int systemHeight => Screen.height;
         public bool active => true;
         public void Activate() { }
     }
@@ -206,9 +176,6 @@ namespace UnityEngine
         public static float GetFloat(string key, float defaultValue) => Data.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
         public static string GetString(string key) => GetString(key, "");
         public static string GetString(string key, string defaultValue) => Data.TryGetValue(key, out var v) && v is string s ? s : defaultValue;
-        public static bool HasKey(string key) => Data.ContainsKey(key);
-        public static void DeleteKey(string key) { Data.Remove(key); }
-        public static void DeleteAll() { Data.Clear(); }
         public static void Save()
         {
             if (s_Data == null) return;
@@ -237,8 +204,6 @@ namespace UnityEngine.SceneManagement
         public string path => m_Name == null ? null : "Assets/" + m_Name + ".unity";
         public bool isLoaded => m_Name != null;
         public bool IsValid() => m_Name != null;
-        public int rootCount => GetRootGameObjects().Length;
-        public GameObject[] GetRootGameObjects() { var l = new List<GameObject>(); foreach (var go in Engine.LiveObjects()) if (go.transform.parent == null) l.Add(go); return l.ToArray(); }
         public static bool operator ==(Scene a, Scene b) => a.m_Name == b.m_Name;
         public static bool operator !=(Scene a, Scene b) => a.m_Name != b.m_Name;
         public override bool Equals(object o) => o is Scene s && s == this;
@@ -252,12 +217,7 @@ namespace UnityEngine.SceneManagement
         public static event Action<Scene, LoadSceneMode> sceneLoaded;
         public static event Action<Scene> sceneUnloaded;
         public static event Action<Scene, Scene> activeSceneChanged;
-        public static int sceneCount => 1;
-        public static int sceneCountInBuildSettings => EngineHost.SceneNames.Count;
         public static Scene GetActiveScene() => s_Active;
-        public static Scene GetSceneByName(string name) => s_Active.m_Name == name ? s_Active : default(Scene);
-        public static Scene GetSceneAt(int i) => s_Active;
-        public static bool SetActiveScene(Scene s) => s.isLoaded;
         static string NameOf(int index) => index >= 0 && index < EngineHost.SceneNames.Count ? EngineHost.SceneNames[index] : "#" + index;
         public static void LoadScene(string name) => LoadScene(name, LoadSceneMode.Single);
         public static void LoadScene(int index) => LoadScene(NameOf(index), LoadSceneMode.Single);
@@ -267,7 +227,6 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(int index) => LoadSceneAsync(NameOf(index), LoadSceneMode.Single);
         public static AsyncOperation LoadSceneAsync(int index, LoadSceneMode mode) => LoadSceneAsync(NameOf(index), mode);
         public static AsyncOperation LoadSceneAsync(string name, LoadSceneMode mode) { var op = new AsyncOperation { m_Progress = 0f }; s_Pending.Add((name, mode, op)); return op; }
-        public static AsyncOperation UnloadSceneAsync(string name) { var op = new AsyncOperation(); op.Complete(); return op; }
 
         // At the end of the frame: a single load destroys every root object not kept by DontDestroyOnLoad, then the
         // host's scene builder builds the named scene. An async load whose activation is held waits at 0.9.

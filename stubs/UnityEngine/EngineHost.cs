@@ -141,10 +141,6 @@ namespace UnityEngine
         public static void SetKey(KeyCode key, bool down) => Input.SetKey(key, down);
         public static void SetMouseButton(int button, bool down) => Input.SetKey(KeyCode.Mouse0 + button, down);
         public static void SetMousePosition(Vector3 position) => Input.s_MousePosition = position;
-        public static void SetTouches(params Touch[] touches) => Input.s_Touches = touches ?? new Touch[0];
         public static void SetAxis(string axis, float value) => Input.s_Axes[axis] = value;
-        public static void SetButton(string button, bool down) => Input.SetButton(button, down);
-        public static void SetAcceleration(Vector3 acceleration) => Input.s_Acceleration = acceleration;
-        public static void SetScreenSize(int width, int height) => Screen.SetResolution(width, height, true);
     }
 }

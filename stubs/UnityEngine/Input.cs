@@ -11,18 +11,11 @@ namespace UnityEngine
 
     public struct Touch
     {
-        public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 rawPosition { get; set; }
-        public Vector2 deltaPosition { get; set; }
         public float deltaTime { get; set; }
-        public int tapCount { get; set; }
         public TouchPhase phase { get; set; }
-        public float pressure { get; set; }
-        public float maximumPossiblePressure { get; set; }
         public TouchType type { get; set; }
         public float radius { get; set; }
-        public float radiusVariance { get; set; }
     }
 
     public struct AccelerationEvent
@@ -35,10 +28,7 @@ namespace UnityEngine
     public class Gyroscope
     {
         public bool enabled { get; set; }
-        public Vector3 rotationRate => Vector3.zero;
         public Vector3 gravity => new Vector3(0, -1, 0);
-        public Vector3 userAcceleration => Vector3.zero;
-        public Quaternion attitude => Quaternion.identity;
     }
 
     public enum KeyCode
@@ -103,33 +93,20 @@ namespace UnityEngine
         public static bool GetKeyDown(string name) => GetKeyDown(Parse(name));
         public static bool GetKeyUp(string name) => GetKeyUp(Parse(name));
         public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
-        public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
-        public static bool GetButton(string name) => s_Buttons.Contains(name);
-        public static bool GetButtonDown(string name) => s_Buttons.Contains(name) && !s_PrevButtons.Contains(name);
-        public static bool GetButtonUp(string name) => !s_Buttons.Contains(name) && s_PrevButtons.Contains(name);
         public static float GetAxis(string name) => s_Axes.TryGetValue(name, out var v) ? v : 0f;
         public static float GetAxisRaw(string name) => GetAxis(name);
         public static bool anyKey => s_Keys.Count > 0 || s_Buttons.Count > 0;
         public static bool anyKeyDown { get { foreach (var k in s_Keys) if (!s_Prev.Contains(k)) return true; return false; } }
         public static string inputString => "";
         public static Vector3 mousePosition => s_MousePosition;
-        public static Vector2 mouseScrollDelta => new Vector2(0, GetAxis("Mouse ScrollWheel"));
-        public static bool mousePresent => !Application.isMobilePlatform;
         public static int touchCount => s_Touches.Length;
         public static Touch[] touches => (Touch[])s_Touches.Clone();
-        public static Touch GetTouch(int index) => s_Touches[index];
         public static bool touchSupported => Application.isMobilePlatform;
         public static bool multiTouchEnabled { get; set; } = true;
         public static bool simulateMouseWithTouches { get; set; } = true;
         public static Vector3 acceleration => s_Acceleration;
-        public static int accelerationEventCount => 1;
         public static AccelerationEvent GetAccelerationEvent(int index) => new AccelerationEvent { m_Acc = s_Acceleration, m_Dt = Time.unscaledDeltaTime };
         public static AccelerationEvent[] accelerationEvents => new[] { GetAccelerationEvent(0) };
-        public static DeviceOrientation deviceOrientation => DeviceOrientation.LandscapeLeft;
-        public static Gyroscope gyro => s_Gyro;
-        public static bool compensateSensors { get; set; } = true;
         public static string[] GetJoystickNames() => new string[0];
-        public static void ResetInputAxes() { s_Axes.Clear(); s_Keys.Clear(); s_Buttons.Clear(); }
     }
 }

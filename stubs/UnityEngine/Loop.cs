@@ -64,20 +64,13 @@ namespace UnityEngine
         public static float deltaTime => s_InFixed ? fixedDeltaTime : s_Delta;
         public static float unscaledTime => s_Unscaled;
         public static float unscaledDeltaTime => s_UnscaledDelta;
-        public static float fixedTime => s_FixedTime;
-        public static float fixedUnscaledTime => s_FixedTime;
         public static float fixedDeltaTime { get; set; } = 1f / 60f;
-        public static float fixedUnscaledDeltaTime => fixedDeltaTime;
         public static float smoothDeltaTime => s_Delta;
         public static float maximumDeltaTime { get; set; } = 1f / 3f;
         public static float timeScale { get; set; } = 1f;
         public static int frameCount => s_FrameCount;
-        public static int renderedFrameCount => s_FrameCount;
         // Simulated: the player loop's frames, not the wall clock (runs are repeatable).
         public static float realtimeSinceStartup => s_Unscaled;
-        public static float timeSinceLevelLoad => s_Time - s_LevelLoadTime;
-        public static int captureFramerate { get; set; }
-        public static bool inFixedTimeStep => s_InFixed;
     }
 
     // The engine's state and its player loop.

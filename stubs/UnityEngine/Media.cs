@@ -17,10 +17,6 @@ namespace UnityEngine
         public int channels { get; private set; } = 1;
         public int frequency { get; private set; } = 44100;
         public float length => frequency > 0 ? (float)samples / frequency : 0f;
-        public bool loadInBackground => false;
-        public AudioDataLoadState loadState => AudioDataLoadState.Loaded;
-        public bool LoadAudioData() => true;
-        public bool UnloadAudioData() => true;
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
             => new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency, m_Data = new float[lengthSamples * channels] };
         public bool GetData(float[] data, int offsetSamples) { Array.Copy(m_Data, Math.Min(offsetSamples * channels, m_Data.Length), data, 0, Math.Min(data.Length, Math.Max(0, m_Data.Length - offsetSamples * channels))); return true; }
@@ -34,43 +30,20 @@ namespace UnityEngine
         public float volume { get; set; } = 1f;
         public float pitch { get; set; } = 1f;
         public bool loop { get; set; }
-        public bool mute { get; set; }
         public bool playOnAwake { get; set; } = true;
-        public bool ignoreListenerPause { get; set; }
-        public bool ignoreListenerVolume { get; set; }
-        public bool bypassEffects { get; set; }
         public int priority { get; set; } = 128;
-        public float spatialBlend { get; set; }
-        public float panStereo { get; set; }
-        public float dopplerLevel { get; set; } = 1f;
         public float spread { get; set; }
-        public float minDistance { get; set; } = 1f;
         public float maxDistance { get; set; } = 500f;
-        public AudioRolloffMode rolloffMode { get; set; }
-        public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
-        public List<AudioClip> playedOneShots { get; } = new List<AudioClip>();
         internal override void OnEngineAwake() { if (playOnAwake && enabled && clip != null && !m_Playing) Play(); }
         float Elapsed => (m_Paused ? m_PausedAt : Time.time) - m_StartTime;
         // Playing from Play until Stop, or until a non-looping clip of known length has run out.
         public bool isPlaying => m_Playing && !m_Paused && (loop || clip == null || clip.length <= 0 || Elapsed * Math.Abs(pitch) < clip.length);
         public float time { get => m_Playing ? (clip != null && clip.length > 0 ? Elapsed * pitch % clip.length : Elapsed * pitch) : 0f; set { m_StartTime = Time.time - value / (pitch == 0 ? 1 : pitch); } }
-        public int timeSamples { get => clip != null ? (int)(time * clip.frequency) : 0; set { if (clip != null) time = (float)value / clip.frequency; } }
         public void Play() { m_Playing = true; m_Paused = false; m_StartTime = Time.time; }
         public void Play(ulong delay) => Play();
-        public void PlayDelayed(float delay) { Play(); m_StartTime += delay; }
-        public void PlayScheduled(double time) => Play();
-        public void PlayOneShot(AudioClip clip) => PlayOneShot(clip, 1f);
-        public void PlayOneShot(AudioClip clip, float volumeScale) { if (clip != null) playedOneShots.Add(clip); }
         public void Stop() { m_Playing = false; m_Paused = false; }
         public void Pause() { if (m_Playing && !m_Paused) { m_Paused = true; m_PausedAt = Time.time; } }
         public void UnPause() { if (m_Paused) { m_Paused = false; m_StartTime += Time.time - m_PausedAt; } }
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) => PlayClipAtPoint(clip, position, 1f);
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
-        {
-            var go = new GameObject("One shot audio"); go.transform.position = position;
-            var s = go.AddComponent<AudioSource>(); s.clip = clip; s.volume = volume; s.Play();
-            Object.Destroy(go, clip != null ? clip.length : 0f);
-        }
     }
 
     public class AudioListener : Behaviour
@@ -83,10 +56,7 @@ namespace UnityEngine
     {
         readonly Dictionary<string, object> m_Params = new Dictionary<string, object>();
         public float speed { get; set; } = 1f;
-        public bool applyRootMotion { get; set; }
-        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public string currentState { get; private set; }
-        public static int StringToHash(string name) => Shader.PropertyToID("anim:" + name);
         T Get<T>(string n) => m_Params.TryGetValue(n, out var v) && v is T t ? t : default(T);
         public bool GetBool(string n) => Get<bool>(n);
         public void SetBool(string n, bool v) { m_Params[n] = v; }
@@ -95,12 +65,9 @@ namespace UnityEngine
         public void SetFloat(string n, float v, float dampTime, float deltaTime) { m_Params[n] = v; }
         public int GetInteger(string n) => Get<int>(n);
         public void SetInteger(string n, int v) { m_Params[n] = v; }
-        public void SetTrigger(string n) { m_Params[n] = true; }
-        public void ResetTrigger(string n) { m_Params[n] = false; }
         public bool GetBool(int id) => GetBool("#" + id); public void SetBool(int id, bool v) => SetBool("#" + id, v);
         public float GetFloat(int id) => GetFloat("#" + id); public void SetFloat(int id, float v) => SetFloat("#" + id, v);
         public int GetInteger(int id) => GetInteger("#" + id); public void SetInteger(int id, int v) => SetInteger("#" + id, v);
-        public void SetTrigger(int id) => SetTrigger("#" + id); public void ResetTrigger(int id) => ResetTrigger("#" + id);
         public void Play(string stateName) { currentState = stateName; }
         public void Play(string stateName, int layer) { currentState = stateName; }
         public void Play(string stateName, int layer, float normalizedTime) { currentState = stateName; }
@@ -112,17 +79,13 @@ namespace UnityEngine
     public class AnimationClip : Object
     {
         public float length { get; set; }
-        public float frameRate { get; set; } = 60f;
         public WrapMode wrapMode { get; set; }
-        public bool legacy { get; set; } = true;
-        public void SampleAnimation(GameObject go, float time) { }
     }
     public class AnimationState
     {
         public string name { get; internal set; }
         public AnimationClip clip { get; internal set; }
         public float time { get; set; }
-        public float normalizedTime { get => length > 0 ? time / length : 0; set => time = value * length; }
         public float speed { get; set; } = 1f;
         public float weight { get; set; } = 1f;
         public bool enabled { get; set; }
@@ -137,14 +100,9 @@ namespace UnityEngine
         readonly Dictionary<string, AnimationState> m_States = new Dictionary<string, AnimationState>();
         readonly Dictionary<string, float> m_Started = new Dictionary<string, float>();
         public AnimationClip clip { get; set; }
-        public bool playAutomatically { get; set; } = true;
         public WrapMode wrapMode { get; set; }
-        public bool animatePhysics { get; set; }
         public AnimationState this[string name] => m_States.TryGetValue(name, out var s) ? s : null;
         public void AddClip(AnimationClip c, string newName) { m_States[newName] = new AnimationState { name = newName, clip = c, wrapMode = c != null ? c.wrapMode : WrapMode.Default }; }
-        public void RemoveClip(string name) { m_States.Remove(name); m_Started.Remove(name); }
-        public int GetClipCount() => m_States.Count;
-        public AnimationClip GetClip(string name) => this[name]?.clip;
         bool Running(string n)
         {
             if (!m_Started.TryGetValue(n, out var t0)) return false;
@@ -162,11 +120,8 @@ namespace UnityEngine
         public void CrossFade(string name, float fadeLength) => Play(name);
         public void CrossFade(string name, float fadeLength, PlayMode mode) => Play(name);
         public void Blend(string name) => Play(name);
-        public AnimationState PlayQueued(string name) { Play(name); return this[name]; }
         public void Stop() { m_Started.Clear(); foreach (var s in m_States.Values) s.enabled = false; }
         public void Stop(string name) { m_Started.Remove(name); if (m_States.TryGetValue(name, out var s)) s.enabled = false; }
-        public void Rewind() { foreach (var k in new List<string>(m_Started.Keys)) m_Started[k] = Time.time; }
-        public void Rewind(string name) { if (m_Started.ContainsKey(name)) m_Started[name] = Time.time; }
         public void Sample() { }
         public IEnumerator GetEnumerator() => m_States.Values.GetEnumerator();
     }
@@ -219,15 +174,10 @@ namespace UnityEngine
             public float remainingLifetime { get; set; }
             public float startLifetime { get; set; }
             public float startSize { get; set; }
-            public Vector3 startSize3D { get; set; }
             public Color32 startColor { get; set; }
             public float rotation { get; set; }
-            public Vector3 rotation3D { get; set; }
             public float angularVelocity { get; set; }
-            public uint randomSeed { get; set; }
             [Obsolete] public float lifetime { get => remainingLifetime; set => remainingLifetime = value; }
-            public Color32 GetCurrentColor(ParticleSystem system) => startColor;
-            public float GetCurrentSize(ParticleSystem system) => startSize;
         }
         public struct EmitParams
         {
@@ -241,9 +191,9 @@ namespace UnityEngine
 
         internal class MainData
         {
-            public float duration = 5f, startDelayM, gravityModifierM, simulationSpeed = 1f, startLifetimeMultiplier = 1f, startSpeedMultiplier = 1f, startSizeMultiplier = 1f;
-            public bool loop = true, playOnAwake = true, prewarm;
-            public MinMaxCurve startLifetime = 5f, startSpeed = 5f, startSize = 1f, startRotation = 0f, startDelay = 0f, gravityModifier = 0f;
+            public float duration = 5f, startLifetimeMultiplier = 1f, startSpeedMultiplier = 1f;
+            public bool loop = true, playOnAwake = true;
+            public MinMaxCurve startLifetime = 5f, startSpeed = 5f, startSize = 1f, startRotation = 0f;
             public MinMaxGradient startColor = Color.white;
             public int maxParticles = 1000;
             public ParticleSystemSimulationSpace simulationSpace;
@@ -254,32 +204,18 @@ namespace UnityEngine
             internal MainData d;
             public float duration { get => d.duration; set => d.duration = value; }
             public bool loop { get => d.loop; set => d.loop = value; }
-            public bool prewarm { get => d.prewarm; set => d.prewarm = value; }
             public bool playOnAwake { get => d.playOnAwake; set => d.playOnAwake = value; }
-            public MinMaxCurve startDelay { get => d.startDelay; set => d.startDelay = value; }
             public MinMaxCurve startLifetime { get => d.startLifetime; set => d.startLifetime = value; }
             public float startLifetimeMultiplier { get => d.startLifetimeMultiplier; set => d.startLifetimeMultiplier = value; }
             public MinMaxCurve startSpeed { get => d.startSpeed; set => d.startSpeed = value; }
             public float startSpeedMultiplier { get => d.startSpeedMultiplier; set => d.startSpeedMultiplier = value; }
             public MinMaxCurve startSize { get => d.startSize; set => d.startSize = value; }
-            public float startSizeMultiplier { get => d.startSizeMultiplier; set => d.startSizeMultiplier = value; }
             public MinMaxCurve startRotation { get => d.startRotation; set => d.startRotation = value; }
             public MinMaxGradient startColor { get => d.startColor; set => d.startColor = value; }
-            public MinMaxCurve gravityModifier { get => d.gravityModifier; set => d.gravityModifier = value; }
-            public float simulationSpeed { get => d.simulationSpeed; set => d.simulationSpeed = value; }
             public int maxParticles { get => d.maxParticles; set => d.maxParticles = value; }
             public ParticleSystemSimulationSpace simulationSpace { get => d.simulationSpace; set => d.simulationSpace = value; }
         }
-        public struct EmissionModule
-        {
-            internal ParticleSystem s;
-            public bool enabled { get => s.m_EmissionEnabled; set => s.m_EmissionEnabled = value; }
-            public MinMaxCurve rateOverTime { get => s.m_Rate; set => s.m_Rate = value; }
-            public float rateOverTimeMultiplier { get => s.m_Rate.constantMax; set => s.m_Rate = value; }
-        }
-        internal bool m_EmissionEnabled = true; internal MinMaxCurve m_Rate = 10f;
         public MainModule main => new MainModule { d = m_Main };
-        public EmissionModule emission => new EmissionModule { s = this };
 
         List<Particle> m_Particles = new List<Particle>();
         bool m_Playing, m_Paused; float m_PlayStart;
@@ -288,13 +224,10 @@ namespace UnityEngine
         float Elapsed => Time.time - m_PlayStart;
         // Playing from Play until Stop, or, when not looping, until its duration and the particles' lifetime have run.
         public bool isPlaying => m_Playing && !m_Paused && (m_Main.loop || Elapsed < m_Main.duration + m_Main.startLifetime.constantMax * m_Main.startLifetimeMultiplier);
-        public bool isEmitting => isPlaying && (m_Main.loop || Elapsed < m_Main.duration);
-        public bool isStopped => !isPlaying && !m_Paused;
         public bool isPaused => m_Paused;
         public bool IsAlive() => isPlaying || m_Particles.Count > 0 && m_Playing;
         public bool IsAlive(bool withChildren) => IsAlive();
         public float time { get => m_Playing ? Elapsed : 0f; set => m_PlayStart = Time.time - value; }
-        public int particleCount => m_Particles.Count;
         public float duration => m_Main.duration;
         public bool loop { get => m_Main.loop; set => m_Main.loop = value; }
         public bool playOnAwake { get => m_Main.playOnAwake; set => m_Main.playOnAwake = value; }
@@ -304,9 +237,6 @@ namespace UnityEngine
         public Color startColor { get => m_Main.startColor.color; set => m_Main.startColor = value; }
         public float startRotation { get => m_Main.startRotation.constantMax; set => m_Main.startRotation = value; }
         public int maxParticles { get => m_Main.maxParticles; set => m_Main.maxParticles = value; }
-        public float playbackSpeed { get => m_Main.simulationSpeed; set => m_Main.simulationSpeed = value; }
-        public float emissionRate { get => m_Rate.constantMax; set => m_Rate = value; }
-        public bool enableEmission { get => m_EmissionEnabled; set => m_EmissionEnabled = value; }
         IEnumerable<ParticleSystem> Family(bool withChildren) { if (!withChildren) { yield return this; yield break; } foreach (var p in GetComponentsInChildren<ParticleSystem>(true)) yield return p; }
         public void Play() => Play(true);
         public void Play(bool withChildren) { foreach (var p in Family(withChildren)) { if (!p.m_Playing || !p.m_Paused) p.m_PlayStart = Time.time; p.m_Playing = true; p.m_Paused = false; } }
@@ -357,13 +287,9 @@ namespace UnityEngine.Audio
     public class AudioMixer : Object
     {
         readonly Dictionary<string, float> m_Params = new Dictionary<string, float>();
-        public AudioMixerGroup outputAudioMixerGroup { get; set; }
         public bool SetFloat(string name, float value) { m_Params[name] = value; return true; }
         public bool GetFloat(string name, out float value) => m_Params.TryGetValue(name, out value);
-        public bool ClearFloat(string name) => m_Params.Remove(name);
-        public AudioMixerGroup[] FindMatchingGroups(string subPath) => new AudioMixerGroup[0];
-        public AudioMixerSnapshot FindSnapshot(string name) => new AudioMixerSnapshot { name = name };
     }
-    public class AudioMixerGroup : Object { public AudioMixer audioMixer { get; set; } }
-    public class AudioMixerSnapshot : Object { public void TransitionTo(float timeToReach) { } }
+    public class AudioMixerGroup : Object { }
+    public class AudioMixerSnapshot : Object { }
 }

@@ -36,7 +36,6 @@ namespace UnityEngine
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit) => Create(texture, rect, pivot);
     }
 
-    public class ResourceRequest : AsyncOperation { internal Object m_Asset; public Object asset => m_Asset; }
 
     // The game's art is not here: Load gives a blank placeholder of the asked type named after its path
     // (a GameObject placeholder is an inactive, empty prefab-like object).
@@ -64,15 +63,8 @@ namespace UnityEngine
         public static Object Load(string path) => Placeholder(path, typeof(Object));
         public static Object Load(string path, Type systemTypeInstance) => Placeholder(path, systemTypeInstance);
         public static T Load<T>(string path) where T : Object => (T)Placeholder(path, typeof(T));
-        public static Object[] LoadAll(string path) => new Object[0];
-        public static Object[] LoadAll(string path, Type type) => new Object[0];
-        public static T[] LoadAll<T>(string path) where T : Object => new T[0];
-        public static ResourceRequest LoadAsync(string path) => LoadAsync(path, typeof(Object));
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object => LoadAsync(path, typeof(T));
-        public static ResourceRequest LoadAsync(string path, Type type) { var r = new ResourceRequest { m_Asset = Placeholder(path, type) }; r.Complete(); return r; }
         public static void UnloadAsset(Object assetToUnload) { }
         public static AsyncOperation UnloadUnusedAssets() { var op = new AsyncOperation(); op.Complete(); return op; }
-        public static T GetBuiltinResource<T>(string path) where T : Object => Load<T>(path);
     }
 
     public class AssetBundleCreateRequest : AsyncOperation { internal AssetBundle m_Bundle; public AssetBundle assetBundle => m_Bundle; }
@@ -86,28 +78,14 @@ namespace UnityEngine
     public class AssetBundle : Object
     {
         public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary) { var r = new AssetBundleCreateRequest(); r.Complete(); return r; }
-        public static AssetBundle LoadFromMemory(byte[] binary) => null;
-        public static AssetBundle LoadFromFile(string path) => null;
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path) => LoadFromMemoryAsync(null);
-        public Object mainAsset => null;
         public bool Contains(string name) => false;
-        public string[] GetAllAssetNames() => new string[0];
-        public Object LoadAsset(string name) => null;
-        public Object LoadAsset(string name, Type type) => null;
-        public T LoadAsset<T>(string name) where T : Object => null;
-        public Object[] LoadAllAssets() => new Object[0];
         public AssetBundleRequest LoadAllAssetsAsync() { var r = new AssetBundleRequest(); r.Complete(); return r; }
-        public AssetBundleRequest LoadAssetAsync(string name) { var r = new AssetBundleRequest(); r.Complete(); return r; }
         public void Unload(bool unloadAllLoadedObjects) { m_Destroyed = true; }
     }
 
     public sealed class WWWForm
     {
         readonly List<KeyValuePair<string, string>> m_Fields = new List<KeyValuePair<string, string>>();
-        public void AddField(string name, string value) { m_Fields.Add(new KeyValuePair<string, string>(name, value)); }
-        public void AddField(string name, int value) => AddField(name, value.ToString());
-        public void AddBinaryData(string name, byte[] contents) => AddField(name, Convert.ToBase64String(contents ?? new byte[0]));
-        public void AddBinaryData(string name, byte[] contents, string fileName, string mimeType) => AddBinaryData(name, contents);
         public Dictionary<string, string> headers => new Dictionary<string, string> { { "Content-Type", "application/x-www-form-urlencoded" } };
         public byte[] data { get { var sb = new StringBuilder(); foreach (var f in m_Fields) { if (sb.Length > 0) sb.Append('&'); sb.Append(Uri.EscapeDataString(f.Key)).Append('=').Append(Uri.EscapeDataString(f.Value ?? "")); } return Encoding.UTF8.GetBytes(sb.ToString()); } }
     }
@@ -120,11 +98,8 @@ namespace UnityEngine
         public string error { get; }
         public bool isDone => true;
         public float progress => 1f;
-        public float uploadProgress => 1f;
         public byte[] bytes => m_Bytes;
-        public int bytesDownloaded => m_Bytes.Length;
         public string text => Encoding.UTF8.GetString(m_Bytes);
-        public Dictionary<string, string> responseHeaders { get; } = new Dictionary<string, string>();
         public Texture2D texture { get { var t = new Texture2D(2, 2); t.LoadImage(m_Bytes); return t; } }
         public AudioClip audioClip => AudioClip.Create(url, 0, 1, 44100, false);
         public AssetBundle assetBundle => null;
@@ -142,9 +117,6 @@ namespace UnityEngine
             }
             error = "Cannot resolve destination host";
         }
-        public static string EscapeURL(string s) => Uri.EscapeDataString(s ?? "");
-        public static string UnEscapeURL(string s) => Uri.UnescapeDataString(s ?? "");
-        public static WWW LoadFromCacheOrDownload(string url, int version) => new WWW(url);
         public void Dispose() { }
     }
 
@@ -159,9 +131,6 @@ namespace UnityEngine
         public T CallStatic<T>(string methodName, params object[] args) => default(T);
         public T Get<T>(string fieldName) => default(T);
         public void Set<T>(string fieldName, T val) { }
-        public T GetStatic<T>(string fieldName) => default(T);
-        public void SetStatic<T>(string fieldName, T val) { }
-        public IntPtr GetRawObject() => IntPtr.Zero;
         public void Dispose() { }
     }
     public class AndroidJavaClass : AndroidJavaObject { public AndroidJavaClass(string className) : base(className) { } }
@@ -170,20 +139,12 @@ namespace UnityEngine
 
     public static class Handheld
     {
-        public static int VibrateCount { get; private set; }
-        public static void Vibrate() { VibrateCount++; }
-        public static bool use32BitDisplayBuffer { get; set; } = true;
-        public static void PlayFullScreenMovie(string path) { }
-        public static void SetActivityIndicatorStyle(int style) { }
-        public static void StartActivityIndicator() { }
-        public static void StopActivityIndicator() { }
     }
 
     public sealed class Gradient
     {
         public GradientColorKey[] colorKeys { get; set; } = { new GradientColorKey(Color.white, 0), new GradientColorKey(Color.white, 1) };
         public GradientAlphaKey[] alphaKeys { get; set; } = { new GradientAlphaKey(1, 0), new GradientAlphaKey(1, 1) };
-        public void SetKeys(GradientColorKey[] c, GradientAlphaKey[] a) { colorKeys = c; alphaKeys = a; }
         public Color Evaluate(float t)
         {
             Color c = colorKeys.Length > 0 ? colorKeys[0].color : Color.white;
@@ -198,7 +159,7 @@ namespace UnityEngine
     public struct GradientColorKey { public Color color; public float time; public GradientColorKey(Color col, float time) { color = col; this.time = time; } }
     public struct GradientAlphaKey { public float alpha; public float time; public GradientAlphaKey(float alpha, float time) { this.alpha = alpha; this.time = time; } }
 
-    public class Canvas : Behaviour { public RenderMode renderMode { get; set; } public int sortingOrder { get; set; } public Camera worldCamera { get; set; } public float scaleFactor { get; set; } = 1f; }
+    public class Canvas : Behaviour { }
     public enum RenderMode { ScreenSpaceOverlay = 0, ScreenSpaceCamera = 1, WorldSpace = 2 }
 }
 
@@ -208,7 +169,7 @@ namespace UnityEngine.Events
     public delegate void UnityAction<T0>(T0 arg0);
     public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
     public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
-    public abstract class UnityEventBase { public int GetPersistentEventCount() => 0; public void RemoveAllListeners() { Clear(); } internal abstract void Clear(); }
+    public abstract class UnityEventBase { internal abstract void Clear(); }
     [Serializable]
     public class UnityEvent : UnityEventBase
     {
@@ -244,12 +205,6 @@ namespace UnityEngine.EventSystems
     public class EventSystem : UIBehaviour
     {
         public static EventSystem current { get; set; }
-        public GameObject currentSelectedGameObject { get; private set; }
-        public bool sendNavigationEvents { get; set; } = true;
-        public int pixelDragThreshold { get; set; } = 5;
-        public void SetSelectedGameObject(GameObject selected) { currentSelectedGameObject = selected; }
-        public bool IsPointerOverGameObject() => false;
-        public bool IsPointerOverGameObject(int pointerId) => false;
     }
     public class BaseEventData { public BaseEventData(EventSystem eventSystem) { } public GameObject selectedObject { get; set; } public bool used { get; private set; } public void Use() { used = true; } }
     public class PointerEventData : BaseEventData
@@ -258,11 +213,7 @@ namespace UnityEngine.EventSystems
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
-        public int pointerId { get; set; }
-        public int clickCount { get; set; }
         public InputButton button { get; set; }
-        public GameObject pointerPress { get; set; }
-        public GameObject pointerEnter { get; set; }
     }
     public interface IEventSystemHandler { }
     public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
@@ -277,19 +228,18 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.UI
 {
-    public class Graphic : EventSystems.UIBehaviour { public Color color { get; set; } = Color.white; public Material material { get; set; } public bool raycastTarget { get; set; } = true; }
+    public class Graphic : EventSystems.UIBehaviour { public Color color { get; set; } = Color.white; public Material material { get; set; } }
     public class MaskableGraphic : Graphic { }
-    public class Text : MaskableGraphic { public string text { get; set; } = ""; public int fontSize { get; set; } = 14; }
+    public class Text : MaskableGraphic { public string text { get; set; } = ""; }
     public class Image : MaskableGraphic { public Sprite sprite { get; set; } public float fillAmount { get; set; } = 1f; }
     public class RawImage : MaskableGraphic { public Texture texture { get; set; } }
-    public class Selectable : EventSystems.UIBehaviour { public bool interactable { get; set; } = true; }
+    public class Selectable : EventSystems.UIBehaviour { }
     public class Button : Selectable
     {
         public class ButtonClickedEvent : Events.UnityEvent { }
-        public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
     }
-    public class Toggle : Selectable { public bool isOn { get; set; } }
-    public class Slider : Selectable { public float value { get; set; } public float minValue { get; set; } public float maxValue { get; set; } = 1f; }
+    public class Toggle : Selectable { }
+    public class Slider : Selectable { public float value { get; set; } public float maxValue { get; set; } = 1f; }
 }
 
 namespace UnityEngine.Profiling
@@ -297,13 +247,6 @@ namespace UnityEngine.Profiling
     public static class Profiler
     {
         public static bool enabled { get; set; }
-        public static void BeginSample(string name) { }
-        public static void BeginSample(string name, Object targetObject) { }
-        public static void EndSample() { }
-        public static long GetTotalAllocatedMemoryLong() => GC.GetTotalMemory(false);
-        public static long GetMonoUsedSizeLong() => GC.GetTotalMemory(false);
-        public static uint GetTotalAllocatedMemory() => (uint)Math.Min(uint.MaxValue, GC.GetTotalMemory(false));
-        public static uint GetMonoUsedSize() => GetTotalAllocatedMemory();
     }
 }
 
@@ -312,23 +255,12 @@ namespace UnityEngine.AI
     // Navigation meshes are baked in the editor; here an agent moves straight to its destination at its speed.
     public class NavMeshAgent : Behaviour
     {
-        Vector3 m_Dest; bool m_HasPath;
+        Vector3 m_Dest;
         public float speed { get; set; } = 3.5f;
-        public float angularSpeed { get; set; } = 120f;
         public float acceleration { get; set; } = 8f;
-        public float stoppingDistance { get; set; }
-        public bool isStopped { get; set; }
-        public bool updatePosition { get; set; } = true;
-        public bool updateRotation { get; set; } = true;
         public Vector3 destination { get => m_Dest; set => SetDestination(value); }
-        public bool hasPath => m_HasPath;
-        public bool pathPending => false;
-        public bool isOnNavMesh => true;
-        public float remainingDistance => m_HasPath ? Vector3.Distance(transform.position, m_Dest) : 0f;
         public Vector3 velocity { get; set; }
-        public bool SetDestination(Vector3 target) { m_Dest = target; m_HasPath = true; return true; }
-        public void ResetPath() { m_HasPath = false; }
-        public bool Warp(Vector3 position) { transform.position = position; return true; }
+        public bool SetDestination(Vector3 target) { m_Dest = target; return true; }
         public void Move(Vector3 offset) { transform.position += offset; }
     }
 }
@@ -338,12 +270,8 @@ namespace UnityEngine.XR
     public static class XRSettings
     {
         public static bool enabled { get; set; }
-        public static string loadedDeviceName => "";
-        public static string[] supportedDevices => new string[0];
-        public static bool isDeviceActive => false;
-        public static void LoadDeviceByName(string deviceName) { }
     }
-    public static class XRDevice { public static bool isPresent => false; public static string model => ""; }
+    public static class XRDevice { public static string model => ""; }
 }
 
 namespace UnityEngine.SocialPlatforms
@@ -400,14 +328,7 @@ namespace UnityEngine
             public bool underage => false;
         }
         static readonly ILocalUser s_User = new LocalUser();
-        public static ILocalUser localUser => s_User;
-        public static void ReportProgress(string achievementID, double progress, Action<bool> callback) => callback?.Invoke(false);
         public static void ReportScore(long score, string board, Action<bool> callback) => callback?.Invoke(false);
-        public static void LoadAchievements(Action<IAchievement[]> callback) => callback?.Invoke(new IAchievement[0]);
-        public static void LoadAchievementDescriptions(Action<IAchievementDescription[]> callback) => callback?.Invoke(new IAchievementDescription[0]);
-        public static void LoadScores(string leaderboardID, Action<IScore[]> callback) => callback?.Invoke(new IScore[0]);
-        public static void LoadUsers(string[] userIDs, Action<IUserProfile[]> callback) => callback?.Invoke(new IUserProfile[0]);
-        public static void ShowAchievementsUI() { }
         public static void ShowLeaderboardUI() { }
     }
 }

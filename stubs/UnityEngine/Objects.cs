@@ -19,7 +19,6 @@ namespace UnityEngine
         internal bool m_Destroyed;
         internal int m_Id = ++s_NextId;
         string m_Name = "";
-        public HideFlags hideFlags { get; set; }
         internal virtual string GetName() => m_Name;
         internal virtual void SetName(string v) { m_Name = v; }
         public string name { get => GetName(); set => SetName(value); }
@@ -35,8 +34,6 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t) { if (!IsNull(obj)) Engine.ScheduleDestroy(obj, t); }
-        public static void DestroyImmediate(Object obj) { if (!IsNull(obj)) Engine.DestroyNow(obj); }
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { DestroyImmediate(obj); }
         public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
         public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
         public static void DontDestroyOnLoad(Object target)
@@ -79,17 +76,6 @@ namespace UnityEngine
         internal GameObject(string name, bool active) { this.name = name; m_ActiveSelf = active; Init(); }
         void Init() { m_Transform = new Transform(); m_Transform.m_GameObject = this; m_Components.Add(m_Transform); Engine.Register(this); }
 
-        public static GameObject CreatePrimitive(PrimitiveType type)
-        {
-            var go = new GameObject(type.ToString());
-            go.AddComponent<MeshFilter>().sharedMesh = new Mesh { name = type.ToString() };
-            go.AddComponent<MeshRenderer>();
-            if (type == PrimitiveType.Sphere) go.AddComponent<SphereCollider>();
-            else if (type == PrimitiveType.Capsule || type == PrimitiveType.Cylinder) go.AddComponent<CapsuleCollider>();
-            else go.AddComponent<BoxCollider>();
-            return go;
-        }
-
         public GameObject gameObject => this;
         public Transform transform => m_Transform;
         public int layer { get; set; }
@@ -128,9 +114,6 @@ namespace UnityEngine
         public void GetComponentsInChildren<T>(List<T> results) => GetComponentsInChildren(false, results);
         public Component GetComponentInParent(Type type) { for (var t = m_Transform; t != null; t = t.m_Parent) if (t.m_GameObject.activeInHierarchy) { var c = t.m_GameObject.GetComponent(type); if (c != null) return c; } return null; }
         public T GetComponentInParent<T>() { for (var t = m_Transform; t != null; t = t.m_Parent) if (t.m_GameObject.activeInHierarchy) foreach (var c in t.m_GameObject.m_Components) if (c is T r) return r; return default(T); }
-        public Component[] GetComponentsInParent(Type type, bool includeInactive = false) { var l = new List<Component>(); for (var t = m_Transform; t != null; t = t.m_Parent) if (includeInactive || t.m_GameObject.activeInHierarchy) l.AddRange(t.m_GameObject.GetComponents(type)); return l.ToArray(); }
-        public T[] GetComponentsInParent<T>() => GetComponentsInParent<T>(false);
-        public T[] GetComponentsInParent<T>(bool includeInactive) { var l = new List<T>(); for (var t = m_Transform; t != null; t = t.m_Parent) if (includeInactive || t.m_GameObject.activeInHierarchy) foreach (var c in t.m_GameObject.m_Components) if (c is T r) l.Add(r); return l.ToArray(); }
 
         public void SendMessage(string methodName) => Engine.SendMessage(this, methodName, null, false, SendMessageOptions.RequireReceiver);
         public void SendMessage(string methodName, object value) => Engine.SendMessage(this, methodName, value, true, SendMessageOptions.RequireReceiver);
@@ -173,9 +156,6 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-        public static GameObject FindGameObjectWithTag(string tag) { foreach (var go in Engine.LiveObjects()) if (go.activeInHierarchy && go.m_Tag == tag) return go; return null; }
-        public static GameObject[] FindGameObjectsWithTag(string tag) { var l = new List<GameObject>(); foreach (var go in Engine.LiveObjects()) if (go.activeInHierarchy && go.m_Tag == tag) l.Add(go); return l.ToArray(); }
     }
 
     public class Component : Object
@@ -209,9 +189,6 @@ namespace UnityEngine
         public void GetComponentsInChildren<T>(bool includeInactive, List<T> results) => m_GameObject.GetComponentsInChildren(includeInactive, results);
         public Component GetComponentInParent(Type t) => m_GameObject.GetComponentInParent(t);
         public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
-        public Component[] GetComponentsInParent(Type t, bool includeInactive = false) => m_GameObject.GetComponentsInParent(t, includeInactive);
-        public T[] GetComponentsInParent<T>() => m_GameObject.GetComponentsInParent<T>();
-        public T[] GetComponentsInParent<T>(bool includeInactive) => m_GameObject.GetComponentsInParent<T>(includeInactive);
 
         public void SendMessage(string methodName) => m_GameObject.SendMessage(methodName);
         public void SendMessage(string methodName, object value) => m_GameObject.SendMessage(methodName, value);
@@ -244,14 +221,9 @@ namespace UnityEngine
         internal Action m_Update, m_LateUpdate, m_FixedUpdate;
         public bool useGUILayout { get; set; } = true;
 
-        public static void print(object message) => Debug.Log(message);
-
         public void Invoke(string methodName, float time) => Engine.AddInvoke(this, methodName, time, -1f);
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.AddInvoke(this, methodName, time, repeatRate);
         public void CancelInvoke() => Engine.CancelInvoke(this, null);
         public void CancelInvoke(string methodName) => Engine.CancelInvoke(this, methodName);
-        public bool IsInvoking() => Engine.IsInvoking(this, null);
-        public bool IsInvoking(string methodName) => Engine.IsInvoking(this, methodName);
 
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine, null);
         public Coroutine StartCoroutine(string methodName) => StartCoroutine(methodName, null);
@@ -262,11 +234,9 @@ namespace UnityEngine
             object r = m.GetParameters().Length == 1 ? m.Invoke(this, new[] { value }) : m.Invoke(this, null);
             return r is IEnumerator e ? Engine.StartCoroutine(this, e, methodName) : null;
         }
-        [Obsolete] public Coroutine StartCoroutine_Auto(IEnumerator routine) => StartCoroutine(routine);
         public void StopCoroutine(IEnumerator routine) => Engine.StopCoroutines(this, c => c.m_Root == routine);
         public void StopCoroutine(Coroutine routine) => Engine.StopCoroutines(this, c => c == routine);
         public void StopCoroutine(string methodName) => Engine.StopCoroutines(this, c => c.m_Method == methodName);
-        public void StopAllCoroutines() => Engine.StopCoroutines(this, c => true);
     }
 
     public class Transform : Component, IEnumerable
@@ -281,7 +251,6 @@ namespace UnityEngine
         public Vector3 localPosition { get => m_LocalPosition; set { m_LocalPosition = value; Changed(); } }
         public Quaternion localRotation { get => m_LocalRotation; set { m_LocalRotation = Quaternion.Normalize(value); Changed(); } }
         public Vector3 localScale { get => m_LocalScale; set { m_LocalScale = value; Changed(); } }
-        public Vector3 localEulerAngles { get => m_LocalRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
         public Vector3 position
         {
             get => m_Parent == null ? m_LocalPosition : m_Parent.localToWorldMatrix.MultiplyPoint3x4(m_LocalPosition);
@@ -302,7 +271,6 @@ namespace UnityEngine
             get { var m = Matrix4x4.TRS(m_LocalPosition, m_LocalRotation, m_LocalScale); return m_Parent == null ? m : m_Parent.localToWorldMatrix * m; }
         }
         public Matrix4x4 worldToLocalMatrix => localToWorldMatrix.inverse;
-        public void SetPositionAndRotation(Vector3 p, Quaternion r) { position = p; rotation = r; }
 
         public Transform parent { get => m_Parent; set => SetParent(value, true); }
         public void SetParent(Transform p) => SetParent(p, true);
@@ -331,9 +299,6 @@ namespace UnityEngine
         public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.m_Parent) if (t == p) return true; return false; }
         public void DetachChildren() { foreach (var c in m_Children.ToArray()) c.SetParent(null, true); }
         public int GetSiblingIndex() => m_Parent == null ? Engine.RootIndex(this) : m_Parent.m_Children.IndexOf(this);
-        public void SetSiblingIndex(int i) { if (m_Parent == null) return; var l = m_Parent.m_Children; l.Remove(this); l.Insert(Math.Max(0, Math.Min(i, l.Count)), this); }
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
         // Path of child names "a/b"; finds inactive children too.
         public Transform Find(string n)
         {
@@ -348,7 +313,6 @@ namespace UnityEngine
             }
             return t;
         }
-        [Obsolete] public Transform FindChild(string n) => Find(n);
         public IEnumerator GetEnumerator() => m_Children.ToArray().GetEnumerator();
 
         public void Translate(Vector3 t) => Translate(t, Space.Self);
@@ -385,10 +349,6 @@ namespace UnityEngine
         public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
         public Vector3 TransformDirection(float x, float y, float z) => TransformDirection(new Vector3(x, y, z));
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
-        public Vector3 InverseTransformDirection(float x, float y, float z) => InverseTransformDirection(new Vector3(x, y, z));
-        public Vector3 TransformVector(Vector3 v) => localToWorldMatrix.MultiplyVector(v);
-        public Vector3 InverseTransformVector(Vector3 v) => worldToLocalMatrix.MultiplyVector(v);
     }
 
     // ---- attributes ----

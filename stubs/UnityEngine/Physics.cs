@@ -26,19 +26,15 @@ namespace UnityEngine
         public static implicit operator int(LayerMask m) => m.m_Mask;
         public static implicit operator LayerMask(int i) => new LayerMask { m_Mask = i };
         static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
-        public static string LayerToName(int layer) => layer >= 0 && layer < s_Names.Length ? s_Names[layer] : "";
-        public static int NameToLayer(string name) => Array.IndexOf(s_Names, name) is int i && i >= 0 && name != "" ? i : -1;
-        public static int GetMask(params string[] names) { int m = 0; foreach (var n in names) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; } return m; }
     }
 
-    public class PhysicMaterial : Object { public float bounciness { get; set; } public float dynamicFriction { get; set; } = 0.6f; public float staticFriction { get; set; } = 0.6f; }
+    public class PhysicMaterial : Object { }
 
     public class Collider : Component
     {
         bool m_Enabled = true;
         public bool enabled { get => m_Enabled; set => m_Enabled = value; }
         public bool isTrigger { get; set; }
-        public float contactOffset { get; set; } = 0.01f;
         public PhysicMaterial material { get; set; }
         public PhysicMaterial sharedMaterial { get => material; set => material = value; }
         public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
@@ -55,7 +51,6 @@ namespace UnityEngine
             return b;
         }
         public Vector3 ClosestPoint(Vector3 p) { if (IsSphere(out var c, out var r)) { var d = p - c; return d.magnitude <= r ? p : c + d.normalized * r; } return bounds.ClosestPoint(p); }
-        public Vector3 ClosestPointOnBounds(Vector3 p) => bounds.ClosestPoint(p);
         public bool Raycast(Ray ray, out RaycastHit hit, float maxDistance) => Physics.CastOne(this, ray, 0, maxDistance, out hit);
     }
 
@@ -83,10 +78,9 @@ namespace UnityEngine
     public class MeshCollider : Collider
     {
         public Mesh sharedMesh { get; set; }
-        public bool convex { get; set; }
         public override Bounds bounds { get { var mb = sharedMesh != null ? sharedMesh.bounds : new Bounds(Vector3.zero, Vector3.one); return WorldBox(mb.center, mb.size); } }
     }
-    public class WheelCollider : Collider { public float radius { get; set; } = 0.5f; public float motorTorque { get; set; } public float brakeTorque { get; set; } public float steerAngle { get; set; } }
+    public class WheelCollider : Collider { public float radius { get; set; } = 0.5f; }
     public class TerrainCollider : Collider { }
     public class CharacterController : Collider
     {
@@ -94,10 +88,8 @@ namespace UnityEngine
         public float height { get; set; } = 2f;
         public Vector3 center { get; set; }
         public Vector3 velocity { get; private set; }
-        public bool isGrounded { get; private set; }
         public override Bounds bounds { get { var s = Vector3.one * 2 * radius; s.y = height; return WorldBox(center, s); } }
         public CollisionFlags Move(Vector3 motion) { transform.position += motion; velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero; return CollisionFlags.None; }
-        public bool SimpleMove(Vector3 speed) { Move((speed + Physics.gravity) * Time.deltaTime); return isGrounded; }
     }
     [Flags] public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
 
@@ -118,9 +110,6 @@ namespace UnityEngine
         public Vector3 point { get; set; }
         public Vector3 normal { get; set; }
         public float distance { get; set; }
-        public Vector3 barycentricCoordinate { get; set; }
-        public int triangleIndex => -1;
-        public Vector2 textureCoord => Vector2.zero;
         public Transform transform => m_Collider != null ? m_Collider.transform : null;
         public Rigidbody rigidbody => m_Collider != null ? m_Collider.attachedRigidbody : null;
     }
@@ -158,13 +147,8 @@ namespace UnityEngine
         public bool isKinematic { get; set; }
         public bool detectCollisions { get; set; } = true;
         public RigidbodyConstraints constraints { get; set; }
-        public bool freezeRotation { get => (constraints & RigidbodyConstraints.FreezeRotation) == RigidbodyConstraints.FreezeRotation; set => constraints = value ? constraints | RigidbodyConstraints.FreezeRotation : constraints & ~RigidbodyConstraints.FreezeRotation; }
         public RigidbodyInterpolation interpolation { get; set; }
-        public CollisionDetectionMode collisionDetectionMode { get; set; }
         public float maxAngularVelocity { get; set; } = 7f;
-        public float maxDepenetrationVelocity { get; set; } = 10f;
-        public float sleepThreshold { get; set; } = 0.005f;
-        public int solverIterations { get; set; } = 6;
         public Vector3 centerOfMass { get; set; }
         public Vector3 worldCenterOfMass => transform.TransformPoint(centerOfMass);
         Vector3? m_Inertia;
@@ -182,13 +166,10 @@ namespace UnityEngine
         }
         public Quaternion inertiaTensorRotation { get; set; } = Quaternion.identity;
         public void ResetInertiaTensor() { m_Inertia = null; inertiaTensorRotation = Quaternion.identity; }
-        public void ResetCenterOfMass() { centerOfMass = Vector3.zero; }
         public Vector3 position { get => transform.position; set => transform.position = value; }
         public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
         bool m_Sleeping;
-        public bool IsSleeping() => m_Sleeping;
         public void Sleep() { m_Sleeping = true; }
-        public void WakeUp() { m_Sleeping = false; }
         public void MovePosition(Vector3 p) { transform.position = p; }
         public void MoveRotation(Quaternion r) { transform.rotation = r; }
 
@@ -207,8 +188,6 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: velocity += force; break;
             }
         }
-        public void AddRelativeForce(Vector3 force) => AddForce(transform.TransformDirection(force), ForceMode.Force);
-        public void AddRelativeForce(Vector3 force, ForceMode mode) => AddForce(transform.TransformDirection(force), mode);
         public void AddTorque(Vector3 torque) => AddTorque(torque, ForceMode.Force);
         public void AddTorque(float x, float y, float z) => AddTorque(new Vector3(x, y, z), ForceMode.Force);
         public void AddTorque(Vector3 torque, ForceMode mode)
@@ -223,8 +202,6 @@ namespace UnityEngine
                 case ForceMode.VelocityChange: angularVelocity += torque; break;
             }
         }
-        public void AddRelativeTorque(Vector3 torque) => AddTorque(transform.TransformDirection(torque), ForceMode.Force);
-        public void AddRelativeTorque(Vector3 torque, ForceMode mode) => AddTorque(transform.TransformDirection(torque), mode);
         public void AddForceAtPosition(Vector3 force, Vector3 position) => AddForceAtPosition(force, position, ForceMode.Force);
         public void AddForceAtPosition(Vector3 force, Vector3 position, ForceMode mode)
         {
@@ -242,8 +219,6 @@ namespace UnityEngine
             float f = radius > 0 ? force * (1f - dist / radius) : force;
             AddForce((d.sqrMagnitude > 1e-12f ? d.normalized : Vector3.up) * f, mode);
         }
-        public Vector3 GetPointVelocity(Vector3 worldPoint) => velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass);
-        public Vector3 GetRelativePointVelocity(Vector3 relativePoint) => GetPointVelocity(transform.TransformPoint(relativePoint));
 
         internal void Integrate(float dt)
         {
@@ -281,18 +256,12 @@ namespace UnityEngine
         public const int AllLayers = ~0;
         public static Vector3 gravity { get; set; } = new Vector3(0, -9.81f, 0);
         public static bool queriesHitTriggers { get; set; } = true;
-        public static float bounceThreshold { get; set; } = 2f;
-        public static bool autoSimulation { get; set; } = true;
         static readonly HashSet<(int, int)> s_IgnoredLayers = new HashSet<(int, int)>();
         static readonly HashSet<(Collider, Collider)> s_Ignored = new HashSet<(Collider, Collider)>();
         static Dictionary<(Collider, Collider), bool> s_Contacts = new Dictionary<(Collider, Collider), bool>();
 
         internal static void Reset() { gravity = new Vector3(0, -9.81f, 0); queriesHitTriggers = true; s_IgnoredLayers.Clear(); s_Ignored.Clear(); s_Contacts.Clear(); }
-        public static void IgnoreLayerCollision(int a, int b) => IgnoreLayerCollision(a, b, true);
-        public static void IgnoreLayerCollision(int a, int b, bool ignore) { var k = (Math.Min(a, b), Math.Max(a, b)); if (ignore) s_IgnoredLayers.Add(k); else s_IgnoredLayers.Remove(k); }
         public static bool GetIgnoreLayerCollision(int a, int b) => s_IgnoredLayers.Contains((Math.Min(a, b), Math.Max(a, b)));
-        public static void IgnoreCollision(Collider a, Collider b) => IgnoreCollision(a, b, true);
-        public static void IgnoreCollision(Collider a, Collider b, bool ignore) { if (ignore) { s_Ignored.Add((a, b)); s_Ignored.Add((b, a)); } else { s_Ignored.Remove((a, b)); s_Ignored.Remove((b, a)); } }
 
         static List<Collider> Colliders()
         {
@@ -354,8 +323,6 @@ namespace UnityEngine
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => CastFirst(ray, 0, maxDistance, layerMask, q, out hitInfo);
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => CastAll(ray, 0, maxDistance, layerMask, q).ToArray();
         public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => CastAll(new Ray(origin, direction), 0, maxDistance, layerMask, q).ToArray();
-        public static bool Linecast(Vector3 start, Vector3 end, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => Linecast(start, end, out _, layerMask, q);
-        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => CastFirst(new Ray(start, end - start), 0, (end - start).magnitude, layerMask, q, out hitInfo);
         public static bool SphereCast(Vector3 origin, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => CastFirst(new Ray(origin, direction), radius, maxDistance, layerMask, q, out hitInfo);
         public static bool SphereCast(Ray ray, float radius, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => CastFirst(ray, radius, maxDistance, layerMask, q, out _);
         public static bool SphereCast(Ray ray, float radius, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => CastFirst(ray, radius, maxDistance, layerMask, q, out hitInfo);
@@ -365,13 +332,6 @@ namespace UnityEngine
         {
             var l = new List<Collider>();
             foreach (var c in Colliders()) if (Accept(c, layerMask, q) && (c.ClosestPoint(position) - position).sqrMagnitude <= radius * radius) l.Add(c);
-            return l.ToArray();
-        }
-        public static bool CheckSphere(Vector3 position, float radius, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal) => OverlapSphere(position, radius, layerMask, q).Length > 0;
-        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation = default(Quaternion), int layerMask = AllLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal)
-        {
-            var box = new Bounds(center, halfExtents * 2); var l = new List<Collider>();
-            foreach (var c in Colliders()) if (Accept(c, layerMask, q) && c.bounds.Intersects(box)) l.Add(c);
             return l.ToArray();
         }
 

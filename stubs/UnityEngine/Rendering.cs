@@ -25,14 +25,8 @@ namespace UnityEngine
         public static int PropertyToID(string name) { lock (s_Ids) { if (!s_Ids.TryGetValue(name, out var id)) s_Ids[name] = id = s_Ids.Count + 1; return id; } }
         public static Shader Find(string name) => new Shader { name = name };
         public bool isSupported => true;
-        public int maximumLOD { get; set; }
-        public static int globalMaximumLOD { get; set; }
         static readonly Dictionary<int, object> s_Globals = new Dictionary<int, object>();
-        public static void SetGlobalFloat(string n, float v) { s_Globals[PropertyToID(n)] = v; }
         public static void SetGlobalColor(string n, Color v) { s_Globals[PropertyToID(n)] = v; }
-        public static void SetGlobalVector(string n, Vector4 v) { s_Globals[PropertyToID(n)] = v; }
-        public static void SetGlobalTexture(string n, Texture v) { s_Globals[PropertyToID(n)] = v; }
-        public static void SetGlobalMatrix(string n, Matrix4x4 v) { s_Globals[PropertyToID(n)] = v; }
     }
 
     public class Material : Object
@@ -47,8 +41,6 @@ namespace UnityEngine
         internal override Object CloneAsset() { var m = (Material)base.CloneAsset(); m.m_Props = new Dictionary<int, object>(m_Props); m.m_Keywords = new HashSet<string>(m_Keywords); return m; }
         public void CopyPropertiesFromMaterial(Material m) { m_Props = new Dictionary<int, object>(m.m_Props); m_Keywords = new HashSet<string>(m.m_Keywords); }
         T Get<T>(int id, T def) => m_Props.TryGetValue(id, out var v) && v is T t ? t : def;
-        public bool HasProperty(string n) => m_Props.ContainsKey(Shader.PropertyToID(n)) || shader != null;
-        public bool HasProperty(int id) => m_Props.ContainsKey(id) || shader != null;
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
         public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
         public Vector2 mainTextureOffset { get => GetTextureOffset("_MainTex"); set => SetTextureOffset("_MainTex", value); }
@@ -65,12 +57,6 @@ namespace UnityEngine
         public void SetInt(int id, int v) => SetFloat(id, v);
         public int GetInt(string n) => (int)GetFloat(n);
         public int GetInt(int id) => (int)GetFloat(id);
-        public void SetVector(string n, Vector4 v) => SetVector(Shader.PropertyToID(n), v);
-        public void SetVector(int id, Vector4 v) { m_Props[id] = v; }
-        public Vector4 GetVector(string n) => GetVector(Shader.PropertyToID(n));
-        public Vector4 GetVector(int id) => m_Props.TryGetValue(id, out var v) ? (v is Color c ? (Vector4)c : v is Vector4 w ? w : Vector4.zero) : Vector4.zero;
-        public void SetMatrix(string n, Matrix4x4 v) { m_Props[Shader.PropertyToID(n)] = v; }
-        public Matrix4x4 GetMatrix(string n) => Get(Shader.PropertyToID(n), Matrix4x4.identity);
         public void SetTexture(string n, Texture v) => SetTexture(Shader.PropertyToID(n), v);
         public void SetTexture(int id, Texture v) { m_Props[id] = v; }
         public Texture GetTexture(string n) => GetTexture(Shader.PropertyToID(n));
@@ -79,11 +65,6 @@ namespace UnityEngine
         public Vector2 GetTextureOffset(string n) => Get(Shader.PropertyToID(n + "_ST.offset"), Vector2.zero);
         public void SetTextureScale(string n, Vector2 v) { m_Props[Shader.PropertyToID(n + "_ST.scale")] = v; }
         public Vector2 GetTextureScale(string n) => Get(Shader.PropertyToID(n + "_ST.scale"), Vector2.one);
-        public void EnableKeyword(string k) { m_Keywords.Add(k); }
-        public void DisableKeyword(string k) { m_Keywords.Remove(k); }
-        public bool IsKeywordEnabled(string k) => m_Keywords.Contains(k);
-        public string[] shaderKeywords { get => new List<string>(m_Keywords).ToArray(); set => m_Keywords = new HashSet<string>(value ?? new string[0]); }
-        public void SetPass(int pass) { }
     }
 
     public class Texture : Object
@@ -92,10 +73,6 @@ namespace UnityEngine
         public virtual int width { get => m_Width; set => m_Width = value; }
         public virtual int height { get => m_Height; set => m_Height = value; }
         public TextureWrapMode wrapMode { get; set; }
-        public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
-        public int anisoLevel { get; set; } = 1;
-        public float mipMapBias { get; set; }
-        public int mipmapCount => 1;
         internal Color[] m_Pixels;
         internal Color[] Pixels { get { if (m_Pixels == null || m_Pixels.Length != m_Width * m_Height) m_Pixels = new Color[Math.Max(0, m_Width * m_Height)]; return m_Pixels; } }
         internal override Object CloneAsset() { var t = (Texture)base.CloneAsset(); t.m_Pixels = (Color[])m_Pixels?.Clone(); return t; }
@@ -108,18 +85,9 @@ namespace UnityEngine
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
         public Texture2D(int width, int height, TextureFormat format, bool mipmap) { m_Width = width; m_Height = height; this.format = format; this.mipmap = mipmap; }
         public Texture2D(int width, int height, TextureFormat format, bool mipmap, bool linear) : this(width, height, format, mipmap) { }
-        public static Texture2D whiteTexture { get { var t = new Texture2D(4, 4); t.SetPixels(Fill(16, Color.white)); return t; } }
-        public static Texture2D blackTexture { get { var t = new Texture2D(4, 4); t.SetPixels(Fill(16, Color.black)); return t; } }
         internal static Color[] Fill(int n, Color c) { var a = new Color[n]; for (int i = 0; i < n; i++) a[i] = c; return a; }
         public Color GetPixel(int x, int y) { if (m_Width == 0 || m_Height == 0) return Color.clear; x = Mathf.Clamp(x, 0, m_Width - 1); y = Mathf.Clamp(y, 0, m_Height - 1); return Pixels[y * m_Width + x]; }
-        public Color GetPixelBilinear(float u, float v) => GetPixel((int)(u * m_Width), (int)(v * m_Height));
         public void SetPixel(int x, int y, Color c) { if (x >= 0 && y >= 0 && x < m_Width && y < m_Height) Pixels[y * m_Width + x] = c; }
-        public Color[] GetPixels() => (Color[])Pixels.Clone();
-        public Color[] GetPixels(int x, int y, int w, int h) { var r = new Color[w * h]; for (int j = 0; j < h; j++) for (int i = 0; i < w; i++) r[j * w + i] = GetPixel(x + i, y + j); return r; }
-        public void SetPixels(Color[] colors) { var p = Pixels; Array.Copy(colors, p, Math.Min(colors.Length, p.Length)); }
-        public void SetPixels(int x, int y, int w, int h, Color[] colors) { for (int j = 0; j < h; j++) for (int i = 0; i < w; i++) SetPixel(x + i, y + j, colors[j * w + i]); }
-        public Color32[] GetPixels32() => Array.ConvertAll(Pixels, c => (Color32)c);
-        public void SetPixels32(Color32[] colors) => SetPixels(Array.ConvertAll(colors, c => (Color)c));
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
@@ -155,8 +123,6 @@ namespace UnityEngine
             Chunk(png, "IHDR", ihdr); Chunk(png, "IDAT", z.ToArray()); Chunk(png, "IEND", new byte[0]);
             return png.ToArray();
         }
-        public byte[] EncodeToJPG() => EncodeToPNG();
-        public byte[] EncodeToJPG(int quality) => EncodeToPNG();
         static void BE(byte[] b, int o, int v) { b[o] = (byte)(v >> 24); b[o + 1] = (byte)(v >> 16); b[o + 2] = (byte)(v >> 8); b[o + 3] = (byte)v; }
         static void Chunk(Stream s, string type, byte[] data)
         {
@@ -206,30 +172,16 @@ namespace UnityEngine
         public int antiAliasing { get; set; } = 1;
         public bool autoGenerateMips { get; set; } = true;
         public bool useMipMap { get; set; }
-        public bool isPowerOfTwo { get; set; }
-        public bool enableRandomWrite { get; set; }
-        bool m_Created;
         public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format) { m_Width = width; m_Height = height; this.depth = depth; this.format = format; }
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format, RenderTextureReadWrite readWrite) : this(width, height, depth, format) { }
-        public bool Create() { m_Created = true; return true; }
-        public void Release() { m_Created = false; m_Pixels = null; }
-        public bool IsCreated() => m_Created;
-        public void DiscardContents() { }
-        public static RenderTexture GetTemporary(int width, int height, int depthBuffer = 0, RenderTextureFormat format = RenderTextureFormat.Default) => new RenderTexture(width, height, depthBuffer, format);
-        public static void ReleaseTemporary(RenderTexture temp) { temp?.Release(); }
-        internal void Fill(Color c) { var p = Pixels; for (int i = 0; i < p.Length; i++) p[i] = c; m_Created = true; }
+        public bool Create() { return true; }
+        public void Release() { m_Pixels = null; }
+        internal void Fill(Color c) { var p = Pixels; for (int i = 0; i < p.Length; i++) p[i] = c; }
     }
 
     public sealed class Graphics
     {
-        public static void Blit(Texture source, RenderTexture dest)
-        {
-            if (dest == null || source == null) return;
-            for (int y = 0; y < dest.height; y++) for (int x = 0; x < dest.width; x++)
-                dest.Pixels[y * dest.width + x] = source.width > 0 && source.height > 0 ? source.Pixels[(y * source.height / dest.height) * source.width + x * source.width / dest.width] : Color.clear;
-        }
-        public static void Blit(Texture source, RenderTexture dest, Material mat) => Blit(source, dest);
     }
 
     public class Mesh : Object
@@ -246,23 +198,10 @@ namespace UnityEngine
         public Vector3[] normals { get => (Vector3[])m_Normals.Clone(); set => m_Normals = (Vector3[])(value ?? new Vector3[0]).Clone(); }
         public Vector4[] tangents { get => (Vector4[])m_Tangents.Clone(); set => m_Tangents = (Vector4[])(value ?? new Vector4[0]).Clone(); }
         public Vector2[] uv { get => (Vector2[])m_Uv.Clone(); set => m_Uv = (Vector2[])(value ?? new Vector2[0]).Clone(); }
-        public Vector2[] uv2 { get => (Vector2[])m_Uv2.Clone(); set => m_Uv2 = (Vector2[])(value ?? new Vector2[0]).Clone(); }
         public Color[] colors { get => (Color[])m_Colors.Clone(); set => m_Colors = (Color[])(value ?? new Color[0]).Clone(); }
-        public Color32[] colors32 { get => Array.ConvertAll(m_Colors, c => (Color32)c); set => m_Colors = Array.ConvertAll(value ?? new Color32[0], c => (Color)c); }
         public int[] triangles { get { var l = new List<int>(); foreach (var s in m_SubMeshes) l.AddRange(s); return l.ToArray(); } set { m_SubMeshes = new List<int[]> { (int[])(value ?? new int[0]).Clone() }; } }
         public int vertexCount => m_Vertices.Length;
-        public int subMeshCount { get => m_SubMeshes.Count; set { while (m_SubMeshes.Count < value) m_SubMeshes.Add(new int[0]); if (value >= 1 && m_SubMeshes.Count > value) m_SubMeshes.RemoveRange(value, m_SubMeshes.Count - value); } }
         public Bounds bounds { get => m_Bounds; set => m_Bounds = value; }
-        public bool isReadable => true;
-        public int[] GetTriangles(int submesh) => (int[])m_SubMeshes[submesh].Clone();
-        public int[] GetIndices(int submesh) => GetTriangles(submesh);
-        public void SetTriangles(int[] tris, int submesh) { subMeshCount = Math.Max(subMeshCount, submesh + 1); m_SubMeshes[submesh] = (int[])tris.Clone(); }
-        public void SetTriangles(List<int> tris, int submesh) => SetTriangles(tris.ToArray(), submesh);
-        public void SetIndices(int[] indices, MeshTopology topology, int submesh) => SetTriangles(indices, submesh);
-        public void SetVertices(List<Vector3> v) => vertices = v.ToArray();
-        public void SetNormals(List<Vector3> v) => normals = v.ToArray();
-        public void SetColors(List<Color> v) => colors = v.ToArray();
-        public void SetUVs(int channel, List<Vector2> v) { if (channel == 0) uv = v.ToArray(); else if (channel == 1) uv2 = v.ToArray(); }
         public void Clear() => Clear(true);
         public void Clear(bool keepVertexLayout) { m_Vertices = new Vector3[0]; m_Normals = new Vector3[0]; m_Tangents = new Vector4[0]; m_Uv = new Vector2[0]; m_Uv2 = new Vector2[0]; m_Colors = new Color[0]; m_SubMeshes = new List<int[]> { new int[0] }; m_Bounds = default(Bounds); }
         public void RecalculateBounds()
@@ -282,9 +221,6 @@ namespace UnityEngine
             for (int i = 0; i < n.Length; i++) n[i] = n[i].normalized;
             m_Normals = n;
         }
-        public void RecalculateTangents() { m_Tangents = new Vector4[m_Vertices.Length]; }
-        public void MarkDynamic() { }
-        public void UploadMeshData(bool markNoLongerReadable) { }
         public void Optimize() { }
         // Appends every instance's vertices (moved by its matrix) and triangles into this mesh.
         public void CombineMeshes(CombineInstance[] combine) => CombineMeshes(combine, true, true);
@@ -335,13 +271,6 @@ namespace UnityEngine
         Material[] m_Materials = new Material[0];
         bool m_Instanced;
         public bool enabled { get; set; } = true;
-        public bool isVisible => enabled && gameObject.activeInHierarchy;
-        public bool receiveShadows { get; set; } = true;
-        public int sortingOrder { get; set; }
-        public int sortingLayerID { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
-        public int lightmapIndex { get; set; } = -1;
-        public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
         public Bounds bounds { get { var mf = GetComponent<MeshFilter>(); var mb = mf != null && mf.sharedMesh != null ? mf.sharedMesh.bounds : new Bounds(Vector3.zero, Vector3.zero); var b = new Bounds(transform.TransformPoint(mb.center), Vector3.zero); var e = mb.extents; for (int i = 0; i < 8; i++) b.Encapsulate(transform.TransformPoint(mb.center + new Vector3((i & 1) != 0 ? e.x : -e.x, (i & 2) != 0 ? e.y : -e.y, (i & 4) != 0 ? e.z : -e.z))); return b; } }
         public Material sharedMaterial { get => m_Materials.Length > 0 ? m_Materials[0] : null; set { if (m_Materials.Length == 0) m_Materials = new Material[1]; m_Materials[0] = value; } }
         public Material[] sharedMaterials { get => (Material[])m_Materials.Clone(); set => m_Materials = (Material[])(value ?? new Material[0]).Clone(); }
@@ -350,8 +279,8 @@ namespace UnityEngine
         public Material[] materials { get { Instance(); return (Material[])m_Materials.Clone(); } set => sharedMaterials = value; }
     }
     public class MeshRenderer : Renderer { }
-    public class SkinnedMeshRenderer : Renderer { public Mesh sharedMesh { get; set; } public Transform[] bones { get; set; } = new Transform[0]; }
-    public class SpriteRenderer : Renderer { public Color color { get; set; } = Color.white; public bool flipX { get; set; } public bool flipY { get; set; } }
+    public class SkinnedMeshRenderer : Renderer { public Mesh sharedMesh { get; set; } }
+    public class SpriteRenderer : Renderer { public Color color { get; set; } = Color.white; }
     public class TrailRenderer : Renderer
     {
         public float time { get; set; } = 5f;
@@ -359,9 +288,6 @@ namespace UnityEngine
         public float endWidth { get; set; } = 1f;
         public Color startColor { get; set; } = Color.white;
         public Color endColor { get; set; } = Color.white;
-        public bool autodestruct { get; set; }
-        public bool emitting { get; set; } = true;
-        public int positionCount => 0;
         public void Clear() { }
     }
     public class LineRenderer : Renderer
@@ -371,14 +297,6 @@ namespace UnityEngine
         public float endWidth { get; set; } = 1f;
         public Color startColor { get; set; } = Color.white;
         public Color endColor { get; set; } = Color.white;
-        public bool useWorldSpace { get; set; } = true;
-        public int positionCount { get => m_Points.Length; set => Array.Resize(ref m_Points, value); }
-        public void SetPosition(int i, Vector3 p) { m_Points[i] = p; }
-        public Vector3 GetPosition(int i) => m_Points[i];
-        public void SetPositions(Vector3[] p) { m_Points = (Vector3[])p.Clone(); }
-        public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
-        public void SetColors(Color start, Color end) { startColor = start; endColor = end; }
-        public void SetVertexCount(int n) { positionCount = n; }
     }
 
     public class Light : Behaviour
@@ -387,12 +305,8 @@ namespace UnityEngine
         public Color color { get; set; } = Color.white;
         public float intensity { get; set; } = 1f;
         public float range { get; set; } = 10f;
-        public float spotAngle { get; set; } = 30f;
-        public float shadowStrength { get; set; } = 1f;
         public LightShadows shadows { get; set; }
         public int cullingMask { get; set; } = -1;
-        public Texture cookie { get; set; }
-        public float bounceIntensity { get; set; } = 1f;
     }
 
     public class Projector : Behaviour
@@ -401,10 +315,8 @@ namespace UnityEngine
         public float nearClipPlane { get; set; } = 0.1f;
         public float farClipPlane { get; set; } = 100f;
         public float fieldOfView { get; set; } = 60f;
-        public float aspectRatio { get; set; } = 1f;
         public bool orthographic { get; set; }
         public float orthographicSize { get; set; } = 10f;
-        public int ignoreLayers { get; set; }
     }
 
     public class Camera : Behaviour
@@ -414,7 +326,6 @@ namespace UnityEngine
         public static Camera current { get; private set; }
         public static Camera main { get { foreach (var c in allCameras) if (c.CompareTag("MainCamera")) return c; return null; } }
         public static Camera[] allCameras { get { s_All.RemoveAll(c => c.m_Destroyed); return s_All.FindAll(c => c.isActiveAndEnabled).ToArray(); } }
-        public static int allCamerasCount => allCameras.Length;
         internal override void OnEngineAwake() { if (!s_All.Contains(this)) s_All.Add(this); }
         internal override void OnEngineDestroy() { s_All.Remove(this); }
         public float fieldOfView { get; set; } = 60f;
@@ -424,15 +335,10 @@ namespace UnityEngine
         public float orthographicSize { get; set; } = 5f;
         public float depth { get; set; }
         public int cullingMask { get; set; } = -1;
-        public int eventMask { get; set; } = -1;
         public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
         public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
         public RenderTexture targetTexture { get; set; }
         public Rect rect { get; set; } = new Rect(0, 0, 1, 1);
-        public bool useOcclusionCulling { get; set; } = true;
-        public bool allowHDR { get; set; }
-        public bool hdr { get => allowHDR; set => allowHDR = value; }
-        public DepthTextureMode depthTextureMode { get; set; }
         public Shader replacementShader { get; private set; }
         public string replacementTag { get; private set; }
         int TargetW => targetTexture != null ? targetTexture.width : Screen.width;
@@ -442,7 +348,6 @@ namespace UnityEngine
         public int pixelHeight => (int)pixelRect.height;
         float m_Aspect = -1;
         public float aspect { get => m_Aspect > 0 ? m_Aspect : (pixelHeight > 0 ? (float)pixelWidth / pixelHeight : 1f); set => m_Aspect = value; }
-        public void ResetAspect() { m_Aspect = -1; }
         public Matrix4x4 projectionMatrix
         {
             get
@@ -453,10 +358,8 @@ namespace UnityEngine
             }
             set { m_Projection = value; m_CustomProjection = true; }
         }
-        public void ResetProjectionMatrix() { m_CustomProjection = false; }
         // camera space looks down -z (OpenGL convention), as Unity's
         public Matrix4x4 worldToCameraMatrix => Matrix4x4.Scale(new Vector3(1, 1, -1)) * transform.worldToLocalMatrix;
-        public Matrix4x4 cameraToWorldMatrix => worldToCameraMatrix.inverse;
         public Vector3 velocity => Vector3.zero;
 
         public Vector3 WorldToViewportPoint(Vector3 p)
@@ -480,7 +383,6 @@ namespace UnityEngine
         public Vector3 WorldToScreenPoint(Vector3 p) { var v = WorldToViewportPoint(p); var r = pixelRect; return new Vector3(r.x + v.x * r.width, r.y + v.y * r.height, v.z); }
         public Vector3 ScreenToWorldPoint(Vector3 s) => ViewportToWorldPoint(ScreenToViewportPoint(s));
         public Vector3 ScreenToViewportPoint(Vector3 s) { var r = pixelRect; return new Vector3(r.width != 0 ? (s.x - r.x) / r.width : 0, r.height != 0 ? (s.y - r.y) / r.height : 0, s.z); }
-        public Vector3 ViewportToScreenPoint(Vector3 v) { var r = pixelRect; return new Vector3(r.x + v.x * r.width, r.y + v.y * r.height, v.z); }
         public Ray ViewportPointToRay(Vector3 v)
         {
             Vector3 a = ViewportToWorldPoint(new Vector3(v.x, v.y, nearClipPlane)), b = ViewportToWorldPoint(new Vector3(v.x, v.y, nearClipPlane + 1));
@@ -493,15 +395,8 @@ namespace UnityEngine
             if (targetTexture != null && clearFlags != CameraClearFlags.Nothing) targetTexture.Fill(backgroundColor);
             current = null;
         }
-        public void RenderWithShader(Shader shader, string tag) => Render();
         public void SetReplacementShader(Shader shader, string tag) { replacementShader = shader; replacementTag = tag; }
         public void ResetReplacementShader() { replacementShader = null; replacementTag = null; }
-        public void CopyFrom(Camera o)
-        {
-            fieldOfView = o.fieldOfView; nearClipPlane = o.nearClipPlane; farClipPlane = o.farClipPlane; orthographic = o.orthographic; orthographicSize = o.orthographicSize;
-            depth = o.depth; cullingMask = o.cullingMask; clearFlags = o.clearFlags; backgroundColor = o.backgroundColor; targetTexture = o.targetTexture; rect = o.rect;
-            transform.position = o.transform.position; transform.rotation = o.transform.rotation;
-        }
     }
     [Flags] public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2, MotionVectors = 4 }
 
@@ -514,12 +409,6 @@ namespace UnityEngine
     public static class RenderSettings
     {
         public static bool fog { get; set; }
-        public static Color fogColor { get; set; } = Color.gray;
-        public static float fogDensity { get; set; } = 0.01f;
-        public static float fogStartDistance { get; set; }
-        public static float fogEndDistance { get; set; } = 300f;
-        public static Color ambientLight { get; set; } = new Color(0.2f, 0.2f, 0.2f, 1);
-        public static Material skybox { get; set; }
     }
 
     public static class QualitySettings
@@ -529,11 +418,7 @@ namespace UnityEngine
         public static void SetQualityLevel(int index) { s_Level = index; }
         public static void SetQualityLevel(int index, bool applyExpensiveChanges) { s_Level = index; }
         public static string[] names => new[] { "Fastest", "Fast", "Simple", "Good", "Beautiful", "Fantastic" };
-        public static int vSyncCount { get; set; } = 1;
         public static int antiAliasing { get; set; }
-        public static float shadowDistance { get; set; } = 40f;
-        public static int pixelLightCount { get; set; } = 1;
-        public static int masterTextureLimit { get; set; }
     }
 }
 
