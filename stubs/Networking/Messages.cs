@@ -31,8 +31,6 @@ namespace UnityEngine.Networking
         public const short Owner = 4;
         public const short Command = 5;
         public const short UpdateVars = 8;
-        public const short SpawnFinished = 12;
-        public const short InternalHighest = 31;
         public const short Connect = 32;
         public const short Disconnect = 33;
         public const short Error = 34;

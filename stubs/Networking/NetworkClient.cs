@@ -91,7 +91,6 @@ namespace UnityEngine.Networking
         }
 
         public bool Send(short msgType, MessageBase msg) { return conn != null && conn.Send(msgType, msg); }
-        public bool SendUnreliable(short msgType, MessageBase msg) { return conn != null && conn.SendUnreliable(msgType, msg); }
         public bool SendByChannel(short msgType, MessageBase msg, int channelId) { return conn != null && conn.SendByChannel(msgType, msg, channelId); }
         public bool SendWriter(NetworkWriter writer, int channelId) { return conn != null && conn.SendWriter(writer, channelId); }
 
@@ -149,7 +148,6 @@ namespace UnityEngine.Networking
         public static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return SceneOf(Current); } }
         public static NetworkConnection readyConnection { get { NetworkClient c = Current; return c != null && c.sceneReady ? c.connection : null; } }
         public static bool ready { get { NetworkClient c = Current; return c != null && c.sceneReady; } }
-        public static List<PlayerController> localPlayers { get { return readyConnection != null ? readyConnection.playerControllers : new List<PlayerController>(); } }
 
         public static NetworkClient ConnectLocalServer()
         {
@@ -189,38 +187,6 @@ namespace UnityEngine.Networking
         {
             NetworkIdentity identity;
             return objects.TryGetValue(netId, out identity) && identity != null ? identity.gameObject : null;
-        }
-
-        public static void RegisterPrefab(GameObject prefab)
-        {
-            NetworkIdentity identity = prefab != null ? prefab.GetComponent<NetworkIdentity>() : null;
-            if (identity == null || !identity.assetId.IsValid())
-            {
-                Debug.LogError("UNET: RegisterPrefab needs a prefab with a NetworkIdentity and a valid asset id");
-                return;
-            }
-            prefabs[identity.assetId] = prefab;
-        }
-
-        public static void RegisterPrefab(GameObject prefab, NetworkHash128 newAssetId)
-        {
-            NetworkIdentity identity = prefab != null ? prefab.GetComponent<NetworkIdentity>() : null;
-            if (identity != null) identity.SetDynamicAssetId(newAssetId);
-            RegisterPrefab(prefab);
-        }
-
-        public static void RegisterPrefab(GameObject prefab, SpawnDelegate spawnHandler, UnSpawnDelegate unspawnHandler)
-        {
-            NetworkIdentity identity = prefab != null ? prefab.GetComponent<NetworkIdentity>() : null;
-            if (identity != null) RegisterSpawnHandler(identity.assetId, spawnHandler, unspawnHandler);
-        }
-
-        public static void UnregisterPrefab(GameObject prefab)
-        {
-            NetworkIdentity identity = prefab != null ? prefab.GetComponent<NetworkIdentity>() : null;
-            if (identity == null) return;
-            prefabs.Remove(identity.assetId);
-            UnregisterSpawnHandler(identity.assetId);
         }
 
         public static void RegisterSpawnHandler(NetworkHash128 assetId, SpawnDelegate spawnHandler, UnSpawnDelegate unspawnHandler)

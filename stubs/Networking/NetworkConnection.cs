@@ -14,7 +14,6 @@ namespace UnityEngine.Networking
         public bool isReady;
         public string address;
         public float lastMessageTime;
-        public bool logNetworkMessages;
 
         readonly Dictionary<short, NetworkMessageDelegate> handlers = new Dictionary<short, NetworkMessageDelegate>();
         readonly List<PlayerController> controllers = new List<PlayerController>();
@@ -34,10 +33,6 @@ namespace UnityEngine.Networking
 
         public void RegisterHandler(short msgType, NetworkMessageDelegate handler) { handlers[msgType] = handler; }
         public void UnregisterHandler(short msgType) { handlers.Remove(msgType); }
-        public bool CheckHandler(short msgType)
-        {
-            return handlers.ContainsKey(msgType) || (sharedHandlers != null && sharedHandlers.ContainsKey(msgType));
-        }
 
         public bool InvokeHandlerNoData(short msgType) { return InvokeHandler(msgType, new byte[0], 0); }
 
@@ -60,7 +55,6 @@ namespace UnityEngine.Networking
         }
 
         public bool Send(short msgType, MessageBase msg) { return SendByChannel(msgType, msg, Channels.DefaultReliable); }
-        public bool SendUnreliable(short msgType, MessageBase msg) { return SendByChannel(msgType, msg, Channels.DefaultUnreliable); }
 
         public bool SendByChannel(short msgType, MessageBase msg, int channelId)
         {
@@ -177,12 +171,6 @@ namespace UnityEngine.Networking
             ClientScene.Reset();
             NetworkTransport.Shutdown();
             queue.Clear();
-        }
-
-        // Pumps until nothing is left (bounded), for tests that want every reply delivered now.
-        public static void PumpAll(int maxRounds = 100)
-        {
-            for (int i = 0; i < maxRounds && queue.Count > 0; i++) Pump();
         }
     }
 

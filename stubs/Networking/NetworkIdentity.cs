@@ -8,8 +8,6 @@ namespace UnityEngine.Networking
 {
     public class NetworkIdentity : MonoBehaviour
     {
-        public bool serverOnly;
-        public bool localPlayerAuthority;
         [SerializeField] NetworkHash128 m_AssetId;
 
         public NetworkHash128 assetId { get { return m_AssetId; } }
@@ -82,7 +80,6 @@ namespace UnityEngine.Networking
         public bool isClient { get { return netIdentity != null && netIdentity.isClient; } }
         public bool isLocalPlayer { get { return netIdentity != null && netIdentity.isLocalPlayer; } }
         public bool hasAuthority { get { return netIdentity != null && netIdentity.hasAuthority; } }
-        public bool localPlayerAuthority { get { return netIdentity != null && netIdentity.localPlayerAuthority; } }
         public NetworkInstanceId netId { get { return netIdentity != null ? netIdentity.netId : NetworkInstanceId.Zero; } }
         public short playerControllerId { get { return netIdentity != null ? netIdentity.playerControllerId : (short)-1; } }
         public NetworkConnection connectionToServer { get { return netIdentity != null ? netIdentity.connectionToServer : null; } }
@@ -173,7 +170,6 @@ namespace UnityEngine.Networking
 
     public class PlayerController
     {
-        public const int MaxPlayersPerClient = 32;
         public short playerControllerId = -1;
         public NetworkIdentity unetView;
         public GameObject gameObject;

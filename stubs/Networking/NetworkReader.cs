@@ -29,17 +29,11 @@ namespace UnityEngine.Networking
         }
 
         public byte ReadByte() { return (byte)Raw(1); }
-        public sbyte ReadSByte() { return (sbyte)(byte)Raw(1); }
         public bool ReadBoolean() { return Raw(1) != 0; }
-        public char ReadChar() { return (char)Raw(2); }
         public short ReadInt16() { return (short)(ushort)Raw(2); }
         public ushort ReadUInt16() { return (ushort)Raw(2); }
         public int ReadInt32() { return (int)(uint)Raw(4); }
-        public uint ReadUInt32() { return (uint)Raw(4); }
-        public long ReadInt64() { return (long)Raw(8); }
-        public ulong ReadUInt64() { return Raw(8); }
         public float ReadSingle() { return BitConverter.Int32BitsToSingle((int)(uint)Raw(4)); }
-        public double ReadDouble() { return BitConverter.Int64BitsToDouble((long)Raw(8)); }
 
         public uint ReadPackedUInt32() { return (uint)ReadPackedUInt64(); }
         public ulong ReadPackedUInt64()
@@ -47,13 +41,6 @@ namespace UnityEngine.Networking
             ulong value = 0; int shift = 0; byte b;
             do { b = ReadByte(); value |= (ulong)(b & 0x7F) << shift; shift += 7; } while ((b & 0x80) != 0);
             return value;
-        }
-
-        public string ReadString()
-        {
-            uint size = ReadPackedUInt32();
-            if (size == 0) return null;
-            return Encoding.UTF8.GetString(ReadBytes((int)size - 1));
         }
 
         public byte[] ReadBytes(int count)
@@ -72,7 +59,6 @@ namespace UnityEngine.Networking
             return size == 0 ? null : ReadBytes((int)size - 1);
         }
 
-        public Vector2 ReadVector2() { return new Vector2(ReadSingle(), ReadSingle()); }
         public Vector3 ReadVector3() { return new Vector3(ReadSingle(), ReadSingle(), ReadSingle()); }
         public Vector4 ReadVector4() { return new Vector4(ReadSingle(), ReadSingle(), ReadSingle(), ReadSingle()); }
         public Quaternion ReadQuaternion() { return new Quaternion(ReadSingle(), ReadSingle(), ReadSingle(), ReadSingle()); }

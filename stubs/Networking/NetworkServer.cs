@@ -23,8 +23,6 @@ namespace UnityEngine.Networking
 
         public static HostTopology hostTopology { get; private set; }
         public static bool active { get { return listening || localConnection != null; } }
-        public static bool localClientActive { get { return localConnection != null && localConnection.isConnected; } }
-        public static int listenPort { get { return port; } }
         public static ReadOnlyCollection<NetworkConnection> connections { get { return conns.AsReadOnly(); } }
         public static Dictionary<NetworkInstanceId, NetworkIdentity> objects { get { return spawned; } }
 
@@ -146,38 +144,6 @@ namespace UnityEngine.Networking
         {
             NetworkIdentity identity = FindIdentity(netId);
             return identity != null ? identity.gameObject : null;
-        }
-
-        public static bool SendToAll(short msgType, MessageBase msg) { return SendByChannelToAll(msgType, msg, Channels.DefaultReliable); }
-        public static bool SendUnreliableToAll(short msgType, MessageBase msg) { return SendByChannelToAll(msgType, msg, Channels.DefaultUnreliable); }
-
-        public static bool SendByChannelToAll(short msgType, MessageBase msg, int channelId)
-        {
-            bool ok = true;
-            foreach (NetworkConnection conn in conns.ToArray()) ok &= conn.SendByChannel(msgType, msg, channelId);
-            return ok;
-        }
-
-        public static bool SendToReady(GameObject contextObj, short msgType, MessageBase msg) { return SendByChannelToReady(contextObj, msgType, msg, Channels.DefaultReliable); }
-
-        public static bool SendByChannelToReady(GameObject contextObj, short msgType, MessageBase msg, int channelId)
-        {
-            bool ok = true;
-            foreach (NetworkConnection conn in conns.ToArray())
-                if (conn.isReady) ok &= conn.SendByChannel(msgType, msg, channelId);
-            return ok;
-        }
-
-        public static void SendToClient(int connectionId, short msgType, MessageBase msg)
-        {
-            NetworkConnection conn = conns.Find(c => c.connectionId == connectionId);
-            if (conn != null) conn.Send(msgType, msg);
-        }
-
-        public static void SendToClientOfPlayer(GameObject player, short msgType, MessageBase msg)
-        {
-            NetworkIdentity identity = player != null ? player.GetComponent<NetworkIdentity>() : null;
-            if (identity != null && identity.connectionToClient != null) identity.connectionToClient.Send(msgType, msg);
         }
 
         internal static void SendWriterToReady(NetworkWriter writer, int channelId, bool skipLocal)

@@ -19,7 +19,6 @@ namespace UnityEngine.Networking
     public static class Channels
     {
         public const int DefaultReliable = 0;
-        public const int DefaultUnreliable = 1;
     }
 
     public class ChannelQOS
@@ -40,8 +39,6 @@ namespace UnityEngine.Networking
             channels.Add(new ChannelQOS(value));
             return (byte)(channels.Count - 1);
         }
-
-        public QosType GetChannel(byte idx) { return channels[idx].QOS; }
     }
 
     public class HostTopology
@@ -136,8 +133,6 @@ namespace UnityEngine.Networking
 
         public static void StopBroadcastDiscovery() { StopBroadcasts(e => true); }
 
-        public static bool IsBroadcastDiscoveryRunning() { return LoopbackWire.Entries.Exists(e => e[0] == LoopbackWire.Self && (string)e[1] == "broadcast"); }
-
         // A host on a broadcast port hears each matching broadcast once per its interval; nothing else
         // arrives on these hosts (game traffic uses NetworkServer/NetworkClient).
         public static NetworkEventType ReceiveFromHost(int hostId, out int connectionId, out int channelId, byte[] buffer, int bufferSize, out int receivedSize, out byte error)
@@ -198,8 +193,6 @@ namespace UnityEngine.Networking
     public static class NetworkCRC
     {
         static readonly Dictionary<string, int> scripts = new Dictionary<string, int>();
-        public static bool scriptCRCCheck { get; set; }
-        public static Dictionary<string, int> scriptCRCs { get { return scripts; } }
         public static void RegisterBehaviour(string name, int channel) { scripts[name] = channel; }
     }
 
@@ -208,11 +201,6 @@ namespace UnityEngine.Networking
         public enum FilterLevel { Developer = 0, Debug = 1, Info = 2, Warn = 3, Error = 4, Fatal = 5 }
 
         public static FilterLevel current = FilterLevel.Info;
-        public static int currentLogLevel { get { return (int)current; } set { current = (FilterLevel)value; } }
-        public static bool logDev { get { return current <= FilterLevel.Developer; } }
-        public static bool logDebug { get { return current <= FilterLevel.Debug; } }
-        public static bool logInfo { get { return current <= FilterLevel.Info; } }
         public static bool logWarn { get { return current <= FilterLevel.Warn; } }
-        public static bool logError { get { return current <= FilterLevel.Error; } }
     }
 }

@@ -17,7 +17,6 @@ namespace UnityEngine.Networking
         internal int Length { get { return position; } }
 
         public void SeekZero() { position = 0; }
-        public byte[] AsArray() { return ToArray(); }
         public byte[] ToArray() { byte[] copy = new byte[position]; Buffer.BlockCopy(buffer, 0, copy, 0, position); return copy; }
 
         void Reserve(int count)
@@ -57,10 +56,6 @@ namespace UnityEngine.Networking
 
         // Variable-length unsigned: 7 bits a byte, high bit set while more bytes follow.
         public void WritePackedUInt32(uint value)
-        {
-            do { byte b = (byte)(value & 0x7F); value >>= 7; Write(value != 0 ? (byte)(b | 0x80) : b); } while (value != 0);
-        }
-        public void WritePackedUInt64(ulong value)
         {
             do { byte b = (byte)(value & 0x7F); value >>= 7; Write(value != 0 ? (byte)(b | 0x80) : b); } while (value != 0);
         }
