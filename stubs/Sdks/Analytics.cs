@@ -49,7 +49,6 @@ public static class FlurryAnalytics
       public string Name;
       public Dictionary<string, string> Parameters = new Dictionary<string, string>();
       public bool Timed;
-      public bool Ended;
    }
 
    public static string ApiKey { get; private set; }
@@ -67,12 +66,5 @@ public static class FlurryAnalytics
       LoggedEvent e = new LoggedEvent { Name = eventName, Timed = timed };
       if (parameters != null) foreach (KeyValuePair<string, string> kv in parameters) e.Parameters[kv.Key] = kv.Value;
       Events.Add(e);
-   }
-
-   /// <summary>Ends the latest running timed event of that name.</summary>
-   public static void EndTimedEvent(string eventName)
-   {
-      for (int i = Events.Count - 1; i >= 0; --i)
-         if (Events[i].Name == eventName && Events[i].Timed && !Events[i].Ended) { Events[i].Ended = true; return; }
    }
 }

@@ -87,12 +87,6 @@ public abstract class BillingEventManagerBase
       });
    }
 
-   /// <summary>No purchase was ever made, so the restore succeeds with nothing restored.</summary>
-   public void RestoreCompletedTransactions()
-   {
-      SdkCallbacks.Later(() => { if (RestoreTransactionsEvent != null) RestoreTransactionsEvent(true); });
-   }
-
    /// <summary>TEST ONLY - never called by the game: reports the product bought, at once.</summary>
    public void TestOnly_CompletePurchase(string productId, int quantity, string receipt)
    {

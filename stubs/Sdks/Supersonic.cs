@@ -10,8 +10,6 @@ public class SupersonicError
    private readonly int mCode;
    private readonly string mDescription;
    public SupersonicError(int code, string description) { mCode = code; mDescription = description; }
-   public int getCode() { return mCode; }
-   public string getDescription() { return mDescription; }
    public override string ToString() { return mCode + " : " + mDescription; }
 }
 
