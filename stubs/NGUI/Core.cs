@@ -133,7 +133,6 @@ public class Localization
 public class UIDrawCall
 {
    private static readonly List<UIDrawCall> mInactiveList = new List<UIDrawCall>();
-   public static List<UIDrawCall> inactiveList { get { return mInactiveList; } }
 
    /// <summary>Frees every pooled inactive draw call.</summary>
    public static void ReleaseInactive()

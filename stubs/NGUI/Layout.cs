@@ -21,7 +21,6 @@ public class UIScrollView : MonoBehaviour
    private Bounds mBounds;
 
    public UIPanel panel { get { return GetComponent<UIPanel>(); } }
-   public bool isDragging { get { return mPressed && mDragStarted; } }
 
    /// <summary>Bounds (in the panel's space) of the widgets under the scroll view, kept until InvalidateBounds.</summary>
    public Bounds bounds

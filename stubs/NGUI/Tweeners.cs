@@ -104,9 +104,6 @@ public abstract class UITweener : MonoBehaviour
       Sample(mFactor, false);
    }
 
-   public void PlayForward() { Play(true); }
-   public void PlayReverse() { Play(false); }
-
    public void Play(bool forward)
    {
       mAmountPerDelta = Mathf.Abs(amountPerDelta);

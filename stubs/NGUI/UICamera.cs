@@ -197,21 +197,11 @@ public class UICamera : MonoBehaviour
       Notify(t.dragged, "OnDrag", delta);
    }
 
-   /// <summary>A second tap right after a first (stand-in only): the tap's messages, then OnDoubleClick.</summary>
-   public static void DoubleClick(GameObject go)
-   {
-      Click(go);
-      Notify(Target(go), "OnDoubleClick", null);
-   }
-
    /// <summary>A mouse-wheel scroll over the object (stand-in only): OnScroll(delta).</summary>
    public static void Scroll(GameObject go, float delta) { Notify(Target(go), "OnScroll", delta); }
 
    /// <summary>A key press for the selected object (stand-in only): OnKey(key).</summary>
    public static void Key(KeyCode key) { Notify(Target(mSelected), "OnKey", key); }
-
-   /// <summary>Typed text for the selected object (stand-in only): OnInput(text).</summary>
-   public static void InputText(string text) { Notify(Target(mSelected), "OnInput", text); }
 
    /// <summary>A tooltip shown or hidden over the hovered object (stand-in only): OnTooltip(show).</summary>
    public static void Tooltip(bool show) { Notify(Target(hoveredObject), "OnTooltip", show); }

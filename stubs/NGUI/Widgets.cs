@@ -235,7 +235,6 @@ public class UISlider : UIProgressBar { }
 
 public class UIScrollBar : UISlider
 {
-   public float barSize = 1f;
 }
 
 /// <summary>Sensitivity settings of the controller-driven cursor.</summary>
