@@ -179,8 +179,6 @@ public class uScriptAct_Gizmo_DrawSphere : uScriptLogic
 {
    public struct DrawCall { public Vector3 Center; public float Radius; public Color Color; public bool Wire; public float Until; public GameObject Target; }
    private readonly List<DrawCall> m_Calls = new List<DrawCall>();
-   /// <summary>The draw calls still in force.</summary>
-   public DrawCall[] DrawCalls { get { m_Calls.RemoveAll(c => c.Until > 0 && Time.time > c.Until); return m_Calls.ToArray(); } }
    public void AddDrawCall(Vector3 Center, float Radius, Color SphereColor, bool Wire, float Duration, GameObject Target)
    {
       m_Calls.Add(new DrawCall { Center = Center, Radius = Radius, Color = SphereColor, Wire = Wire, Until = Duration > 0 ? Time.time + Duration : 0, Target = Target });
