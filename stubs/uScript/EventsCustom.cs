@@ -1,5 +1,5 @@
 // Stand-in for uScript's standard event nodes (uScript is not available here): typed custom-event receivers,
-// signal receivers, For Loop listeners, the graph's enable/disable/destroy events and the lerper's loop modes.
+// For Loop listeners, the graph's enable/disable/destroy events and the lerper's loop modes.
 using System;
 using UnityEngine;
 
@@ -75,30 +75,6 @@ public class uScript_CustomEventString : uScriptEvent
    }
 }
 
-/// <summary>Fires for custom events whose data is a string list (string[]).</summary>
-public class uScript_CustomEventStringList : uScriptEvent
-{
-   public delegate void uScriptEventHandler(object sender, CustomEventStringArgs args);
-   public event uScriptEventHandler OnCustomEventString;
-
-   void CustomEvent(uScriptCustomEvent.CustomEventData cEventData)
-   {
-      if (OnCustomEventString != null && cEventData.EventData is string[])
-         OnCustomEventString(this, new CustomEventStringArgs(cEventData.EventName, (string[])cEventData.EventData, cEventData.Sender));
-   }
-
-   public class CustomEventStringArgs : EventArgs
-   {
-      private readonly string m_EventName;
-      private readonly string[] m_EventData;
-      private readonly GameObject m_Sender;
-      public CustomEventStringArgs(string eventName, string[] eventData, GameObject sender) { m_EventName = eventName; m_EventData = eventData; m_Sender = sender; }
-      public GameObject Sender { get { return m_Sender; } }
-      public string EventName { get { return m_EventName; } }
-      public string[] EventData { get { return m_EventData; } }
-   }
-}
-
 /// <summary>Fires for custom events whose data is a GameObject.</summary>
 public class uScript_CustomEventGameObject : uScriptEvent
 {
@@ -120,51 +96,6 @@ public class uScript_CustomEventGameObject : uScriptEvent
       public GameObject Sender { get { return m_Sender; } }
       public string EventName { get { return m_EventName; } }
       public GameObject EventData { get { return m_EventData; } }
-   }
-}
-
-/// <summary>
-/// Receives signals without data. A sender looks this component up on the target object and calls OnIncomingSignal;
-/// OnReceiveSignal fires only for signals aimed at this component's own GameObject.
-/// </summary>
-public class uScript_ReceiveSignal : uScriptEvent
-{
-   public delegate void uScriptEventHandler(object sender, ReceiveSignalEventArgs args);
-   public event uScriptEventHandler OnReceiveSignal;
-
-   public void OnIncomingSignal(GameObject o, string name)
-   {
-      if (o != null && o == this.gameObject && OnReceiveSignal != null)
-         OnReceiveSignal(this, new ReceiveSignalEventArgs(name));
-   }
-
-   public class ReceiveSignalEventArgs : EventArgs
-   {
-      private readonly string m_Signal;
-      public ReceiveSignalEventArgs(string signal) { m_Signal = signal; }
-      public string Signal { get { return m_Signal; } }
-   }
-}
-
-/// <summary>Receives signals carrying a Vector3 (same rules as uScript_ReceiveSignal).</summary>
-public class uScript_ReceiveSignalVector3 : uScriptEvent
-{
-   public delegate void uScriptEventHandler(object sender, ReceiveSignalEventArgs args);
-   public event uScriptEventHandler OnReceiveSignal;
-
-   public void OnIncomingSignal(GameObject o, string name, Vector3 data)
-   {
-      if (o != null && o == this.gameObject && OnReceiveSignal != null)
-         OnReceiveSignal(this, new ReceiveSignalEventArgs(name, data));
-   }
-
-   public class ReceiveSignalEventArgs : EventArgs
-   {
-      private readonly string m_Signal;
-      private readonly Vector3 m_SignalData;
-      public ReceiveSignalEventArgs(string signal, Vector3 data) { m_Signal = signal; m_SignalData = data; }
-      public string Signal { get { return m_Signal; } }
-      public Vector3 EventData { get { return m_SignalData; } }
    }
 }
 
