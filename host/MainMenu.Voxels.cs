@@ -68,21 +68,6 @@ namespace Host
 
       public const int IgnoreRaycastLayer = 2;
 
-      // Where a screen touch goes: NGUI's camera hands touches that hit no widget to the generic event handler
-      // (the modelling input sets itself as that handler). This relays the host's touch/release inputs (mouse
-      // button 0 at the mouse position) the same way while the modelling world is shown.
-      class ModelingTouchRelay : MonoBehaviour
-      {
-         bool down;
-         void Update()
-         {
-            bool now = Input.GetMouseButton(0);
-            if (now == down) return;
-            down = now;
-            UICamera.Press(null, now, new Vector2(Input.mousePosition.x, Input.mousePosition.y));
-         }
-      }
-
       // The voxel editor. "Modeling Root" holds the modelling world and its controls: Load switches it off and Core
       // UI shows it with the modelling mode (its disable group); "Modeling UI" itself is switched off recursively
       // by Load, so nothing that must run is put under it. On the root: the camera rig, the modelling input (the
@@ -102,8 +87,12 @@ namespace Host
          GameObject light = Child(root, "Modeling Light");
          light.AddComponent<Light>();
 
+         // NGUI's camera (drawing the UI layer, 5) takes the touches; one that hits no widget goes to the generic
+         // event handler, which the modelling input sets itself as.
+         GameObject uiCamera = Child(s.MainMenuUI.transform, "UI Camera");
+         uiCamera.AddComponent<Camera>().cullingMask = 1 << 5;
+         uiCamera.AddComponent<UICamera>();
          GameObject input = Child(root, "Modeling Input");
-         input.AddComponent<ModelingTouchRelay>();
          ModellingInput_Component graph = input.AddComponent<ModellingInput_Component>();
          graph.CameraRoot = cameraRoot;
          graph.CameraPanObject = cameraPan;

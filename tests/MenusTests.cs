@@ -233,6 +233,7 @@ public class MenusTests
       pd.SetBool("SeedRandom", "Default", PersistentData.DataType.Temporary, true);
       new uScriptAct_SendSignal().SendSignal(Named("Main Menu UI"), "SetRandSeed");
       int drawn = pd.GetInt("MostRecentSeed", "Default", PersistentData.DataType.Temporary, 1234);
+      Assert.NotEqual(1234, drawn);
       Assert.Equal(drawn, Random.seed);
    }
 }

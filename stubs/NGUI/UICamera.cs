@@ -1,7 +1,7 @@
-// Stand-in for NGUI's UICamera (NGUI is not available here): the input dispatcher. There is no real touch
-// screen, so the host or a test gives the input through the stand-in-only static methods Click, Press, Drag,
-// DoubleClick, Hover, Scroll, Key, InputText and Tooltip; each sends NGUI's messages (OnPress, OnClick, OnDrag...) to the object with
-// SendMessage, also to genericEventHandler, and keeps the current touch / hovered / selected objects.
+// Stand-in for NGUI's UICamera (NGUI is not available here): the input dispatcher. Each frame the first UI camera
+// reads the mouse (the first touch); the host or a test also gives input through the stand-in-only static methods
+// Click, Press, Drag, Hover, Scroll, Key and Tooltip; each sends NGUI's messages (OnPress, OnClick, OnDrag...) to the
+// object with SendMessage, also to genericEventHandler, and keeps the current touch / hovered / selected objects.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -39,8 +39,24 @@ public class UICamera : MonoBehaviour
 
    public Camera cachedCamera { get { return GetComponent<Camera>(); } }
 
+   private bool mMouseDown;
+
    void OnEnable() { if (!mList.Contains(this)) mList.Add(this); }
    void OnDisable() { mList.Remove(this); }
+
+   /// <summary>
+   /// The first UI camera reads the mouse each frame: a press or release of button 0 goes, at the mouse position,
+   /// to the object the ray through it hits, else (nothing hit) to the fall-through handler.
+   /// </summary>
+   void Update()
+   {
+      if (mList[0] != this) return;
+      bool down = Input.GetMouseButton(0);
+      if (down == mMouseDown) return;
+      mMouseDown = down;
+      Vector3 pos = Input.mousePosition;
+      Press(Raycast(pos) ? lastHit.collider.gameObject : null, down, new Vector2(pos.x, pos.y));
+   }
 
    /// <summary>Selecting sends OnSelect(false) to the previous object and OnSelect(true) to the new one.</summary>
    public static GameObject selectedObject
