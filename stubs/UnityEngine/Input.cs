@@ -25,12 +25,6 @@ namespace UnityEngine
         public float deltaTime => m_Dt;
     }
 
-    public class Gyroscope
-    {
-        public bool enabled { get; set; }
-        public Vector3 gravity => new Vector3(0, -1, 0);
-    }
-
     public enum KeyCode
     {
         None = 0, Backspace = 8, Tab = 9, Clear = 12, Return = 13, Pause = 19, Escape = 27, Space = 32, Exclaim = 33, DoubleQuote = 34,
@@ -52,23 +46,20 @@ namespace UnityEngine
     public static class Input
     {
         static readonly HashSet<KeyCode> s_Keys = new HashSet<KeyCode>(), s_Prev = new HashSet<KeyCode>(), s_FramePrev = new HashSet<KeyCode>();
-        static readonly HashSet<string> s_Buttons = new HashSet<string>(), s_PrevButtons = new HashSet<string>(), s_FramePrevButtons = new HashSet<string>();
         internal static readonly Dictionary<string, float> s_Axes = new Dictionary<string, float>();
         internal static Vector3 s_MousePosition, s_Acceleration = new Vector3(0, 0, -1);
         internal static Touch[] s_Touches = new Touch[0];
-        static readonly Gyroscope s_Gyro = new Gyroscope();
 
         internal static void Reset()
         {
-            s_Keys.Clear(); s_Prev.Clear(); s_FramePrev.Clear(); s_Buttons.Clear(); s_PrevButtons.Clear(); s_FramePrevButtons.Clear(); s_Axes.Clear();
+            s_Keys.Clear(); s_Prev.Clear(); s_FramePrev.Clear(); s_Axes.Clear();
             s_MousePosition = Vector3.zero; s_Acceleration = new Vector3(0, 0, -1); s_Touches = new Touch[0];
             simulateMouseWithTouches = true; multiTouchEnabled = true;
         }
         internal static void SetKey(KeyCode k, bool down) { if (down) s_Keys.Add(k); else s_Keys.Remove(k); }
-        internal static void SetButton(string b, bool down) { if (down) s_Buttons.Add(b); else s_Buttons.Remove(b); }
         // the state at the start of the frame is compared with the state at the end of the previous one
-        internal static void BeginFrame() { s_Prev.Clear(); s_Prev.UnionWith(s_FramePrev); s_PrevButtons.Clear(); s_PrevButtons.UnionWith(s_FramePrevButtons); }
-        internal static void EndFrame() { s_FramePrev.Clear(); s_FramePrev.UnionWith(s_Keys); s_FramePrevButtons.Clear(); s_FramePrevButtons.UnionWith(s_Buttons); }
+        internal static void BeginFrame() { s_Prev.Clear(); s_Prev.UnionWith(s_FramePrev); }
+        internal static void EndFrame() { s_FramePrev.Clear(); s_FramePrev.UnionWith(s_Keys); }
 
         static KeyCode Parse(string name)
         {
@@ -95,7 +86,7 @@ namespace UnityEngine
         public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
         public static float GetAxis(string name) => s_Axes.TryGetValue(name, out var v) ? v : 0f;
         public static float GetAxisRaw(string name) => GetAxis(name);
-        public static bool anyKey => s_Keys.Count > 0 || s_Buttons.Count > 0;
+        public static bool anyKey => s_Keys.Count > 0;
         public static bool anyKeyDown { get { foreach (var k in s_Keys) if (!s_Prev.Contains(k)) return true; return false; } }
         public static string inputString => "";
         public static Vector3 mousePosition => s_MousePosition;

@@ -449,7 +449,6 @@ namespace UnityEngine
             s_Invokes.Add(new InvokeEntry { owner = b, method = method, time = Time.s_Time + Math.Max(0, time), rate = rate });
         }
         internal static void CancelInvoke(MonoBehaviour b, string method) { foreach (var e in s_Invokes) if (e.owner == (object)b && (method == null || e.method == method)) e.dead = true; }
-        internal static bool IsInvoking(MonoBehaviour b, string method) => s_Invokes.Exists(e => !e.dead && e.owner == (object)b && (method == null || e.method == method));
         static void RunInvokes()
         {
             foreach (var e in s_Invokes.ToArray())

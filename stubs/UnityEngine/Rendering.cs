@@ -292,7 +292,6 @@ namespace UnityEngine
     }
     public class LineRenderer : Renderer
     {
-        Vector3[] m_Points = new Vector3[0];
         public float startWidth { get; set; } = 1f;
         public float endWidth { get; set; } = 1f;
         public Color startColor { get; set; } = Color.white;
