@@ -21,8 +21,8 @@ namespace UnityEngine.Networking
         public NetworkConnection connectionToClient { get; internal set; }
         public NetworkConnection clientAuthorityOwner { get; internal set; }
 
-        // Stand-in-only setter for the asset id a prefab gets in the editor (also what ClientScene.RegisterPrefab
-        // with an id and NetworkServer.Spawn with an id do).
+        // Stand-in-only setter for the asset id a prefab gets in the editor (also what NetworkServer.Spawn with an id
+        // and a client's spawn do).
         public void SetDynamicAssetId(NetworkHash128 newAssetId) { m_AssetId = newAssetId; }
 
         internal NetworkBehaviour[] Behaviours { get { return GetComponents<NetworkBehaviour>(); } }
