@@ -36,7 +36,7 @@ namespace Host
          GameObject vid = Inactive(null, "Vid Button");
          VidButton_Component button = vid.AddComponent<VidButton_Component>();
          button.AdsManager = manager;
-         button.Button = Child(vid.transform, "Button");
+         button.Button = ButtonSignal.Link(Child(vid.transform, "Button"), vid, "WatchVid");
          button.CardIcon = Child(button.Button.transform, "Card Icon");
          button.BPIcon = Child(button.Button.transform, "Blueprint Icon");
 

@@ -154,7 +154,7 @@ namespace Host
          foreach (string name in Powerups)
          {
             GameObject item = Child(menu.transform, "Powerup " + name);
-            item.AddComponent<UIButton>();
+            ButtonSignal.Link(item, item, "Select").AddComponent<UIButton>();
             PowerupItems_Component graph = item.AddComponent<PowerupItems_Component>();
             graph.PowerupMenu = menu;
             graph.PUKey = name;

@@ -83,7 +83,7 @@ namespace Host
          GameObject main = Child(gameplayRoot.transform, "Main Menu");
          MainMenu_Component menu = main.AddComponent<MainMenu_Component>();
          MenuHandler_Component mainMenuRoot = Menu(gameplayRoot.transform, "Main Menu Root", main);
-         Child(mainMenuRoot.MenuPanel.transform, "Tap To Start");
+         ButtonSignal.Link(Child(mainMenuRoot.MenuPanel.transform, "Tap To Start"), main, "TapToStart");
          menu.MainMenuRoot = mainMenuRoot.gameObject;
          menu.MainMenuPanel = mainMenuRoot.MenuPanel;
          menu.TapToStart = mainMenuRoot.MenuPanel.transform.Find("Tap To Start").gameObject;
@@ -95,6 +95,7 @@ namespace Host
          menu.CountDown = countDown;
          menu.Tutorial = Inactive(gameplayRoot.transform, "Tutorial");
          menu.TutorialBackground = Inactive(menu.Tutorial.transform, "Tutorial Background");
+         ButtonSignal.Link(Child(menu.Tutorial.transform, "Tutorial Close Button"), main, "TutorialClose");
          menu.LoadButton = Child(mainMenuRoot.MenuPanel.transform, "Load Button");
          menu.LoadButton.AddComponent<UISprite>();
          menu.GameplayEventRoot = s.GameplayManagerObjects;
@@ -112,7 +113,7 @@ namespace Host
          hud.RootUI = s.MainMenuUI;
          hud.RootMainMenu = mainMenuRoot.gameObject;
          hud.BackButton = Child(hud.transform, "Back Button");
-         hud.BankButton = Child(hud.transform, "Bank Button");
+         hud.BankButton = ButtonSignal.Link(Child(hud.transform, "Bank Button"), hud.gameObject, "OpenBank");
          hud.ModeChangeToGameplay = Child(hud.transform, "Mode Change To Gameplay");
 
          // Core UI: switches the gameplay, garage and modeling views.
@@ -130,6 +131,10 @@ namespace Host
          core.ModelingInterfaceRoot = s.ModelingUI;
          core.ModelingRecallListener = s.ModelingRoot;
          core.InputBlocker = blocker;
+         // The mode buttons: garage and editor on the main menu's panel, back to the gameplay view in the garage.
+         ButtonSignal.Link(Child(mainMenuRoot.MenuPanel.transform, "Garage Button"), s.MainMenuUI, "GarageMode");
+         ButtonSignal.Link(Child(mainMenuRoot.MenuPanel.transform, "Modeling Button"), s.MainMenuUI, "ModelingMode");
+         ButtonSignal.Link(Child(garage.transform, "Gameplay Button"), s.MainMenuUI, "GameplayMode");
 
          // The pop-ups: prompt (type 0), blocker (1), confirm (2); their buttons signal Positive / Negative /
          // Dismiss to the manager.
@@ -140,9 +145,9 @@ namespace Host
          pop2.PopUpTweens = panels;
          pop2.PopUpTitles = Array.ConvertAll(panels, p => p.transform.Find("Title").gameObject);
          pop2.PopUpMessages = Array.ConvertAll(panels, p => p.transform.Find("Message").gameObject);
-         pop2.PopUpButtonDismiss = Child(panels[0].transform, "Dismiss");
-         pop2.PopUpButtonPositive = Child(panels[2].transform, "Positive");
-         Child(panels[2].transform, "Negative");
+         pop2.PopUpButtonDismiss = ButtonSignal.Link(Child(panels[0].transform, "Dismiss"), popUps, "Dismiss");
+         pop2.PopUpButtonPositive = ButtonSignal.Link(Child(panels[2].transform, "Positive"), popUps, "Positive");
+         ButtonSignal.Link(Child(panels[2].transform, "Negative"), popUps, "Negative");
 
          // The attract camera: the beauty roll moves the gameplay camera along the camera paths (spline data
          // of the scene, not in the source: one empty path of each kind here) until the run starts; the

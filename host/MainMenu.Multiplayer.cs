@@ -133,6 +133,7 @@ namespace Host
          lobby.MainMenu = GameObject.Find("Main Menu");
          lobby.IconP1 = Child(menu.transform, "P1 Icon");
          lobby.IconP2 = Child(menu.transform, "P2 Icon");
+         ButtonSignal.Link(Child(menu.transform, "Abort Button"), menu, "Abort");
          // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it).
          PersistentDataListenerInt valid = menu.AddComponent<PersistentDataListenerInt>();
          valid.key = "ValidPlayers";

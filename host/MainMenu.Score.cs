@@ -175,6 +175,8 @@ namespace Host
          retry.IconCar = ScoreWidget<UISprite>(promptPanel, "Icon");
          retry.BankItem1 = Child(promptPanel, "Bank Item 1");
          retry.BankItem2 = Child(promptPanel, "Bank Item 2");
+         ButtonSignal.Link(Child(promptPanel, "Continue Button"), retryObject, "Positive");
+         ButtonSignal.Link(Child(promptPanel, "Close Button"), prompt, "MenuClose");
          retry.MPPromptRoot = Child(null, "Multiplayer Retry Prompt");
          retry.MPPromptProgressLabel = ScoreWidget<UILabel>(retry.MPPromptRoot.transform, "Progress");
          retry.MPPromptSlider = ScoreWidget<UISlider>(retry.MPPromptRoot.transform, "Timer");
@@ -187,9 +189,9 @@ namespace Host
          pause.TimeManager = timeManager;
          pause.PausePanel = Child(pauseObject.transform, "Pause Panel");
          pause.PausePanel.SetActive(false);
-         pause.PauseButton = Child(hud, "Pause Button");
-         pause.ResumeButton = Child(pause.PausePanel.transform, "Resume Button");
-         pause.MPExitButton = Child(pause.PausePanel.transform, "Exit Button");
+         pause.PauseButton = ButtonSignal.Link(Child(hud, "Pause Button"), pauseObject, "Pause");
+         pause.ResumeButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Resume Button"), pauseObject, "Pause");
+         pause.MPExitButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Exit Button"), pauseObject, "ExitSession");
          pause.RetryPanel = prompt;
          pause.TutorialFury = fury.TutorialFuryParent;
          pause.MultiplayerManager = s.MultiplayerManager;

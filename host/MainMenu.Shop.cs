@@ -50,8 +50,8 @@ namespace Host
          tabs.BankMenu = Child(root.transform, "Bank");
          tabs.MarketMenu = Child(root.transform, "Market");
          tabs.MarketMenu.SetActive(false);
-         tabs.BankButton = ShopButton(root.transform, "Bank Tab");
-         tabs.MarketButton = ShopButton(root.transform, "Market Tab");
+         tabs.BankButton = ButtonSignal.Link(ShopButton(root.transform, "Bank Tab"), root, "BankOpen");
+         tabs.MarketButton = ButtonSignal.Link(ShopButton(root.transform, "Market Tab"), root, "MarketOpen");
          Transform bank = tabs.BankMenu.transform, market = tabs.MarketMenu.transform;
 
          // The bank items: one per coin pack, its labels from the store's product data.
@@ -62,7 +62,7 @@ namespace Host
             BankItem_Component item = go.AddComponent<BankItem_Component>();
             item.ProductId = CoinPacks[i];
             item.BankItemObj = go;
-            item.BuyButton = ShopButton(go.transform, "Buy");
+            item.BuyButton = ButtonSignal.Link(ShopButton(go.transform, "Buy"), go, "PurchaseCoins");
             item.SelectionFocusListener = item.BuyButton;
             item.NameLabel = ShopWidget<UILabel>(go.transform, "Name");
             item.DescLabel = ShopWidget<UILabel>(go.transform, "Description");
@@ -88,7 +88,7 @@ namespace Host
          epic.ReturnToMenu = menu.gameObject;
          epic.PrizePool = prizePool;
          epic.BankItem1 = bankItems[0];
-         epic.BuyButton = ShopButton(epicObject.transform, "Buy");
+         epic.BuyButton = ButtonSignal.Link(ShopButton(epicObject.transform, "Buy"), epicObject, "Purchase");
          epic.BuyLabel = ShopWidget<UILabel>(epicObject.transform, "Buy Label");
          epic.Slider = ShopWidget<UISlider>(epicObject.transform, "Slider");
          epic.SliderLabel = ShopWidget<UILabel>(epicObject.transform, "Slider Label");
@@ -101,9 +101,9 @@ namespace Host
          level.ReturnToMenu = menu.gameObject;
          level.PrizePool = prizePool;
          level.BankItem1 = bankItems[0];
-         level.BuyButton = ShopButton(levelObject.transform, "Buy");
+         level.BuyButton = ButtonSignal.Link(ShopButton(levelObject.transform, "Buy"), levelObject, "Purchase");
          level.BuyLabel = ShopWidget<UILabel>(levelObject.transform, "Buy Label");
-         level.FreeButton = ShopButton(levelObject.transform, "Free");
+         level.FreeButton = ButtonSignal.Link(ShopButton(levelObject.transform, "Free"), levelObject, "PurchaseFree");
          level.FreeLabel = ShopWidget<UILabel>(levelObject.transform, "Free Label");
          level.FreeSlider = ShopWidget<UISlider>(levelObject.transform, "Free Slider");
          level.SliderLabel = ShopWidget<UILabel>(levelObject.transform, "Slider Label");
@@ -117,7 +117,7 @@ namespace Host
             GameObject go = Child(market, "Market Item " + i);
             MarketItem_Component item = go.AddComponent<MarketItem_Component>();
             item.ItemNum = i.ToString();
-            item.BuyButton = ShopButton(go.transform, "Buy");
+            item.BuyButton = ButtonSignal.Link(ShopButton(go.transform, "Buy"), go, "Purchase");
             item.SoldOutButton = Inactive(go.transform, "Sold Out");
             item.CatLabel = ShopWidget<UILabel>(go.transform, "Category");
             item.DescLabel = ShopWidget<UILabel>(go.transform, "Description");
@@ -266,9 +266,9 @@ namespace Host
          pack.Cards = cards;
          pack.FreeEventually = freeEventually;
          pack.TimeKey = timeKey;
-         pack.BuyButton = ShopButton(go.transform, "Buy");
+         pack.BuyButton = ButtonSignal.Link(ShopButton(go.transform, "Buy"), go, "Purchase");
          pack.BuyLabel = ShopWidget<UILabel>(go.transform, "Buy Label");
-         pack.FreeButton = ShopButton(go.transform, "Free");
+         pack.FreeButton = ButtonSignal.Link(ShopButton(go.transform, "Free"), go, "PurchaseFree");
          pack.FreeLabel = ShopWidget<UILabel>(go.transform, "Free Label");
          pack.FreeSlider = ShopWidget<UISlider>(go.transform, "Free Slider");
          pack.Timer = ShopWidget<UILabel>(go.transform, "Timer");

@@ -48,10 +48,10 @@ namespace Host
          menu.AddComponent<MenuHandler_Component>().MenuPanel = panel;
          SocialRewards_Component rewards = panel.AddComponent<SocialRewards_Component>();
          Transform p = panel.transform;
-         rewards.FBButton = SocialButton(p, "FB Button");
-         rewards.TWButton = SocialButton(p, "TW Button");
-         rewards.YTButton = SocialButton(p, "YT Button");
-         rewards.ARButton = SocialButton(p, "AR Button");
+         rewards.FBButton = ButtonSignal.Link(SocialButton(p, "FB Button"), panel, "FB");
+         rewards.TWButton = ButtonSignal.Link(SocialButton(p, "TW Button"), panel, "TW");
+         rewards.YTButton = ButtonSignal.Link(SocialButton(p, "YT Button"), panel, "YT");
+         rewards.ARButton = ButtonSignal.Link(SocialButton(p, "AR Button"), panel, "AR");
          rewards.FBNotif = Child(rewards.FBButton.transform, "FB Notif");
          rewards.TWNotif = Child(rewards.TWButton.transform, "TW Notif");
          rewards.YTNotif = Child(rewards.YTButton.transform, "YT Notif");
@@ -71,12 +71,13 @@ namespace Host
          // button (signal "Open"; its badge shows while Default/ShowMoreGames differs from SawMoreGames).
          GameObject rate = Child(ui, "Rate Us Prompt");
          RateUsButton_Component rateUs = rate.AddComponent<RateUsButton_Component>();
-         rateUs.Button = Child(rate.transform, "Rate Us Button");
+         rateUs.Button = ButtonSignal.Link(Child(rate.transform, "Rate Us Button"), rate, "RateApp");
          rateUs.Button.AddComponent<UISprite>();
          // On the main menu's interface, which Core UI switches off in the garage and the editor.
          GameObject more = Child(ui.Find("Gameplay Interface"), "More Games");
          MoreGames_Component moreGames = more.AddComponent<MoreGames_Component>();
          moreGames.Button = SocialButton(more.transform, "More Games Button");
+         ButtonSignal.Link(moreGames.Button, moreGames.Button, "Open");
          moreGames.Notif = Child(moreGames.Button.transform, "More Games Notif");
 
          // The gift reminder: when the prize menu's panel closes after the first full pack, it asks to allow

@@ -154,6 +154,7 @@ namespace Host
             closed[i] = Inactive(panel, "Prize " + (i + 1) + " Closed");
             closed[i].AddComponent<UISprite>();
             closed[i].AddComponent<BoxCollider>();
+            ButtonSignal.Link(closed[i], closed[i], "Open");
             closed[i].AddComponent<AudioSource>();
             PrizeTween(closed[i], 1, true);
             PrizeTween(closed[i], 3, false);

@@ -48,10 +48,10 @@ namespace Host
          purchase.DurabilityLabel = UpgradeWidget<UILabel>(group.transform, "Durability Cost");
          purchase.HandlingLabel = UpgradeWidget<UILabel>(group.transform, "Handling Cost");
          purchase.RangeLabel = UpgradeWidget<UILabel>(group.transform, "Range Cost");
-         purchase.DamageButton = UpgradeWidget<UISprite>(group.transform, "Damage Button");
-         purchase.DurabilityButton = UpgradeWidget<UISprite>(group.transform, "Durability Button");
-         purchase.HandlingButton = UpgradeWidget<UISprite>(group.transform, "Handling Button");
-         purchase.RangeButton = UpgradeWidget<UISprite>(group.transform, "Range Button");
+         purchase.DamageButton = ButtonSignal.Link(UpgradeWidget<UISprite>(group.transform, "Damage Button"), group, "BuyDamage");
+         purchase.DurabilityButton = ButtonSignal.Link(UpgradeWidget<UISprite>(group.transform, "Durability Button"), group, "BuyDurability");
+         purchase.HandlingButton = ButtonSignal.Link(UpgradeWidget<UISprite>(group.transform, "Handling Button"), group, "BuyHandling");
+         purchase.RangeButton = ButtonSignal.Link(UpgradeWidget<UISprite>(group.transform, "Range Button"), group, "BuyRange");
          purchase.DamageButtonMax = Inactive(group.transform, "Damage Maxed");
          purchase.DurabilityButtonMax = Inactive(group.transform, "Durability Maxed");
          purchase.HandlingButtonMax = Inactive(group.transform, "Handling Maxed");

@@ -66,7 +66,7 @@ namespace Host
          AddGarage(s, GameObject.Find("Modeling Voxel IO"));
       }
 
-      public const int IgnoreRaycastLayer = 2;
+      public const int IgnoreRaycastLayer = 2, UILayer = 5;
 
       // Where a screen touch goes: NGUI's camera hands touches that hit no widget to the generic event handler
       // (the modelling input sets itself as that handler). This relays the host's touch/release inputs (mouse
@@ -140,6 +140,10 @@ namespace Host
          ModelingToolbar_Component toolbar = Child(root, "Modeling Toolbar").AddComponent<ModelingToolbar_Component>();
          toolbar.UIRoot = s.MainMenuUI;
          toolbar.ResetScenePromptText = new[] { "Reset", "Remove every voxel of this model?" };
+         // The editor's toolbar buttons (shown with the modelling mode): reset the model, save it. On the UI layer,
+         // which the modelling input ignores (its IgnoreObjectsOnLayers), so a tap on them places no voxel.
+         ButtonSignal.Link(Child(root, "Reset Button"), toolbar.gameObject, "ResetScene").layer = UILayer;
+         ButtonSignal.Link(Child(root, "Save Button"), io.gameObject, "SaveModel").layer = UILayer;
          HelpSystem_Component help = Child(root, "Help").AddComponent<HelpSystem_Component>();
          help.HelpScreen = Inactive(help.transform, "Help Screen");
          help.Frame = Child(help.HelpScreen.transform, "Frame");
@@ -264,9 +268,10 @@ namespace Host
          // Test drive of a premium model from the main menu.
          TestSystem_Component test = Child(garage, "Test Drive").AddComponent<TestSystem_Component>();
          test.TestDriveParent = Child(test.transform, "Test Drive Panel");
-         test.TestButton = Button(test.transform, "Test Button");
+         test.TestButton = ButtonSignal.Link(Button(test.transform, "Test Button"), test.gameObject, "TestOpen");
          test.TestMsgDimmer = Child(test.transform, "Test Dimmer");
          test.Item1 = Child(test.TestDriveParent.transform, "Item 1");
+         ButtonSignal.Link(Child(test.TestDriveParent.transform, "Go Button"), test.gameObject, "TestGo");
          test.TapToStart = GameObject.Find("Tap To Start");
          test.UIRoot = s.MainMenuUI;
          test.VoxelManager = menu.LoadFileManager;

@@ -127,7 +127,7 @@ public class UICamera : MonoBehaviour
    /// <summary>
    /// A touch going down or up on an object (stand-in only). Down: OnPress(true), the object is hovered, pressed
    /// and selected. Up: OnDragEnd and OnDrop if a drag ran, OnPress(false), then OnClick when the touch was
-   /// pressed on this same object and not dragged.
+   /// pressed on this same object and not dragged; a touch screen then hovers nothing.
    /// </summary>
    public static void Press(GameObject go, bool pressed)
    {
@@ -154,6 +154,7 @@ public class UICamera : MonoBehaviour
       if (!wasDragged && wasPressed == go) Notify(go, "OnClick", null);
       t.pressed = null; t.dragged = null; t.dragStarted = false;
       currentTouchID = -1;
+      if (currentScheme == ControlScheme.Touch) { t.current = null; hoveredObject = null; }
    }
 
    /// <summary>Press then release at the screen position (stand-in only).</summary>
