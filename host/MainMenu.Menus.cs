@@ -112,7 +112,7 @@ namespace Host
          CurrencyHUDSystem_Component hud = Child(ui, "Currency HUD").AddComponent<CurrencyHUDSystem_Component>();
          hud.RootUI = s.MainMenuUI;
          hud.RootMainMenu = mainMenuRoot.gameObject;
-         hud.BackButton = Child(hud.transform, "Back Button");
+         hud.BackButton = ButtonSignal.Link(Child(hud.transform, "Back Button"), hud.gameObject, "Close");
          hud.BankButton = ButtonSignal.Link(Child(hud.transform, "Bank Button"), hud.gameObject, "OpenBank");
          hud.ModeChangeToGameplay = Child(hud.transform, "Mode Change To Gameplay");
 

@@ -130,7 +130,7 @@ namespace Host
          prizes.PrizeMenuPanel = menu.MenuPanel;
          prizes.Header = SummaryWidget<UILabel>(panel, "Header");
          prizes.RarityLabel = SummaryWidget<UILabel>(panel, "Rarity Label");
-         prizes.OKButton = SummaryWidget<UIButton>(panel, "OK Button");
+         prizes.OKButton = ButtonSignal.Link(SummaryWidget<UIButton>(panel, "OK Button"), root, "MenuClose");
          var closed = new GameObject[4];
          var open = new GameObject[4];
          for (int i = 0; i < 4; i++)

@@ -41,6 +41,7 @@ namespace Host
          // stat buttons signal Buy<Stat> to the group; the button opening the menu signals RefreshUpgrade to it.
          GameObject menu = Child(ui, "Upgrade Menu");
          GameObject group = Child(menu.transform, "Upgrade Group");
+         ButtonSignal.Link(Child(ui, "Upgrades Button"), group, "RefreshUpgrade");
          UpgradePurchase_Component purchase = group.AddComponent<UpgradePurchase_Component>();
          purchase.UpgradeMenu = menu;
          purchase.UpgradeGroup = group;

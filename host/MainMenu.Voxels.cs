@@ -140,10 +140,13 @@ namespace Host
          ModelingToolbar_Component toolbar = Child(root, "Modeling Toolbar").AddComponent<ModelingToolbar_Component>();
          toolbar.UIRoot = s.MainMenuUI;
          toolbar.ResetScenePromptText = new[] { "Reset", "Remove every voxel of this model?" };
-         // The editor's toolbar buttons (shown with the modelling mode): reset the model, save it. On the UI layer,
-         // which the modelling input ignores (its IgnoreObjectsOnLayers), so a tap on them places no voxel.
+         // The editor's toolbar buttons (shown with the modelling mode): reset the model, save it, the remove and add
+         // modes. On the UI layer, which the modelling input ignores (its IgnoreObjectsOnLayers): a tap on them places
+         // no voxel.
          ButtonSignal.Link(Child(root, "Reset Button"), toolbar.gameObject, "ResetScene").layer = UILayer;
          ButtonSignal.Link(Child(root, "Save Button"), io.gameObject, "SaveModel").layer = UILayer;
+         ButtonSignal.Link(Child(root, "Remove Mode Button"), input, "SetModeRemove").layer = UILayer;
+         ButtonSignal.Link(Child(root, "Add Mode Button"), input, "SetModeAdd").layer = UILayer;
          HelpSystem_Component help = Child(root, "Help").AddComponent<HelpSystem_Component>();
          help.HelpScreen = Inactive(help.transform, "Help Screen");
          help.Frame = Child(help.HelpScreen.transform, "Frame");

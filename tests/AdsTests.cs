@@ -21,6 +21,15 @@ public class AdsTests
       return new GameHost(platform, dir);
    }
 
+   // A player's third session: the video button shows (Sessions past its count, FreeButtonShow saved by the social
+   // rewards from then on).
+   static GameHost ThirdSession()
+   {
+      GameHost host = NewHost(RuntimePlatform.Android);
+      File.WriteAllText(Path.Combine(EngineHost.DataFolder, "PersistentData.txt"), "int\tDefault\tSessions\t3\nbool\tDefault\tFreeButtonShow\tTrue\n");
+      return host;
+   }
+
    static Watch Run(GameHost host, int frames, System.Action<int> eachFrame = null)
    {
       var w = new Watch();
@@ -47,7 +56,8 @@ public class AdsTests
    [Fact]
    public void LoadCompleteAndMainMenuInterstitialsShowByPriorityAndSignalDone()
    {
-      Watch w = Run(NewHost(RuntimePlatform.Android), 700);
+      GameHost host = NewHost(RuntimePlatform.Android);
+      Watch w = Run(host, 700);
 
       // Load complete: priority 1 (AdMob, its unit loaded during Load) is shown, then done after it closes.
       Assert.True(Index(w, "Static Ad Priority 1 Selected: AdMob") >= 0);
@@ -59,6 +69,10 @@ public class AdsTests
       Assert.False(w.AdActiveAtEnd);
       Assert.False(EngineHost.AllObjects.First(go => go.name == "Input Blocker").activeSelf);
       Assert.Equal(2, PersistentData.Instance.GetInt("AdsMainCount", "Ads", PersistentData.DataType.Temporary, 0));
+      // A first session hides the video button: a tap on it pays nothing.
+      UICamera.Click(EngineHost.AllObjects.First(go => go.name == "Button" && go.transform.parent.name == "Vid Button"));
+      host.Run(60, quit: false);
+      Assert.Equal(0, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
    }
 
    [Fact]
@@ -100,8 +114,8 @@ public class AdsTests
    [Fact]
    public void WatchVidPaysTheCoinRewardAndStartsTheCooldown()
    {
-      GameHost host = NewHost(RuntimePlatform.Android);
-      host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Vid Button:WatchVid"));
+      GameHost host = ThirdSession();
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Vid Button/Button"));
       Watch w = Run(host, 620);
 
       PersistentData pd = PersistentData.Instance;
@@ -120,8 +134,8 @@ public class AdsTests
    [Fact]
    public void TheCoinDoublerDoublesTheVideoReward()
    {
-      GameHost host = NewHost(RuntimePlatform.Android);
-      host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Vid Button:WatchVid"));
+      GameHost host = ThirdSession();
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Vid Button/Button"));
       Run(host, 620, f => { if (f == 590) PersistentData.Instance.SetBool("CoinDoublerPerm", "Default", PersistentData.DataType.Persistent, true); });
 
       Assert.Equal(50, PersistentData.Instance.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
@@ -132,10 +146,10 @@ public class AdsTests
    [Fact]
    public void InsideTheCooldownTheSummaryOffersNoSecondVideo()
    {
-      GameHost host = NewHost(RuntimePlatform.Android);
-      host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Vid Button:WatchVid"));
-      host.Inputs.Add(GameHost.PlayerInput.Parse("800:signal:Main Menu:TapToStart"));
-      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:signal:Main Menu:TutorialClose"));
+      GameHost host = ThirdSession();
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Vid Button/Button"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("800:click:Tap To Start"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:click:Tutorial Close Button"));
       host.Run(1100, quit: false);
       GameObject events = GameObject.Find("Gameplay Manager Objects");
       uScriptCustomEvent.SendCustomEvent("HoverStart", null, uScriptCustomEvent.SendGroup.All, events);

@@ -67,7 +67,7 @@ public class SaveAndLoadTests
    {
       string data = Path.Combine(Path.GetTempPath(), "save-" + System.Guid.NewGuid().ToString("N"));
       var first = new GameHost(RuntimePlatform.Android, data);
-      first.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Settings Menu:MenuOpen"));
+      first.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Settings Button"));
       first.Inputs.Add(GameHost.PlayerInput.Parse("660:click:Music Checkbox"));
       first.Run(700);
       Assert.Contains("music_off", File.ReadAllText(PersistentData.FilePath));

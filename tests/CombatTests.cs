@@ -188,7 +188,7 @@ public class CombatTests
       GameHost host = Boot();
       Own("Shield", 2); // PowerupDuration/Shield is 3 hits (host/ConstantData.txt)
       OpenPowerupMenu();
-      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + 2 + ":signal:Powerup Shield:Select"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + 2 + ":click:Powerup Shield"));
       host.Run(5, quit: false);
       Assert.Equal("Shield", Pd.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, null));
       Assert.Equal("Shield", Pd.GetString("ActivePowerupCat", "Default", PersistentData.DataType.Persistent, null));
@@ -207,7 +207,7 @@ public class CombatTests
       GameHost host = Boot();
       Own("Vaporizer", 0);
       OpenPowerupMenu();
-      new uScriptAct_SendSignal().SendSignal(Named("Powerup Vaporizer"), "Select");
+      UICamera.Click(Named("Powerup Vaporizer"));
       host.Run(2, quit: false);
       Assert.Equal("", Pd.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, ""));
       Assert.False(Named("Powerup Vaporizer").GetComponent<UIButton>().isEnabled);
@@ -219,7 +219,7 @@ public class CombatTests
       GameHost host = Boot();
       Own("Damage", 1); // PowerupDuration/Damage: 2 (multiplier and seconds)
       OpenPowerupMenu();
-      new uScriptAct_SendSignal().SendSignal(Named("Powerup Damage"), "Select");
+      UICamera.Click(Named("Powerup Damage"));
       HoverStart();
       host.Run(200, quit: false); // 3 s delay, then on
       float during = Pd.GetFloat("PUDamageMultiEnemy", "Default", PersistentData.DataType.Temporary, -1f);

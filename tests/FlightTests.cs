@@ -23,8 +23,8 @@ public class FlightTests
    static GameHost Launched()
    {
       GameHost host = Boot();
-      host.Inputs.Add(GameHost.PlayerInput.Parse(TapToStart + ":signal:Main Menu:TapToStart"));
-      host.Inputs.Add(GameHost.PlayerInput.Parse(TutorialClose + ":signal:Main Menu:TutorialClose"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse(TapToStart + ":click:Tap To Start"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse(TutorialClose + ":click:Tutorial Close Button"));
       return host;
    }
 
@@ -110,7 +110,7 @@ public class FlightTests
       host.Run(2, quit: false);
       // The last loaded model has no data: the model loader leaves the craft's model root empty.
       Data.SetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "Missing");
-      host.Inputs.Add(GameHost.PlayerInput.Parse(TapToStart + ":signal:Main Menu:TapToStart"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse(TapToStart + ":click:Tap To Start"));
       host.Run(800, quit: false);
 
       Assert.Equal(0, Named("Hovercraft").transform.Find("Model").childCount);

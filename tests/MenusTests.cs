@@ -53,7 +53,7 @@ public class MenusTests
    [Fact]
    public void ModeButtonsSwitchTheInterfaceRootsAndCameras()
    {
-      GameHost host = Boot("600:signal:Main Menu UI:GarageMode", "800:signal:Main Menu UI:GameplayMode");
+      GameHost host = Boot("600:click:Garage Button", "800:click:Gameplay Button");
       Assert.True(Named("Gameplay Interface").activeSelf);
       Assert.False(Named("Garage Interface").activeSelf);
       Assert.Equal("Gameplay", UserMode());
@@ -110,7 +110,7 @@ public class MenusTests
       Assert.Equal(Localization.instance.Get("settings reminders2"), confirm.transform.Find("Title").GetComponent<UILabel>().text);
       Assert.True(PersistentData.Instance.GetBool("data_popup_open", "Default", PersistentData.DataType.Temporary, false));
 
-      new uScriptAct_SendSignal().SendSignal(Named("Pop Up Manager"), "Positive");
+      UICamera.Click(Named("Positive"));
       host.Run(60, quit: false);
       Assert.False(confirm.activeSelf);
       Assert.Equal(new[] { "PopUp Positive" }, replies);
@@ -125,7 +125,7 @@ public class MenusTests
       GameHost host = Boot();
       MainMenu_Component menu = Graph<MainMenu_Component>();
       List<string> hovercraft = Listen(menu.Hovercraft);
-      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:Main Menu:TapToStart"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":click:Tap To Start"));
       host.Run(10, quit: false);
       Assert.Contains("LaunchHovercraft", hovercraft);
       Assert.False(Named("Main Menu Root Panel").activeSelf);
@@ -134,6 +134,9 @@ public class MenusTests
       host.Run((int)(menu.TutorialDelay * 60) + 10, quit: false);
       Assert.True(Named("Tutorial").activeSelf);
       Assert.False(Named("Count Down").activeSelf);
+      UICamera.Click(Named("Tap To Start"));   // hidden during the run: the tap does nothing
+      host.Run(10, quit: false);
+      Assert.Single(hovercraft, "LaunchHovercraft");
       PersistentData pd = PersistentData.Instance;
       string model = pd.GetString("DefaultModel", "StartingValues", PersistentData.DataType.Persistent, "");
       Assert.True(pd.GetBool(model, "PurchasedModels", PersistentData.DataType.Persistent, false));
@@ -146,7 +149,7 @@ public class MenusTests
    [Fact]
    public void AboveTheLowMemoryLevelTheSwitchTurnsTheCapturedScreensInsteadOfFading()
    {
-      GameHost host = Boot(4, "600:signal:Main Menu UI:GarageMode");
+      GameHost host = Boot(4, "600:click:Garage Button");
       host.Run(3, quit: false);
       Assert.True(Named("Render Faces").activeSelf);
       Assert.False(Named("Fade Plane").activeSelf);
@@ -169,7 +172,7 @@ public class MenusTests
       pd.SetBool("MultiplayerActive", "Multiplayer", PersistentData.DataType.Temporary, true);
       GameObject countDown = Named("Count Down");
       var shown = new List<string>();
-      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:Main Menu:TapToStart"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":click:Tap To Start"));
       for (int i = 0; i < 300; i++)
       {
          host.Run(1, quit: false);
@@ -188,7 +191,7 @@ public class MenusTests
       AskConfirm(out first);
       AskConfirm(out second);
       host.Run(30, quit: false);
-      new uScriptAct_SendSignal().SendSignal(Named("Pop Up Manager"), "Negative");
+      UICamera.Click(Named("Negative"));
       host.Run(60, quit: false);
       Assert.Equal(new[] { "PopUp Negative" }, first);
       Assert.True(Named("Confirm").activeSelf); // the queued one is shown next

@@ -54,7 +54,7 @@ public class MultiplayerTests
          Assert.Equal(2, second.Count(Instance));
          Assert.Equal(4242, (int)second.Get("int", "MostRecentSeed", "Default", true));
 
-         first.Inputs.Add(GameHost.PlayerInput.Parse("1010:signal:Multiplayer Menu:Abort"));
+         first.Inputs.Add(GameHost.PlayerInput.Parse("1010:click:Abort Button"));
          PeerHost.RunTogether(first, second, 100, quit: false);
          Assert.False(Flag("MultiplayerActive"));
          Assert.Equal(0, Count("PlayerCount"));
@@ -83,8 +83,8 @@ public class MultiplayerTests
          Assert.True((bool)second.Get("bool", "HovercraftMoving", "Default", true));
          // After the multiplayer launch delay and the first-run tutorial, both crafts fly: on the host the client's
          // instance moves down the track with the client's craft, as its own instance with its craft.
-         first.Inputs.Add(GameHost.PlayerInput.Parse("1200:signal:Main Menu:TutorialClose"));
-         second.AddInput("1200:signal:Main Menu:TutorialClose");
+         first.Inputs.Add(GameHost.PlayerInput.Parse("1200:click:Tutorial Close Button"));
+         second.AddInput("1200:click:Tutorial Close Button");
          PeerHost.RunTogether(first, second, 350, quit: false);
          Assert.All(EngineHost.AllObjects.Where(go => go.name == Instance), go => Assert.True(go.transform.position.z > 15f));
       }
@@ -99,7 +99,7 @@ public class MultiplayerTests
       StartSession(out GameHost first, out PeerHost second);
       try
       {
-         second.AddInput("1010:signal:Multiplayer Menu:Abort");
+         second.AddInput("1010:click:Abort Button");
          PeerHost.RunTogether(first, second, 100, quit: false);
          Assert.False((bool)second.Get("bool", "MultiplayerActive", "Multiplayer", true));
          Assert.Equal(0, second.Count(Instance));

@@ -20,8 +20,8 @@ public class ScoreTests
    {
       string dir = Path.Combine(Path.GetTempPath(), "score-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
-      host.Inputs.Add(GameHost.PlayerInput.Parse("800:signal:Main Menu:TapToStart"));
-      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:signal:Main Menu:TutorialClose"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("800:click:Tap To Start"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:click:Tutorial Close Button"));
       host.Run(790, quit: false);
       if (setup != null) setup();
       host.Run(310, quit: false);
@@ -32,6 +32,8 @@ public class ScoreTests
    {
       new uScriptAct_SendSignal().SendSignal(GameObject.Find(target), name);
    }
+
+   static void Click(string button) { UICamera.Click(GameObject.Find(button)); }
 
    // The retry handler's object (it is also the live projectile root).
    static string Retry { get { return "Gameplay Manager Objects/Live Projectiles"; } }
@@ -145,7 +147,7 @@ public class ScoreTests
       Assert.True(GameObject.Find("Retry Prompt Panel") != null);
       Assert.Equal("50", Label("Retry Prompt/Retry Prompt Panel/Price"));
 
-      Signal(Retry, "Positive");
+      Click("Continue Button");
       host.Run(150, quit: false);               // camera transition, then the craft is rebuilt and relaunched
       Assert.Contains("HoverResume", heard);
       Assert.Equal(450, Data.GetInt("Coins", "Default", Keep, 0));
@@ -157,10 +159,10 @@ public class ScoreTests
       Assert.False(craft.GetComponent<Rigidbody>().isKinematic);
       Assert.InRange(craft.transform.position.y, -Scenes.RoadDepth + 1f, 2f);   // back on its hover height
 
-      Signal("Pause Menu", "Pause");
+      Click("Pause Button");
       host.Run(2, quit: false);
       Assert.Equal(0f, Time.timeScale);
-      Signal("Pause Menu", "Pause");
+      Click("Resume Button");
       host.Run(2, quit: false);
       Assert.Equal(1f, Time.timeScale);
    }
@@ -242,14 +244,14 @@ public class ScoreTests
       listener.AddComponent<uScript_CustomEventStringList>().OnCustomEventString += (o, e) => heard.Add(e.EventName);
       HoverEnd();
       host.Run(30, quit: false);
-      Signal(Retry, "Positive");
+      Click("Continue Button");
       host.Run(400, quit: false);                // past the prompt's time: the timer was stopped
       Assert.Contains("Display Confirm", heard);
       Assert.Equal(10, Data.GetInt("Coins", "Default", Keep, 0));
       Assert.Equal(0, Data.GetInt("RetryCount", "Default", Keep, -1));
       Assert.DoesNotContain("GameOver", heard);
 
-      Signal("Retry Prompt", "MenuClose");
+      Click("Retry Prompt/Retry Prompt Panel/Close Button");
       host.Run(60, quit: false);
       Assert.Contains("GameOver", heard);
       Assert.DoesNotContain("HoverResume", heard);
@@ -265,10 +267,10 @@ public class ScoreTests
       var signals = new System.Collections.Generic.List<string>();
       GameObject mainMenuUI = System.Linq.Enumerable.First(EngineHost.AllObjects, go => go != null && go.name == "Main Menu UI");
       mainMenuUI.GetComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
-      Signal("Pause Menu", "Pause");
+      Click("Pause Button");
       host.Run(2, quit: false);
       Assert.Equal(0f, Time.timeScale);
-      Signal("Pause Menu", "ExitSession");
+      Click("Exit Button");
       host.Run(2, quit: false);
       Assert.Contains("ResetScene", signals);
       Assert.False(Data.GetBool("in_gameplay", "Default", PersistentData.DataType.Temporary, true));

@@ -49,7 +49,7 @@ public class SettingsTests
    [Fact]
    public void MusicAndSoundTogglesSaveTheSettingAndSwitchTheMusic()
    {
-      GameHost host = Boot(RuntimePlatform.Android, "600:signal:Settings Menu:MenuOpen", "660:click:Music Checkbox",
+      GameHost host = Boot(RuntimePlatform.Android, "600:click:Settings Button", "660:click:Music Checkbox",
          "670:click:Music Checkbox", "680:click:SFX Checkbox");
       AudioSource music = Named("Music").GetComponent<AudioSource>();
       Assert.True(music.isPlaying);
@@ -73,7 +73,7 @@ public class SettingsTests
    [Fact]
    public void RestorePurchasesWithoutNetworkShowsTheNoConnectionPrompt()
    {
-      GameHost host = Boot(RuntimePlatform.IPhonePlayer, "600:signal:Settings Menu:MenuOpen", "660:click:Purchases Button");
+      GameHost host = Boot(RuntimePlatform.IPhonePlayer, "600:click:Settings Button", "660:click:Purchases Button");
       List<string> prompts = ListenForPrompts();
       host.Run(65, quit: false);
       Assert.Equal(new[] { "Display Prompt: purchases no connectivity message, purchases no connectivity" }, prompts);
@@ -85,7 +85,7 @@ public class SettingsTests
    [Fact]
    public void RestorePurchasesWithNetworkRaisesNoPrompt()
    {
-      GameHost host = Boot(RuntimePlatform.IPhonePlayer, "600:signal:Settings Menu:MenuOpen", "660:click:Purchases Button");
+      GameHost host = Boot(RuntimePlatform.IPhonePlayer, "600:click:Settings Button", "660:click:Purchases Button");
       EngineHost.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
       List<string> prompts = ListenForPrompts();
       host.Run(65, quit: false);
@@ -95,7 +95,7 @@ public class SettingsTests
    [Fact]
    public void OpeningTheMenuShowsTheSavedSettings()
    {
-      GameHost host = Boot(RuntimePlatform.Android, "600:signal:Settings Menu:MenuOpen");
+      GameHost host = Boot(RuntimePlatform.Android, "600:click:Settings Button");
       Save("music_off", true);
       Save("reminders_off", true);
       Save("tutorial_on", true);
@@ -109,7 +109,7 @@ public class SettingsTests
    [Fact]
    public void TurningTutorialsOnClearsTheirShownFlags()
    {
-      GameHost host = Boot(RuntimePlatform.Android, "600:signal:Settings Menu:MenuOpen", "660:click:Tutorial Checkbox");
+      GameHost host = Boot(RuntimePlatform.Android, "600:click:Settings Button", "660:click:Tutorial Checkbox");
       Save("TutorialShown", true);
       Save("TutorialFuryShown", true);
       host.Run(65, quit: false);
@@ -122,7 +122,7 @@ public class SettingsTests
    [Fact]
    public void OnAndroidTheGooglePlaySignInTakesTheRestoreButtonsPlace()
    {
-      GameHost host = Boot(RuntimePlatform.Android, "600:signal:Settings Menu:MenuOpen");
+      GameHost host = Boot(RuntimePlatform.Android, "600:click:Settings Button");
       host.Run(60, quit: false);
       Assert.False(Named("Purchases Button").activeSelf);
       Assert.True(Named("Google Play Login Button").activeSelf);

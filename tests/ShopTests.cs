@@ -28,6 +28,12 @@ public class ShopTests
       host.Run(after, quit: false);
    }
 
+   static void Click(GameHost host, string button, int after = 20)
+   {
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":click:" + button));
+      host.Run(after, quit: false);
+   }
+
    static GameObject Named(string name, string parent = null)
    {
       return EngineHost.AllObjects.First(go => go != null && go.name == name && (parent == null || (go.transform.parent != null && go.transform.parent.name == parent)));
@@ -44,44 +50,47 @@ public class ShopTests
    public void BuyingPacksAndMarketItemsSpendsCoinsAndTooFewCoinsOpenTheBank()
    {
       GameHost host = Boot(1500);
-      Signal(host, "Currency HUD", "OpenBank");
+      Click(host, "Bank Button");
       Assert.True(Named("Bank Menu Panel", "Bank Menu").activeInHierarchy);
 
       // A paid pack: its price (Default/Pack2Cost) is deducted and its four cards go to the prize menu.
-      Signal(host, "Shop Item Full", "Purchase");
+      Click(host, "Shop Item Full/Buy");
       Assert.Equal(1300, Coins);
       Assert.Equal(4, Data.GetInt("PrizeCards", "Default", Session, 0));
       Assert.Equal(1, Data.GetInt("GotFullPack", "Default", Keep, 0));
 
       // The free gift: granted, then its button stays off until the gift timer has run out.
-      Signal(host, "Shop Item Mini", "PurchaseFree");
+      Click(host, "Shop Item Mini/Free");
       Assert.Equal(1300, Coins);
       Assert.Equal(2, Data.GetInt("PrizeCards", "Default", Session, 0));
       UIButton free = Named("Free", "Shop Item Mini").GetComponent<UIButton>();
       Assert.False(free.isEnabled);
+      UICamera.Click(free.gameObject);   // a second gift before its timer: the disabled button takes no tap
+      host.Run(20, quit: false);
+      Assert.Equal(1, Data.GetInt("GotMiniPack", "Default", Keep, 0));
       Data.SetLong("FreeGiftTime", "Default", Keep, DateTime.UtcNow.AddMinutes(-1).ToBinary());
       host.Run(20, quit: false);
       Assert.True(free.isEnabled);
 
       // The market: three cards, each showing the item the market pool rolled for it with its price; buying one
       // deducts that price and adds the item to its inventory.
-      Signal(host, "Bank Market", "MarketOpen");
+      Click(host, "Market Tab");
       Assert.All(MarketItems(), item => Assert.NotEqual("", item));
       Assert.All(new[] { 1, 2, 3 }, i => Assert.NotEqual("", Text("Market Item " + i, "Category")));
       string bought = MarketItems()[0];
       MarketItemSelected_Component stock = Named(bought, Data.GetString("Market Item 1_Cat", "Default", Keep, "")).GetComponent<MarketItemSelected_Component>();
       Assert.Equal(stock.Price.ToString(), Text("Market Item 1", "Price"));
-      Signal(host, "Market Item 1", "Purchase");
+      Click(host, "Market Item 1/Buy");
       Assert.Equal(1300 - stock.Price, Coins);
       Assert.Equal(stock.Quantity, Data.GetInt(stock.Key, stock.Collection, stock.DataType, 0));
 
       // Too few coins: the confirm pop-up; its positive answer asks the bank for coins (no network here).
       Data.SetInt("Coins", "Default", Keep, 100);
-      Signal(host, "Bank Market", "BankOpen");
-      Signal(host, "Shop Item Full", "Purchase", 30);
+      Click(host, "Bank Tab");
+      Click(host, "Shop Item Full/Buy", 30);
       Assert.True(PopUp("Confirm").activeSelf);
       Assert.Equal("not enough", Text("Confirm", "Title"));
-      Signal(host, "Pop Up Manager", "Positive", 60);
+      Click(host, "Positive", 60);
       Assert.True(PopUp("Prompt").activeSelf);
       Assert.Equal("iap no connectivity", Text("Prompt", "Title"));
       Assert.Equal(100, Coins);
@@ -92,16 +101,16 @@ public class ShopTests
    public void TheMarketKeepsItsStockUntilItsTimerRunsOutThenRerolls()
    {
       GameHost host = Boot(5000);
-      Signal(host, "Currency HUD", "OpenBank");
-      Signal(host, "Bank Market", "MarketOpen");
-      Signal(host, "Market Item 1", "Purchase");
+      Click(host, "Bank Button");
+      Click(host, "Market Tab");
+      Click(host, "Market Item 1/Buy");
       string[] items = MarketItems();
       int[] stock = MarketStock();
       Assert.Contains(0, stock);
 
       // Shown again before the timer: the same items, the sold one still sold.
-      Signal(host, "Bank Market", "BankOpen");
-      Signal(host, "Bank Market", "MarketOpen");
+      Click(host, "Bank Tab");
+      Click(host, "Market Tab");
       Assert.Equal(items, MarketItems());
       Assert.Equal(stock, MarketStock());
 
@@ -109,10 +118,10 @@ public class ShopTests
       // reroll; the next showing takes the flag, restarts the timer and rolls every card afresh, its stock anew
       // (an item the player now owns, the one bought, comes up sold out).
       Data.SetLong("MarketTime", "Default", Keep, DateTime.UtcNow.AddMinutes(-1).ToBinary());
-      Signal(host, "Currency HUD", "Close", 30);
+      Click(host, "Back Button", 30);
       Assert.True(Data.GetBool("MarketReroll", "Default", Keep, false));
-      Signal(host, "Currency HUD", "OpenBank");
-      Signal(host, "Bank Market", "MarketOpen");
+      Click(host, "Bank Button");
+      Click(host, "Market Tab");
       Assert.False(Data.GetBool("MarketReroll", "Default", Keep, true));
       Assert.True(DateTime.FromBinary(Data.GetLong("MarketTime", "Default", Keep, 0)) > DateTime.Now);
       Assert.Equal(MarketItems().Select(item => item == items[0] ? 0 : 1), MarketStock());
@@ -122,16 +131,16 @@ public class ShopTests
    public void TheBankListsTheStoreAndOnlyASucceededTransactionGrants()
    {
       GameHost host = Boot(100);
-      Signal(host, "Currency HUD", "OpenBank");
+      Click(host, "Bank Button");
       Assert.Equal("$0.99", Text("Coin Pack 1", "Price"));
       Assert.Equal("$7.99", Text("Coin Pack 3", "Price"));
 
       // The unpaid store: the purchase starts, then ends cancelled; nothing is granted.
       EngineHost.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-      Signal(host, "Coin Pack 1", "PurchaseCoins", 30);
+      Click(host, "Coin Pack 1/Buy", 30);
       Assert.Equal("iap cancel", Text("Prompt", "Title"));
       Assert.Equal(100, Coins);
-      Signal(host, "Pop Up Manager", "Dismiss", 30);
+      Click(host, "Dismiss", 30);
 
       // A test's own succeeded transactions: a coin pack adds CoinValues/<product>, a model is owned.
       GoogleBillingEventManager.Instance.TestOnly_CompletePurchase("coins_small", 1, "test receipt");
@@ -149,8 +158,8 @@ public class ShopTests
    public void WithoutNetworkTheBankRefusesBeforeTheStore()
    {
       GameHost host = Boot(100);
-      Signal(host, "Currency HUD", "OpenBank");
-      Signal(host, "Coin Pack 2", "PurchaseCoins", 30);
+      Click(host, "Bank Button");
+      Click(host, "Coin Pack 2/Buy", 30);
       Assert.Equal("iap no connectivity", Text("Prompt", "Title"));
       Assert.False(PopUp("Blocker").activeSelf);
       Assert.Equal(100, Coins);

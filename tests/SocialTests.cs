@@ -131,7 +131,7 @@ public class SocialTests
       Assert.True(confirm.activeSelf);
       Assert.Equal(Localization.instance.Get("gift reminders"), confirm.transform.Find("Message").GetComponent<UILabel>().text);
 
-      Step(host, 60, ":signal:Pop Up Manager:Positive");
+      Step(host, 60, ":click:Positive");
       Assert.Equal(registered + 1, UnityEngine.iOS.NotificationServices.RegisterCount);
       Assert.True(Flag("LocalNotifRegisterAttempted"));
 
@@ -153,12 +153,13 @@ public class SocialTests
       Assert.True(Named("Social Rewards Panel").activeSelf);
       Assert.Equal("+100", Named("FB Num").GetComponent<UILabel>().text);
 
-      Step(host, 60, ":signal:Social Rewards Panel:FB");
-      Step(host, 60, ":signal:Social Rewards Panel:TW");
-      Step(host, 60, ":signal:Social Rewards Panel:YT");
-      Step(host, 60, ":signal:Social Rewards Panel:AR");
-      Step(host, 60, ":signal:Rate Us Prompt:RateApp");
-      Step(host, 60, ":signal:More Games Button:Open");
+      Step(host, 60, ":click:FB Button");
+      Step(host, 60, ":click:FB Button");   // paid: its button is disabled
+      Step(host, 60, ":click:TW Button");
+      Step(host, 60, ":click:YT Button");
+      Step(host, 60, ":click:AR Button");
+      Step(host, 60, ":click:Rate Us Button");
+      Step(host, 60, ":click:More Games Button");
 
       // Each network: its app page, then the web page when the app did not take over (no pause) 0.7 s later.
       Assert.Equal(new[] { "FacebookAppURL", "FacebookURL", "TwitterAppURL", "TwitterURL", "YoutubeAppURL", "YoutubeURL",
@@ -190,7 +191,7 @@ public class SocialTests
    {
       GameHost host = Boot();
       Step(host, 60, ":click:Free Coins Button");
-      Step(host, 10, ":signal:Social Rewards Panel:TW");
+      Step(host, 10, ":click:TW Button");
       Step(host, 60, ":pause");
       Assert.Equal(new[] { Setting("TwitterAppURL") }, EngineHost.OpenedUrls);
    }
@@ -199,7 +200,7 @@ public class SocialTests
    public void OnIPhoneTheRateButtonOpensTheGenericStorePage()
    {
       GameHost host = Boot(RuntimePlatform.IPhonePlayer);
-      Step(host, 10, ":signal:Rate Us Prompt:RateApp");
+      Step(host, 10, ":click:Rate Us Button");
       Assert.Equal(new[] { Setting("FeedbackURL") }, EngineHost.OpenedUrls);
    }
 }

@@ -17,8 +17,8 @@ public class SummaryTests
       dir = Path.Combine(Path.GetTempPath(), "summary-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
       QualitySettings.SetQualityLevel(4);
-      host.Inputs.Add(GameHost.PlayerInput.Parse("800:signal:Main Menu:TapToStart"));
-      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:signal:Main Menu:TutorialClose"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("800:click:Tap To Start"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:click:Tutorial Close Button"));
       host.Run(1100, quit: false);
       GameObject events = GameObject.Find("Gameplay Manager Objects");
       uScriptCustomEvent.SendCustomEvent("HoverStart", null, uScriptCustomEvent.SendGroup.All, events);
@@ -72,9 +72,9 @@ public class SummaryTests
    const PersistentData.DataType Session = PersistentData.DataType.Temporary;
    static readonly string[] Powerups = { "Shield", "CoinMagnet", "Damage", "Vaporizer" };
 
-   static void Signal(GameHost host, string target, string name, int after)
+   static void Click(GameHost host, string button, int after)
    {
-      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":signal:" + target + ":" + name));
+      host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":click:" + button));
       host.Run(after, quit: false);
    }
 
@@ -84,8 +84,8 @@ public class SummaryTests
       host.Run(800, quit: false);
       PersistentData.Instance.SetInt("Coins", "Default", Keep, 500);
       if (before != null) before();
-      Signal(host, "Currency HUD", "OpenBank", 20);
-      Signal(host, pack, purchase, 120);
+      Click(host, "Bank Button", 20);
+      Click(host, pack + "/" + purchase, 120);
       return host;
    }
 
@@ -106,14 +106,14 @@ public class SummaryTests
    [Fact]
    public void OpeningAPackRevealsAndAwardsEachCard()
    {
-      GameHost host = BuyPack("Shop Item Full", "Purchase");
+      GameHost host = BuyPack("Shop Item Full", "Buy");
       PersistentData data = PersistentData.Instance;
       Assert.True(Card("Prize 4 Closed").activeInHierarchy);
       for (int i = 1; i <= 4; i++)
       {
          int before = Inventory();
          Assert.False(Card("OK Button").activeSelf);
-         Signal(host, "Prize " + i + " Closed", "Open", 60);
+         Click(host, "Prize " + i + " Closed", 60);
          Assert.Equal(i, data.GetInt("CardsRevealed", "Default", Keep, 0));
          Assert.Equal(i, new[] { "GotCommon", "GotRare", "GotEpic", "GotLegendary" }.Sum(k => data.GetInt(k, "Default", Keep, 0)));
          Assert.InRange(data.GetInt("PrizeRarity", "Default", Session, -1), 0, 3);
@@ -124,7 +124,7 @@ public class SummaryTests
       Assert.Equal(1, data.GetInt("PrizeRarity", "Default", Session, -1));
       Assert.Equal(1, data.GetInt("Bolt", "WeaponInventory", Session, 0));
       Assert.True(Card("OK Button").activeSelf);
-      Signal(host, "Prize Menu", "MenuClose", 60);
+      Click(host, "OK Button", 60);
       Assert.False(Card("Prize 1").activeInHierarchy);
       Assert.False(GameObject.Find("Interface").transform.Find("Shop Prize Pool").gameObject.activeSelf);
    }
@@ -135,7 +135,7 @@ public class SummaryTests
    public void AnOwnedWeaponIsRerolledIntoAPowerUp()
    {
       int max = 0;
-      GameHost host = BuyPack("Shop Item Mini", "PurchaseFree", () =>
+      GameHost host = BuyPack("Shop Item Mini", "Free", () =>
       {
          max = System.Math.Max(1, PersistentData.Instance.GetInt("WeaponTypeMax", "WeaponInventory", Session, 0));
          PersistentData.Instance.SetInt("CardsRevealed", "Default", Keep, 3);
@@ -144,7 +144,7 @@ public class SummaryTests
       PersistentData data = PersistentData.Instance;
       Assert.False(Card("Prize 1 Closed").activeSelf);
       int before = Powerups.Sum(p => data.GetInt(p, "PowerupInventory", Keep, 0));
-      Signal(host, "Prize 2 Closed", "Open", 60);
+      Click(host, "Prize 2 Closed", 60);
       Assert.Equal(max, data.GetInt("Bolt", "WeaponInventory", Session, 0));
       Assert.Equal("Powerup", data.GetString("PrizeCat", "Default", Session, ""));
       Assert.Equal(before + int.Parse(data.GetString("PrizeQty", "Default", Session, "")), Powerups.Sum(p => data.GetInt(p, "PowerupInventory", Keep, 0)));
@@ -155,7 +155,7 @@ public class SummaryTests
    [Fact]
    public void AnOwnedVariantLeavesTheDraw()
    {
-      BuyPack("Shop Item Mini", "PurchaseFree", () => PersistentData.Instance.SetBool("InterceptorVariant1", "PurchasedModels", Keep, true));
+      BuyPack("Shop Item Mini", "Free", () => PersistentData.Instance.SetBool("InterceptorVariant1", "PurchasedModels", Keep, true));
       GameObject[] variants = EngineHost.AllObjects.Where(go => go != null && go.name == "InterceptorVariant1").ToArray();
       Assert.Equal(3, variants.Length);
       Assert.All(variants, v => Assert.Equal("Owned", v.transform.parent.name));

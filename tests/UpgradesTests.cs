@@ -35,11 +35,11 @@ public class UpgradesTests
    public void BuyingAnUpgradeSpendsItsPriceAndRaisesTheLevel()
    {
       GameHost host = Boot(4);
-      Signal(host, "Upgrade Group", "RefreshUpgrade");
-      Signal(host, "Upgrade Group", "BuyDamage");
+      Click(host, "Upgrades Button");
+      Click(host, "Damage Button");
       Assert.Equal(1, Level("Damage"));
       Assert.Equal(3, Points);
-      Signal(host, "Upgrade Group", "BuyDamage");
+      Click(host, "Damage Button");
       Assert.Equal(2, Level("Damage"));
       Assert.Equal(1, Points);
       Assert.Equal(2, Data.GetInt("UpgradePurchased", "Default", Keep, 0));
@@ -50,8 +50,8 @@ public class UpgradesTests
    public void EachStatHasItsOwnLevelAndPrice()
    {
       GameHost host = Boot(10);
-      Signal(host, "Upgrade Group", "RefreshUpgrade");
-      foreach (string stat in new[] { "Durability", "Handling", "Range" }) Signal(host, "Upgrade Group", "Buy" + stat);
+      Click(host, "Upgrades Button");
+      foreach (string stat in new[] { "Durability", "Handling", "Range" }) Click(host, stat + " Button");
       Assert.Equal(1, Level("Durability"));
       Assert.Equal(1, Level("Handling"));
       Assert.Equal(1, Level("Range"));
@@ -66,11 +66,11 @@ public class UpgradesTests
       var heard = new List<string>();
       GameObject hud = GameObject.Find("Currency HUD");
       (hud.GetComponent<uScript_ReceiveSignal>() ?? hud.AddComponent<uScript_ReceiveSignal>()).OnReceiveSignal += (o, e) => heard.Add(e.Signal);
-      Signal(host, "Upgrade Group", "RefreshUpgrade");
-      Signal(host, "Upgrade Group", "BuyHandling", 30);
+      Click(host, "Upgrades Button");
+      Click(host, "Handling Button", 30);
       Assert.True(EngineHost.AllObjects.First(go => go.name == "Confirm").activeSelf);
       Assert.DoesNotContain("OpenBank", heard);
-      Signal(host, "Pop Up Manager", "Positive", 30);
+      Click(host, "Positive", 30);
       Assert.Contains("OpenBank", heard);
       Assert.Equal(-1, Level("Handling"));
       Assert.Equal(0, Points);
@@ -81,8 +81,8 @@ public class UpgradesTests
    {
       GameHost host = Boot(50);
       Data.SetInt("LevelDurability", "Racer", Keep, 6);
-      Signal(host, "Upgrade Group", "RefreshUpgrade");
-      Signal(host, "Upgrade Group", "BuyDurability");
+      Click(host, "Upgrades Button");
+      Click(host, "Durability Button");
       Assert.Equal(6, Level("Durability"));
       Assert.Equal(50, Points);
       Assert.True(GameObject.Find("Durability Maxed") != null);
@@ -99,7 +99,7 @@ public class UpgradesTests
    static GameHost BootToGarage(string data)
    {
       var host = new GameHost(RuntimePlatform.Android, data);
-      host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Main Menu UI:GarageMode"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Garage Button"));
       host.Run(700, quit: false);
       GameObject item = EngineHost.AllObjects.First(go => go.name == "Content").GetComponentsInChildren<CustomDialogItem_Component>()[0].gameObject;
       new uScriptAct_SendCustomEventString().SendCustomEvent("SelectGameModel", "Hovercraft1", uScriptCustomEvent.SendGroup.All, item);

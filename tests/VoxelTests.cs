@@ -34,9 +34,9 @@ public class VoxelTests
    // Modelling mode, then the toolbar's reset (confirmed) leaves the single starting voxel at the grid origin.
    static readonly string[] EnterEditor =
    {
-      "600:signal:Main Menu UI:ModelingMode",
-      "700:signal:Modeling Toolbar:ResetScene",
-      "720:signal:Pop Up Manager:Positive",
+      "600:click:Modeling Button",
+      "700:click:Reset Button",
+      "720:click:Positive",
    };
 
    [Fact]
@@ -48,9 +48,9 @@ public class VoxelTests
          // Tap the starting voxel: a voxel is added on the face towards the camera.
          "800:touch:" + Centre, "803:release",
          // Remove mode, tap: the voxel in front goes; add mode, tap: it comes back.
-         "840:signal:Modeling Input:SetModeRemove", "850:touch:" + Centre, "853:release",
-         "890:signal:Modeling Input:SetModeAdd", "900:touch:" + Centre, "903:release",
-         "960:signal:Modeling Voxel IO:SaveModel",
+         "840:click:Remove Mode Button", "850:touch:" + Centre, "853:release",
+         "890:click:Add Mode Button", "900:touch:" + Centre, "903:release",
+         "960:click:Save Button",
       }).ToArray());
       host.Run(1100, quit: false);
 
@@ -98,8 +98,8 @@ public class VoxelTests
    {
       string dir;
       // Remove mode, then the reset's recall: the next tap adds instead of removing.
-      GameHost host = Boot(out dir, "600:signal:Main Menu UI:ModelingMode", "690:signal:Modeling Input:SetModeRemove",
-         "700:signal:Modeling Toolbar:ResetScene", "720:signal:Pop Up Manager:Positive", "800:touch:" + Centre, "803:release");
+      GameHost host = Boot(out dir, "600:click:Modeling Button", "690:click:Remove Mode Button",
+         "700:click:Reset Button", "720:click:Positive", "800:touch:" + Centre, "803:release");
       host.Run(860, quit: false);
       Assert.Equal(2, ModelVoxels().Length);
       Assert.Equal(0, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
@@ -109,7 +109,8 @@ public class VoxelTests
    public void GarageListsTheModelsSelectsOneAndTestDrivesIt()
    {
       string dir;
-      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "800:signal:Test Drive:TestOpen", "830:signal:Test Drive:TestGo");
+      GameHost host = Boot(out dir, "600:click:Garage Button", "800:click:Test Button", "830:click:Go Button");
+      File.WriteAllText(Path.Combine(dir, "PersistentData.txt"), "int\tDefault\tSessions\t1\n");   // the test button shows from the second session
       host.Run(780, quit: false);
       // The file list made an item for the built-in model (listed as a game and as a stored model).
       GameObject[] items = Named("Content").GetComponentsInChildren<CustomDialogItem_Component>().Select(c => c.gameObject).ToArray();
@@ -131,7 +132,7 @@ public class VoxelTests
    public void TheTestModeEndsWhenTheTestDriveComesBackAfterADrive()
    {
       string dir;
-      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "700:signal:Test Drive:TestGo");
+      GameHost host = Boot(out dir, "600:click:Garage Button", "700:click:Go Button");
       host.Run(760, quit: false);
       Assert.True(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, false));
       GameObject test = Named("Test Drive");
@@ -159,7 +160,7 @@ public class VoxelTests
    public void AVariantClickedInTheGarageBecomesTheModelsSelectedVariant()
    {
       string dir;
-      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode");
+      GameHost host = Boot(out dir, "600:click:Garage Button");
       host.Run(780, quit: false);
       // The player owns the model's second colour variant (as a prize pack gives it), not the third.
       PD.SetBool("Hovercraft1Variant2", "PurchasedModels", PersistentData.DataType.Persistent, true);
@@ -201,7 +202,7 @@ public class VoxelTests
    public void ALockedModelCannotBeBoughtAndTheUnpaidStoreLeavesItUnowned()
    {
       string dir;
-      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode");
+      GameHost host = Boot(out dir, "600:click:Garage Button");
       host.Run(590, quit: false);
       AddStoreModel(10);
       EngineHost.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
@@ -236,7 +237,7 @@ public class VoxelTests
    public void TheGarageBadgeShowsOnlyOnceTheBlueprintsPayForAnUnlockedModel()
    {
       string dir;
-      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "800:signal:Main Menu UI:GameplayMode",
+      GameHost host = Boot(out dir, "600:click:Garage Button", "800:click:Gameplay Button",
          "900:signal:Main Menu UI:GarageMode");
       host.Run(590, quit: false);
       AddStoreModel(20);
