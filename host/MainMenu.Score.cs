@@ -182,7 +182,8 @@ namespace Host
          retry.MPPromptSlider = ScoreWidget<UISlider>(retry.MPPromptRoot.transform, "Timer");
          retry.MultiplayerManager = s.MultiplayerManager;
 
-         // Pause: the pause button's "Pause" and the exit button's "ExitSession" signals.
+         // Pause: the pause and resume buttons' "Pause" and the exit buttons' "ExitSession" signals (the multiplayer
+         // one shown by the graph in a multiplayer session, the home button in the single-player pause panel).
          GameObject pauseObject = Child(gameplay, "Pause Menu");
          PauseMenu_Component pause = pauseObject.AddComponent<PauseMenu_Component>();
          pause.GameplayEventRoot = s.GameplayManagerObjects;
@@ -192,6 +193,7 @@ namespace Host
          pause.PauseButton = ButtonSignal.Link(Child(hud, "Pause Button"), pauseObject, "Pause");
          pause.ResumeButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Resume Button"), pauseObject, "Pause");
          pause.MPExitButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Exit Button"), pauseObject, "ExitSession");
+         ButtonSignal.Link(Child(pause.PausePanel.transform, "Home Button"), pauseObject, "ExitSession");
          pause.RetryPanel = prompt;
          pause.TutorialFury = fury.TutorialFuryParent;
          pause.MultiplayerManager = s.MultiplayerManager;

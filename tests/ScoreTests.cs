@@ -270,7 +270,7 @@ public class ScoreTests
       Click("Pause Button");
       host.Run(2, quit: false);
       Assert.Equal(0f, Time.timeScale);
-      Click("Exit Button");
+      Click("Home Button");
       host.Run(2, quit: false);
       Assert.Contains("ResetScene", signals);
       Assert.False(Data.GetBool("in_gameplay", "Default", PersistentData.DataType.Temporary, true));
