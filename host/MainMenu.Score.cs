@@ -175,21 +175,25 @@ namespace Host
          retry.IconCar = ScoreWidget<UISprite>(promptPanel, "Icon");
          retry.BankItem1 = Child(promptPanel, "Bank Item 1");
          retry.BankItem2 = Child(promptPanel, "Bank Item 2");
+         ButtonSignal.Link(Child(promptPanel, "Continue Button"), retryObject, "Positive");
+         ButtonSignal.Link(Child(promptPanel, "Close Button"), prompt, "MenuClose");
          retry.MPPromptRoot = Child(null, "Multiplayer Retry Prompt");
          retry.MPPromptProgressLabel = ScoreWidget<UILabel>(retry.MPPromptRoot.transform, "Progress");
          retry.MPPromptSlider = ScoreWidget<UISlider>(retry.MPPromptRoot.transform, "Timer");
          retry.MultiplayerManager = s.MultiplayerManager;
 
-         // Pause: the pause button's "Pause" and the exit button's "ExitSession" signals.
+         // Pause: the pause and resume buttons' "Pause" and the exit buttons' "ExitSession" signals (the multiplayer
+         // one shown by the graph in a multiplayer session, the home button in the single-player pause panel).
          GameObject pauseObject = Child(gameplay, "Pause Menu");
          PauseMenu_Component pause = pauseObject.AddComponent<PauseMenu_Component>();
          pause.GameplayEventRoot = s.GameplayManagerObjects;
          pause.TimeManager = timeManager;
          pause.PausePanel = Child(pauseObject.transform, "Pause Panel");
          pause.PausePanel.SetActive(false);
-         pause.PauseButton = Child(hud, "Pause Button");
-         pause.ResumeButton = Child(pause.PausePanel.transform, "Resume Button");
-         pause.MPExitButton = Child(pause.PausePanel.transform, "Exit Button");
+         pause.PauseButton = ButtonSignal.Link(Child(hud, "Pause Button"), pauseObject, "Pause");
+         pause.ResumeButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Resume Button"), pauseObject, "Pause");
+         pause.MPExitButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Exit Button"), pauseObject, "ExitSession");
+         ButtonSignal.Link(Child(pause.PausePanel.transform, "Home Button"), pauseObject, "ExitSession");
          pause.RetryPanel = prompt;
          pause.TutorialFury = fury.TutorialFuryParent;
          pause.MultiplayerManager = s.MultiplayerManager;

@@ -130,7 +130,7 @@ namespace Host
          prizes.PrizeMenuPanel = menu.MenuPanel;
          prizes.Header = SummaryWidget<UILabel>(panel, "Header");
          prizes.RarityLabel = SummaryWidget<UILabel>(panel, "Rarity Label");
-         prizes.OKButton = SummaryWidget<UIButton>(panel, "OK Button");
+         prizes.OKButton = ButtonSignal.Link(SummaryWidget<UIButton>(panel, "OK Button"), root, "MenuClose");
          var closed = new GameObject[4];
          var open = new GameObject[4];
          for (int i = 0; i < 4; i++)
@@ -154,6 +154,7 @@ namespace Host
             closed[i] = Inactive(panel, "Prize " + (i + 1) + " Closed");
             closed[i].AddComponent<UISprite>();
             closed[i].AddComponent<BoxCollider>();
+            ButtonSignal.Link(closed[i], closed[i], "Open");
             closed[i].AddComponent<AudioSource>();
             PrizeTween(closed[i], 1, true);
             PrizeTween(closed[i], 3, false);
