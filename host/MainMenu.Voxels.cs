@@ -52,6 +52,9 @@ namespace Host
          VoxelManagementIO_Component gameplayIO = s.GameplayVoxelManager.AddComponent<VoxelManagementIO_Component>();
          gameplayIO.VoxelManager = s.GameplayVoxelManager;
          gameplayIO.RecallListener = s.GameplayManagerObjects;
+         // The craft's own counts (LastLoadedModel, ModelLoadInProgress...), which the craft's graphs, the loadout and
+         // the test drive read; the editor's IO keeps its VoxelCounts.
+         gameplayIO.DataCollection = "GameplayCounts";
          // Under the gameplay event root, whose children hear RecallAllVoxels (MainMenu's reset, the IO's own recall
          // before a load).
          s.GameplayVoxelManager.transform.parent = s.GameplayManagerObjects.transform;
@@ -166,6 +169,30 @@ namespace Host
          return go;
       }
 
+      // The file item's button (the item prefab's NGUI button, not in the source): a click raises SelectUserModel or
+      // SelectGameModel with the item's model up to the garage menu, from the item. The model and its kind are the
+      // item preview's, asked as the mesh loader asks them (GetModelCollection, GetModelType: it answers
+      // SetModelCollection with the file, SetModelType with the user-file flag).
+      public class FileItemButton : MonoBehaviour
+      {
+         public GameObject Item, PreviewMesh;
+         string file = "";
+         bool user;
+
+         void Awake()
+         {
+            GetComponent<uScript_ReceiveSignalString>().OnReceiveSignal += (o, e) => file = e.EventData;
+            GetComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => user = e.EventData;
+         }
+
+         void OnClick()
+         {
+            new uScriptAct_SendSignalGameObject().SendSignal(PreviewMesh, "GetModelCollection", gameObject);
+            new uScriptAct_SendSignalGameObject().SendSignal(PreviewMesh, "GetModelType", gameObject);
+            uScriptCustomEvent.SendCustomEvent(user ? "SelectUserModel" : "SelectGameModel", file, uScriptCustomEvent.SendGroup.Parents, Item);
+         }
+      }
+
       // A file item of the garage list, built on a loaded asset (outside the scene; the list's Instantiate copies
       // it active, as a prefab): its collider takes the touch, its preview shows the model's mesh.
       static GameObject FileItemPrefab()
@@ -180,12 +207,19 @@ namespace Host
          graph.Button1 = Button(graph.WidgetRoot.transform, "Button 1");
          graph.Button2 = Button(graph.WidgetRoot.transform, "Button 2");
          graph.Button3 = Button(graph.WidgetRoot.transform, "Button 3");
-         ModelMeshPreviewConfig_Component preview = Child(graph.WidgetRoot.transform, "Preview").AddComponent<ModelMeshPreviewConfig_Component>();
-         preview.MeshObject = Child(preview.transform, "Mesh");
+         // The preview graph on the item itself, where the list's SetFileName/SetUserFile/SetDisplayName and the
+         // garage's EnableMeshCache (to the selected item) arrive.
+         ModelMeshPreviewConfig_Component preview = item.AddComponent<ModelMeshPreviewConfig_Component>();
+         preview.MeshObject = Child(Child(graph.WidgetRoot.transform, "Preview").transform, "Mesh");
          preview.MeshObject.AddComponent<MeshFilter>();
          preview.MeshObject.AddComponent<MeshRenderer>();
          preview.Name = Label(graph.WidgetRoot.transform, "Name");
          preview.TimeStamp = Label(graph.WidgetRoot.transform, "Time Stamp");
+         FileItemButton select = graph.ActionCollider.AddComponent<FileItemButton>();
+         select.Item = item;
+         select.PreviewMesh = preview.MeshObject;
+         select.gameObject.AddComponent<uScript_ReceiveSignalString>();
+         select.gameObject.AddComponent<uScript_ReceiveSignalBool>();
          return item;
       }
 
@@ -204,6 +238,8 @@ namespace Host
          files.ContentRoot.AddComponent<UIWrapContent>();
          files.ContentRoot.AddComponent<UICenterOnChild>();
          files.FileItemPrefab = FileItemPrefab();
+         // The built-in models apart from the user's (which the editor's IO saves in ModelCollections).
+         files.ModelCollectionGame = "GameModels";
          menu.FileList = list;
          menu.SelectionFocusRelay = Child(garage, "Selection Focus Relay");
          menu.Name = Label(garage, "Model Name");

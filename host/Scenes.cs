@@ -2,6 +2,7 @@
 // _Components on them. Engine scenes are not in the source; each entry builds only what the code needs.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 
 namespace Host
@@ -50,6 +51,10 @@ namespace Host
          // The persistent store and the constant data it is seeded with.
          GameObject store = PersistentData.Instance.gameObject;
          ConstantData.Build(store);
+         // NGUI's Localization with the scene's language asset (English.txt, "key = value" lines), made the current
+         // language.
+         Localization.instance.languages = new[] { new TextAsset(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "English.txt"))) { name = "English" } };
+         Localization.instance.currentLanguage = "English";
          var ui = new GameObject("UI Root");
          GameObject splash = Splash(ui.transform);
          Init_Component graph = Child(ui.transform, "Init").AddComponent<Init_Component>();
