@@ -91,11 +91,10 @@ namespace Host
          // group's, whose HoverCraft hands its model's voxels the craft to register with) by signalling
          // Special1_Register / Special1_Unregister with themselves, as the thrusters do Special8_* for
          // MultiNodeHovering; the craft is made after this group, so it is linked when the scene starts (before
-         // the graph's Start hooks it). It loads the loadout of the craft's model when the gameplay voxel IO (the
-         // voxels group's) starts loading it (GameplayCounts/ModelLoadInProgress, LastLoadedModel), before the
-         // model's voxels register. A second one in the editor ("Modeling Weapon Loadout") hears the model saver's
-         // data (VoxelColor/VoxelPosition of each voxel, SetUserModelName) on the editor's voxel IO till the save
-         // ends (VoxelCounts/ModelSaveInProgress) and saves the new model's hard points.
+         // the graph's Start hooks it). The model saver's data (VoxelColor/VoxelPosition of each voxel,
+         // SetUserModelName) is heard on the voxel IO of the editor ("Modeling Voxel IO", the voxels group's; else
+         // "Weapon Loadout Model Data"), and the end of a model save (VoxelCounts/ModelSaveInProgress) through the
+         // listener on "Weapon Loadout Model Data".
          GameObject manager = Child(s.GameplayManagerObjects.transform, "Weapon Loadout Manager");
          SceneLink craftLink = manager.AddComponent<SceneLink>();
          WeaponLoadout_Component loadout = manager.AddComponent<WeaponLoadout_Component>();
@@ -104,12 +103,13 @@ namespace Host
          loadout.ManipulationSignalRoot = manager;
          loadout.NodeSignalRegister = "Special1_Register";
          loadout.NodeSignalUnregister = "Special1_Unregister";
-         loadout.ModelDataCollection = "GameplayCounts";
-         LoadoutModelData(loadout, "ModelLoadInProgress", s.GameplayVoxelManager);
-         WeaponLoadout_Component saver = Child(s.ModelingRoot.transform, "Modeling Weapon Loadout").AddComponent<WeaponLoadout_Component>();
-         saver.GameplayEventRoot = saver.ManipulationSignalRoot = saver.NodeSignalRoot = saver.gameObject;
-         saver.WeaponSystems = new GameObject[0];
-         LoadoutModelData(saver, "ModelSaveInProgress", GameObject.Find("Modeling Voxel IO"));
+         GameObject modelData = Child(manager.transform, "Weapon Loadout Model Data");
+         PersistentDataListenerBool saving = modelData.AddComponent<PersistentDataListenerBool>();
+         saving.key = "ModelSaveInProgress";
+         saving.collection = loadout.ModelDataCollection;
+         saving.type = PersistentData.DataType.Temporary;
+         loadout.ModelDataBoolListener = modelData;
+         loadout.ModelDataVoxelIO = GameObject.Find("Modeling Voxel IO") ?? modelData;
          // One weapon system a weapon type (the attack nodes of the combat group take the registered voxels).
          string[] systems = { "Weapon System Cannon", "Weapon System Missile", "Weapon System Laser" };
          loadout.WeaponSystems = new GameObject[systems.Length];
@@ -148,19 +148,6 @@ namespace Host
          for (int i = 0; i < systems.Length; i++) LoadoutClick(controller.WeaponType.transform, "Weapon Type " + (i + 1), "TypeSelected", i);
          for (int i = 0; i < 3; i++) LoadoutClick(controller.WeaponVariant.transform, "Weapon Variant " + (i + 1), "VariantSelected", i);
          LoadoutClick(loadoutMenu.transform, "Switch Mode", "SwitchMode", 0).HasValue = false;
-      }
-
-      // The model data a loadout keeper hears: a bool listener on its ModelDataCollection's key, and the voxel IO
-      // whose model it takes.
-      static void LoadoutModelData(WeaponLoadout_Component loadout, string key, GameObject voxelIO)
-      {
-         GameObject modelData = Child(loadout.transform, "Weapon Loadout Model Data");
-         PersistentDataListenerBool listener = modelData.AddComponent<PersistentDataListenerBool>();
-         listener.key = key;
-         listener.collection = loadout.ModelDataCollection;
-         listener.type = PersistentData.DataType.Temporary;
-         loadout.ModelDataBoolListener = modelData;
-         loadout.ModelDataVoxelIO = voxelIO ?? modelData;
       }
 
       static LoadoutButton LoadoutClick(Transform parent, string name, string eventName, int value)

@@ -95,15 +95,13 @@ public class UpgradesTests
       host.Run(after, quit: false);
    }
 
-   // The garage (GarageMode) and its file list's item of the built-in model selecting it: Default/GarageModel.
+   // The garage (GarageMode) and a click on its file list's item of the built-in model: Default/GarageModel.
    static GameHost BootToGarage(string data)
    {
       var host = new GameHost(RuntimePlatform.Android, data);
       host.Inputs.Add(GameHost.PlayerInput.Parse("600:signal:Main Menu UI:GarageMode"));
-      host.Run(700, quit: false);
-      GameObject item = EngineHost.AllObjects.First(go => go.name == "Content").GetComponentsInChildren<CustomDialogItem_Component>()[0].gameObject;
-      new uScriptAct_SendCustomEventString().SendCustomEvent("SelectGameModel", "Hovercraft1", uScriptCustomEvent.SendGroup.All, item);
-      host.Run(20, quit: false);
+      host.Inputs.Add(GameHost.PlayerInput.Parse("700:click:Action Collider"));
+      host.Run(720, quit: false);
       Assert.Equal("Hovercraft1", Data.GetString("GarageModel", "Default", Session, ""));
       return host;
    }

@@ -57,9 +57,10 @@ public class VoxelTests
       Assert.Equal(new[] { new Vector3(0f, 0f, -1f), Vector3.zero }, ModelVoxels());
       Assert.Equal(2, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
       Assert.Equal(1, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
-      // Saved under the default name (the localised "DefaultHovercraftName"; no language table here).
+      // Saved under the localised default name, numbered by the saved-file count; the craft keeps its model.
       string name = PD.GetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, null);
-      Assert.Equal("DefaultHovercraftName", name);
+      Assert.Equal("My Hovercraft 1", name);
+      Assert.Equal("Hovercraft1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
       Assert.True(PD.HasLong(name, "ModelCollections", PersistentData.DataType.Persistent));
       Assert.False(string.IsNullOrEmpty(PD.GetString("ModelData", name, PersistentData.DataType.Persistent, null)));
       Assert.Equal(2, PD.GetInt("SavedFileCount", "Default", PersistentData.DataType.Persistent, 0));
@@ -74,6 +75,13 @@ public class VoxelTests
       Assert.Equal(new[] { Vector3.zero }, ModelVoxels());
       host.Run(150, quit: false);
       Assert.Equal(new[] { new Vector3(0f, 0f, -1f), Vector3.zero }, ModelVoxels());
+
+      // A new model begun from the built-in one (what the garage's edit of it sends) is saved under the next name.
+      new uScriptAct_SendSignalString().SendSignal(Named("Modeling Voxel IO"), "SetGameModelName", "Hovercraft1");
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1400:signal:Modeling Voxel IO:SaveModel"));
+      host.Run(60, quit: false);
+      Assert.True(PD.HasLong("My Hovercraft 2", "ModelCollections", PersistentData.DataType.Persistent));
+      Assert.True(PD.HasLong(name, "ModelCollections", PersistentData.DataType.Persistent));
 
       // Deleting the user model removes its entry and its data.
       new uScriptAct_SendSignalString().SendSignal(Named("Modeling Voxel IO"), "DeleteUserModel", name);
@@ -109,14 +117,13 @@ public class VoxelTests
    public void GarageListsTheModelsSelectsOneAndTestDrivesIt()
    {
       string dir;
-      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "800:signal:Test Drive:TestOpen", "830:signal:Test Drive:TestGo");
+      GameHost host = Boot(out dir, "600:signal:Main Menu UI:GarageMode", "780:click:Action Collider", "800:signal:Test Drive:TestOpen",
+         "830:signal:Test Drive:TestGo", "900:signal:Main Menu UI:GameplayMode", "1000:signal:Main Menu:TapToStart");
       host.Run(780, quit: false);
-      // The file list made an item for the built-in model (listed as a game and as a stored model).
-      GameObject[] items = Named("Content").GetComponentsInChildren<CustomDialogItem_Component>().Select(c => c.gameObject).ToArray();
-      Assert.Equal(2, items.Length);
+      // The file list made one item, for the built-in model.
+      Assert.Single(Named("Content").GetComponentsInChildren<CustomDialogItem_Component>());
 
-      // An item selecting the game model makes it the garage model.
-      new uScriptAct_SendCustomEventString().SendCustomEvent("SelectGameModel", "Hovercraft1", uScriptCustomEvent.SendGroup.All, items[0]);
+      // A click on its item makes it the garage model.
       host.Run(20, quit: false);
       Assert.Equal("Hovercraft1", PD.GetString("GarageModel", "Default", PersistentData.DataType.Temporary, null));
       Assert.False(PD.GetBool("GarageModelUser", "Default", PersistentData.DataType.Temporary, true));
@@ -125,6 +132,9 @@ public class VoxelTests
       host.Run(100, quit: false);
       Assert.True(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, false));
       Assert.True(PD.HasString("TestPreviousModel", "TestHovercraft", PersistentData.DataType.Persistent));
+      // The test drive flies the test model.
+      host.Run(300, quit: false);
+      Assert.Equal(1, PD.GetInt("HoverStart", "Default", PersistentData.DataType.Persistent, 0));
    }
 
    [Fact]
@@ -147,10 +157,11 @@ public class VoxelTests
       Assert.False(PD.GetBool("TestMode", "TestHovercraft", PersistentData.DataType.Persistent, true));
    }
 
-   static void SelectGameModel(string name)
+   // A click on the garage list's item of the game model (its preview shows the name; user models are listed first).
+   static void ChooseModel(string name)
    {
-      GameObject item = Named("Content").GetComponentInChildren<CustomDialogItem_Component>().gameObject;
-      new uScriptAct_SendCustomEventString().SendCustomEvent("SelectGameModel", name, uScriptCustomEvent.SendGroup.All, item);
+      UICamera.Click(Named("Content").GetComponentsInChildren<CustomDialogItem_Component>()
+         .Last(c => c.GetComponent<ModelMeshPreviewConfig_Component>().Name.GetComponent<UILabel>().text == name).ActionCollider);
    }
 
    static bool Shown(string name) { return Named(name).activeInHierarchy; }
@@ -163,7 +174,7 @@ public class VoxelTests
       host.Run(780, quit: false);
       // The player owns the model's second colour variant (as a prize pack gives it), not the third.
       PD.SetBool("Hovercraft1Variant2", "PurchasedModels", PersistentData.DataType.Persistent, true);
-      SelectGameModel("Hovercraft1");
+      ChooseModel("Hovercraft1");
       host.Run(20, quit: false);
       GameObject panel = Named("Variant 0").transform.parent.gameObject;
       Assert.False(panel.activeInHierarchy);
@@ -186,9 +197,12 @@ public class VoxelTests
    const PersistentData.DataType Keep = PersistentData.DataType.Persistent;
 
    // A second game model sold in the store (50 blueprints or the store's product), with the built-in model's
-   // voxels and its two weapon points; the player holds the given blueprints.
+   // voxels and its two weapon points; the player holds the given blueprints. Listed in the garage's GameModels; the
+   // garage badge (NotifGarageChecker, which also loads the models' loadouts the lock counts) takes the models to buy
+   // from ModelCollections, where the garage list then shows it again, as a user model.
    static void AddStoreModel(int blueprints)
    {
+      PD.SetLong("Interceptor", "GameModels", Keep, 635871744000000001);
       PD.SetLong("Interceptor", "ModelCollections", Keep, 635871744000000001);
       foreach (string key in new[] { "ModelData", "ModelMeshFaceData", "WeaponLoadout" })
          PD.SetString(key, "Interceptor", Keep, PD.GetString(key, "Hovercraft1", Keep, null));
@@ -209,7 +223,7 @@ public class VoxelTests
 
       // Two weapon points over a weapon level of none: locked, its buy button disabled; its PurchaseModel
       // grants nothing.
-      SelectGameModel("Interceptor");
+      ChooseModel("Interceptor");
       host.Run(20, quit: false);
       Assert.True(Shown("Locked Icon"));
       Assert.False(Named("Buy Button").GetComponent<UIButton>().isEnabled);
@@ -226,7 +240,7 @@ public class VoxelTests
 
       // At weapon level two the same model is unlocked and its buy button enabled.
       PD.SetInt("MaxVoxelSpecialType_1", "Modelling", PersistentData.DataType.Temporary, 2);
-      SelectGameModel("Interceptor");
+      ChooseModel("Interceptor");
       host.Run(20, quit: false);
       Assert.False(Shown("Locked Icon"));
       Assert.True(Named("Buy Button").GetComponent<UIButton>().isEnabled);
