@@ -96,7 +96,7 @@ namespace Host
          GameObject levelObject = Child(bank, "Shop Item Level");
          ShopItemLevelReward_Component level = levelObject.AddComponent<ShopItemLevelReward_Component>();
          level.PackNumber = "3";
-         level.Cards = 3;
+         level.Cards = 4;
          level.OwnerMenu = root;
          level.ReturnToMenu = menu.gameObject;
          level.PrizePool = prizePool;
@@ -164,6 +164,7 @@ namespace Host
          }
          MarketStock shelf = tabs.MarketMenu.AddComponent<MarketStock>();
          shelf.Pool = marketPool;
+         shelf.Aside = stockSelect.DisabledList;
          shelf.Cards = new GameObject[3];
          for (int i = 0; i < 3; i++) shelf.Cards[i] = market.Find("Market Item " + (i + 1)).gameObject;
 
@@ -217,39 +218,6 @@ namespace Host
             iap.GarageMenu = GameObject.Find("Garage Menu");
             cheats.MainMenuRoot = GameObject.Find("Main Menu Root");
          };
-      }
-
-      // The market screen's shelf (a scene part, not in the source): each time the market is shown it asks the pool
-      // for its three cards' items. Once NotifBankChecker has flagged Default/MarketReroll (the market timer ran out),
-      // or before any card has an item, it takes the flag and rolls each card anew (RaritySet, with MarketRecheck off:
-      // the items count their stock afresh and a card's old item is redrawn); otherwise it restores each card's saved
-      // item (Recheck, with MarketRecheck on: the stock left as saved). It asks once the screen's objects have hooked
-      // up, one card every few frames (an item answers its card a frame later, so two cards asked at once could
-      // lose one answer).
-      public class MarketStock : MonoBehaviour
-      {
-         public GameObject Pool;
-         public GameObject[] Cards;
-         const int Gap = 3;
-         int frame, card = -1;
-         bool reroll;
-
-         void OnEnable() { frame = 0; card = -1; }
-
-         void Update()
-         {
-            if (card >= Cards.Length || ++frame % Gap != 0) return;
-            PersistentData data = PersistentData.Instance;
-            if (card < 0)
-            {
-               reroll = data.GetBool("MarketReroll", "Default", PersistentData.DataType.Persistent, false)
-                  || data.GetString(Cards[0].name, "Default", PersistentData.DataType.Persistent, "") == "";
-               data.SetBool("MarketReroll", "Default", PersistentData.DataType.Persistent, false);
-               data.SetBool("MarketRecheck", "Default", PersistentData.DataType.Persistent, !reroll);
-            }
-            else new uScriptAct_SendSignalGameObject().SendSignal(Pool, reroll ? "RaritySet" : "Recheck", Cards[card]);
-            if (++card == Cards.Length) data.SetBool("MarketRecheck", "Default", PersistentData.DataType.Persistent, true);
-         }
       }
 
       static void Listing(string productId, string title, string price)

@@ -43,7 +43,7 @@ namespace Host
          // The social rewards menu: a MenuHandler with its panel; the free button on the main menu panel sends
          // "MenuOpen" to it (SocialRewardsParent), and the rewards graph on the panel reloads the buttons each
          // time it opens. Its FB/TW/YT/AR signals come from the buttons of the panel.
-         GameObject menu = Child(s.MenuComponentsRoot.transform.parent, "Social Rewards Menu");
+         GameObject menu = Inactive(s.MenuComponentsRoot.transform.parent, "Social Rewards Menu");
          GameObject panel = Inactive(menu.transform, "Social Rewards Panel");
          menu.AddComponent<MenuHandler_Component>().MenuPanel = panel;
          SocialRewards_Component rewards = panel.AddComponent<SocialRewards_Component>();
@@ -66,6 +66,8 @@ namespace Host
          parent.ARButton = rewards.ARButton;
          GameObject mainPanel = GameObject.Find("Main Menu Root").transform.Find("Main Menu Root Panel").gameObject;
          parent.FreeButton = SocialButton(mainPanel.transform, "Free Coins Button");
+         // Like the scene's objects, it wakes with its references set (the show rule runs on enable).
+         menu.SetActive(true);
 
          // The rate button (signal "RateApp"; it hides itself once the store page is open) and the more-games
          // button (signal "Open"; its badge shows while Default/ShowMoreGames differs from SawMoreGames).

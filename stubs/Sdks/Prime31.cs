@@ -1,5 +1,6 @@
 // Stand-in for Prime31's Android local notifications (EtceteraAndroid, not available here): a scheduled
 // notification is recorded with its id and due time; cancelling marks it cancelled. Nothing is shown.
+// The system UI modes (immersive, low profile) are kept as state.
 using System;
 using System.Collections.Generic;
 
@@ -56,5 +57,12 @@ namespace Prime31
       {
          foreach (ScheduledNotification n in Notifications) n.Cancelled = true;
       }
+
+      public static bool ImmersiveMode;
+      public static bool LowProfile;
+
+      public static void enableImmersiveMode(bool shouldEnable) { ImmersiveMode = shouldEnable; }
+
+      public static void setSystemUiVisibilityToLowProfile(bool useLowProfile) { LowProfile = useLowProfile; }
    }
 }

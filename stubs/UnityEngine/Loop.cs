@@ -212,6 +212,7 @@ namespace UnityEngine
                 b.m_Awoken = true;
                 b.m_Update = Bind(b, "Update"); b.m_LateUpdate = Bind(b, "LateUpdate"); b.m_FixedUpdate = Bind(b, "FixedUpdate");
                 Call(b, "Awake", null, false);
+                s_PauseDue.Add(b);
             }
             if (b.m_Enabled && !b.m_OnEnableCalled && !b.m_Destroyed && b.m_GameObject.activeInHierarchy)
             {
@@ -476,12 +477,20 @@ namespace UnityEngine
             foreach (var b in s_Behaviours.ToArray())
                 if (!b.m_Destroyed && b.m_Enabled && b.m_OnEnableCalled && b.m_GameObject.activeInHierarchy) yield return b;
         }
+        // The engine sends OnApplicationPause(false) to each behaviour after its Awake (and OnEnable), before its Start.
+        static readonly List<MonoBehaviour> s_PauseDue = new List<MonoBehaviour>();
+        static void SendDuePauses()
+        {
+            var due = s_PauseDue.ToArray(); s_PauseDue.Clear();
+            foreach (var b in due) if (!b.m_Destroyed) Call(b, "OnApplicationPause", false, true);
+        }
         static void RunStarts()
         {
             bool again = true;
             while (again)
             {
                 again = false;
+                SendDuePauses();
                 foreach (var b in Live())
                     if (!b.m_Started) { b.m_Started = true; again = true; Call(b, "Start", null, false); }
             }
@@ -512,6 +521,7 @@ namespace UnityEngine
             }
             RunInvokes();
             RunCoroutines(0);
+            SendDuePauses();
             foreach (var b in Live()) { if (!b.m_Started) { b.m_Started = true; Call(b, "Start", null, false); } if (b.m_Update != null && !b.m_Destroyed) Run(b, b.m_Update); }
             foreach (var b in Live()) if (b.m_LateUpdate != null && b.m_Started) Run(b, b.m_LateUpdate);
             RenderCameras();
@@ -557,7 +567,7 @@ namespace UnityEngine
         internal static void Reset()
         {
             foreach (var go in s_Objects.ToArray()) if (!go.m_Destroyed && go.m_Transform.m_Parent == null) DestroyNow(go);
-            s_Objects.Clear(); s_Behaviours.Clear(); s_Coroutines.Clear(); s_Invokes.Clear(); s_PendingDestroy.Clear();
+            s_Objects.Clear(); s_Behaviours.Clear(); s_PauseDue.Clear(); s_Coroutines.Clear(); s_Invokes.Clear(); s_PendingDestroy.Clear();
             s_FixedAccum = 0;
         }
     }

@@ -670,12 +670,13 @@ namespace UnityEngine
         }
     }
 
-    // Seedable random numbers (System.Random with the seed given by InitState/seed).
+    // Seedable random numbers (System.Random with the seed given by InitState/seed); a fresh engine seeds itself
+    // differently on each start, as the engine does.
     public static class Random
     {
         static int s_Seed = Environment.TickCount;
         static System.Random s_Rng = new System.Random(s_Seed);
-        internal static void Reset() { InitState(0); }
+        internal static void Reset() { InitState(new System.Random().Next()); }
         public static void InitState(int seed) { s_Seed = seed; s_Rng = new System.Random(seed); }
         public static int seed { get => s_Seed; set => InitState(value); }
         [Serializable] public struct State { internal int seed; internal int draws; }
