@@ -52,9 +52,8 @@ public class AdsTests
       // Load complete: priority 1 (AdMob, its unit loaded during Load) is shown, then done after it closes.
       Assert.True(Index(w, "Static Ad Priority 1 Selected: AdMob") >= 0);
       Assert.InRange(Index(w, "Show Load Ad AdMob"), 0, Index(w, "Load Complete Done: AdMob") - 1);
-      // Main menu: AdMob and Facebook have no main-menu ad loaded yet, so priority 3 (Chartboost) shows.
-      Assert.True(Index(w, "Static Ad Priority 3 Selected: Chartboost") >= 0);
-      Assert.InRange(Index(w, "Show Main Ad Chartboost"), 0, Index(w, "Main Menu Done: Chartboost") - 1);
+      // Main menu: its AdMob unit (the Android one, loaded with the menu) shows, then done after it closes.
+      Assert.InRange(Index(w, "Show Main Ad AdMob"), 0, w.Log.FindLastIndex(m => m.Contains("Main Menu Done: AdMob")) - 1);
       Assert.True(w.AdActiveSeen && w.BlockerWhileActive);
       Assert.False(w.AdActiveAtEnd);
       Assert.False(EngineHost.AllObjects.First(go => go.name == "Input Blocker").activeSelf);
@@ -64,21 +63,20 @@ public class AdsTests
    [Fact]
    public void AnUnavailableNetworkFallsThroughToTheNext()
    {
-      GameHost host = NewHost(RuntimePlatform.IPhonePlayer);
+      GameHost host = NewHost(RuntimePlatform.Android);
       // The AdMob load-complete unit (priority 1) is gone when the main menu scene starts (as after a failed
-      // load); Facebook (priority 2) has none either.
+      // load); Facebook (priority 2, its Android placement) has one.
       System.Func<string, bool> build = EngineHost.SceneBuilder;
       EngineHost.SceneBuilder = name =>
       {
-         if (name == "MainMenu") GoogleMobileAdsManager.Instance.ReleaseInterstitial("admob-loadcomplete-ios");
+         if (name == "MainMenu") GoogleMobileAdsManager.Instance.ReleaseInterstitial("admob-loadcomplete-google");
          return build(name);
       };
       // The load-complete ad shows when the main menu opens (about frame 435).
       Watch w = Run(host, 500);
 
-      Assert.True(Index(w, "Static Ad Priority 1 Selected") < 0);
-      Assert.True(Index(w, "Static Ad Priority 3 Selected: Chartboost") >= 0);
-      Assert.InRange(Index(w, "Show Load Ad Chartboost"), 0, Index(w, "Load Complete Done: Chartboost") - 1);
+      Assert.Equal("Static Ad Priority 2 Selected: Facebook", w.Log.First(m => m.StartsWith("Static Ad Priority")));
+      Assert.InRange(Index(w, "Show Load Ad Facebook"), 0, Index(w, "Load Complete Done: Facebook") - 1);
       Assert.False(w.AdActiveAtEnd);
    }
 
@@ -105,9 +103,9 @@ public class AdsTests
       Watch w = Run(host, 620);
 
       PersistentData pd = PersistentData.Instance;
-      // Priority 1 (AdColony) has no video; priority 2 (Unity) plays it.
-      Assert.True(Index(w, "Video Ad Priority 2 Selected: Unity") >= 0);
-      Assert.True(Index(w, "ShowUnityVid") >= 0);
+      // Priority 1 (AdColony, its Android zone) plays it.
+      Assert.True(Index(w, "Video Ad Priority 1 Selected: AdColony") >= 0);
+      Assert.True(Index(w, "ShowAdColonyVid") >= 0);
       Assert.Equal(25, pd.GetInt("Coins", "Default", PersistentData.DataType.Persistent, 0));
       Assert.Equal(1, pd.GetInt("PrizeCards", "Default", PersistentData.DataType.Temporary, 0));
       // The cooldown: VidTimer is set VidTimerMins (5) minutes ahead.

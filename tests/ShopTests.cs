@@ -94,10 +94,12 @@ public class ShopTests
       GameHost host = Boot(5000);
       Signal(host, "Currency HUD", "OpenBank");
       Signal(host, "Bank Market", "MarketOpen");
-      Signal(host, "Market Item 1", "Purchase");
+      // A roll deals three different items; buying the second card counts down its own stock.
+      Assert.Equal(3, MarketItems().Distinct().Count());
+      Signal(host, "Market Item 2", "Purchase");
       string[] items = MarketItems();
       int[] stock = MarketStock();
-      Assert.Contains(0, stock);
+      Assert.Equal(new[] { 1, 0, 1 }, stock);
 
       // Shown again before the timer: the same items, the sold one still sold.
       Signal(host, "Bank Market", "BankOpen");
@@ -115,7 +117,8 @@ public class ShopTests
       Signal(host, "Bank Market", "MarketOpen");
       Assert.False(Data.GetBool("MarketReroll", "Default", Keep, true));
       Assert.True(DateTime.FromBinary(Data.GetLong("MarketTime", "Default", Keep, 0)) > DateTime.Now);
-      Assert.Equal(MarketItems().Select(item => item == items[0] ? 0 : 1), MarketStock());
+      Assert.Equal(3, MarketItems().Distinct().Count());
+      Assert.Equal(MarketItems().Select(item => item == items[1] ? 0 : 1), MarketStock());
    }
 
    [Fact]

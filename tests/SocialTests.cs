@@ -12,10 +12,11 @@ public class SocialTests
 {
    const int Booted = 700;
 
-   static GameHost Boot(RuntimePlatform platform = RuntimePlatform.Android)
+   static GameHost Boot(RuntimePlatform platform = RuntimePlatform.Android, string savedData = "")
    {
       string dir = Path.Combine(Path.GetTempPath(), "social-" + Guid.NewGuid().ToString("N"));
       var host = new GameHost(platform, dir);
+      File.WriteAllText(Path.Combine(dir, "PersistentData.txt"), savedData);
       EtceteraAndroid.Notifications.Clear();
       host.Run(Booted, quit: false);
       return host;
@@ -101,13 +102,9 @@ public class SocialTests
    [Fact]
    public void ComingBackAfterAWeekGrantsTheSecondReactivationRewardOnce()
    {
-      GameHost host = Boot();
-      Step(host, 10, ":pause");
-      int coins = Coins();
-      SetTime("last_session", DateTime.UtcNow.AddDays(-10));
-      Step(host, 30, ":resume");
-
-      Assert.Equal(coins + 250, Coins());
+      // Launched 10 days after the last session: the engine's resume after Awake runs the comeback check.
+      GameHost host = Boot(savedData: "long\tDefault\tlast_session\t" + DateTime.UtcNow.AddDays(-10).ToBinary() + "\n");
+      Assert.Equal(250, Coins());
       GameObject prompt = Named("Prompt");
       Assert.True(prompt.activeSelf);
       Assert.Equal(Localization.instance.Get("reactivation2 title"), prompt.transform.Find("Title").GetComponent<UILabel>().text);
@@ -115,7 +112,7 @@ public class SocialTests
 
       Step(host, 10, ":pause");
       Step(host, 10, ":resume");
-      Assert.Equal(coins + 250, Coins());
+      Assert.Equal(250, Coins());
    }
 
    [Fact]
@@ -149,6 +146,7 @@ public class SocialTests
       int coins = Coins();
       GameObject moreNotif = Named("More Games Notif");
       Assert.True(moreNotif.activeSelf);
+      Assert.True(Named("Free Coins Button").activeSelf);
       Step(host, 60, ":click:Free Coins Button");
       Assert.True(Named("Social Rewards Panel").activeSelf);
       Assert.Equal("+100", Named("FB Num").GetComponent<UILabel>().text);
