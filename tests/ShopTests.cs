@@ -63,6 +63,14 @@ public class ShopTests
       host.Run(20, quit: false);
       Assert.True(free.isEnabled);
 
+      // The level reward: a free pack of four cards (a count the prize menu lays out, counted as a full pack) per level
+      // reached.
+      Data.SetInt("LevelReward", "XP", Keep, 1);
+      Signal(host, "Shop Item Level", "PurchaseFree");
+      Assert.Equal(4, Data.GetInt("PrizeCards", "Default", Session, 0));
+      Assert.Equal(0, Data.GetInt("LevelReward", "XP", Keep, -1));
+      Assert.Equal(2, Data.GetInt("GotFullPack", "Default", Keep, 0));
+
       // The market: three cards, each showing the item the market pool rolled for it with its price; buying one
       // deducts that price and adds the item to its inventory.
       Signal(host, "Bank Market", "MarketOpen");
@@ -85,7 +93,7 @@ public class ShopTests
       Assert.True(PopUp("Prompt").activeSelf);
       Assert.Equal("iap no connectivity", Text("Prompt", "Title"));
       Assert.Equal(100, Coins);
-      Assert.Equal(1, Data.GetInt("GotFullPack", "Default", Keep, 0));
+      Assert.Equal(2, Data.GetInt("GotFullPack", "Default", Keep, 0));
    }
 
    [Fact]
