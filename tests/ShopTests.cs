@@ -101,6 +101,8 @@ public class ShopTests
    {
       GameHost host = Boot(5000);
       Signal(host, "Currency HUD", "OpenBank");
+      // A draw that comes up with one item for two cards (the roll then sets it aside and draws again).
+      UnityEngine.Random.InitState(6);
       Signal(host, "Bank Market", "MarketOpen");
       // A roll deals three different items; buying the second card counts down its own stock.
       Assert.Equal(3, MarketItems().Distinct().Count());
