@@ -72,6 +72,14 @@ public class ShopTests
       host.Run(20, quit: false);
       Assert.True(free.isEnabled);
 
+      // The level reward: a free pack of four cards (a count the prize menu lays out, counted as a full pack) per level
+      // reached.
+      Data.SetInt("LevelReward", "XP", Keep, 1);
+      Click(host, "Shop Item Level/Free");
+      Assert.Equal(4, Data.GetInt("PrizeCards", "Default", Session, 0));
+      Assert.Equal(0, Data.GetInt("LevelReward", "XP", Keep, -1));
+      Assert.Equal(2, Data.GetInt("GotFullPack", "Default", Keep, 0));
+
       // The market: three cards, each showing the item the market pool rolled for it with its price; buying one
       // deducts that price and adds the item to its inventory.
       Click(host, "Market Tab");
@@ -94,7 +102,7 @@ public class ShopTests
       Assert.True(PopUp("Prompt").activeSelf);
       Assert.Equal("iap no connectivity", Text("Prompt", "Title"));
       Assert.Equal(100, Coins);
-      Assert.Equal(1, Data.GetInt("GotFullPack", "Default", Keep, 0));
+      Assert.Equal(2, Data.GetInt("GotFullPack", "Default", Keep, 0));
    }
 
    [Fact]
@@ -102,11 +110,15 @@ public class ShopTests
    {
       GameHost host = Boot(5000);
       Click(host, "Bank Button");
+      // A draw that comes up with one item for two cards (the roll then sets it aside and draws again).
+      UnityEngine.Random.InitState(6);
       Click(host, "Market Tab");
-      Click(host, "Market Item 1/Buy");
+      // A roll deals three different items; buying the second card counts down its own stock.
+      Assert.Equal(3, MarketItems().Distinct().Count());
+      Click(host, "Market Item 2/Buy");
       string[] items = MarketItems();
       int[] stock = MarketStock();
-      Assert.Contains(0, stock);
+      Assert.Equal(new[] { 1, 0, 1 }, stock);
 
       // Shown again before the timer: the same items, the sold one still sold.
       Click(host, "Bank Tab");
@@ -124,7 +136,8 @@ public class ShopTests
       Click(host, "Market Tab");
       Assert.False(Data.GetBool("MarketReroll", "Default", Keep, true));
       Assert.True(DateTime.FromBinary(Data.GetLong("MarketTime", "Default", Keep, 0)) > DateTime.Now);
-      Assert.Equal(MarketItems().Select(item => item == items[0] ? 0 : 1), MarketStock());
+      Assert.Equal(3, MarketItems().Distinct().Count());
+      Assert.Equal(MarketItems().Select(item => item == items[1] ? 0 : 1), MarketStock());
    }
 
    [Fact]
