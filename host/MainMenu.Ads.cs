@@ -23,7 +23,7 @@ namespace Host
          GameObject signal = Inactive(s.GameplayManagerObjects.transform, "Main Menu Ad Signal");
          PersistentDataListenerBool loading = signal.AddComponent<PersistentDataListenerBool>();
          loading.key = "ModelLoadInProgress";
-         loading.collection = "VoxelCounts";
+         loading.collection = "GameplayCounts";
          loading.type = PersistentData.DataType.Temporary;
          MainMenuAdSignal_Component main = signal.AddComponent<MainMenuAdSignal_Component>();
          main.AdsManager = manager;

@@ -142,6 +142,11 @@ namespace Host
          attacks.GameplayTargetingObject = aim.gameObject;
          attacks.ProjectileManager = projectileManager;
          attacks.LockOnManager = lockOns.gameObject;
+         // The weapon loadout (the upgrades group's) signals its cannon system its hard points' ApplyUpgradeValues:
+         // the coordinator hears its node signals there.
+         attacks.NodeSignalRoot = GameObject.Find("Weapon System Cannon");
+         attacks.NodeSignalRegister = "Special1_Register";
+         attacks.NodeSignalUnregister = "Special1_Unregister";
       }
 
       static void AddPowerups(MainMenuScene s, GameObject craft)

@@ -70,7 +70,7 @@ namespace Host
          GameObject centerOfMass = Child(craft.transform, "Center Of Mass");
          PersistentDataListenerBool loading = craft.AddComponent<PersistentDataListenerBool>();
          loading.key = "ModelLoadInProgress";
-         loading.collection = "VoxelCounts";
+         loading.collection = "GameplayCounts";
          loading.type = PersistentData.DataType.Temporary;
 
          HoverCraft_Component hover = craft.AddComponent<HoverCraft_Component>();

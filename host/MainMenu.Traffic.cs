@@ -40,6 +40,16 @@ namespace Host
          return visuals;
       }
 
+      // What the craft's weapons aim at: the body's collider, registered with the targeting manager (found by the
+      // custom event RegisterAsTargetable up the gameplay root) while the object is out.
+      static void TrafficTargetable(GameObject root, GameObject visuals)
+      {
+         GameplayTargetable_Component targetable = root.AddComponent<GameplayTargetable_Component>();
+         targetable.TargetableNode = root;
+         targetable.Collider = visuals;
+         targetable.Visuals = visuals;
+      }
+
       static TrafficObjectMovement_Component TrafficMovement(GameObject root, GameObject visuals, float speedMin, float speedMax)
       {
          TrafficObjectMovement_Component movement = root.AddComponent<TrafficObjectMovement_Component>();
@@ -56,7 +66,8 @@ namespace Host
          GameObject debrisRoot;
          GameObject[] debris;
          GameObject visuals = TrafficVisuals(car, new Vector3(4f, 3f, 8f), 3, out debrisRoot, out debris);
-         TrafficMovement(car, visuals, 40f, 60f);
+         TrafficMovement(car, visuals, 20f, 30f); // slower than the craft's 40: it catches them
+         TrafficTargetable(car, visuals);
          TrafficObjectController_Component controller = car.AddComponent<TrafficObjectController_Component>();
          controller.Visuals = visuals;
          controller.DebrisRoot = debrisRoot;
@@ -166,6 +177,7 @@ namespace Host
          cars.TrafficCoordinator = coordinatorObject;
          cars.TrackManager = track;
          cars.SpawnOrigin = craft;
+         cars.LaneOffset = new Vector3(5f, 0f, 0f); // LaneCount 5 lanes 5 apart: on the road (Flight's RoadWidth 24)
          // The tanker: a spawner on its own (no coordinator), with its pool. It allocates at start and, active
          // during a run from HoverStart, spawns on its own timer with its probability (no curve: one out at
          // most); it places the tanker the next frame and tells it SetActive: the boss battle begins. The first

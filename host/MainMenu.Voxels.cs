@@ -51,6 +51,7 @@ namespace Host
          // root (its ModelParent, set with the craft).
          VoxelManagementIO_Component gameplayIO = s.GameplayVoxelManager.AddComponent<VoxelManagementIO_Component>();
          gameplayIO.VoxelManager = s.GameplayVoxelManager;
+         gameplayIO.DataCollection = "GameplayCounts"; // where the gameplay graphs read LastLoadedModel (the editor's IO keeps VoxelCounts)
          gameplayIO.RecallListener = s.GameplayManagerObjects;
          // Under the gameplay event root, whose children hear RecallAllVoxels (MainMenu's reset, the IO's own recall
          // before a load).
