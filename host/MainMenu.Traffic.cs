@@ -103,7 +103,9 @@ namespace Host
          GameObject debrisRoot;
          GameObject[] debris;
          GameObject visuals = TrafficVisuals(tanker, new Vector3(6f, 5f, 20f), 4, out debrisRoot, out debris);
-         TrafficMovement(tanker, visuals, 55f, 65f);
+         // A little slower than the craft, which comes up on it; at the track's end it leaves (Leaving, heard by the boss).
+         TrafficMovement(tanker, visuals, 25f, 30f).LeaveEventListener = tanker;
+         TrafficTargetable(tanker, visuals);
          // The boss graph drives its parts by signal and by activation; a part left unset would have its signals
          // fall back on the tanker itself (SetActive false to the weapons would end the battle at once). It turns
          // its spawner's spawning off while it is out (SetSpawningEnabled, Activate/Deactivate). Its own
@@ -182,11 +184,12 @@ namespace Host
          // during a run from HoverStart, spawns on its own timer with its probability (no curve: one out at
          // most); it places the tanker the next frame and tells it SetActive: the boss battle begins. The first
          // comes a minute into a run, then one every 30 to 60 s at even odds (the scene's values are not in the
-         // source: these are chosen). Not on the track's object, where its pool-ready signal (sent to its
-         // absent coordinator, so to its own object) would be counted by the cars' coordinator.
+         // source: these are chosen). On the track's object, where the track signals the segment under the craft
+         // (SetSegment), the road it places the tanker on; its pool-ready signal (sent to its absent coordinator,
+         // so to its own object) adds one to the cars' coordinator's count, which answers at or above its pools.
          GameObject tankerPool = Child(coordinatorObject.transform, "Traffic Pool Tanker");
          tankerPool.transform.position = new Vector3(0f, -50f, 0f); // its pooled tanker kept clear of the road and the craft's start
-         TrafficObjectSpawner_Component tanker = tankerPool.AddComponent<TrafficObjectSpawner_Component>();
+         TrafficObjectSpawner_Component tanker = coordinatorObject.AddComponent<TrafficObjectSpawner_Component>();
          tanker.ObjectPrefab = TrafficTanker(tankerPool);
          tanker.ObjectPoolSize = 1;
          tanker.ObjectPoolRoot = tankerPool;
@@ -199,6 +202,7 @@ namespace Host
          tanker.SpawnProbability = 0.5f;
          tanker.TrackManager = track;
          tanker.SpawnOrigin = craft;
+         tanker.LaneOffset = cars.LaneOffset;
 
          TrafficCoordinator_Component coordinator = coordinatorObject.AddComponent<TrafficCoordinator_Component>();
          coordinator.Pools = new[] { cars.gameObject };

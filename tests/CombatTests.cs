@@ -127,8 +127,8 @@ public class CombatTests
       host.Run(2, quit: false);
       GameplayEvent("HoverStart");
       host.Run(1, quit: false);
-      // The loadout names the upgrade collection the weapon's projectile stats are read for.
-      new uScriptAct_SendSignalString().SendSignal(Named("Weapon Node"), "ApplyUpgradeValues", "Test Model");
+      // The weapon's projectile stats are read for the upgrade collection the weapon loadout named at the main
+      // menu's HoverReady (the loaded model's, through the craft's attack coordinator).
       // The weapon warms up (its DelayWarmUp, 1 s) before it fires at the target, then its shots fly to it.
       host.Run(90, quit: false);
 
@@ -146,18 +146,6 @@ public class CombatTests
       DamageHandler_Component second = Enemy("Enemy 2", 30f);
       host.Run(120, quit: false);
       Assert.Equal(100f, second.ExposedVariables.Health);
-   }
-
-   [Fact]
-   public void ProjectilesWithoutUpgradeValuesDealNoDamage()
-   {
-      GameHost host = Boot();
-      EnsurePools(host);
-      DamageHandler_Component enemy = Enemy("Enemy", 30f);
-      host.Run(2, quit: false);
-      GameplayEvent("HoverStart");
-      host.Run(120, quit: false);
-      Assert.Equal(100f, enemy.ExposedVariables.Health); // the pool reads its stats only for a named collection
    }
 
    // The player opens the power-up menu: its items refresh their quantity and highlight on enable.

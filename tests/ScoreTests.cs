@@ -207,22 +207,33 @@ public class ScoreTests
       Assert.Empty(faults);
    }
 
-   // Below the level's step there is no level-up: the progress is kept and the summary bar fills from where the
-   // run began to the progress (no level-up show).
+   // From the run itself: the craft's weapons shoot down the traffic cars it comes up on; each destroyed car raises
+   // TrafficObjectHit, MultiUp and SpawnCoin (a coin to Default/Coins, the multiplier up, one XP). Below the level's
+   // step there is no level-up: at GameOver the progress is kept and the summary bar fills to it.
    [Fact]
-   public void XPBelowTheStepIsKeptAsProgress()
+   public void ARunThatShootsDownCarsEarnsCoinsAndXPKeptAsProgress()
    {
       GameHost host = Boot();
-      GameObject car = TrafficObject();
-      for (int i = 0; i < 3; i++) Traffic(car, "MultiUp");
+      var heard = new System.Collections.Generic.List<string>();
+      Events.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName); // raised up from the car
+      int coins = Data.GetInt("Coins", "Default", Keep, 0);
+      for (int i = 0; i < 1500 && !heard.Contains("MultiUp"); i++) host.Run(1, quit: false);
+      host.Run(2, quit: false);
+      Assert.Contains("TrafficObjectHit", heard);
+      Assert.True(Data.GetInt("Coins", "Default", Keep, 0) > coins);
+      Assert.True(Data.GetFloat("Multi", "Default", PersistentData.DataType.Temporary, 0f) >= 2f);
+
       HoverEnd();
       host.Run(500, quit: false);
+      Assert.Contains("GameOver", heard);
+      int xp = heard.GetRange(0, heard.IndexOf("GameOver")).FindAll(e => e == "MultiUp").Count; // the run's, up to GameOver
+      Assert.InRange(xp, 1, 4);
       Assert.Equal(0, Data.GetInt("Level", "XP", Keep, 0));
-      Assert.Equal(3, Data.GetInt("XPProgress", "XP", Keep, -1));
-      Assert.Equal(2, Data.GetInt("XPToGo", "XP", Keep, -1));
+      Assert.Equal(xp, Data.GetInt("XPProgress", "XP", Keep, -1));
+      Assert.Equal(5 - xp, Data.GetInt("XPToGo", "XP", Keep, -1));
       Assert.Equal(0, Data.GetInt("LevelUp1", "Default", Keep, 0));
-      Assert.Equal("3/5", Label("Wrap Up/Wrap Up Panel/XP"));
-      Assert.Equal(0.6f, GameObject.Find("Wrap Up/Wrap Up Panel/XP Slider").GetComponent<UISlider>().value, 3);
+      Assert.Equal(xp + "/5", Label("Wrap Up/Wrap Up Panel/XP"));
+      Assert.Equal(xp / 5f, GameObject.Find("Wrap Up/Wrap Up Panel/XP Slider").GetComponent<UISlider>().value, 3);
    }
 
    // Job 10, the other branch: without enough coins the positive reply pays nothing; it stops the prompt's timer and

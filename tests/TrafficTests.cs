@@ -110,7 +110,9 @@ public class TrafficTests
       GameHost host = Loaded(out gameplay);
       var events = new List<string>();
       gameplay.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
-      TrafficObjectSpawner_Component pool = GameObject.Find("Traffic Pool Tanker").GetComponent<TrafficObjectSpawner_Component>();
+      TrafficObjectSpawner_Component pool = null;
+      foreach (TrafficObjectSpawner_Component spawner in Object.FindObjectsOfType<TrafficObjectSpawner_Component>())
+         if (spawner.ObjectPoolRoot.name == "Traffic Pool Tanker") pool = spawner;
       pool.SpawnIntervalInitial = 0.5f;
       pool.SpawnProbability = 1f;
       StartRun(host, gameplay);
@@ -119,6 +121,9 @@ public class TrafficTests
       Assert.NotNull(tanker);
       for (int i = 0; i < 120 && !BossBattle(); i++) host.Run(1, quit: false);
       Assert.True(BossBattle());
+      host.Run(30, quit: false);
+      Assert.InRange(tanker.transform.position.y, -1f, 1f);   // on the road (the segment the track signalled), out of its pool
+      Assert.InRange(tanker.transform.position.x, -Scenes.RoadWidth / 2f, Scenes.RoadWidth / 2f);
 
       var told = new List<string>();
       tanker.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
