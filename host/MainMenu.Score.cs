@@ -180,8 +180,9 @@ namespace Host
          retry.MPPromptSlider = ScoreWidget<UISlider>(retry.MPPromptRoot.transform, "Timer");
          retry.MultiplayerManager = s.MultiplayerManager;
 
-         // Pause: the pause button's "Pause" and the exit button's "ExitSession" signals.
-         GameObject pauseObject = Child(gameplay, "Pause Menu");
+         // Pause: the pause button's "Pause" and the exit button's "ExitSession" signals. Its enable starts its
+         // gameplay (in_gameplay): it stands in the gameplay HUD's panel (the menus group's), shown during a run only.
+         GameObject pauseObject = Child(GameObject.Find("Gameplay HUD").GetComponent<MenuHandler_Component>().MenuPanel.transform, "Pause Menu");
          PauseMenu_Component pause = pauseObject.AddComponent<PauseMenu_Component>();
          pause.GameplayEventRoot = s.GameplayManagerObjects;
          pause.TimeManager = timeManager;

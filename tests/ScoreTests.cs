@@ -16,10 +16,11 @@ public class ScoreTests
 
    // Boots, runs the main menu until just before the tap (setup may change the saved data there, as earlier
    // sessions would have), starts the run and closes the first-run tutorial.
-   static GameHost Boot(System.Action setup = null)
+   static GameHost Boot(System.Action setup = null, params string[] inputs)
    {
       string dir = Path.Combine(Path.GetTempPath(), "score-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
+      foreach (string input in inputs) host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Inputs.Add(GameHost.PlayerInput.Parse("800:signal:Main Menu:TapToStart"));
       host.Inputs.Add(GameHost.PlayerInput.Parse("1000:signal:Main Menu:TutorialClose"));
       host.Run(790, quit: false);
@@ -268,11 +269,15 @@ public class ScoreTests
    }
 
    // ExitSession (the pause panel's exit) ends the run: the gameplay flag is cleared, the scene is reset through the
-   // main menu UI and the paused game time resumes.
+   // main menu UI and the paused game time resumes. The app paused and resumed at the main menu (before the tap)
+   // leaves the run flying: the pause menu is only in the run's HUD.
    [Fact]
    public void ExitSessionEndsThePausedRun()
    {
-      GameHost host = Boot();
+      GameHost host = Boot(null, "600:pause", "650:resume");
+      float flown = Data.GetFloat("TotalScore", "Default", Keep, 0f);
+      host.Run(60, quit: false);
+      Assert.True(Data.GetFloat("TotalScore", "Default", Keep, 0f) > flown + 1f);   // a second more of the run: 40 / DistDivider 10
       var signals = new System.Collections.Generic.List<string>();
       GameObject mainMenuUI = System.Linq.Enumerable.First(EngineHost.AllObjects, go => go != null && go.name == "Main Menu UI");
       mainMenuUI.GetComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
