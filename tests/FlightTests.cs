@@ -109,7 +109,7 @@ public class FlightTests
       GameHost host = Boot();
       host.Run(2, quit: false);
       // The last loaded model has no data: the model loader leaves the craft's model root empty.
-      Data.SetString("LastLoadedModel", "VoxelCounts", PersistentData.DataType.Persistent, "Missing");
+      Data.SetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, "Missing");
       host.Inputs.Add(GameHost.PlayerInput.Parse(TapToStart + ":signal:Main Menu:TapToStart"));
       host.Run(800, quit: false);
 
