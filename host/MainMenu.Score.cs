@@ -183,8 +183,9 @@ namespace Host
          retry.MultiplayerManager = s.MultiplayerManager;
 
          // Pause: the pause and resume buttons' "Pause" and the exit buttons' "ExitSession" signals (the multiplayer
-         // one shown by the graph in a multiplayer session, the home button in the single-player pause panel).
-         GameObject pauseObject = Child(gameplay, "Pause Menu");
+         // one shown by the graph in a multiplayer session, the home button in the single-player pause panel). Its
+         // enable starts its gameplay (in_gameplay): it stands in the gameplay HUD's panel, shown during a run only.
+         GameObject pauseObject = Child(GameObject.Find("Gameplay HUD").GetComponent<MenuHandler_Component>().MenuPanel.transform, "Pause Menu");
          PauseMenu_Component pause = pauseObject.AddComponent<PauseMenu_Component>();
          pause.GameplayEventRoot = s.GameplayManagerObjects;
          pause.TimeManager = timeManager;

@@ -40,6 +40,16 @@ namespace Host
          return visuals;
       }
 
+      // What the craft's weapons aim at: the body's collider, registered with the targeting manager (found by the
+      // custom event RegisterAsTargetable up the gameplay root) while the object is out.
+      static void TrafficTargetable(GameObject root, GameObject visuals)
+      {
+         GameplayTargetable_Component targetable = root.AddComponent<GameplayTargetable_Component>();
+         targetable.TargetableNode = root;
+         targetable.Collider = visuals;
+         targetable.Visuals = visuals;
+      }
+
       static TrafficObjectMovement_Component TrafficMovement(GameObject root, GameObject visuals, float speedMin, float speedMax)
       {
          TrafficObjectMovement_Component movement = root.AddComponent<TrafficObjectMovement_Component>();
@@ -56,7 +66,8 @@ namespace Host
          GameObject debrisRoot;
          GameObject[] debris;
          GameObject visuals = TrafficVisuals(car, new Vector3(4f, 3f, 8f), 3, out debrisRoot, out debris);
-         TrafficMovement(car, visuals, 40f, 60f);
+         TrafficMovement(car, visuals, 20f, 30f); // slower than the craft's 40: it catches them
+         TrafficTargetable(car, visuals);
          TrafficObjectController_Component controller = car.AddComponent<TrafficObjectController_Component>();
          controller.Visuals = visuals;
          controller.DebrisRoot = debrisRoot;
@@ -92,7 +103,9 @@ namespace Host
          GameObject debrisRoot;
          GameObject[] debris;
          GameObject visuals = TrafficVisuals(tanker, new Vector3(6f, 5f, 20f), 4, out debrisRoot, out debris);
-         TrafficMovement(tanker, visuals, 55f, 65f);
+         // A little slower than the craft, which comes up on it; at the track's end it leaves (Leaving, heard by the boss).
+         TrafficMovement(tanker, visuals, 25f, 30f).LeaveEventListener = tanker;
+         TrafficTargetable(tanker, visuals);
          // The boss graph drives its parts by signal and by activation; a part left unset would have its signals
          // fall back on the tanker itself (SetActive false to the weapons would end the battle at once). It turns
          // its spawner's spawning off while it is out (SetSpawningEnabled, Activate/Deactivate). Its own
@@ -166,15 +179,17 @@ namespace Host
          cars.TrafficCoordinator = coordinatorObject;
          cars.TrackManager = track;
          cars.SpawnOrigin = craft;
+         cars.LaneOffset = new Vector3(5f, 0f, 0f); // LaneCount 5 lanes 5 apart: on the road (Flight's RoadWidth 24)
          // The tanker: a spawner on its own (no coordinator), with its pool. It allocates at start and, active
          // during a run from HoverStart, spawns on its own timer with its probability (no curve: one out at
          // most); it places the tanker the next frame and tells it SetActive: the boss battle begins. The first
          // comes a minute into a run, then one every 30 to 60 s at even odds (the scene's values are not in the
-         // source: these are chosen). Not on the track's object, where its pool-ready signal (sent to its
-         // absent coordinator, so to its own object) would be counted by the cars' coordinator.
+         // source: these are chosen). On the track's object, where the track signals the segment under the craft
+         // (SetSegment), the road it places the tanker on; its pool-ready signal (sent to its absent coordinator,
+         // so to its own object) adds one to the cars' coordinator's count, which answers at or above its pools.
          GameObject tankerPool = Child(coordinatorObject.transform, "Traffic Pool Tanker");
          tankerPool.transform.position = new Vector3(0f, -50f, 0f); // its pooled tanker kept clear of the road and the craft's start
-         TrafficObjectSpawner_Component tanker = tankerPool.AddComponent<TrafficObjectSpawner_Component>();
+         TrafficObjectSpawner_Component tanker = coordinatorObject.AddComponent<TrafficObjectSpawner_Component>();
          tanker.ObjectPrefab = TrafficTanker(tankerPool);
          tanker.ObjectPoolSize = 1;
          tanker.ObjectPoolRoot = tankerPool;
@@ -187,6 +202,7 @@ namespace Host
          tanker.SpawnProbability = 0.5f;
          tanker.TrackManager = track;
          tanker.SpawnOrigin = craft;
+         tanker.LaneOffset = cars.LaneOffset;
 
          TrafficCoordinator_Component coordinator = coordinatorObject.AddComponent<TrafficCoordinator_Component>();
          coordinator.Pools = new[] { cars.gameObject };

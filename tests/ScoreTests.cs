@@ -16,10 +16,11 @@ public class ScoreTests
 
    // Boots, runs the main menu until just before the tap (setup may change the saved data there, as earlier
    // sessions would have), starts the run and closes the first-run tutorial.
-   static GameHost Boot(System.Action setup = null)
+   static GameHost Boot(System.Action setup = null, params string[] inputs)
    {
       string dir = Path.Combine(Path.GetTempPath(), "score-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
+      foreach (string input in inputs) host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Inputs.Add(GameHost.PlayerInput.Parse("800:click:Tap To Start"));
       host.Inputs.Add(GameHost.PlayerInput.Parse("1000:click:Tutorial Close Button"));
       host.Run(790, quit: false);
@@ -209,22 +210,33 @@ public class ScoreTests
       Assert.Empty(faults);
    }
 
-   // Below the level's step there is no level-up: the progress is kept and the summary bar fills from where the
-   // run began to the progress (no level-up show).
+   // From the run itself: the craft's weapons shoot down the traffic cars it comes up on; each destroyed car raises
+   // TrafficObjectHit, MultiUp and SpawnCoin (a coin to Default/Coins, the multiplier up, one XP). Below the level's
+   // step there is no level-up: at GameOver the progress is kept and the summary bar fills to it.
    [Fact]
-   public void XPBelowTheStepIsKeptAsProgress()
+   public void ARunThatShootsDownCarsEarnsCoinsAndXPKeptAsProgress()
    {
       GameHost host = Boot();
-      GameObject car = TrafficObject();
-      for (int i = 0; i < 3; i++) Traffic(car, "MultiUp");
+      var heard = new System.Collections.Generic.List<string>();
+      Events.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => heard.Add(e.EventName); // raised up from the car
+      int coins = Data.GetInt("Coins", "Default", Keep, 0);
+      for (int i = 0; i < 1500 && !heard.Contains("MultiUp"); i++) host.Run(1, quit: false);
+      host.Run(2, quit: false);
+      Assert.Contains("TrafficObjectHit", heard);
+      Assert.True(Data.GetInt("Coins", "Default", Keep, 0) > coins);
+      Assert.True(Data.GetFloat("Multi", "Default", PersistentData.DataType.Temporary, 0f) >= 2f);
+
       HoverEnd();
       host.Run(500, quit: false);
+      Assert.Contains("GameOver", heard);
+      int xp = heard.GetRange(0, heard.IndexOf("GameOver")).FindAll(e => e == "MultiUp").Count; // the run's, up to GameOver
+      Assert.InRange(xp, 1, 4);
       Assert.Equal(0, Data.GetInt("Level", "XP", Keep, 0));
-      Assert.Equal(3, Data.GetInt("XPProgress", "XP", Keep, -1));
-      Assert.Equal(2, Data.GetInt("XPToGo", "XP", Keep, -1));
+      Assert.Equal(xp, Data.GetInt("XPProgress", "XP", Keep, -1));
+      Assert.Equal(5 - xp, Data.GetInt("XPToGo", "XP", Keep, -1));
       Assert.Equal(0, Data.GetInt("LevelUp1", "Default", Keep, 0));
-      Assert.Equal("3/5", Label("Wrap Up/Wrap Up Panel/XP"));
-      Assert.Equal(0.6f, GameObject.Find("Wrap Up/Wrap Up Panel/XP Slider").GetComponent<UISlider>().value, 3);
+      Assert.Equal(xp + "/5", Label("Wrap Up/Wrap Up Panel/XP"));
+      Assert.Equal(xp / 5f, GameObject.Find("Wrap Up/Wrap Up Panel/XP Slider").GetComponent<UISlider>().value, 3);
    }
 
    // Job 10, the other branch: without enough coins the positive reply pays nothing; it stops the prompt's timer and
@@ -259,11 +271,15 @@ public class ScoreTests
    }
 
    // ExitSession (the pause panel's exit) ends the run: the gameplay flag is cleared, the scene is reset through the
-   // main menu UI and the paused game time resumes.
+   // main menu UI and the paused game time resumes. The app paused and resumed at the main menu (before the tap)
+   // leaves the run flying: the pause menu is only in the run's HUD.
    [Fact]
    public void ExitSessionEndsThePausedRun()
    {
-      GameHost host = Boot();
+      GameHost host = Boot(null, "600:pause", "650:resume");
+      float flown = Data.GetFloat("TotalScore", "Default", Keep, 0f);
+      host.Run(60, quit: false);
+      Assert.True(Data.GetFloat("TotalScore", "Default", Keep, 0f) > flown + 1f);   // a second more of the run: 40 / DistDivider 10
       var signals = new System.Collections.Generic.List<string>();
       GameObject mainMenuUI = System.Linq.Enumerable.First(EngineHost.AllObjects, go => go != null && go.name == "Main Menu UI");
       mainMenuUI.GetComponent<uScript_ReceiveSignalGameObject>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
