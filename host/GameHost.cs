@@ -32,8 +32,7 @@ namespace Host
 
       public GameHost(RuntimePlatform platform, string dataFolder)
       {
-         EngineHost.Reset();
-         EngineHost.Platform = platform;
+         EngineHost.Reset(platform);
          EngineHost.DataFolder = System.IO.Path.GetFullPath(dataFolder);
          System.IO.Directory.CreateDirectory(EngineHost.DataFolder);
          EngineHost.SceneBuilder = Scenes.Build;

@@ -1,7 +1,7 @@
 // Ads in the MainMenu scene (job 16 of shared/JOBS.md): "Ads Manager" holds both ad managers (the static one takes
 // <Location><Network> / Reload* / *Done signals, the video one Watch<Network>; GameSummarySystem and the ad signal
 // graphs send both kinds to this one object), and is also their SDK event listener. The main-menu ad signal sits
-// under "Gameplay Manager Objects" (HoverReady reaches its children), hears MenuOpened from "Main Menu" and the
+// under "Gameplay Manager Objects" (HoverReady reaches its children), hears MenuOpened from "Main Menu Root" and the
 // ModelLoadInProgress flag. The video button ("Vid Button", WatchVid) is on the main menu; the priority overrides
 // apply the Ads/* priority keys once the ads are initialized.
 using UnityEngine;
@@ -28,7 +28,7 @@ namespace Host
          MainMenuAdSignal_Component main = signal.AddComponent<MainMenuAdSignal_Component>();
          main.AdsManager = manager;
          main.GameplayEventRoot = s.GameplayManagerObjects;
-         main.MainMenuObj = GameObject.Find("Main Menu");
+         main.MainMenuObj = GameObject.Find("Main Menu Root");
          main.UpdateMsgMenu = Inactive(signal.transform, "Update Message Menu");
          main.UpdateMsgWindow = Child(main.UpdateMsgMenu.transform, "Update Message Window");
          main.UpdateMsgWindow.AddComponent<TweenScale>().enabled = false;

@@ -147,9 +147,10 @@ namespace Host
       static void AddPowerups(MainMenuScene s, GameObject craft)
       {
          Transform ui = s.MainMenuUI.transform;
-         // The menu of owned power-ups: each item takes the "Select" signal; the menu's listener on
-         // Default/ActivePowerup moves the highlight.
-         GameObject menu = Part(ui, "Powerup Menu");
+         // The menu of owned power-ups, with the other menus (outside "Main Menu UI", which Load switches on with all
+         // its children): each item takes the "Select" signal; the menu's listener on Default/ActivePowerup moves the
+         // highlight.
+         GameObject menu = Part(s.MenuComponentsRoot.transform.parent, "Powerup Menu");
          ListenString(menu, "ActivePowerup");
          foreach (string name in Powerups)
          {

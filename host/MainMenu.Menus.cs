@@ -82,7 +82,9 @@ namespace Host
          // The main menu (the gameplay interface): TapToStart launches the hovercraft.
          GameObject main = Child(gameplayRoot.transform, "Main Menu");
          MainMenu_Component menu = main.AddComponent<MainMenu_Component>();
-         MenuHandler_Component mainMenuRoot = Menu(gameplayRoot.transform, "Main Menu Root", main);
+         // The menu signals its own root on open/close: MainMenu and the session buttons listen there.
+         MenuHandler_Component mainMenuRoot = Menu(gameplayRoot.transform, "Main Menu Root", null);
+         mainMenuRoot.SignalOnOpen = mainMenuRoot.SignalOnClose = mainMenuRoot.gameObject;
          Child(mainMenuRoot.MenuPanel.transform, "Tap To Start");
          menu.MainMenuRoot = mainMenuRoot.gameObject;
          menu.MainMenuPanel = mainMenuRoot.MenuPanel;

@@ -70,23 +70,27 @@ namespace Host
          awake.Self = panel;
          awake.SoundEffect = SettingsClip("MenuOpenSFX");
 
-         // The SoundManager: its own object listens to Default/music_off (the owner listener of nodes 280/285;
-         // one key per listener), the music object to in_gameplay and UserMode, whose changes switch tracks.
-         // Built inactive so that the graph's enable (which starts the music) finds its references set.
+         // The SoundManager: its own object listens to Default/music_off and sfx_off (the owner listener of nodes
+         // 280/285, which tell them apart by key), the music object to in_gameplay (Temporary, as the craft, the
+         // pause menu and the summary write it) and UserMode, whose changes switch tracks. Built inactive so that
+         // the graph's enable (which starts the music) finds its references set.
          GameObject sound = Child(null, "Sound Manager");
          sound.SetActive(false);
          PersistentDataListenerBool musicOff = sound.AddComponent<PersistentDataListenerBool>();
          musicOff.key = "music_off";
+         musicOff.keys = new[] { "sfx_off" };
          GameObject music = Child(sound.transform, "Music");
          AudioSource source = music.AddComponent<AudioSource>();
          source.loop = true;
-         music.AddComponent<PersistentDataListenerBool>().key = "in_gameplay";
+         PersistentDataListenerBool inGameplay = music.AddComponent<PersistentDataListenerBool>();
+         inGameplay.key = "in_gameplay";
+         inGameplay.type = PersistentData.DataType.Temporary;
          music.AddComponent<PersistentDataListenerString>().key = "UserMode";
          SoundManager_Component manager = sound.AddComponent<SoundManager_Component>();
          manager.Music = music;
-         manager.MusicGame = SettingsClip("MusicGame");
-         manager.MusicGameplay = SettingsClip("MusicGameplay");
-         manager.MusicModeling = SettingsClip("MusicModeling");
+         // Every clip of the graph (music and effects): blank placeholders named after their field.
+         foreach (System.Reflection.FieldInfo field in typeof(SoundManager).GetFields())
+            if (field.FieldType == typeof(AudioClip)) field.SetValue(manager.ExposedVariables, SettingsClip(field.Name));
          sound.SetActive(true);
       }
    }

@@ -195,9 +195,13 @@ namespace Host
          coins.CoinDisplay = ShopWidget<UILabel>(hudPanel.transform, "Coins Label");
          coins.BlueprintDisplay = ShopWidget<UILabel>(hudPanel.transform, "Blueprints Label");
          coins.UpgradeDisplay = ShopWidget<UILabel>(hudPanel.transform, "Upgrades Label");
-         // Its three hooks share the owner's one int listener: the coin count (Blueprints/Upgrades are read when the
-         // panel is enabled).
-         hudPanel.AddComponent<PersistentDataListenerInt>().key = "Coins";
+         // The panel's enable hook after the graph, as uScript places it in the scene: the graph hooks it in its own
+         // enable, so the labels fill when the panel comes on. Its three listener hooks share the owner's one int
+         // listener and tell the counts apart by key.
+         hudPanel.AddComponent<uScript_GameObject>();
+         PersistentDataListenerInt counts = hudPanel.AddComponent<PersistentDataListenerInt>();
+         counts.key = "Coins";
+         counts.keys = new[] { "Upgrades", "Blueprints" };
          hudPanel.SetActive(true);
          // The bank badge on the HUD's bank button: on while a pack is affordable, a free gift or a market reroll is
          // due. The button is hidden while the bank is open, so each close re-runs the checks (and the market timer).

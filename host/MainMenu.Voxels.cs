@@ -139,7 +139,7 @@ namespace Host
          check.CheckSaveAs = Child(check.transform, "Check Save As");
          ModelingToolbar_Component toolbar = Child(root, "Modeling Toolbar").AddComponent<ModelingToolbar_Component>();
          toolbar.UIRoot = s.MainMenuUI;
-         toolbar.ResetScenePromptText = new[] { "Reset", "Remove every voxel of this model?" };
+         toolbar.ResetScenePromptText = new[] { "Remove every voxel of this model?", "Reset" };
          HelpSystem_Component help = Child(root, "Help").AddComponent<HelpSystem_Component>();
          help.HelpScreen = Inactive(help.transform, "Help Screen");
          help.Frame = Child(help.HelpScreen.transform, "Frame");

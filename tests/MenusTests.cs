@@ -76,17 +76,29 @@ public class MenusTests
       Assert.True(Named("Main Menu Root Panel").activeSelf);
    }
 
+   // The reopened menu shows Tap To Start again, where the back key sends the app to the background (it pauses).
    [Fact]
    public void MenuCloseAndMenuOpenSwitchTheMenuPanel()
    {
-      GameHost host = Boot("600:signal:Main Menu Root:MenuClose", "700:signal:Main Menu Root:MenuOpen");
+      GameHost host = Boot("600:signal:Main Menu Root:MenuClose", "700:signal:Main Menu Root:MenuOpen", "722:key:Escape");
       Assert.True(Named("Main Menu Root Panel").activeSelf);
-      List<string> heard = Listen(Named("Main Menu"));
+      List<string> heard = Listen(Named("Main Menu Root"));
       host.Run(60, quit: false);
       Assert.False(Named("Main Menu Root Panel").activeSelf);
       host.Run(60, quit: false);
       Assert.True(Named("Main Menu Root Panel").activeSelf);
-      Assert.Equal(new[] { "MenuClosed", "MenuOpened" }, heard);
+      Assert.True(Named("Tap To Start").activeSelf);
+      Assert.Equal(new[] { "MenuClosed", "MenuOpened" }, heard.Where(h => h.EndsWith("ed")));
+      var paused = new List<bool>();
+      Named("Main Menu").AddComponent<PauseProbe>().Heard = paused;
+      host.Run(10, quit: false);
+      Assert.Equal(new[] { true }, paused);
+   }
+
+   class PauseProbe : MonoBehaviour
+   {
+      public List<bool> Heard;
+      void OnApplicationPause(bool paused) { Heard.Add(paused); }
    }
 
    static GameObject AskConfirm(out List<string> replies)

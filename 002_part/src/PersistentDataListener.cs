@@ -1,6 +1,6 @@
 // The game's own persistent data listener components (missing from the source; written from their callers,
-// the uScript_PersistentDataListener* nodes): each watches one key/collection/store of PersistentData and,
-// when its value changes, raises ModificationEvent and then the equal/less/greater-than-target event.
+// the uScript_PersistentDataListener* nodes): each watches a key (and any further keys) of one collection/store of
+// PersistentData and, when a value changes, raises ModificationEvent and then the equal/less/greater-than-target event.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -11,6 +11,10 @@ public abstract class PersistentDataListener : MonoBehaviour
 
 	/// <summary>The watched key.</summary>
 	public string key;
+
+	/// <summary>Further keys of the same collection watched with it (the graphs sharing one listener tell them
+	/// apart by the key each event reports).</summary>
+	public string[] keys = new string[0];
 
 	/// <summary>The watched collection.</summary>
 	public string collection = "Default";
@@ -31,7 +35,7 @@ public abstract class PersistentDataListener : MonoBehaviour
 
 	protected bool Watches(string changedKey, string changedCollection, PersistentData.DataType changedType)
 	{
-		return changedKey == key && changedCollection == collection && (type == PersistentData.DataType.All || type == changedType);
+		return (changedKey == key || Array.IndexOf(keys, changedKey) >= 0) && changedCollection == collection && (type == PersistentData.DataType.All || type == changedType);
 	}
 
 	/// <summary>Raises the target event matching the comparison of the current value with the target.</summary>

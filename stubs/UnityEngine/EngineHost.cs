@@ -42,7 +42,11 @@ namespace UnityEngine
 
         /// A fresh engine: destroys every object and resets time, input, random, PlayerPrefs cache and settings, and
         /// the other stand-ins' static state (SDKs, NGUI input, network loopback, uScript nodes) as a new process has it.
-        public static void Reset()
+        public static void Reset() => Reset(RealPlatform());
+
+        /// A fresh engine on the given platform: the game's own explicit static constructors (which read the engine's
+        /// settings, as the native utilities read the platform) run again on it, as a new process's do on that device.
+        public static void Reset(RuntimePlatform platform)
         {
             Engine.Reset();
             Networking.LoopbackWire.Drop();
@@ -56,16 +60,26 @@ namespace UnityEngine
             RenderTexture.active = null;
             SceneManagement.SceneManager.Reset();
             SceneBuilder = null; SceneNames = new List<string>();
-            Platform = RealPlatform(); DataFolder = DefaultDataFolder(); DebugBuild = false;
+            Platform = platform; DataFolder = DefaultDataFolder(); DebugBuild = false;
             Reachability = NetworkReachability.NotReachable; Language = SystemLanguage.English;
             FrameSeconds = 1f / 60f; LogHandler = DefaultLog; OpenedUrls = new List<string>(); QuitRequested = false;
             Screen.s_Width = 1280; Screen.s_Height = 720;
+            foreach (System.Reflection.ConstructorInfo init in s_GameStaticConstructors)
+            {
+                // The runtime runs a type initializer only once: its body is called as a plain method.
+                var call = new System.Reflection.Emit.DynamicMethod("Rerun", null, Type.EmptyTypes, init.DeclaringType, true);
+                var il = call.GetILGenerator();
+                il.Emit(System.Reflection.Emit.OpCodes.Call, init);
+                il.Emit(System.Reflection.Emit.OpCodes.Ret);
+                call.Invoke(null, null);
+            }
         }
 
         // The static fields of the stand-ins and of the game's own types loaded beside them, as they stood when the
         // first engine of this process was made (every static initialiser run then): values are put back and
         // collections refilled in place (a static initialiser runs only once, so it can't be run again).
         static List<Tuple<System.Reflection.FieldInfo, object, object[]>> s_Statics;
+        static readonly List<System.Reflection.ConstructorInfo> s_GameStaticConstructors = new List<System.Reflection.ConstructorInfo>();
 
         static void ResetStandInStatics()
         {
@@ -82,7 +96,14 @@ namespace UnityEngine
             System.Runtime.Loader.AssemblyLoadContext context = System.Runtime.Loader.AssemblyLoadContext.GetLoadContext(typeof(EngineHost).Assembly);
             try { context.LoadFromAssemblyName(new System.Reflection.AssemblyName("Assembly-CSharp")); } catch (FileNotFoundException) { }
             List<Type> types = new List<Type>(typeof(EngineHost).Assembly.GetTypes());
-            foreach (System.Reflection.Assembly game in context.Assemblies) if (game.GetName().Name == "Assembly-CSharp") types.AddRange(game.GetTypes());
+            foreach (System.Reflection.Assembly game in context.Assemblies)
+            {
+                if (game.GetName().Name != "Assembly-CSharp") continue;
+                types.AddRange(game.GetTypes());
+                // The game's explicit static constructors (no BeforeFieldInit), run again by each reset.
+                foreach (Type t in game.GetTypes())
+                    if (t.TypeInitializer != null && !t.ContainsGenericParameters && (t.Attributes & System.Reflection.TypeAttributes.BeforeFieldInit) == 0) s_GameStaticConstructors.Add(t.TypeInitializer);
+            }
             foreach (Type t in types)
             {
                 if (t.ContainsGenericParameters || t == typeof(Engine) || t == typeof(EngineHost)) continue;

@@ -1,6 +1,7 @@
 // Stand-in for Unity's assets, web, Android bridge and small namespaces (engine not available here): Resources
 // (blank placeholders named after their path), TextAsset, ScriptableObject, AssetBundle, WWW (no network here: every
-// request ends with an error), AndroidJavaClass/Object (no Android side: calls return default), Handheld,
+// request ends with an error), AndroidJavaClass/Object (no Android side: calls return default; the game's Java
+// plug-in answers as a device with no data and sends the app to the background), Handheld,
 // UnityEngine.Events/EventSystems/UI/Profiling/AI/XR/SocialPlatforms.
 using System;
 using System.Collections;
@@ -148,15 +149,25 @@ namespace UnityEngine
         public void Dispose() { }
     }
 
-    // No Android side here: objects are created, every call returns the default of its type.
+    // No Android side here: objects are created, every call returns the default of its type, except the game's Java
+    // plug-in (NativeUtilities): its instance answers as a device with no data does (empty strings, no TV, API level 0,
+    // the engine's touch flag), and SendAppToBackground sends the app to the background: the application pauses.
     public class AndroidJavaObject : IDisposable
     {
+        const string NativeUtilities = "com.WELTAREX.takedown.NativeUtilities.NativeUtilities";
         public string className { get; }
         public AndroidJavaObject(string className, params object[] args) { this.className = className; }
         public void Call(string methodName, params object[] args) { }
-        public T Call<T>(string methodName, params object[] args) => default(T);
+        public T Call<T>(string methodName, params object[] args)
+        {
+            if (className != NativeUtilities) return default(T);
+            if (methodName == "SendAppToBackground") { EngineHost.Pause(true); return (T)(object)true; }
+            if (methodName == "IsTouchInputSupported") return (T)(object)Input.touchSupported;
+            return typeof(T) == typeof(string) ? (T)(object)string.Empty : default(T);
+        }
         public void CallStatic(string methodName, params object[] args) { }
-        public T CallStatic<T>(string methodName, params object[] args) => default(T);
+        public T CallStatic<T>(string methodName, params object[] args) =>
+            className == NativeUtilities && methodName == "GetInstance" ? (T)(object)new AndroidJavaObject(className) : default(T);
         public T Get<T>(string fieldName) => default(T);
         public void Set<T>(string fieldName, T val) { }
         public T GetStatic<T>(string fieldName) => default(T);
