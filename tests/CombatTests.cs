@@ -7,10 +7,12 @@ using Xunit;
 // Jobs 7 and 9 (combat and power-ups) through the graphs as host/MainMenu.Combat.cs joins them.
 public class CombatTests
 {
-   static GameHost Boot()
+   // saved: persistent data lines ("<type>\t<collection>\t<key>\t<value>") the player has before the start.
+   static GameHost Boot(params string[] saved)
    {
       string dir = Path.Combine(Path.GetTempPath(), "combat-" + System.Guid.NewGuid().ToString("N"));
       Directory.CreateDirectory(dir);
+      File.WriteAllLines(Path.Combine(dir, "PersistentData.txt"), saved);
       var host = new GameHost(RuntimePlatform.Android, dir);
       host.Run(700, quit: false);
       // A player who has seen the first-run tutorial: otherwise MainMenu shows it 2 s after HoverStart and
@@ -185,9 +187,8 @@ public class CombatTests
    [Fact]
    public void SelectedPowerupIsSpentAtHoverStartAndItsShieldGoesUp()
    {
-      GameHost host = Boot();
-      Own("Shield", 2); // PowerupDuration/Shield is 3 hits (host/ConstantData.txt)
-      OpenPowerupMenu();
+      // Owned from the start and chosen in the menu as the main menu shows it (PowerupDuration/Shield is 3 hits).
+      GameHost host = Boot("int\tPowerupInventory\tShield\t2");
       host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + 2 + ":signal:Powerup Shield:Select"));
       host.Run(5, quit: false);
       Assert.Equal("Shield", Pd.GetString("ActivePowerup", "Default", PersistentData.DataType.Persistent, null));

@@ -72,8 +72,14 @@ public class MenusTests
       Assert.False(Named("Garage Interface").activeSelf);
       Assert.False(Named("Garage Camera").activeSelf);
       Assert.Equal("Gameplay", UserMode());
-      // Back in gameplay, the main menu heard TransitionComplete and opened its menu again.
+      // Back in gameplay, the main menu heard TransitionComplete and opened its menu again, Tap To Start with it.
       Assert.True(Named("Main Menu Root Panel").activeSelf);
+      Assert.True(Named("Tap To Start").activeInHierarchy);
+
+      // The currency HUD filled its labels when it came on and follows each count.
+      Assert.Equal("0", Named("Coins Label").GetComponent<UILabel>().text);
+      PersistentData.Instance.SetInt("Upgrades", "Default", PersistentData.DataType.Persistent, 4);
+      Assert.Equal("4", Named("Upgrades Label").GetComponent<UILabel>().text);
    }
 
    // The reopened menu shows Tap To Start again, where the back key sends the app to the background (it pauses).

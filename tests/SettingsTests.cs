@@ -68,6 +68,12 @@ public class SettingsTests
       host.Run(10, quit: false);
       Assert.True(Saved("sfx_off"));
       Assert.False(Named("SFX Check").activeSelf);
+
+      // A run (the craft marks Temporary in_gameplay) switches to the gameplay music.
+      PersistentData.Instance.SetBool("in_gameplay", "Default", PersistentData.DataType.Temporary, true);
+      host.Run(180, quit: false); // the old track fades out first
+      Assert.Equal("MusicGameplay", music.clip.name);
+      Assert.True(music.isPlaying);
    }
 
    [Fact]

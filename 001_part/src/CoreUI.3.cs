@@ -564,13 +564,23 @@ public partial class CoreUI : uScriptLogic
       }
    }
 
-   /// <summary>The new mode becomes current and is saved under UserMode by its short label.</summary>
+   /// <summary>
+   /// The new mode becomes current and is saved under UserMode by its short label: the initial
+   /// view (no camera left) through its own save nodes (303, 368), a switch through 207 and 211.
+   /// </summary>
    void Relay_In_319()
    {
       string value;
       logic_uScriptAct_SetString_uScriptAct_SetString_319.In(local_Event_System_String, false, false, false, out value);
       local_Mode_System_String = value;
-      Relay_SaveUserMode(logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_207, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_394, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_211, local_209_System_String, local_212_System_String);
+      if (null == local_Camera1_UnityEngine_GameObject)
+      {
+         Relay_SaveUserMode(logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_303, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_394, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_368, local_298_System_String, local_369_System_String);
+      }
+      else
+      {
+         Relay_SaveUserMode(logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_207, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_394, logic_uScriptAct_SetPersistentDataString_uScriptAct_SetPersistentDataString_211, local_209_System_String, local_212_System_String);
+      }
       Relay_True_78();
    }
 
@@ -994,13 +1004,20 @@ public partial class CoreUI : uScriptLogic
       local_ResetSeed_System_Boolean = value;
    }
 
-   /// <summary>
-   /// The seed from the system clock (milliseconds of the day). The stand-ins of the Get System
-   /// Time (252) and Set Random Seed (263) nodes offer no input yet, so their work is done here.
-   /// </summary>
+   /// <summary>The seed from the system clock (milliseconds of the day), stored for the resets.</summary>
    void Relay_In_252()
    {
-      local_Seed_System_Int32 = (int)System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+      int seed;
+      logic_uScriptAct_GetSystemTime_uScriptAct_GetSystemTime_252.In(out seed);
+      local_Seed_System_Int32 = seed;
+      if (logic_uScriptAct_GetSystemTime_uScriptAct_GetSystemTime_252.Out)
+      {
+         Relay_In_256();
+      }
+   }
+
+   void Relay_In_256()
+   {
       logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_256.In(local_MostRecentSeed_System_String, "Default", PersistentData.DataType.Temporary, local_Seed_System_Int32);
       Relay_In_263();
    }
@@ -1015,7 +1032,7 @@ public partial class CoreUI : uScriptLogic
 
    void Relay_In_263()
    {
-      Random.InitState(local_Seed_System_Int32);
+      logic_uScriptAct_SetRandomSeed_uScriptAct_SetRandomSeed_263.In(local_Seed_System_Int32);
    }
 
    void Relay_False_274()

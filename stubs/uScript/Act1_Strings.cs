@@ -97,5 +97,9 @@ public class uScriptAct_GetDateAndTime : uScriptLogic
    }
 }
 
-/// <summary>Only constructed by the graphs (no input of it is wired).</summary>
-public class uScriptAct_GetSystemTime : uScriptLogic { }
+/// <summary>The system clock's time of day, in milliseconds since midnight.</summary>
+public class uScriptAct_GetSystemTime : uScriptLogic
+{
+   public bool Out { get { return true; } }
+   public void In(out int Milliseconds) { Milliseconds = (int)DateTime.Now.TimeOfDay.TotalMilliseconds; }
+}

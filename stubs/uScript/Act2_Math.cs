@@ -168,9 +168,12 @@ public class uScriptAct_SetRandomInt : uScriptLogic
     public void In(int Min, int Max, out int TargetInt) { TargetInt = Max < Min ? Min : UnityEngine.Random.Range(Min, Max + 1); }
 }
 
+// Seeds Unity's random generator: the same seed gives the same draws after it.
 public class uScriptAct_SetRandomSeed : uScriptLogic
 {
     public uScriptAct_SetRandomSeed() { }
+    public bool Out { get { return true; } }
+    public void In(int Seed) { UnityEngine.Random.InitState(Seed); }
 }
 
 // Seeded nodes draw from a generator made from Seed, so the same seed gives the same value.
