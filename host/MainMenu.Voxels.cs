@@ -131,7 +131,7 @@ namespace Host
          check.CheckSaveAs = Child(check.transform, "Check Save As");
          ModelingToolbar_Component toolbar = Child(root, "Modeling Toolbar").AddComponent<ModelingToolbar_Component>();
          toolbar.UIRoot = s.MainMenuUI;
-         toolbar.ResetScenePromptText = new[] { "Reset", "Remove every voxel of this model?" };
+         toolbar.ResetScenePromptText = new[] { "Remove every voxel of this model?", "Reset" };
          // The editor's toolbar buttons (shown with the modelling mode): reset the model, save it, the remove and add
          // modes. On the UI layer, which the modelling input ignores (its IgnoreObjectsOnLayers): a tap on them places
          // no voxel.

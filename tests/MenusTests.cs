@@ -72,21 +72,39 @@ public class MenusTests
       Assert.False(Named("Garage Interface").activeSelf);
       Assert.False(Named("Garage Camera").activeSelf);
       Assert.Equal("Gameplay", UserMode());
-      // Back in gameplay, the main menu heard TransitionComplete and opened its menu again.
+      // Back in gameplay, the main menu heard TransitionComplete and opened its menu again, Tap To Start with it.
       Assert.True(Named("Main Menu Root Panel").activeSelf);
+      Assert.True(Named("Tap To Start").activeInHierarchy);
+
+      // The currency HUD filled its labels when it came on and follows each count.
+      Assert.Equal("0", Named("Coins Label").GetComponent<UILabel>().text);
+      PersistentData.Instance.SetInt("Upgrades", "Default", PersistentData.DataType.Persistent, 4);
+      Assert.Equal("4", Named("Upgrades Label").GetComponent<UILabel>().text);
    }
 
+   // The reopened menu shows Tap To Start again, where the back key sends the app to the background (it pauses).
    [Fact]
    public void MenuCloseAndMenuOpenSwitchTheMenuPanel()
    {
-      GameHost host = Boot("600:signal:Main Menu Root:MenuClose", "700:signal:Main Menu Root:MenuOpen");
+      GameHost host = Boot("600:signal:Main Menu Root:MenuClose", "700:signal:Main Menu Root:MenuOpen", "722:key:Escape");
       Assert.True(Named("Main Menu Root Panel").activeSelf);
-      List<string> heard = Listen(Named("Main Menu"));
+      List<string> heard = Listen(Named("Main Menu Root"));
       host.Run(60, quit: false);
       Assert.False(Named("Main Menu Root Panel").activeSelf);
       host.Run(60, quit: false);
       Assert.True(Named("Main Menu Root Panel").activeSelf);
-      Assert.Equal(new[] { "MenuClosed", "MenuOpened" }, heard);
+      Assert.True(Named("Tap To Start").activeSelf);
+      Assert.Equal(new[] { "MenuClosed", "MenuOpened" }, heard.Where(h => h.EndsWith("ed")));
+      var paused = new List<bool>();
+      Named("Main Menu").AddComponent<PauseProbe>().Heard = paused;
+      host.Run(10, quit: false);
+      Assert.Equal(new[] { true }, paused);
+   }
+
+   class PauseProbe : MonoBehaviour
+   {
+      public List<bool> Heard;
+      void OnApplicationPause(bool paused) { Heard.Add(paused); }
    }
 
    static GameObject AskConfirm(out List<string> replies)
