@@ -75,7 +75,7 @@ public class ShopTests
       // The level reward: a free pack of four cards (a count the prize menu lays out, counted as a full pack) per level
       // reached.
       Data.SetInt("LevelReward", "XP", Keep, 1);
-      Click(host, "Shop Item Level/Free");
+      Signal(host, "Shop Item Level", "PurchaseFree"); // its Free button refreshes only when the bank opens
       Assert.Equal(4, Data.GetInt("PrizeCards", "Default", Session, 0));
       Assert.Equal(0, Data.GetInt("LevelReward", "XP", Keep, -1));
       Assert.Equal(2, Data.GetInt("GotFullPack", "Default", Keep, 0));

@@ -252,7 +252,7 @@ public class VoxelTests
    {
       string dir;
       GameHost host = Boot(out dir, "600:click:Garage Button", "800:click:Gameplay Button",
-         "900:signal:Main Menu UI:GarageMode");
+         "900:click:Garage Button");
       host.Run(590, quit: false);
       AddStoreModel(20);
       PD.SetInt("MaxVoxelSpecialType_1", "Modelling", PersistentData.DataType.Temporary, 2);
