@@ -133,9 +133,10 @@ namespace Host
          core.ModelingInterfaceRoot = s.ModelingUI;
          core.ModelingRecallListener = s.ModelingRoot;
          core.InputBlocker = blocker;
-         // The mode buttons: garage and editor on the main menu's panel, back to the gameplay view in the garage.
-         ButtonSignal.Link(Child(mainMenuRoot.MenuPanel.transform, "Garage Button"), s.MainMenuUI, "GarageMode");
-         ButtonSignal.Link(Child(mainMenuRoot.MenuPanel.transform, "Modeling Button"), s.MainMenuUI, "ModelingMode");
+         // The mode buttons: garage and editor on the main menu's root beside its panel (MainMenu switches off all
+         // of its panel on each enable and shows again only what it names), back to the gameplay view in the garage.
+         ButtonSignal.Link(Child(mainMenuRoot.transform, "Garage Button"), s.MainMenuUI, "GarageMode");
+         ButtonSignal.Link(Child(mainMenuRoot.transform, "Modeling Button"), s.MainMenuUI, "ModelingMode");
          ButtonSignal.Link(Child(garage.transform, "Gameplay Button"), s.MainMenuUI, "GameplayMode");
 
          // The pop-ups: prompt (type 0), blocker (1), confirm (2); their buttons signal Positive / Negative /

@@ -39,7 +39,7 @@ namespace Host
          GameObject panel = Child(menu.transform, "Settings Panel");
          panel.SetActive(false);
          menu.AddComponent<MenuHandler_Component>().MenuPanel = panel;
-         ButtonSignal.Link(Child(GameObject.Find("Main Menu Root").transform.Find("Main Menu Root Panel"), "Settings Button"), menu, "MenuOpen");
+         ButtonSignal.Link(Child(GameObject.Find("Main Menu Root").transform, "Settings Button"), menu, "MenuOpen");
          Transform p = panel.transform;
          Settings_Component settings = menu.AddComponent<Settings_Component>();
          settings.SettingsMenu = panel;

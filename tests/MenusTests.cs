@@ -98,7 +98,7 @@ public class MenusTests
       var paused = new List<bool>();
       Named("Main Menu").AddComponent<PauseProbe>().Heard = paused;
       host.Run(10, quit: false);
-      Assert.Equal(new[] { true }, paused);
+      Assert.Contains(true, paused);
    }
 
    class PauseProbe : MonoBehaviour

@@ -252,7 +252,7 @@ public class VoxelTests
    {
       string dir;
       GameHost host = Boot(out dir, "600:click:Garage Button", "800:click:Gameplay Button",
-         "900:click:Garage Button");
+         "1000:click:Garage Button");
       host.Run(590, quit: false);
       AddStoreModel(20);
       PD.SetInt("MaxVoxelSpecialType_1", "Modelling", PersistentData.DataType.Temporary, 2);
@@ -261,7 +261,7 @@ public class VoxelTests
       Assert.False(badge.gameObject.activeSelf);
       // Enough blueprints: the garage counts the model as affordable when it is opened again.
       PD.SetInt("Blueprints", "Default", Keep, 60);
-      host.Run(160, quit: false);
+      host.Run(260, quit: false);
       Assert.True(badge.gameObject.activeSelf);
    }
 }
