@@ -104,13 +104,12 @@ namespace Host
          loadout.ManipulationSignalRoot = manager;
          loadout.NodeSignalRegister = "Special1_Register";
          loadout.NodeSignalUnregister = "Special1_Unregister";
-         GameObject modelData = Child(manager.transform, "Weapon Loadout Model Data");
-         PersistentDataListenerBool saving = modelData.AddComponent<PersistentDataListenerBool>();
-         saving.key = "ModelSaveInProgress";
-         saving.collection = loadout.ModelDataCollection;
-         saving.type = PersistentData.DataType.Temporary;
-         loadout.ModelDataBoolListener = modelData;
-         loadout.ModelDataVoxelIO = GameObject.Find("Modeling Voxel IO") ?? modelData;
+         loadout.ModelDataCollection = "GameplayCounts";
+         LoadoutModelData(loadout, "ModelLoadInProgress", s.GameplayVoxelManager);
+         WeaponLoadout_Component saver = Child(s.ModelingRoot.transform, "Modeling Weapon Loadout").AddComponent<WeaponLoadout_Component>();
+         saver.GameplayEventRoot = saver.ManipulationSignalRoot = saver.NodeSignalRoot = saver.gameObject;
+         saver.WeaponSystems = new GameObject[0];
+         LoadoutModelData(saver, "ModelSaveInProgress", GameObject.Find("Modeling Voxel IO"));
          // One weapon system a weapon type (the attack nodes of the combat group take the registered voxels).
          string[] systems = { "Weapon System Cannon", "Weapon System Missile", "Weapon System Laser" };
          loadout.WeaponSystems = new GameObject[systems.Length];
@@ -149,6 +148,19 @@ namespace Host
          for (int i = 0; i < systems.Length; i++) LoadoutClick(controller.WeaponType.transform, "Weapon Type " + (i + 1), "TypeSelected", i);
          for (int i = 0; i < 3; i++) LoadoutClick(controller.WeaponVariant.transform, "Weapon Variant " + (i + 1), "VariantSelected", i);
          LoadoutClick(loadoutMenu.transform, "Switch Mode", "SwitchMode", 0).HasValue = false;
+      }
+
+      // The model data a loadout keeper hears: a bool listener on its ModelDataCollection's key, and the voxel IO
+      // whose model it takes.
+      static void LoadoutModelData(WeaponLoadout_Component loadout, string key, GameObject voxelIO)
+      {
+         GameObject modelData = Child(loadout.transform, "Weapon Loadout Model Data");
+         PersistentDataListenerBool listener = modelData.AddComponent<PersistentDataListenerBool>();
+         listener.key = key;
+         listener.collection = loadout.ModelDataCollection;
+         listener.type = PersistentData.DataType.Temporary;
+         loadout.ModelDataBoolListener = modelData;
+         loadout.ModelDataVoxelIO = voxelIO ?? modelData;
       }
 
       static LoadoutButton LoadoutClick(Transform parent, string name, string eventName, int value)

@@ -96,9 +96,12 @@ public class UpgradesTests
    }
 
    // The garage (GarageMode) and a click on its file list's item of the built-in model: Default/GarageModel.
-   static GameHost BootToGarage(string data)
+   // The log lines of the start go to log if given.
+   static GameHost BootToGarage(string data, List<string> log = null)
    {
       var host = new GameHost(RuntimePlatform.Android, data);
+      System.Action<LogType, string> print = EngineHost.LogHandler;
+      if (log != null) EngineHost.LogHandler = (t, m) => { log.Add(m); print(t, m); };
       host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Garage Button"));
       host.Inputs.Add(GameHost.PlayerInput.Parse("700:click:Action Collider"));
       host.Run(720, quit: false);
@@ -133,10 +136,13 @@ public class UpgradesTests
       Assert.Equal(new[] { 0, 0, 2, 1 }, TypesAndVariants(saved));
       host.Run(1);
 
-      // The next run: opening the loadout loads it back and puts the chosen weapon (the third system, variant 2) on
-      // the craft's second hard point; the menu's second slot reports that variant.
-      host = BootToGarage(data);
+      // The next start: the craft's model loads with its loadout (each hard point's data found); opening the loadout
+      // loads it again and puts the chosen weapon (the third system, variant 2) on the craft's second hard point; the
+      // menu's second slot reports that variant.
+      var log = new List<string>();
+      host = BootToGarage(data, log);
       Assert.Equal(saved, Data.GetString("WeaponLoadout", "Hovercraft1", Keep, ""));
+      Assert.DoesNotContain(log, m => m.StartsWith("Weapon Loadout - "));
       GameObject laser = GameObject.Find("Weapon System Laser");
       var mounted = new List<Vector3>();
       var variants = new List<int>();

@@ -1702,8 +1702,8 @@ public class WeaponLoadoutIO : uScriptLogic
     }
     
     /// <summary>
-    /// The order matters. ValidRead is cleared first, the three lists are emptied, and only then is
-    /// the reader rewound. Any value routed during the rewind therefore lands in the emptied lists.
+    /// The order matters. ValidRead is cleared first, the reader is rewound and only then are the
+    /// three lists emptied, so a value the rewind routes (the last load's) does not start the new lists.
     /// </summary>
     private void Relay_In_54()
     {
@@ -1712,8 +1712,8 @@ public class WeaponLoadoutIO : uScriptLogic
         if (Out_True)
         {
             Relay_False_59();
-            Relay_In_65();
             Relay_ResetRead_0();
+            Relay_In_65();
         }
     }
     
