@@ -92,10 +92,11 @@ namespace Host
          // group's, whose HoverCraft hands its model's voxels the craft to register with) by signalling
          // Special1_Register / Special1_Unregister with themselves, as the thrusters do Special8_* for
          // MultiNodeHovering; the craft is made after this group, so it is linked when the scene starts (before
-         // the graph's Start hooks it). The model saver's data (VoxelColor/VoxelPosition of each voxel,
-         // SetUserModelName) is heard on the voxel IO of the editor ("Modeling Voxel IO", the voxels group's; else
-         // "Weapon Loadout Model Data"), and the end of a model save (VoxelCounts/ModelSaveInProgress) through the
-         // listener on "Weapon Loadout Model Data".
+         // the graph's Start hooks it). It loads the loadout of the craft's model when the gameplay voxel IO (the
+         // voxels group's) starts loading it (GameplayCounts/ModelLoadInProgress, LastLoadedModel), before the
+         // model's voxels register. A second one in the editor ("Modeling Weapon Loadout") hears the model saver's
+         // data (VoxelColor/VoxelPosition of each voxel, SetUserModelName) on the editor's voxel IO till the save
+         // ends (VoxelCounts/ModelSaveInProgress) and saves the new model's hard points.
          GameObject manager = Child(s.GameplayManagerObjects.transform, "Weapon Loadout Manager");
          SceneLink craftLink = manager.AddComponent<SceneLink>();
          WeaponLoadout_Component loadout = manager.AddComponent<WeaponLoadout_Component>();
