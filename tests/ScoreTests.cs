@@ -80,7 +80,8 @@ public class ScoreTests
    [Fact]
    public void RunScoresDistanceHitsAndCoinsAndSavesTheScores()
    {
-      GameHost host = Boot();
+      // Before the run the craft only hovers where it was placed on the track: no score yet.
+      GameHost host = Boot(() => Assert.Equal(0f, Data.GetFloat("TotalScore", "Default", Keep, 0f)));
       var travelled = new System.Collections.Generic.List<float>();
       GameObject.Find("Track Manager").GetComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) =>
       {
@@ -141,6 +142,7 @@ public class ScoreTests
       foreach (VoxelBehavior v in craft.transform.Find("Model").GetComponentsInChildren<VoxelBehavior>())
          if (v.transform.localPosition.x == 0f && Mathf.Abs(v.transform.localPosition.z) == 1f) cores.Add(v.gameObject);
       Assert.Equal(2, cores.Count);
+      craft.GetComponent<Rigidbody>().velocity = new Vector3(0.2f, -9.8f, 40f);   // wrecked while falling
       foreach (GameObject core in cores)
          new uScriptAct_SendSignalGameObject().SendSignal(core, "RigidBodyEnable", craft);
       host.Run(30, quit: false);
@@ -159,6 +161,12 @@ public class ScoreTests
       foreach (GameObject core in cores) Assert.True(core.activeInHierarchy && core.transform.parent == craft.transform.Find("Model"));
       Assert.False(craft.GetComponent<Rigidbody>().isKinematic);
       Assert.InRange(craft.transform.position.y, -Scenes.RoadDepth + 1f, 2f);   // back on its hover height
+      // It flies on: the kinematic wait kept none of the fall's velocity, so it does not hit the road again.
+      float relaunchedAt = craft.transform.position.z;
+      host.Run(40, quit: false);
+      Assert.Single(heard.FindAll(e => e == "HoverEnd"));
+      Assert.False(craft.GetComponent<Rigidbody>().isKinematic);
+      Assert.True(craft.transform.position.z > relaunchedAt + 1f);
 
       Click("Pause Button");
       host.Run(2, quit: false);

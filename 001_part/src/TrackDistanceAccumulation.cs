@@ -15,6 +15,7 @@ public class TrackDistanceAccumulation : uScriptLogic
    private float local_Distance_System_Single = 0f;
    private float local_Length_System_Single = 0f;
    private float local_Accumulation_System_Single = 0f;
+   private bool local_Placed_System_Boolean = false;
 
    [FriendlyName("Update Done")]
    public event uScriptEventHandler Update_Done;
@@ -70,14 +71,19 @@ public class TrackDistanceAccumulation : uScriptLogic
 
    /// <summary>
    /// Distance = Param * Length. Delta is the change from the last distance; when the surface changed,
-   /// forward motion counts the rest of the previous surface plus the distance on the new one.
+   /// forward motion counts the rest of the previous surface plus the distance on the new one. The first update
+   /// (at the start or after a reset) only places the craft: where it starts on the track is not travelled.
    /// </summary>
    [FriendlyName("Update", "")]
    public void _Update([FriendlyName("Param", "")] float Param, [FriendlyName("Length", "")] float Length, [FriendlyName("Surface Changed", "")] bool Surface_Changed)
    {
       float distance = Param * Length;
       float delta;
-      if (Surface_Changed)
+      if (!local_Placed_System_Boolean)
+      {
+         delta = 0f;
+      }
+      else if (Surface_Changed)
       {
          float rest = local_Length_System_Single - local_Distance_System_Single;
          // Moving onto the next surface starts near its beginning; onto the previous one, near its end.
@@ -89,17 +95,19 @@ public class TrackDistanceAccumulation : uScriptLogic
       }
       local_Distance_System_Single = distance;
       local_Length_System_Single = Length;
+      local_Placed_System_Boolean = true;
       local_Accumulation_System_Single += delta;
       Raise(Update_Done, distance, delta);
    }
 
-   /// <summary>Starts counting again from the given position: zero delta and zero accumulation.</summary>
+   /// <summary>Starts counting again: zero delta and zero accumulation; the next update places the craft.</summary>
    [FriendlyName("Reset", "")]
    public void Reset([FriendlyName("Param", "")] float Param, [FriendlyName("Length", "")] float Length, [FriendlyName("Surface Changed", "")] bool Surface_Changed)
    {
       local_Distance_System_Single = Param * Length;
       local_Length_System_Single = Length;
       local_Accumulation_System_Single = 0f;
+      local_Placed_System_Boolean = false;
       Raise(Reset_Done, local_Distance_System_Single, 0f);
    }
 

@@ -221,6 +221,8 @@ namespace UnityEngine
 
         internal void Integrate(float dt)
         {
+            // a kinematic body with no move target stands still: its velocity is zero after the step
+            if (isKinematic) velocity = angularVelocity = Vector3.zero;
             if (isKinematic || m_Sleeping) { m_Force = m_Torque = Vector3.zero; return; }
             var v = velocity + (m_Force / mass + (useGravity ? Physics.gravity : Vector3.zero)) * dt;
             v *= Mathf.Clamp01(1f - drag * dt);
