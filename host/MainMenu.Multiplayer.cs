@@ -5,7 +5,8 @@
 // multiplayer supported Load loads it too before the main menu opens), and two message-handler children: the server one
 // (switched on by the coordinator when it listens) and the client one, whose first two entries are the custom
 // messages the graphs look up by index (0: the random seed, 1: the session start). The lobby sits on the
-// multiplayer menu, which takes its MenuOpened / Abort / Start* signals. The networked hovercraft instance is a
+// multiplayer menu (with its menu handler: MenuOpen opens it), which takes its MenuOpened / MenuClosed / Abort /
+// Start* signals. The networked hovercraft instance is a
 // prefab asset with the instance and movement graphs (and the mesh cross-fade graph on its model) and its own pair of
 // message handlers for the messages that name it; the spawning handler knows the local craft and managers the
 // instances join; the other player's position marker (the spawning handler's multiplayer UI owner) is a child of
@@ -130,7 +131,12 @@ namespace Host
          MultiLobby_Component lobby = menu.AddComponent<MultiLobby_Component>();
          lobby.MultiplayerManager = manager;
          lobby.MultiplayerMenu = menu;
-         lobby.MainMenu = GameObject.Find("Main Menu");
+         lobby.MainMenu = GameObject.Find("Main Menu Root");
+         // The menu itself (the two-player button sends it MenuOpen), as the other menus: it answers MenuOpened on
+         // opening and MenuClosed on closing to the lobby beside it.
+         MenuHandler_Component handler = menu.AddComponent<MenuHandler_Component>();
+         handler.MenuPanel = Inactive(menu.transform, "Multiplayer Menu Panel");
+         handler.SignalOnOpen = handler.SignalOnClose = menu;
          lobby.IconP1 = Child(menu.transform, "P1 Icon");
          lobby.IconP2 = Child(menu.transform, "P2 Icon");
          // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it).

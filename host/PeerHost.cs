@@ -31,15 +31,6 @@ namespace Host
          Assembly host = new Context().LoadFromAssemblyName(typeof(PeerHost).Assembly.GetName());
          side = host.GetType(typeof(PeerSide).FullName);
          Call("Start", (int)platform, dataFolder);
-         AllowMultiplayer();
-      }
-
-      // Two players in one run: the device (this host) allows local multiplayer on both. The game reads it as
-      // Multiplayer/MultiplayerSupported, which nothing in its code sets; without it Load switches the Multiplayer
-      // Manager off. Call after the GameHost is made (which resets the engine).
-      public static void AllowMultiplayer()
-      {
-         PersistentData.Instance.SetBool("MultiplayerSupported", "Multiplayer", PersistentData.DataType.Temporary, true);
       }
 
       object Call(string method, params object[] args)
@@ -80,7 +71,6 @@ namespace Host
       public static void Start(int platform, string dataFolder)
       {
          host = new GameHost((RuntimePlatform)platform, dataFolder);
-         PeerHost.AllowMultiplayer();
          EngineHost.LogHandler = (type, message) => Console.WriteLine("[P2] " + (type == LogType.Log ? "" : "[" + type.ToString().ToLowerInvariant() + "] ") + message);
       }
 

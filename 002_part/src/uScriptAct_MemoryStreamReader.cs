@@ -65,11 +65,12 @@ public class uScriptAct_MemoryStreamReader : uScriptLogic
 		colorValue = lastColor;
 	}
 
+	// A byte as the graphs write it: signed (their "none" is -1).
 	[FriendlyName("Read Byte")]
 	public void ReadByte([FriendlyName("Data", "The byte array to read from.")] object data, [FriendlyName("Byte")] out int byteValue, [FriendlyName("Integer")] out int intValue, [FriendlyName("Float")] out float floatValue, [FriendlyName("Vector3")] out Vector3 vector3Value, [FriendlyName("Vector4")] out Vector4 vector4Value, [FriendlyName("Color")] out Color colorValue)
 	{
 		if (Open(data, 1))
-			lastByte = reader.ReadByte();
+			lastByte = reader.ReadSByte();
 		Finish(out byteValue, out intValue, out floatValue, out vector3Value, out vector4Value, out colorValue);
 	}
 

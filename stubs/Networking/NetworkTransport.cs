@@ -62,6 +62,7 @@ namespace UnityEngine.Networking
         {
             public int port;
             public int key = -1, version, subversion;
+            public float added;
             public object[] received;
             public readonly Dictionary<object[], float> lastHeard = new Dictionary<object[], float>();
         }
@@ -100,7 +101,7 @@ namespace UnityEngine.Networking
         {
             if (!IsStarted || topology == null || port < 0 || port > 65535) return -1;
             int id = nextHostId++;
-            hosts[id] = new Host { port = port };
+            hosts[id] = new Host { port = port, added = Time.time };
             return id;
         }
 
@@ -138,8 +139,8 @@ namespace UnityEngine.Networking
 
         public static bool IsBroadcastDiscoveryRunning() { return LoopbackWire.Entries.Exists(e => e[0] == LoopbackWire.Self && (string)e[1] == "broadcast"); }
 
-        // A host on a broadcast port hears each matching broadcast once per its interval; nothing else
-        // arrives on these hosts (game traffic uses NetworkServer/NetworkClient).
+        // A host on a broadcast port hears each matching broadcast once per its interval, the first time one interval
+        // after it was added (a socket hears the sends after it opens); nothing else arrives on these hosts (game traffic uses NetworkServer/NetworkClient).
         public static NetworkEventType ReceiveFromHost(int hostId, out int connectionId, out int channelId, byte[] buffer, int bufferSize, out int receivedSize, out byte error)
         {
             connectionId = channelId = receivedSize = 0;
@@ -151,7 +152,8 @@ namespace UnityEngine.Networking
             {
                 if ((int)b[3] != host.port || (int)b[4] != host.key || (int)b[5] != host.version || (int)b[6] != host.subversion) continue;
                 float last;
-                if (host.lastHeard.TryGetValue(b, out last) && now - last < (float)b[8]) continue;
+                if (!host.lastHeard.TryGetValue(b, out last)) last = host.added;
+                if (now - last < (float)b[8]) continue;
                 host.lastHeard[b] = now;
                 host.received = b;
                 byte[] data = (byte[])b[7];
