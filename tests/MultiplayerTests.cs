@@ -14,15 +14,21 @@ public class MultiplayerTests
 
    static string Folder(string name) { return Path.Combine(Path.GetTempPath(), name + "-" + System.Guid.NewGuid().ToString("N")); }
 
-   // Both players open the multiplayer menu (the first one later, so by the discovery tokens it hosts), after
-   // the first one's last run left its most recent seed.
+   // The first player's warnings of the last session started.
+   static readonly System.Collections.Generic.List<string> Warnings = new System.Collections.Generic.List<string>();
+
+   // Both players open the multiplayer menu with its button's MenuOpen (the first one later, so by the discovery
+   // tokens it hosts), after the first one's last run left its most recent seed.
    static void StartSession(out GameHost first, out PeerHost second)
    {
       NetworkLoopback.Reset();
       first = new GameHost(RuntimePlatform.Android, Folder("mp1"));
+      Warnings.Clear();
+      System.Action<LogType, string> log = EngineHost.LogHandler;
+      EngineHost.LogHandler = (t, m) => { if (t == LogType.Warning) Warnings.Add(m); log(t, m); };
       second = new PeerHost(RuntimePlatform.Android, Folder("mp2"));
-      second.AddInput("800:signal:Multiplayer Menu:MenuOpened");
-      first.Inputs.Add(GameHost.PlayerInput.Parse("830:signal:Multiplayer Menu:MenuOpened"));
+      second.AddInput("800:signal:Multiplayer Menu:MenuOpen");
+      first.Inputs.Add(GameHost.PlayerInput.Parse("830:signal:Multiplayer Menu:MenuOpen"));
       PeerHost.RunTogether(first, second, 790, quit: false);
       PersistentData.Instance.SetInt("MostRecentSeed", "Default", Temp, 4242);
       PeerHost.RunTogether(first, second, 210, quit: false);
@@ -53,6 +59,8 @@ public class MultiplayerTests
          Assert.Equal(2, EngineHost.AllObjects.Count(go => go.name == Instance));
          Assert.Equal(2, second.Count(Instance));
          Assert.Equal(4242, (int)second.Get("int", "MostRecentSeed", "Default", true));
+         // The instances' movement updates name "no segment" as the byte -1, and the reader reads it so.
+         Assert.DoesNotContain(Warnings, m => m.Contains("Index 255"));
 
          first.Inputs.Add(GameHost.PlayerInput.Parse("1010:signal:Multiplayer Menu:Abort"));
          PeerHost.RunTogether(first, second, 100, quit: false);
@@ -66,8 +74,9 @@ public class MultiplayerTests
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
 
-   // The launch the lobby sends the manager once enough players are valid: the host's spawning handler tells the
-   // client to start (the session-start message) and starts its own craft; both players' crafts are launched.
+   // The lobby's launch once enough players are valid: its countdown's MenuClose closes the menu, whose MenuClosed
+   // makes the lobby send LaunchHovercraft to the manager; the host's spawning handler tells the client to start
+   // (the session-start message) and starts its own craft; both players' crafts are launched.
    [Fact]
    public void TheHostsLaunchStartsBothPlayersCrafts()
    {
@@ -76,7 +85,7 @@ public class MultiplayerTests
       {
          const PersistentData.DataType Saved = PersistentData.DataType.Persistent;
          Assert.Equal(0, (int)second.Get("int", "HoverStart", "Default", false));
-         first.Inputs.Add(GameHost.PlayerInput.Parse("1010:signal:Multiplayer Manager:LaunchHovercraft"));
+         first.Inputs.Add(GameHost.PlayerInput.Parse("1010:signal:Multiplayer Menu:MenuClose"));
          PeerHost.RunTogether(first, second, 60, quit: false);
          Assert.Equal(1, PersistentData.Instance.GetInt("HoverStart", "Default", Saved, 0));
          Assert.Equal(1, (int)second.Get("int", "HoverStart", "Default", false));
@@ -108,5 +117,16 @@ public class MultiplayerTests
          Assert.Equal(1, EngineHost.AllObjects.Count(go => go.name == Instance));
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
+   }
+
+   // The graphs write a byte as a signed value ("no segment" is -1) and test what they read for -1.
+   [Fact]
+   public void AByteWrittenAsMinusOneReadsBackAsMinusOne()
+   {
+      var writer = new uScriptAct_MemoryStreamWriter();
+      writer.WriteByte(-1, 0, 0f, Vector3.zero, Vector4.zero, Color.black, out object data);
+      writer.FlushToData(0, 0, 0f, Vector3.zero, Vector4.zero, Color.black, out data);
+      new uScriptAct_MemoryStreamReader().ReadByte(data, out int value, out _, out _, out _, out _, out _);
+      Assert.Equal(-1, value);
    }
 }
