@@ -139,8 +139,9 @@ namespace UnityEngine.Networking
 
         public static bool IsBroadcastDiscoveryRunning() { return LoopbackWire.Entries.Exists(e => e[0] == LoopbackWire.Self && (string)e[1] == "broadcast"); }
 
-        // A host on a broadcast port hears each matching broadcast once per its interval, the first time one interval
-        // after it was added (a socket hears the sends after it opens); nothing else arrives on these hosts (game traffic uses NetworkServer/NetworkClient).
+        // A host on a broadcast port hears each matching broadcast once per its interval, the first time one
+        // interval after it was added (a socket hears the sends after it opens); nothing else arrives on these
+        // hosts (game traffic uses NetworkServer/NetworkClient).
         public static NetworkEventType ReceiveFromHost(int hostId, out int connectionId, out int channelId, byte[] buffer, int bufferSize, out int receivedSize, out byte error)
         {
             connectionId = channelId = receivedSize = 0;
