@@ -103,10 +103,12 @@ namespace Host
          spawning.TrackManager = FindGraphObject<TrackSegmentManager_Component>();
          // The instances' own projectile pools: with multiplayer supported Load sends LoadProjectiles to the manager's
          // children too and waits for their ProjectilesLoaded before the main menu opens; the same bolts as the
-         // player's pools (MainMenu.Combat.cs).
+         // player's pools (MainMenu.Combat.cs). The instances' weapons ask it by signal (SetProjectileManager); its
+         // event root is the manager, so the player's own weapons' RequestPool up the gameplay root gets their pools
+         // only.
          ProjectilePoolManager_Component gameplayPools = Object.FindObjectOfType<ProjectilePoolManager_Component>();
          ProjectilePoolManager_Component pools = Child(manager.transform, "Multiplayer Projectile Pool Manager").AddComponent<ProjectilePoolManager_Component>();
-         pools.GameplayEventRoot = s.GameplayManagerObjects;
+         pools.GameplayEventRoot = manager;
          pools.LiveProjectileWorldRoot = gameplayPools.LiveProjectileWorldRoot;
          pools.PoolPrefab = gameplayPools.PoolPrefab;
          pools.ProjectilePrefabs = gameplayPools.ProjectilePrefabs;

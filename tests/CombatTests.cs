@@ -62,7 +62,7 @@ public class CombatTests
       Assert.NotNull(GameObject.Find("Projectile Pool(Clone)"));
       int bolts = 0;
       foreach (GameObject go in EngineHost.AllObjects) if (go.name == "Projectile Bolt(Clone)") bolts++;
-      Assert.Equal(24, bolts); // ProjectilePoolSizes[0] copies of the bolt prefab
+      Assert.Equal(48, bolts); // ProjectilePoolSizes[0] copies of the bolt prefab, in the player's and the instances' pools
    }
 
    [Fact]
