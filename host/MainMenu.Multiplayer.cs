@@ -24,6 +24,11 @@ namespace Host
       // update, 1: the loadout, 2: the movement update, 3: the hard points).
       public static readonly int[] InstanceMsgs = { 102, 103, 104, 105 };
       public const string HovercraftAssetId = "4d50486f766572";
+      // The shared traffic's messages: the spawn message (the host's coordinator sends it to all for the car it
+      // spawns, the car spawners place their car by it) and the spawner's not-visible report (client to host); the
+      // cars' asset id.
+      public const int TrafficSpawnMsg = 106, TrafficNotVisibleMsg = 107;
+      public const string TrafficCarAssetId = "5472616666696343";
 
       static MessageHandler Named(string name) { return new MessageHandler { messageTypeName = name }; }
       // Untargeted: the coordinator reads these as whole network messages (ProcessCustomMessage).
@@ -115,6 +120,7 @@ namespace Host
          pools.ProjectilePoolSizes = gameplayPools.ProjectilePoolSizes;
          spawning.ProjectileManager = pools.gameObject;
          spawning.TrafficCoordinator = FindGraphObject<TrafficCoordinator_Component>();
+         AddSharedTraffic(spawning.TrafficCoordinator);
          spawning.TargetingManager = FindGraphObject<GameplayTargetingManager_Component>();
          // The other player's position marker: the spawning handler sends it TrackPlayer with the instance.
          GameObject marker = Child(manager.transform, "Multiplayer Player Position");
@@ -151,6 +157,47 @@ namespace Host
          active.collection = "Multiplayer";
          active.type = PersistentData.DataType.Temporary;
          menu.SetActive(true);
+      }
+
+      // A message handler of one custom message (the graphs read its id at index 0); the coordinator switches its
+      // pair on for a session, the spawner's are on.
+      static GameObject TrafficHandler<T>(Transform parent, string name, int id, bool on) where T : NetworkMessageHandler
+      {
+         GameObject handler = Inactive(parent, name);
+         handler.AddComponent<T>().messagesToHandle = new[] { Custom(id) };
+         handler.SetActive(on);
+         return handler;
+      }
+
+      // The session's flags (MultiplayerActive, IsHost; PlayerCount) heard on one object: the graphs tell the keys
+      // apart, so the listener watches the whole Multiplayer collection. The traffic coordinator's is on its own object,
+      // added before its graph (MainMenu.Traffic.cs), whose listener event node takes the listener there on waking.
+      static void MultiplayerListener<T>(GameObject go) where T : PersistentDataListener
+      {
+         T listener = go.AddComponent<T>();
+         listener.key = "";
+         listener.collection = "Multiplayer";
+         listener.type = PersistentData.DataType.Temporary;
+      }
+
+      // The traffic shared in a session: the host's car spawner spawns each car as a network object (the client's
+      // spawner takes one from its pool for it) and its coordinator sends the spawn message for it to all; the
+      // spawners on both sides place their car by it.
+      static void AddSharedTraffic(GameObject coordinatorObject)
+      {
+         TrafficCoordinator_Component coordinator = coordinatorObject.GetComponent<TrafficCoordinator_Component>();
+         coordinator.MPServerMessageHandler = TrafficHandler<NetworkMessageServerHandler>(coordinatorObject.transform, "Traffic Server Message Handler", TrafficSpawnMsg, false);
+         coordinator.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(coordinatorObject.transform, "Traffic Client Message Handler", TrafficSpawnMsg, false);
+         TrafficObjectSpawner_Component cars = coordinator.Pools[0].GetComponent<TrafficObjectSpawner_Component>();
+         cars.ObjectPrefab.AddComponent<NetworkIdentity>().SetDynamicAssetId(NetworkHash128.Parse(TrafficCarAssetId));
+         cars.MPServerMessageHandler = TrafficHandler<NetworkMessageServerHandler>(cars.transform, "Server Message Handler", TrafficNotVisibleMsg, true);
+         cars.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(cars.transform, "Client Message Handler", TrafficSpawnMsg, true);
+         cars.MPClientSpawnHandler = Child(cars.transform, "Client Spawn Handler");
+         cars.MPClientSpawnHandler.AddComponent<NetworkClientSceneSpawnHandler>();
+         cars.MPDataListenerBool = Child(cars.transform, "Multiplayer Flags");
+         MultiplayerListener<PersistentDataListenerBool>(cars.MPDataListenerBool);
+         cars.MPDataListenerInt = Child(cars.transform, "Multiplayer Players");
+         MultiplayerListener<PersistentDataListenerInt>(cars.MPDataListenerInt);
       }
    }
 }

@@ -188,6 +188,8 @@ namespace Host
          tanker.TrackManager = track;
          tanker.SpawnOrigin = craft;
 
+         // The session's flags it hears on its own object (shared traffic, MainMenu.Multiplayer.cs).
+         MultiplayerListener<PersistentDataListenerBool>(coordinatorObject);
          TrafficCoordinator_Component coordinator = coordinatorObject.AddComponent<TrafficCoordinator_Component>();
          coordinator.Pools = new[] { cars.gameObject };
          coordinator.TrackManager = track;

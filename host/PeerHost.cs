@@ -50,6 +50,8 @@ namespace Host
       public object Get(string kind, string key, string collection, bool temporary) { return Call("Get", kind, key, collection, temporary); }
       // How many live objects of that name the second player's scene holds.
       public int Count(string objectName) { return (int)Call("Count", objectName); }
+      // The positions of the active objects of that name, rounded, in order of position along the track.
+      public string Positions(string objectName) { return (string)Call("Positions", objectName); }
 
       // Runs the two players a frame each in turn (inputs at their own frames), and quits both when asked.
       public static void RunTogether(GameHost first, PeerHost second, int frames, bool quit)
@@ -97,6 +99,14 @@ namespace Host
          int n = 0;
          foreach (GameObject go in EngineHost.AllObjects) if (go.name == objectName) n++;
          return n;
+      }
+
+      public static string Positions(string objectName)
+      {
+         System.Collections.Generic.List<Vector3> found = new System.Collections.Generic.List<Vector3>();
+         foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == objectName) found.Add(go.transform.position);
+         found.Sort((a, b) => a.z.CompareTo(b.z));
+         return string.Join(" ", found.ConvertAll(p => "(" + Mathf.Round(p.x) + "," + Mathf.Round(p.z) + ")"));
       }
    }
 }

@@ -96,6 +96,11 @@ public class MultiplayerTests
          second.AddInput("1200:signal:Main Menu:TutorialClose");
          PeerHost.RunTogether(first, second, 350, quit: false);
          Assert.All(EngineHost.AllObjects.Where(go => go.name == Instance), go => Assert.True(go.transform.position.z > 15f));
+         // The host's traffic is the client's: the cars its spawner spawns are placed on both sides by its spawn message.
+         PeerHost.RunTogether(first, second, 50, quit: false);
+         string cars = PeerSide.Positions("Traffic Car(Clone)");
+         Assert.NotEqual("", cars);
+         Assert.Equal(cars, second.Positions("Traffic Car(Clone)"));
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }

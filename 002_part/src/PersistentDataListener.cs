@@ -9,7 +9,7 @@ public abstract class PersistentDataListener : MonoBehaviour
 {
 	public delegate void TargetEventHandler(PersistentDataListener listener, string key, string collection, PersistentData.DataType type);
 
-	/// <summary>The watched key.</summary>
+	/// <summary>The watched key; empty watches every key of the collection.</summary>
 	public string key;
 
 	/// <summary>The watched collection.</summary>
@@ -31,7 +31,7 @@ public abstract class PersistentDataListener : MonoBehaviour
 
 	protected bool Watches(string changedKey, string changedCollection, PersistentData.DataType changedType)
 	{
-		return changedKey == key && changedCollection == collection && (type == PersistentData.DataType.All || type == changedType);
+		return (changedKey == key || string.IsNullOrEmpty(key)) && changedCollection == collection && (type == PersistentData.DataType.All || type == changedType);
 	}
 
 	/// <summary>Raises the target event matching the comparison of the current value with the target.</summary>
