@@ -204,6 +204,8 @@ namespace Host
          tanker.SpawnOrigin = craft;
          tanker.LaneOffset = cars.LaneOffset;
 
+         // The session's flags it hears on its own object (shared traffic, MainMenu.Multiplayer.cs).
+         MultiplayerListener<PersistentDataListenerBool>(coordinatorObject);
          TrafficCoordinator_Component coordinator = coordinatorObject.AddComponent<TrafficCoordinator_Component>();
          coordinator.Pools = new[] { cars.gameObject };
          coordinator.TrackManager = track;
