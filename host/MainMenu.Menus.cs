@@ -109,7 +109,7 @@ namespace Host
          sessions.ButtonsLeftRoot = Child(sessions.transform, "Buttons Left");
          sessions.Button1P = Child(sessions.ButtonsLeftRoot.transform, "Button 1P");
          sessions.Button1PTemp = Child(sessions.ButtonsLeftRoot.transform, "Button 1P Temp");
-         sessions.Button2P = Child(sessions.ButtonsLeftRoot.transform, "Button 2P");
+         sessions.Button2P = ButtonSignal.Link(Child(sessions.ButtonsLeftRoot.transform, "Button 2P"), s.MultiplayerMenu, "MenuOpen");
          sessions.Pointer = Child(sessions.transform, "Pointer");
          CurrencyHUDSystem_Component hud = Child(ui, "Currency HUD").AddComponent<CurrencyHUDSystem_Component>();
          hud.RootUI = s.MainMenuUI;

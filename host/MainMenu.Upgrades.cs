@@ -149,6 +149,7 @@ namespace Host
          for (int i = 0; i < systems.Length; i++) LoadoutClick(controller.WeaponType.transform, "Weapon Type " + (i + 1), "TypeSelected", i);
          for (int i = 0; i < 3; i++) LoadoutClick(controller.WeaponVariant.transform, "Weapon Variant " + (i + 1), "VariantSelected", i);
          LoadoutClick(loadoutMenu.transform, "Switch Mode", "SwitchMode", 0).HasValue = false;
+         ButtonSignal.Link(Child(loadoutMenu.transform, "Confirm Button"), loadoutMenu, "LoadoutConfirm");
       }
 
       // The model data a loadout keeper hears: a bool listener on its ModelDataCollection's key, and the voxel IO

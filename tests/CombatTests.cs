@@ -14,6 +14,7 @@ public class CombatTests
       Directory.CreateDirectory(dir);
       File.WriteAllLines(Path.Combine(dir, "PersistentData.txt"), saved);
       var host = new GameHost(RuntimePlatform.Android, dir);
+      UnityEngine.Random.InitState(0); // a fixed draw (the engine seeds itself anew each start): the traffic's lanes, the packs
       host.Run(700, quit: false);
       // A player who has seen the first-run tutorial: otherwise MainMenu shows it 2 s after HoverStart and
       // pauses the game (Time Manager "Pause") until TutorialClose.
@@ -45,6 +46,7 @@ public class CombatTests
    {
       string dir = Path.Combine(Path.GetTempPath(), "combat-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
+      UnityEngine.Random.InitState(0); // a fixed draw (the engine seeds itself anew each start): the traffic's lanes, the packs
       var got = new List<string>();
       uScript_ReceiveSignal hooked = null;
       for (int frame = 0; frame < 700; frame++)

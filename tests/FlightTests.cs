@@ -13,7 +13,9 @@ public class FlightTests
    static GameHost Boot()
    {
       string dir = Path.Combine(Path.GetTempPath(), "flight-" + System.Guid.NewGuid().ToString("N"));
-      return new GameHost(RuntimePlatform.Android, dir);
+      var host = new GameHost(RuntimePlatform.Android, dir);
+      UnityEngine.Random.InitState(0); // a fixed draw (the engine seeds itself anew each start): the traffic's lanes
+      return host;
    }
 
    static GameObject Named(string name) { return EngineHost.AllObjects.FirstOrDefault(go => go.name == name); }

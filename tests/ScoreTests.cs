@@ -20,6 +20,7 @@ public class ScoreTests
    {
       string dir = Path.Combine(Path.GetTempPath(), "score-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
+      UnityEngine.Random.InitState(0); // a fixed draw (the engine seeds itself anew each start): the traffic's lanes, the packs
       foreach (string input in inputs) host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Inputs.Add(GameHost.PlayerInput.Parse("800:click:Tap To Start"));
       host.Inputs.Add(GameHost.PlayerInput.Parse("1000:click:Tutorial Close Button"));

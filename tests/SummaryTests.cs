@@ -16,6 +16,7 @@ public class SummaryTests
    {
       dir = Path.Combine(Path.GetTempPath(), "summary-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
+      UnityEngine.Random.InitState(0); // a fixed draw (the engine seeds itself anew each start): the traffic's lanes, the packs
       QualitySettings.SetQualityLevel(4);
       host.Inputs.Add(GameHost.PlayerInput.Parse("800:click:Tap To Start"));
       host.Inputs.Add(GameHost.PlayerInput.Parse("1000:click:Tutorial Close Button"));

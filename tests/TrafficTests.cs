@@ -14,6 +14,7 @@ public class TrafficTests
    {
       string dir = Path.Combine(Path.GetTempPath(), "traffic-" + System.Guid.NewGuid().ToString("N"));
       var host = new GameHost(RuntimePlatform.Android, dir);
+      UnityEngine.Random.InitState(0); // a fixed draw (the engine seeds itself anew each start): the traffic's lanes, the packs
       var signals = new List<string>();
       bool hooked = false;
       for (int i = 0; i < 2000 && !signals.Contains("TrafficLoaded"); i++)
