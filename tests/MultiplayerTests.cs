@@ -14,21 +14,30 @@ public class MultiplayerTests
 
    static string Folder(string name) { return Path.Combine(Path.GetTempPath(), name + "-" + System.Guid.NewGuid().ToString("N")); }
 
+   // A player's data from a third session on, when the session buttons show the two-player button.
+   static string ThirdSession(string name)
+   {
+      string dir = Folder(name);
+      Directory.CreateDirectory(dir);
+      File.WriteAllText(Path.Combine(dir, "PersistentData.txt"), "int\tDefault\tSessions\t2\n");
+      return dir;
+   }
+
    // The first player's warnings of the last session started.
    static readonly System.Collections.Generic.List<string> Warnings = new System.Collections.Generic.List<string>();
 
-   // Both players open the multiplayer menu with its button's MenuOpen (the first one later, so by the discovery
+   // Both players open the multiplayer menu with its two-player button (the first one later, so by the discovery
    // tokens it hosts), after the first one's last run left its most recent seed.
    static void StartSession(out GameHost first, out PeerHost second)
    {
       NetworkLoopback.Reset();
-      first = new GameHost(RuntimePlatform.Android, Folder("mp1"));
+      first = new GameHost(RuntimePlatform.Android, ThirdSession("mp1"));
       Warnings.Clear();
       System.Action<LogType, string> log = EngineHost.LogHandler;
       EngineHost.LogHandler = (t, m) => { if (t == LogType.Warning) Warnings.Add(m); log(t, m); };
-      second = new PeerHost(RuntimePlatform.Android, Folder("mp2"));
-      second.AddInput("800:signal:Multiplayer Menu:MenuOpen");
-      first.Inputs.Add(GameHost.PlayerInput.Parse("830:signal:Multiplayer Menu:MenuOpen"));
+      second = new PeerHost(RuntimePlatform.Android, ThirdSession("mp2"));
+      second.AddInput("800:click:Button 2P");
+      first.Inputs.Add(GameHost.PlayerInput.Parse("830:click:Button 2P"));
       PeerHost.RunTogether(first, second, 790, quit: false);
       PersistentData.Instance.SetInt("MostRecentSeed", "Default", Temp, 4242);
       PeerHost.RunTogether(first, second, 210, quit: false);
