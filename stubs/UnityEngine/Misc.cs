@@ -84,31 +84,15 @@ namespace UnityEngine
         public void Unload(bool unloadAllLoadedObjects) { m_Destroyed = true; }
     }
 
-    public sealed class WWWForm
-    {
-        readonly List<KeyValuePair<string, string>> m_Fields = new List<KeyValuePair<string, string>>();
-        public Dictionary<string, string> headers => new Dictionary<string, string> { { "Content-Type", "application/x-www-form-urlencoded" } };
-        public byte[] data { get { var sb = new StringBuilder(); foreach (var f in m_Fields) { if (sb.Length > 0) sb.Append('&'); sb.Append(Uri.EscapeDataString(f.Key)).Append('=').Append(Uri.EscapeDataString(f.Value ?? "")); } return Encoding.UTF8.GetBytes(sb.ToString()); } }
-    }
-
     // No network here: a request is done at once with an error (a local file:// URL is read from disk).
-    public class WWW : CustomYieldInstruction, IDisposable
+    public class WWW : CustomYieldInstruction
     {
         byte[] m_Bytes = new byte[0];
         public string url { get; }
         public string error { get; }
-        public bool isDone => true;
-        public float progress => 1f;
         public byte[] bytes => m_Bytes;
-        public string text => Encoding.UTF8.GetString(m_Bytes);
-        public Texture2D texture { get { var t = new Texture2D(2, 2); t.LoadImage(m_Bytes); return t; } }
-        public AudioClip audioClip => AudioClip.Create(url, 0, 1, 44100, false);
-        public AssetBundle assetBundle => null;
         public override bool keepWaiting => false;
-        public WWW(string url) : this(url, (byte[])null, null) { }
-        public WWW(string url, WWWForm form) : this(url, form?.data, form?.headers) { }
-        public WWW(string url, byte[] postData) : this(url, postData, null) { }
-        public WWW(string url, byte[] postData, Dictionary<string, string> headers)
+        public WWW(string url)
         {
             this.url = url;
             if (url != null && url.StartsWith("file://"))
@@ -118,7 +102,6 @@ namespace UnityEngine
             }
             error = "Cannot resolve destination host";
         }
-        public void Dispose() { }
     }
 
     // No Android side here: objects are created, every call returns the default of its type, except the game's Java
