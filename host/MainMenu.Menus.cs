@@ -42,6 +42,24 @@ namespace Host
          return menu;
       }
 
+      // A camera path of the beauty roll: a closed spline through four points on a ring of radius 8 round the craft's start
+      // (0, 0, 12), 3 up, begun a quarter further round for each quarter given, with its path interpolation.
+      static GameObject CameraPath(Transform parent, string name, int quarter)
+      {
+         GameObject path = Child(parent, name);
+         Spline spline = path.AddComponent<Spline>();
+         spline.autoClose = true;
+         for (int i = 0; i < 4; i++)
+         {
+            float angle = (quarter + i) * Mathf.PI / 2f;
+            GameObject node = Child(path.transform, "Node " + i);
+            node.transform.position = new Vector3(8f * Mathf.Sin(angle), 3f, 12f - 8f * Mathf.Cos(angle));
+            spline.splineNodesArray.Add(node.AddComponent<SplineNode>());
+         }
+         path.AddComponent<SplinePathInterpolation>();
+         return path;
+      }
+
       // A pop-up panel with its title and message labels and an intro (group 1) and outro (group 2) fade.
       static GameObject PopUpPanel(Transform parent, string name)
       {
@@ -153,17 +171,17 @@ namespace Host
          ButtonSignal.Link(Child(panels[2].transform, "Negative"), popUps, "Negative");
 
          // The attract camera: the beauty roll moves the gameplay camera along the camera paths (spline data
-         // of the scene, not in the source: one empty path of each kind here) until the run starts; the
-         // backdrop sits behind the gameplay camera.
+         // of the scene, not in the source: one path of each kind here, each a ring round the craft's start)
+         // until the run starts; the backdrop sits behind the gameplay camera.
          BeautyRollCameraControl_Component roll = s.GameplayCamera.AddComponent<BeautyRollCameraControl_Component>();
          roll.Camera = s.GameplayCamera;
          roll.CameraTransitionRig = transition;
          roll.FadePlane = fx.FadePlane;
          roll.GameplayEventRoot = s.GameplayManagerObjects;
          GameObject paths = Child(null, "Camera Paths");
-         roll.SplinePaths = new[] { Child(paths.transform, "Roll Path") };
-         roll.SplineLoadPaths = new[] { Child(paths.transform, "Load Path") };
-         roll.SplinePathsLookAtHovercraft = new[] { Child(paths.transform, "Look At Path") };
+         roll.SplinePaths = new[] { CameraPath(paths.transform, "Roll Path", 0) };
+         roll.SplineLoadPaths = new[] { CameraPath(paths.transform, "Load Path", 1) };
+         roll.SplinePathsLookAtHovercraft = new[] { CameraPath(paths.transform, "Look At Path", 2) };
          // Where the roll puts the hovercraft (SetStartOrigin): the start of the track on its line (the hover height,
          // clear of the modelling grid at the origin), a lane either side.
          roll.StartPositionCenter = Child(paths.transform, "Start Center");

@@ -135,12 +135,19 @@ public class MenusTests
       Assert.False(PersistentData.Instance.GetBool("data_popup_open", "Default", PersistentData.DataType.Temporary, true));
    }
 
-   // A single-player start: the craft launched by TapToStart answers HoverStart, the menu gives way to the HUD and,
-   // the first time, the tutorial follows after its delay; the countdown is the multiplayer start's (below).
+   // A single-player start: before it the beauty roll takes the gameplay camera round the craft along the camera
+   // paths; the craft launched by TapToStart answers HoverStart, the menu gives way to the HUD and, the first time,
+   // the tutorial follows after its delay; the countdown is the multiplayer start's (below).
    [Fact]
    public void TapToStartLaunchesTheHovercraftAndTheDefaultModelIsOwned()
    {
       GameHost host = Boot();
+      Transform camera = Named("Gameplay Camera").transform;
+      host.Run(30, quit: false);
+      Vector3 before = camera.position;
+      host.Run(30, quit: false);
+      Assert.NotEqual(before, camera.position);
+      Assert.InRange(Vector3.Distance(new Vector3(camera.position.x, 0f, camera.position.z), new Vector3(0f, 0f, 12f)), 6f, 8.5f);
       MainMenu_Component menu = Graph<MainMenu_Component>();
       List<string> hovercraft = Listen(menu.Hovercraft);
       host.Inputs.Add(GameHost.PlayerInput.Parse(host.Frame + ":click:Tap To Start"));
