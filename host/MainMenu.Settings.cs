@@ -1,5 +1,5 @@
 // Settings and audio in the MainMenu scene (job 24 of shared/JOBS.md): the settings menu with the Settings graph,
-// the SoundManager with its music source, and an SFXAwakePlayer on the settings panel.
+// the SoundManager with its music and effect sources, and an SFXAwakePlayer on the settings panel.
 using UnityEngine;
 
 namespace Host
@@ -27,6 +27,24 @@ namespace Host
          AudioClip clip = AudioClip.Create(name, 44100, 1, 44100, false);
          clip.name = name;
          return clip;
+      }
+
+      // An effect's object of the SoundManager (its field, "<field> Sound"): an AudioSource for the effect's clip.
+      static GameObject SoundEffect(SoundManager_Component manager, string field)
+      {
+         GameObject go = Child(manager.transform, field + " Sound");
+         go.AddComponent<AudioSource>();
+         typeof(SoundManager).GetField(field).SetValue(manager.ExposedVariables, go);
+         return go;
+      }
+
+      // A listener of an effect's object: the key (and further keys) its branches compare.
+      static T SoundListener<T>(GameObject go, string key, params string[] keys) where T : PersistentDataListener
+      {
+         T listener = go.AddComponent<T>();
+         listener.key = key;
+         listener.keys = keys;
+         return listener;
       }
 
       static partial void AddSettings(MainMenuScene s)
@@ -92,6 +110,29 @@ namespace Host
          // Every clip of the graph (music and effects): blank placeholders named after their field.
          foreach (System.Reflection.FieldInfo field in typeof(SoundManager).GetFields())
             if (field.FieldType == typeof(AudioClip)) field.SetValue(manager.ExposedVariables, SettingsClip(field.Name));
+         // The effects' objects, each with the listener of the data its branches compare (Default, as the game
+         // writes them; Multi and EarnedCoinsActivate are Temporary). Win (the modeling sounds' source), Multi2 and
+         // Multi3 only play. The coin sound waits while WrapUp (the summary's panel) shows.
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "Coins"), "Coins");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "Coins2"), "Coins2");
+         SoundListener<PersistentDataListenerFloat>(SoundEffect(manager, "Multi"), "Multi").type = PersistentData.DataType.Temporary;
+         SoundEffect(manager, "Multi2");
+         SoundEffect(manager, "Multi3");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "Gift"), "GiftTimeIndex");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "Modeling"), "AddBlock", "RemoveBlock");
+         SoundEffect(manager, "Win");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "Takeoff"), "HoverStart");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "HighScore"), "GotNewHighScore");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "EarnedCoins"), "EarnedCoinsActivate").type = PersistentData.DataType.Temporary;
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "Upgrade"), "UpgradePurchased");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "LevelUp1"), "LevelUp1");
+         SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "LevelUp2"), "LevelUp2");
+         SoundListener<PersistentDataListenerBool>(SoundEffect(manager, "BossBattle"), "BossBattle");
+         GameObject hovercraft = SoundEffect(manager, "Hovercraft");
+         SoundListener<PersistentDataListenerBool>(hovercraft, "PowerCoresOnline");
+         SoundListener<PersistentDataListenerInt>(hovercraft, "HoverStart");
+         SoundListener<PersistentDataListenerFloat>(hovercraft, "CurrentSpeed");
+         sound.AddComponent<SceneLink>().Link = () => manager.WrapUp = GameObject.Find("Wrap Up").GetComponent<MenuHandler_Component>().MenuPanel;
          sound.SetActive(true);
       }
    }

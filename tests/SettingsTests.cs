@@ -53,6 +53,11 @@ public class SettingsTests
          "670:click:Music Checkbox", "680:click:SFX Checkbox");
       AudioSource music = Named("Music").GetComponent<AudioSource>();
       Assert.True(music.isPlaying);
+      // A game event's effect: a coin change plays the coin sound on its object.
+      AudioSource coins = Object.FindObjectOfType<SoundManager_Component>().Coins.GetComponent<AudioSource>();
+      PersistentData.Instance.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 5);
+      Assert.True(coins.isPlaying);
+      Assert.Equal("CoinsSFX", coins.clip.name);
 
       host.Run(65, quit: false);
       Assert.True(Named("Settings Panel").activeSelf);
@@ -68,6 +73,8 @@ public class SettingsTests
       host.Run(10, quit: false);
       Assert.True(Saved("sfx_off"));
       Assert.False(Named("SFX Check").activeSelf);
+      PersistentData.Instance.SetInt("Coins", "Default", PersistentData.DataType.Persistent, 6);
+      Assert.False(coins.isPlaying); // sound effects off: the coin sound stays silent
 
       // A run (the craft marks Temporary in_gameplay) switches to the gameplay music.
       PersistentData.Instance.SetBool("in_gameplay", "Default", PersistentData.DataType.Temporary, true);
