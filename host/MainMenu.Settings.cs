@@ -128,7 +128,9 @@ namespace Host
          SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "LevelUp1"), "LevelUp1");
          SoundListener<PersistentDataListenerInt>(SoundEffect(manager, "LevelUp2"), "LevelUp2");
          SoundListener<PersistentDataListenerBool>(SoundEffect(manager, "BossBattle"), "BossBattle");
+         // The craft's hum runs until the graph stops it (its volume and pitch follow the speed): a looping source.
          GameObject hovercraft = SoundEffect(manager, "Hovercraft");
+         hovercraft.GetComponent<AudioSource>().loop = true;
          SoundListener<PersistentDataListenerBool>(hovercraft, "PowerCoresOnline");
          SoundListener<PersistentDataListenerInt>(hovercraft, "HoverStart");
          SoundListener<PersistentDataListenerFloat>(hovercraft, "CurrentSpeed");
