@@ -250,7 +250,8 @@ namespace Host
          menu.BuyButton = Button(menu.BuyGroup.transform, "Buy Button");
          menu.DirectBuyButton = Button(menu.BuyGroup.transform, "Direct Buy Button");
          menu.OwnGroup = Child(garage, "Own Group");
-         menu.EditButton = Button(menu.OwnGroup.transform, "Edit Button");
+         // Edit: the selected model into the modelling IO, then Core UI switches to the modelling mode.
+         menu.EditButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Edit Button"), garage.gameObject, "EditFile");
          menu.DeleteButton = Button(menu.OwnGroup.transform, "Delete Button");
          // Beside Own Group and Buy Group, not in them: the menu switches the groups off with their children when
          // shown and back on alone (with the buttons it names), which would leave these buttons off for good.
@@ -263,11 +264,15 @@ namespace Host
          menu.ModelSelectTweeners = Child(garage, "Model Select Tweeners");
          menu.CurrencyHUD = GameObject.Find("Currency HUD");
          menu.PromptSignalHandler = garage.gameObject;
-         // Load: the gameplay model's IO; edit: Core UI switches to modelling, where the modelling IO loads it.
+         // The garage's menu: the menu sends itself MenuOpen once its transition is over and hears Edit/Delete/Load
+         // after the MenuOpened answer.
+         garage.gameObject.AddComponent<MenuHandler_Component>().SignalOnOpen = garage.gameObject;
+         // Load: the gameplay model's IO; edit: the model's name to the modelling IO, then Core UI switches to modelling.
          menu.LoadFileManager = s.GameplayVoxelManager;
          menu.LoadSignalHandler = menu.LoadFileManager;
          menu.EditFileManager = modelingIO;
-         menu.EditSignalHandler = modelingIO;
+         menu.EditSignalHandler = s.MainMenuUI;
+         menu.EditSignal = "ModelingMode";
          menu.DeleteFilePromptText = new[] { "Delete", "Delete this model?" };
 
          // Colour variants of the selected model (the base model, then its variants <model>Variant<n>): the panel is
