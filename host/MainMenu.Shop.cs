@@ -17,6 +17,7 @@ namespace Host
       // The store's products (ids and prices are not in the source): what the stand-in stores list when asked.
       public static readonly string[] CoinPacks = { "coins_small", "coins_medium", "coins_large" };
       public static readonly string ModelProduct = "model_interceptor";
+      static string[] Products { get { return new[] { CoinPacks[0], CoinPacks[1], CoinPacks[2], ModelProduct }; } }
 
       static GameObject ShopWidget<T>(Transform parent, string name) where T : Component
       {
@@ -170,7 +171,7 @@ namespace Host
 
          // The store's transactions.
          IAPHandler_Component iap = Child(ui, "IAP Handler").AddComponent<IAPHandler_Component>();
-         iap.ProductIDs = new[] { CoinPacks[0], CoinPacks[1], CoinPacks[2], ModelProduct };
+         iap.ProductIDs = Products;
          iap.AndroidConsumableProductIDs = CoinPacks;
 
          // The cheat panel (a debug tool: the graph hides its buttons outside a debug build); its buttons signal

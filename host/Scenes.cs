@@ -79,6 +79,7 @@ namespace Host
          graph.ScreenMax = "Splash/ScreenMax";
          graph.GameplayVoxels = Child(loader.transform, "Gameplay Voxels");
          graph.ModelingVoxels = Child(loader.transform, "Modeling Voxels");
+         graph.InAppPurchaseProductIDs = Products; // what the loader asks the store for at start
       }
 
       // The MainMenu scene: the objects Load and the graphs find by name. Each graph group adds its graphs

@@ -143,7 +143,11 @@ public class ShopTests
    [Fact]
    public void TheBankListsTheStoreAndOnlyASucceededTransactionGrants()
    {
+      GoogleBillingEventManager.Instance.ConsumableProducts.Clear();
       GameHost host = Boot(100);
+      // At start the loader asked the Google store for the products (where owned ones come back restored); the IAP
+      // handler took the answer and marked the coin packs consumable.
+      Assert.Contains("coins_small", GoogleBillingEventManager.Instance.ConsumableProducts);
       Click(host, "Bank Button");
       Assert.Equal("$0.99", Text("Coin Pack 1", "Price"));
       Assert.Equal("$7.99", Text("Coin Pack 3", "Price"));

@@ -1,6 +1,7 @@
 // Stand-in for the Google Play and Amazon in-app billing plug-ins' event managers (not available here). They
 // answer unpaid: Init makes billing available, a product request lists the asked ids (with no store details:
-// title, price and currency are empty unless a test or the host adds them with Data.Add), a purchase reports
+// title, price and currency are empty unless a test or the host adds them with Data.Add) and no owned purchase
+// (no Restored Transaction: nothing was ever bought here), a purchase reports
 // "in progress" then ends failed (cancelled by the user) on the next frame, and restoring finds no purchases.
 // Only a test's own call TestOnly_CompletePurchase (called by nothing in the game) makes a purchase succeed.
 using System;
