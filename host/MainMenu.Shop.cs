@@ -207,12 +207,16 @@ namespace Host
          hudPanel.SetActive(true);
          // The bank badge on the HUD's bank button: on while a pack is affordable, a free gift or a market reroll is
          // due. The button is hidden while the bank is open, so each close re-runs the checks (and the market timer).
+         // Switched off while the checker is wired, as in a scene: it reads its pack's cost when it wakes.
+         bool bankShown = hud.BankButton.activeSelf;
+         hud.BankButton.SetActive(false);
          NotifBankChecker_Component checker = hud.BankButton.AddComponent<NotifBankChecker_Component>();
          checker.PackNumber = "1";
          checker.TimeKey = "FreeGiftTime";
          checker.TimeKeyFull = "FreeGiftTimeFull";
          checker.Notif = Inactive(hud.BankButton.transform, "Notif");
          hud.BankButton.AddComponent<PersistentDataListenerInt>().key = "Coins";
+         hud.BankButton.SetActive(bankShown);
 
          s.MainMenuUI.AddComponent<SceneLink>().Link = () =>
          {

@@ -278,6 +278,10 @@ public partial class GameSummarySystem : uScriptLogic
         local_649_System_String_Key = local_648_System_String;
         logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_649.In(local_649_System_String_Key, local_649_System_String_Profile, local_649_PersistentData_DataType_Type, local_649_System_Int32_DefaultValue, out local_649_System_Int32_Value);
         local_Sessions_System_Int32 = local_649_System_Int32_Value;
+        if(logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_649.Out == true)
+        {
+            Relay_Initialize_661();
+        }
         
     }
     
