@@ -17,6 +17,7 @@ namespace Host
       // The store's products (ids and prices are not in the source): what the stand-in stores list when asked.
       public static readonly string[] CoinPacks = { "coins_small", "coins_medium", "coins_large" };
       public static readonly string ModelProduct = "model_interceptor";
+      static string[] Products { get { return new[] { CoinPacks[0], CoinPacks[1], CoinPacks[2], ModelProduct }; } }
 
       static GameObject ShopWidget<T>(Transform parent, string name) where T : Component
       {
@@ -170,7 +171,7 @@ namespace Host
 
          // The store's transactions.
          IAPHandler_Component iap = Child(ui, "IAP Handler").AddComponent<IAPHandler_Component>();
-         iap.ProductIDs = new[] { CoinPacks[0], CoinPacks[1], CoinPacks[2], ModelProduct };
+         iap.ProductIDs = Products;
          iap.AndroidConsumableProductIDs = CoinPacks;
 
          // The cheat panel (a debug tool: the graph hides its buttons outside a debug build); its buttons signal
@@ -206,12 +207,16 @@ namespace Host
          hudPanel.SetActive(true);
          // The bank badge on the HUD's bank button: on while a pack is affordable, a free gift or a market reroll is
          // due. The button is hidden while the bank is open, so each close re-runs the checks (and the market timer).
+         // Switched off while the checker is wired, as in a scene: it reads its pack's cost when it wakes.
+         bool bankShown = hud.BankButton.activeSelf;
+         hud.BankButton.SetActive(false);
          NotifBankChecker_Component checker = hud.BankButton.AddComponent<NotifBankChecker_Component>();
          checker.PackNumber = "1";
          checker.TimeKey = "FreeGiftTime";
          checker.TimeKeyFull = "FreeGiftTimeFull";
          checker.Notif = Inactive(hud.BankButton.transform, "Notif");
          hud.BankButton.AddComponent<PersistentDataListenerInt>().key = "Coins";
+         hud.BankButton.SetActive(bankShown);
 
          s.MainMenuUI.AddComponent<SceneLink>().Link = () =>
          {
