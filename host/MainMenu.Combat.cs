@@ -68,7 +68,7 @@ namespace Host
          pools.LiveProjectileWorldRoot = live;
          pools.PoolPrefab = pool;
          pools.ProjectilePrefabs = new[] { bolt };
-         pools.ProjectilePoolSizes = new[] { 24 }; // a 2 s burst at FireRate 0.1 while the last burst is still in flight
+         pools.ProjectilePoolSizes = new[] { 48 }; // a 2 s burst at FireRate 0.1 of each of two hard points while the last burst is still in flight
 
          // The player's craft (the flight group's "Hovercraft"; made here when the scene has none).
          GameObject craft = GameObject.Find("Hovercraft") ?? Part(gameplay, "Hovercraft");
@@ -127,17 +127,25 @@ namespace Host
          GameplayTargeting_Component aim = Part(craft.transform, "Gameplay Targeting").AddComponent<GameplayTargeting_Component>();
          aim.TargetingManager = targeting.gameObject;
          aim.TargetingRadius = 100f;
-         GameObject node = Part(craft.transform, "Weapon Node");
-         AttackProjectile_Component gun = node.AddComponent<AttackProjectile_Component>();
-         gun.ProjectilePrefab = projectile;
-         gun.ProjectileManager = projectileManager;
-         gun.ProjectileLaunchNode = node;
+         // The coordinator's pool of attack nodes: each hard-point voxel registering takes one (parented to it, so
+         // each weapon fires from its hard point); one a slot of the loadout menu (four).
+         var nodes = new GameObject[4];
+         for (int i = 0; i < nodes.Length; i++)
+         {
+            GameObject node = nodes[i] = Part(craft.transform, "Weapon Node " + (i + 1));
+            AttackProjectile_Component gun = node.AddComponent<AttackProjectile_Component>();
+            gun.ProjectilePrefab = projectile;
+            gun.ProjectileManager = projectileManager;
+            gun.ProjectileLaunchNode = node;
+         }
 
          AttackCoordinator_Component attacks = Part(craft.transform, "Attack Coordinator").AddComponent<AttackCoordinator_Component>();
          attacks.Owner = craft;
          attacks.NodeRoot = craft;
-         attacks.NodeList = new[] { node };
-         attacks.RegisterAllNodes = true;
+         attacks.NodeList = nodes;
+         // Not all: RegisterAllNodes would take the whole pool for the craft itself at start, leaving none for the
+         // hard points.
+         attacks.RegisterAllNodes = false;
          attacks.GameplayEventRoot = s.GameplayManagerObjects;
          attacks.GameplayTargetingObject = aim.gameObject;
          attacks.ProjectileManager = projectileManager;

@@ -66,7 +66,7 @@ public class CombatTests
       Assert.NotNull(GameObject.Find("Projectile Pool(Clone)"));
       int bolts = 0;
       foreach (GameObject go in EngineHost.AllObjects) if (go.name == "Projectile Bolt(Clone)") bolts++;
-      Assert.Equal(48, bolts); // ProjectilePoolSizes[0] copies of the bolt prefab, in the player's and the instances' pools
+      Assert.Equal(96, bolts); // ProjectilePoolSizes[0] copies of the bolt prefab, in the player's and the instances' pools
    }
 
    [Fact]
@@ -101,7 +101,7 @@ public class CombatTests
    {
       GameObject enemy = new GameObject(name);
       enemy.transform.parent = GameObject.Find("Gameplay Manager Objects").transform;
-      enemy.transform.position = Named("Weapon Node").transform.position + new Vector3(0f, 0f, ahead);
+      enemy.transform.position = Named("Hovercraft").transform.position + new Vector3(0f, 0f, ahead);
       enemy.AddComponent<BoxCollider>().size = new Vector3(4f, 4f, 8f);
       GameplayTargetable_Component targetable = enemy.AddComponent<GameplayTargetable_Component>();
       targetable.TargetableNode = enemy;
@@ -125,6 +125,11 @@ public class CombatTests
    {
       GameHost host = Boot();
       EnsurePools(host);
+      // Each hard point of the loaded model (Hovercraft1 has two) took an attack node of the craft's coordinator.
+      int held = 0;
+      foreach (AttackProjectile_Component gun in Object.FindObjectsOfType<AttackProjectile_Component>())
+         if (gun.transform.parent.name == "Voxel") held++;
+      Assert.Equal(2, held);
       DamageHandler_Component enemy = Enemy("Enemy", 30f);
       var signals = new List<string>();
       enemy.GetComponent<uScript_ReceiveSignalBool>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
