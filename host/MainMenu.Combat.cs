@@ -143,8 +143,8 @@ namespace Host
          attacks.Owner = craft;
          attacks.NodeRoot = craft;
          attacks.NodeList = nodes;
-         // Not all: RegisterAllNodes would take the whole pool for the craft itself at start, leaving none for the
-         // hard points.
+         // The nodes no hard point takes stay free in the pool (RegisterAllNodes registers the whole pool for the
+         // craft itself).
          attacks.RegisterAllNodes = false;
          attacks.GameplayEventRoot = s.GameplayManagerObjects;
          attacks.GameplayTargetingObject = aim.gameObject;
