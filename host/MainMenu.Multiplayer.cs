@@ -96,6 +96,13 @@ namespace Host
          session.PlayerSpawnManager = manager;
          session.SceneResetListener = s.GameplayManagerObjects;
          session.CoreUIRoot = s.MainMenuUI;
+         session.BeautyRollCameraRig = s.GameplayCamera;
+         // The coordinator hears the valid player count: with both players valid it starts the session (the shared
+         // seed, the start positions and the scene reset whose TransitionComplete counts the lobby down).
+         PersistentDataListenerInt validPlayers = manager.AddComponent<PersistentDataListenerInt>();
+         validPlayers.key = "ValidPlayers";
+         validPlayers.collection = "Multiplayer";
+         validPlayers.type = PersistentData.DataType.Temporary;
 
          HovercraftSpawningHandler_Component spawning = manager.AddComponent<HovercraftSpawningHandler_Component>();
          spawning.ClientMessageHandler = client;
@@ -136,27 +143,34 @@ namespace Host
 
          GameObject menu = s.MultiplayerMenu;
          menu.SetActive(false);
-         MultiLobby_Component lobby = menu.AddComponent<MultiLobby_Component>();
-         lobby.MultiplayerManager = manager;
-         lobby.MultiplayerMenu = menu;
-         lobby.MainMenu = GameObject.Find("Main Menu Root");
-         // The menu itself (the two-player button sends it MenuOpen), as the other menus: it answers MenuOpened on
-         // opening and MenuClosed on closing to the lobby beside it.
-         MenuHandler_Component handler = menu.AddComponent<MenuHandler_Component>();
-         handler.MenuPanel = Inactive(menu.transform, "Multiplayer Menu Panel");
-         handler.SignalOnOpen = handler.SignalOnClose = menu;
-         lobby.IconP1 = Child(menu.transform, "P1 Icon");
-         lobby.IconP2 = Child(menu.transform, "P2 Icon");
-         ButtonSignal.Link(Child(menu.transform, "Abort Button"), menu, "Abort");
-         // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it).
-         PersistentDataListenerInt valid = menu.AddComponent<PersistentDataListenerInt>();
+         // The lobby sits on the gameplay interface (beside the main menu's graph), which hears Core UI's
+         // TransitionStart / TransitionComplete: the session's scene reset completes its countdown.
+         GameObject main = GameObject.Find("Main Menu");
+         // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it),
+         // added before its graph, whose listener event nodes take them on waking.
+         PersistentDataListenerInt valid = main.AddComponent<PersistentDataListenerInt>();
          valid.key = "ValidPlayers";
          valid.collection = "Multiplayer";
          valid.type = PersistentData.DataType.Temporary;
-         PersistentDataListenerBool active = menu.AddComponent<PersistentDataListenerBool>();
+         PersistentDataListenerBool active = main.AddComponent<PersistentDataListenerBool>();
          active.key = "MultiplayerActive";
          active.collection = "Multiplayer";
          active.type = PersistentData.DataType.Temporary;
+         MultiLobby_Component lobby = main.AddComponent<MultiLobby_Component>();
+         lobby.MultiplayerManager = manager;
+         lobby.MultiplayerMenu = menu;
+         lobby.MainMenu = GameObject.Find("Main Menu Root");
+         // What the session's scene reset sets anew (the lobby's TransitionStart): environment, track, start position.
+         lobby.EnvironmentSettings = GameObject.Find("Environment Settings");
+         lobby.BeautyRollCameraRig = s.GameplayCamera;
+         // The menu itself (the two-player button sends it MenuOpen), as the other menus: it answers MenuOpened on
+         // opening and MenuClosed on closing to the lobby.
+         MenuHandler_Component handler = menu.AddComponent<MenuHandler_Component>();
+         handler.MenuPanel = Inactive(menu.transform, "Multiplayer Menu Panel");
+         handler.SignalOnOpen = handler.SignalOnClose = main;
+         lobby.IconP1 = Child(menu.transform, "P1 Icon");
+         lobby.IconP2 = Child(menu.transform, "P2 Icon");
+         ButtonSignal.Link(Child(menu.transform, "Abort Button"), main, "Abort");
          menu.SetActive(true);
       }
 

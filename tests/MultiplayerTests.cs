@@ -83,8 +83,9 @@ public class MultiplayerTests
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
 
-   // The lobby's launch once enough players are valid: its countdown's MenuClose closes the menu, whose MenuClosed
-   // makes the lobby send LaunchHovercraft to the manager; the host's spawning handler tells the client to start
+   // The lobby's launch once enough players are valid: the session's scene reset completes on the gameplay interface,
+   // whose TransitionComplete starts the lobby's countdown; its MenuClose closes the menu, whose MenuClosed makes the
+   // lobby send LaunchHovercraft to the manager; the host's spawning handler tells the client to start
    // (the session-start message) and starts its own craft; both players' crafts are launched.
    [Fact]
    public void TheHostsLaunchStartsBothPlayersCrafts()
@@ -94,8 +95,7 @@ public class MultiplayerTests
       {
          const PersistentData.DataType Saved = PersistentData.DataType.Persistent;
          Assert.Equal(0, (int)second.Get("int", "HoverStart", "Default", false));
-         first.Inputs.Add(GameHost.PlayerInput.Parse("1010:signal:Multiplayer Menu:MenuClose"));
-         PeerHost.RunTogether(first, second, 60, quit: false);
+         PeerHost.RunTogether(first, second, 100, quit: false);
          Assert.Equal(1, PersistentData.Instance.GetInt("HoverStart", "Default", Saved, 0));
          Assert.Equal(1, (int)second.Get("int", "HoverStart", "Default", false));
          Assert.True((bool)second.Get("bool", "HovercraftMoving", "Default", true));
