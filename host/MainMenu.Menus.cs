@@ -81,6 +81,7 @@ namespace Host
 
          // The main menu (the gameplay interface): TapToStart launches the hovercraft.
          GameObject main = Child(gameplayRoot.transform, "Main Menu");
+         LobbyListeners(main);
          MainMenu_Component menu = main.AddComponent<MainMenu_Component>();
          // The menu signals its own root on open/close: MainMenu and the session buttons listen there.
          MenuHandler_Component mainMenuRoot = Menu(gameplayRoot.transform, "Main Menu Root", null);

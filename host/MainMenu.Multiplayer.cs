@@ -146,16 +146,6 @@ namespace Host
          // The lobby sits on the gameplay interface (beside the main menu's graph), which hears Core UI's
          // TransitionStart / TransitionComplete: the session's scene reset completes its countdown.
          GameObject main = GameObject.Find("Main Menu");
-         // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it),
-         // added before its graph, whose listener event nodes take them on waking.
-         PersistentDataListenerInt valid = main.AddComponent<PersistentDataListenerInt>();
-         valid.key = "ValidPlayers";
-         valid.collection = "Multiplayer";
-         valid.type = PersistentData.DataType.Temporary;
-         PersistentDataListenerBool active = main.AddComponent<PersistentDataListenerBool>();
-         active.key = "MultiplayerActive";
-         active.collection = "Multiplayer";
-         active.type = PersistentData.DataType.Temporary;
          MultiLobby_Component lobby = main.AddComponent<MultiLobby_Component>();
          lobby.MultiplayerManager = manager;
          lobby.MultiplayerMenu = menu;
@@ -172,6 +162,21 @@ namespace Host
          lobby.IconP2 = Child(menu.transform, "P2 Icon");
          ButtonSignal.Link(Child(menu.transform, "Abort Button"), main, "Abort");
          menu.SetActive(true);
+      }
+
+      // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it) on
+      // the gameplay interface: added before the main menu's graph there (MainMenu.Menus.cs), whose listener event
+      // nodes the lobby's share, take them on waking.
+      static void LobbyListeners(GameObject main)
+      {
+         PersistentDataListenerInt valid = main.AddComponent<PersistentDataListenerInt>();
+         valid.key = "ValidPlayers";
+         valid.collection = "Multiplayer";
+         valid.type = PersistentData.DataType.Temporary;
+         PersistentDataListenerBool active = main.AddComponent<PersistentDataListenerBool>();
+         active.key = "MultiplayerActive";
+         active.collection = "Multiplayer";
+         active.type = PersistentData.DataType.Temporary;
       }
 
       // A message handler of one custom message (the graphs read its id at index 0); the coordinator switches its

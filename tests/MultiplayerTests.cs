@@ -110,6 +110,7 @@ public class MultiplayerTests
          string cars = PeerSide.Positions("Traffic Car(Clone)");
          Assert.NotEqual("", cars);
          Assert.Equal(cars, second.Positions("Traffic Car(Clone)"));
+         Assert.DoesNotContain(Warnings, m => m.Contains("Index -1"));
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
