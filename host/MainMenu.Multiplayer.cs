@@ -29,6 +29,9 @@ namespace Host
       // cars' asset id.
       public const int TrafficSpawnMsg = 106, TrafficNotVisibleMsg = 107;
       public const string TrafficCarAssetId = "5472616666696343";
+      // A car's networked damage: the damage update and the deplete-health message (client to host, naming the car),
+      // in the order its damage handler looks them up.
+      public static readonly int[] DamageMsgs = { 108, 109 };
 
       static MessageHandler Named(string name) { return new MessageHandler { messageTypeName = name }; }
       // Untargeted: the coordinator reads these as whole network messages (ProcessCustomMessage).
@@ -211,6 +214,12 @@ namespace Host
          coordinator.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(coordinatorObject.transform, "Traffic Client Message Handler", TrafficSpawnMsg, false);
          TrafficObjectSpawner_Component cars = coordinator.Pools[0].GetComponent<TrafficObjectSpawner_Component>();
          cars.ObjectPrefab.AddComponent<NetworkIdentity>().SetDynamicAssetId(NetworkHash128.Parse(TrafficCarAssetId));
+         // Its damage shared: its handler sends a hit to the host, which passes it to all by the car's remote command.
+         cars.ObjectPrefab.AddComponent<NetworkBehaviourEvents>();
+         DamageHandler_Component health = cars.ObjectPrefab.GetComponent<DamageHandler_Component>();
+         health.MPNetworkBehavior = cars.ObjectPrefab;
+         health.MPMessageHandler = Child(cars.ObjectPrefab.transform, "Damage Message Handler");
+         health.MPMessageHandler.AddComponent<NetworkMessageServerHandler>().messagesToHandle = Targeted(DamageMsgs);
          cars.MPServerMessageHandler = TrafficHandler<NetworkMessageServerHandler>(cars.transform, "Server Message Handler", TrafficNotVisibleMsg, true);
          cars.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(cars.transform, "Client Message Handler", TrafficSpawnMsg, true);
          cars.MPClientSpawnHandler = Child(cars.transform, "Client Spawn Handler");

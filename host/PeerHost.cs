@@ -52,6 +52,8 @@ namespace Host
       public int Count(string objectName) { return (int)Call("Count", objectName); }
       // The positions of the active objects of that name, rounded, in order of position along the track.
       public string Positions(string objectName) { return (string)Call("Positions", objectName); }
+      // The lowest health of the active objects of that name (their damage handlers').
+      public float LowestHealth(string objectName) { return (float)Call("LowestHealth", objectName); }
 
       // Runs the two players a frame each in turn (inputs at their own frames), and quits both when asked.
       public static void RunTogether(GameHost first, PeerHost second, int frames, bool quit)
@@ -99,6 +101,14 @@ namespace Host
          int n = 0;
          foreach (GameObject go in EngineHost.AllObjects) if (go.name == objectName) n++;
          return n;
+      }
+
+      public static float LowestHealth(string objectName)
+      {
+         float lowest = float.MaxValue;
+         foreach (GameObject go in EngineHost.AllObjects)
+            if (go.activeInHierarchy && go.name == objectName) lowest = Mathf.Min(lowest, go.GetComponent<DamageHandler_Component>().ExposedVariables.Health);
+         return lowest;
       }
 
       public static string Positions(string objectName)

@@ -111,6 +111,13 @@ public class MultiplayerTests
          Assert.NotEqual("", cars);
          Assert.Equal(cars, second.Positions("Traffic Car(Clone)"));
          Assert.DoesNotContain(Warnings, m => m.Contains("Index -1"));
+         // A car the host's side destroys is destroyed on the client's too (its deplete-health message to the host,
+         // the host's remote command to both).
+         Assert.True(second.LowestHealth("Traffic Car(Clone)") > 0f);
+         GameObject car = EngineHost.AllObjects.First(go => go.activeInHierarchy && go.name == "Traffic Car(Clone)");
+         new uScriptAct_SendSignal().SendSignal(car, "DepleteHealth");
+         PeerHost.RunTogether(first, second, 10, quit: false);
+         Assert.Equal(0f, second.LowestHealth("Traffic Car(Clone)"));
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
