@@ -29,6 +29,9 @@ namespace Host
       // cars' asset id.
       public const int TrafficSpawnMsg = 106, TrafficNotVisibleMsg = 107;
       public const string TrafficCarAssetId = "5472616666696343";
+      // A car's networked damage: the damage update and the deplete-health message (client to host, naming the car),
+      // in the order its damage handler looks them up.
+      public static readonly int[] DamageMsgs = { 108, 109 };
 
       static MessageHandler Named(string name) { return new MessageHandler { messageTypeName = name }; }
       // Untargeted: the coordinator reads these as whole network messages (ProcessCustomMessage).
@@ -96,6 +99,13 @@ namespace Host
          session.PlayerSpawnManager = manager;
          session.SceneResetListener = s.GameplayManagerObjects;
          session.CoreUIRoot = s.MainMenuUI;
+         session.BeautyRollCameraRig = s.GameplayCamera;
+         // The coordinator hears the valid player count: with both players valid it starts the session (the shared
+         // seed, the start positions and the scene reset whose TransitionComplete counts the lobby down).
+         PersistentDataListenerInt validPlayers = manager.AddComponent<PersistentDataListenerInt>();
+         validPlayers.key = "ValidPlayers";
+         validPlayers.collection = "Multiplayer";
+         validPlayers.type = PersistentData.DataType.Temporary;
 
          HovercraftSpawningHandler_Component spawning = manager.AddComponent<HovercraftSpawningHandler_Component>();
          spawning.ClientMessageHandler = client;
@@ -136,28 +146,40 @@ namespace Host
 
          GameObject menu = s.MultiplayerMenu;
          menu.SetActive(false);
-         MultiLobby_Component lobby = menu.AddComponent<MultiLobby_Component>();
+         // The lobby sits on the gameplay interface (beside the main menu's graph), which hears Core UI's
+         // TransitionStart / TransitionComplete: the session's scene reset completes its countdown.
+         GameObject main = GameObject.Find("Main Menu");
+         MultiLobby_Component lobby = main.AddComponent<MultiLobby_Component>();
          lobby.MultiplayerManager = manager;
          lobby.MultiplayerMenu = menu;
          lobby.MainMenu = GameObject.Find("Main Menu Root");
+         // What the session's scene reset sets anew (the lobby's TransitionStart): environment, track, start position.
+         lobby.EnvironmentSettings = GameObject.Find("Environment Settings");
+         lobby.BeautyRollCameraRig = s.GameplayCamera;
          // The menu itself (the two-player button sends it MenuOpen), as the other menus: it answers MenuOpened on
-         // opening and MenuClosed on closing to the lobby beside it.
+         // opening and MenuClosed on closing to the lobby.
          MenuHandler_Component handler = menu.AddComponent<MenuHandler_Component>();
          handler.MenuPanel = Inactive(menu.transform, "Multiplayer Menu Panel");
-         handler.SignalOnOpen = handler.SignalOnClose = menu;
+         handler.SignalOnOpen = handler.SignalOnClose = main;
          lobby.IconP1 = Child(menu.transform, "P1 Icon");
          lobby.IconP2 = Child(menu.transform, "P2 Icon");
-         ButtonSignal.Link(Child(menu.transform, "Abort Button"), menu, "Abort");
-         // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it).
-         PersistentDataListenerInt valid = menu.AddComponent<PersistentDataListenerInt>();
+         ButtonSignal.Link(Child(menu.transform, "Abort Button"), main, "Abort");
+         menu.SetActive(true);
+      }
+
+      // The lobby hears the valid player count (ready to launch) and the session flag (an ended session exits it) on
+      // the gameplay interface: added before the main menu's graph there (MainMenu.Menus.cs), whose listener event
+      // nodes the lobby's share, take them on waking.
+      static void LobbyListeners(GameObject main)
+      {
+         PersistentDataListenerInt valid = main.AddComponent<PersistentDataListenerInt>();
          valid.key = "ValidPlayers";
          valid.collection = "Multiplayer";
          valid.type = PersistentData.DataType.Temporary;
-         PersistentDataListenerBool active = menu.AddComponent<PersistentDataListenerBool>();
+         PersistentDataListenerBool active = main.AddComponent<PersistentDataListenerBool>();
          active.key = "MultiplayerActive";
          active.collection = "Multiplayer";
          active.type = PersistentData.DataType.Temporary;
-         menu.SetActive(true);
       }
 
       // A message handler of one custom message (the graphs read its id at index 0); the coordinator switches its
@@ -192,6 +214,12 @@ namespace Host
          coordinator.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(coordinatorObject.transform, "Traffic Client Message Handler", TrafficSpawnMsg, false);
          TrafficObjectSpawner_Component cars = coordinator.Pools[0].GetComponent<TrafficObjectSpawner_Component>();
          cars.ObjectPrefab.AddComponent<NetworkIdentity>().SetDynamicAssetId(NetworkHash128.Parse(TrafficCarAssetId));
+         // Its damage shared: its handler sends a hit to the host, which passes it to all by the car's remote command.
+         cars.ObjectPrefab.AddComponent<NetworkBehaviourEvents>();
+         DamageHandler_Component health = cars.ObjectPrefab.GetComponent<DamageHandler_Component>();
+         health.MPNetworkBehavior = cars.ObjectPrefab;
+         health.MPMessageHandler = Child(cars.ObjectPrefab.transform, "Damage Message Handler");
+         health.MPMessageHandler.AddComponent<NetworkMessageServerHandler>().messagesToHandle = Targeted(DamageMsgs);
          cars.MPServerMessageHandler = TrafficHandler<NetworkMessageServerHandler>(cars.transform, "Server Message Handler", TrafficNotVisibleMsg, true);
          cars.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(cars.transform, "Client Message Handler", TrafficSpawnMsg, true);
          cars.MPClientSpawnHandler = Child(cars.transform, "Client Spawn Handler");
