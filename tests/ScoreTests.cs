@@ -162,12 +162,14 @@ public class ScoreTests
       foreach (GameObject core in cores) Assert.True(core.activeInHierarchy && core.transform.parent == craft.transform.Find("Model"));
       Assert.False(craft.GetComponent<Rigidbody>().isKinematic);
       Assert.InRange(craft.transform.position.y, -Scenes.RoadDepth + 1f, 2f);   // back on its hover height
-      // It flies on: the kinematic wait kept none of the fall's velocity, so it does not hit the road again.
+      // It flies on: the kinematic wait kept none of the fall's velocity, so it does not hit the road again, and
+      // well past the relaunch it is still under way (no second wreck stops it).
       float relaunchedAt = craft.transform.position.z;
-      host.Run(40, quit: false);
+      host.Run(160, quit: false);
       Assert.Single(heard.FindAll(e => e == "HoverEnd"));
       Assert.False(craft.GetComponent<Rigidbody>().isKinematic);
-      Assert.True(craft.transform.position.z > relaunchedAt + 1f);
+      Assert.True(craft.transform.position.z > relaunchedAt + 30f);
+      Assert.True(craft.GetComponent<Rigidbody>().velocity.z > 20f);
 
       Click("Pause Button");
       host.Run(2, quit: false);
