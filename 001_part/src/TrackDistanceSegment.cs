@@ -96,7 +96,11 @@ public class TrackDistanceSegment : uScriptLogic
       return segment != null ? segment.GetComponentInChildren<Spline>() : null;
    }
 
-   /// <summary>The next (step 1) or previous (step -1) sibling segment that holds a spline, or null.</summary>
+   /// <summary>
+   /// The sibling segment whose spline starts where this one ends (step 1) or ends where this one starts (step -1),
+   /// or null: the track manager lays the passed segments ahead by moving them, so their order as children is not
+   /// the track's.
+   /// </summary>
    private static GameObject Neighbour(GameObject segment, int step)
    {
       Transform parent = segment.transform.parent;
@@ -104,10 +108,12 @@ public class TrackDistanceSegment : uScriptLogic
       {
          return null;
       }
-      for (int i = segment.transform.GetSiblingIndex() + step; i >= 0 && i < parent.childCount; i += step)
+      Vector3 joint = SplineOf(segment).GetPositionOnSpline(step > 0 ? 1f : 0f);
+      for (int i = 0; i < parent.childCount; i++)
       {
          GameObject candidate = parent.GetChild(i).gameObject;
-         if (candidate.activeInHierarchy && SplineOf(candidate) != null)
+         Spline spline = SplineOf(candidate);
+         if (candidate != segment && candidate.activeInHierarchy && spline != null && Vector3.Distance(spline.GetPositionOnSpline(step > 0 ? 0f : 1f), joint) < 1f)
          {
             return candidate;
          }
