@@ -94,6 +94,7 @@ namespace Host
          EnemyHealthManager_Component health = Child(hud.transform, "Enemy Health Manager").AddComponent<EnemyHealthManager_Component>();
          health.GameplayManager = s.GameplayManagerObjects;
          Camera hudCamera = Child(hud.transform, "Enemy HUD Camera").AddComponent<Camera>();
+         hudCamera.cullingMask = 1 << UILayer; // it draws the HUD, not the world
          // Two health bars and two lock-on markers: each follows the enemy it is given (TrackEnemy) over the
          // gameplay camera's view.
          var bars = new GameObject[2];

@@ -69,10 +69,11 @@ namespace Host
          // The camera transition rig (its camera enabled: Core UI uses it): snapshot of the camera left, then
          // the target camera, on faces in front of the transition camera, which it switches on and off.
          GameObject transition = Child(null, "Camera Transition");
-         transition.AddComponent<Camera>();
+         transition.AddComponent<Camera>().cullingMask = 1 << UILayer; // overlays (as the camera below): not the world
          CameraTransition_Component fx = transition.AddComponent<CameraTransition_Component>();
          fx.Camera = CameraObject("Transition Camera");
          fx.Camera.transform.parent = transition.transform;
+         fx.Camera.GetComponent<Camera>().cullingMask = 1 << UILayer;
          fx.RootObject = Child(transition.transform, "Transition Faces");
          fx.RenderObject = Child(fx.RootObject.transform, "Render Faces");
          fx.FadePlane = Child(fx.RootObject.transform, "Fade Plane");

@@ -74,7 +74,7 @@ namespace Host
          pointsRoot.SetActive(false);
          GameplayPointsDisplay_Component points = pointsRoot.AddComponent<GameplayPointsDisplay_Component>();
          points.CaneraHUD = Child(null, "HUD Camera");
-         points.CaneraHUD.AddComponent<Camera>();
+         points.CaneraHUD.AddComponent<Camera>().cullingMask = 1 << UILayer; // it draws the labels, not the world
          points.CaneraWorld = s.GameplayCamera;
          GameObject[] labels = new GameObject[3];
          for (int i = 0; i < labels.Length; i++)

@@ -66,6 +66,7 @@ namespace Host
          GameObject debrisRoot;
          GameObject[] debris;
          GameObject visuals = TrafficVisuals(car, new Vector3(4f, 3f, 8f), 3, out debrisRoot, out debris);
+         visuals.AddComponent<MeshRenderer>(); // its (blank) body as drawn: the controller hears it go out of view
          TrafficMovement(car, visuals, 20f, 30f); // slower than the craft's 40: it catches them
          TrafficTargetable(car, visuals);
          TrafficObjectController_Component controller = car.AddComponent<TrafficObjectController_Component>();

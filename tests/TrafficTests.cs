@@ -94,6 +94,14 @@ public class TrafficTests
       int most = 0;
       for (int i = 0; i < 900; i++) { host.Run(1, quit: false); most = Mathf.Max(most, ActiveCars()); }
       Assert.True(most > 0);
+
+      // A car out of every camera's view (as one the craft has passed) goes back to its pool a second later.
+      GameObject car = null;
+      foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == "Traffic Car(Clone)") car = go;
+      foreach (Camera c in Camera.allCameras) c.enabled = false;
+      bool pooled = false;
+      for (int i = 0; i < 90 && !pooled; i++) { host.Run(1, quit: false); pooled = !car.activeSelf; }
+      Assert.True(pooled);
    }
 
    static bool BossBattle()

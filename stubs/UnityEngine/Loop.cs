@@ -535,6 +535,22 @@ namespace UnityEngine
                 cam.Render();
                 TellCamera(cam, "OnPostRender");
             }
+            Cull(cameras);
+        }
+        // Culling: a renderer is visible while its bounds' centre is in an enabled camera's view (in front, within the
+        // field of view and far plane, on a layer the camera draws); when that changes the scripts on its object hear
+        // OnBecameVisible / OnBecameInvisible, as Unity sends them. A renderer switched off or inactive is not seen.
+        static void Cull(List<Camera> cameras)
+        {
+            foreach (var go in LiveObjects())
+                foreach (var c in go.m_Components.ToArray())
+                {
+                    if (!(c is Renderer r) || r.m_Destroyed) continue;
+                    bool seen = go.activeInHierarchy && r.enabled && cameras.Exists(cam => cam.isActiveAndEnabled && cam.Sees(go.layer, r.bounds.center));
+                    if (seen == r.m_Visible) continue;
+                    r.m_Visible = seen;
+                    SendMessage(go, seen ? "OnBecameVisible" : "OnBecameInvisible", null, false, SendMessageOptions.DontRequireReceiver);
+                }
         }
         static void TellCamera(Camera cam, string message)
         {

@@ -270,6 +270,7 @@ namespace UnityEngine
     {
         Material[] m_Materials = new Material[0];
         bool m_Instanced;
+        internal bool m_Visible;
         public bool enabled { get; set; } = true;
         public Bounds bounds { get { var mf = GetComponent<MeshFilter>(); var mb = mf != null && mf.sharedMesh != null ? mf.sharedMesh.bounds : new Bounds(Vector3.zero, Vector3.zero); var b = new Bounds(transform.TransformPoint(mb.center), Vector3.zero); var e = mb.extents; for (int i = 0; i < 8; i++) b.Encapsulate(transform.TransformPoint(mb.center + new Vector3((i & 1) != 0 ? e.x : -e.x, (i & 2) != 0 ? e.y : -e.y, (i & 4) != 0 ? e.z : -e.z))); return b; } }
         public Material sharedMaterial { get => m_Materials.Length > 0 ? m_Materials[0] : null; set { if (m_Materials.Length == 0) m_Materials = new Material[1]; m_Materials[0] = value; } }
@@ -394,6 +395,7 @@ namespace UnityEngine
             if (targetTexture != null && clearFlags != CameraClearFlags.Nothing) targetTexture.Fill(backgroundColor);
             current = null;
         }
+        internal bool Sees(int layer, Vector3 p) { var v = WorldToViewportPoint(p); return (cullingMask & (1 << layer)) != 0 && v.z >= nearClipPlane && v.z <= farClipPlane && v.x >= 0 && v.x <= 1 && v.y >= 0 && v.y <= 1; }
         public void SetReplacementShader(Shader shader, string tag) { replacementShader = shader; replacementTag = tag; }
         public void ResetReplacementShader() { replacementShader = null; replacementTag = null; }
     }
