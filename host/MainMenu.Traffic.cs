@@ -36,6 +36,8 @@ namespace Host
             debris[i] = Child(debrisRoot.transform, "Piece " + (i + 1));
             debris[i].AddComponent<BoxCollider>().size = size * 0.5f;
             debris[i].AddComponent<Rigidbody>();
+            debris[i].AddComponent<MeshRenderer>(); // a (blank) piece as drawn: out of view, it counts towards the wreck's dismissal
+            debris[i].AddComponent<TrafficObjectDebris>().TrafficObject = root;
          }
          return visuals;
       }

@@ -95,12 +95,15 @@ public class TrafficTests
       for (int i = 0; i < 900; i++) { host.Run(1, quit: false); most = Mathf.Max(most, ActiveCars()); }
       Assert.True(most > 0);
 
-      // A car out of every camera's view (as one the craft has passed) goes back to its pool a second later.
-      GameObject car = null;
-      foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == "Traffic Car(Clone)") car = go;
+      // A car out of every camera's view (as one the craft has passed) goes back to its pool a second later; a wreck
+      // once its pieces are out of view.
+      GameObject car = null, wreck = null;
+      foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == "Traffic Car(Clone)") { wreck = car; car = go; }
+      new uScriptAct_SendSignal().SendSignal(wreck, "DepleteHealth");
+      host.Run(10, quit: false);
       foreach (Camera c in Camera.allCameras) c.enabled = false;
       bool pooled = false;
-      for (int i = 0; i < 90 && !pooled; i++) { host.Run(1, quit: false); pooled = !car.activeSelf; }
+      for (int i = 0; i < 240 && !pooled; i++) { host.Run(1, quit: false); pooled = !car.activeSelf && !wreck.activeSelf; }
       Assert.True(pooled);
    }
 
