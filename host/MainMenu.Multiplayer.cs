@@ -156,6 +156,7 @@ namespace Host
          // What the session's scene reset sets anew (the lobby's TransitionStart): environment, track, start position.
          lobby.EnvironmentSettings = GameObject.Find("Environment Settings");
          lobby.BeautyRollCameraRig = s.GameplayCamera;
+         lobby.TrackManager = spawning.TrackManager;
          // The menu itself (the two-player button sends it MenuOpen), as the other menus: it answers MenuOpened on
          // opening and MenuClosed on closing to the lobby.
          MenuHandler_Component handler = menu.AddComponent<MenuHandler_Component>();

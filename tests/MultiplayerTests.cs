@@ -99,6 +99,11 @@ public class MultiplayerTests
          Assert.Equal(1, PersistentData.Instance.GetInt("HoverStart", "Default", Saved, 0));
          Assert.Equal(1, (int)second.Get("int", "HoverStart", "Default", false));
          Assert.True((bool)second.Get("bool", "HovercraftMoving", "Default", true));
+         // The session's reset seeds both sides with the shared seed before the lobby shuffles the track: the same
+         // segments in the same (shuffled) places on both.
+         string[] segments = Enumerable.Range(0, 6).Select(i => PeerSide.Positions("Segment " + i)).ToArray();
+         Assert.Equal(segments, Enumerable.Range(0, 6).Select(i => second.Positions("Segment " + i)));
+         Assert.NotEqual(Enumerable.Range(0, 6).Select(i => "(0," + i * 120 + ")"), segments);
          // After the multiplayer launch delay and the first-run tutorial, both crafts fly: on the host the client's
          // instance moves down the track with the client's craft, as its own instance with its craft.
          first.Inputs.Add(GameHost.PlayerInput.Parse("1200:click:Tutorial Close Button"));

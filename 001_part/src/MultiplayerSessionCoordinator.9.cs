@@ -18,6 +18,8 @@ local_21_System_String = local_DefaultCollection_System_String;
 logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_423.In(local_17_System_String, local_21_System_String, local_23_UscriptIntegratedPersistentData_DataType, local_29_System_Boolean);
 if (true == logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_423.Out)
 {
+// Core UI takes the stored seed (SeedRandom false), so the session's reset seeds this side as the host's.
+Relay_SendSignal_412();
 Relay_In_429();
 }
 }
