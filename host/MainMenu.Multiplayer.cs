@@ -214,12 +214,13 @@ namespace Host
          coordinator.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(coordinatorObject.transform, "Traffic Client Message Handler", TrafficSpawnMsg, false);
          TrafficObjectSpawner_Component cars = coordinator.Pools[0].GetComponent<TrafficObjectSpawner_Component>();
          cars.ObjectPrefab.AddComponent<NetworkIdentity>().SetDynamicAssetId(NetworkHash128.Parse(TrafficCarAssetId));
-         // Its damage shared: its handler sends a hit to the host, which passes it to all by the car's remote command.
+         // Its damage shared: its handler sends a hit to the host, which passes it to all by the car's remote command;
+         // the car handles its damage messages itself, as they name it (the update names its handler's object).
          cars.ObjectPrefab.AddComponent<NetworkBehaviourEvents>();
          DamageHandler_Component health = cars.ObjectPrefab.GetComponent<DamageHandler_Component>();
          health.MPNetworkBehavior = cars.ObjectPrefab;
-         health.MPMessageHandler = Child(cars.ObjectPrefab.transform, "Damage Message Handler");
-         health.MPMessageHandler.AddComponent<NetworkMessageServerHandler>().messagesToHandle = Targeted(DamageMsgs);
+         health.MPMessageHandler = cars.ObjectPrefab;
+         cars.ObjectPrefab.AddComponent<NetworkMessageServerHandler>().messagesToHandle = Targeted(DamageMsgs);
          cars.MPServerMessageHandler = TrafficHandler<NetworkMessageServerHandler>(cars.transform, "Server Message Handler", TrafficNotVisibleMsg, true);
          cars.MPClientMessageHandler = TrafficHandler<NetworkMessageClientHandler>(cars.transform, "Client Message Handler", TrafficSpawnMsg, true);
          cars.MPClientSpawnHandler = Child(cars.transform, "Client Spawn Handler");

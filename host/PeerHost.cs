@@ -54,6 +54,8 @@ namespace Host
       public string Positions(string objectName) { return (string)Call("Positions", objectName); }
       // The lowest health of the active objects of that name (their damage handlers').
       public float LowestHealth(string objectName) { return (float)Call("LowestHealth", objectName); }
+      // Sends a float signal (DealDamage: a hit) to the second player's object of that network id.
+      public void Signal(uint netId, string signal, float value) { Call("Signal", netId, signal, value); }
 
       // Runs the two players a frame each in turn (inputs at their own frames), and quits both when asked.
       public static void RunTogether(GameHost first, PeerHost second, int frames, bool quit)
@@ -109,6 +111,12 @@ namespace Host
          foreach (GameObject go in EngineHost.AllObjects)
             if (go.activeInHierarchy && go.name == objectName) lowest = Mathf.Min(lowest, go.GetComponent<DamageHandler_Component>().ExposedVariables.Health);
          return lowest;
+      }
+
+      public static void Signal(uint netId, string signal, float value)
+      {
+         foreach (GameObject go in EngineHost.AllObjects)
+            if (go.activeInHierarchy && go.GetComponent<UnityEngine.Networking.NetworkIdentity>()?.netId.Value == netId) new uScriptAct_SendSignalFloat().SendSignal(go, signal, value);
       }
 
       public static string Positions(string objectName)

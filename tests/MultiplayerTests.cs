@@ -43,6 +43,7 @@ public class MultiplayerTests
       PeerHost.RunTogether(first, second, 210, quit: false);
    }
 
+   static float Health(GameObject go) { return go.GetComponent<DamageHandler_Component>().ExposedVariables.Health; }
    static bool Flag(string key) { return PersistentData.Instance.GetBool(key, "Multiplayer", Temp, false); }
    static int Count(string key) { return PersistentData.Instance.GetInt(key, "Multiplayer", Temp, -1); }
 
@@ -118,6 +119,17 @@ public class MultiplayerTests
          new uScriptAct_SendSignal().SendSignal(car, "DepleteHealth");
          PeerHost.RunTogether(first, second, 10, quit: false);
          Assert.Equal(0f, second.LowestHealth("Traffic Car(Clone)"));
+         // A car the client's side hits is hit on the host's too, that car only (the damage update to the host names the
+         // car; the host's remote command reaches it on both sides), and a hit that depletes it there depletes it here.
+         PeerHost.RunTogether(first, second, 400, quit: false);
+         car = EngineHost.AllObjects.First(go => go.activeInHierarchy && go.name == "Traffic Car(Clone)" && Health(go) > 0f);
+         second.Signal(car.GetComponent<NetworkIdentity>().netId.Value, "DealDamage", 25f);
+         PeerHost.RunTogether(first, second, 70, quit: false);
+         Assert.Equal("0 125 150", string.Join(" ", EngineHost.AllObjects.Where(go => go.activeInHierarchy && go.name == "Traffic Car(Clone)").Select(Health).OrderBy(h => h)));
+         Assert.Equal(125f, Health(car));
+         second.Signal(car.GetComponent<NetworkIdentity>().netId.Value, "DealDamage", 200f);
+         PeerHost.RunTogether(first, second, 10, quit: false);
+         Assert.Equal(0f, Health(car));
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
