@@ -128,34 +128,41 @@ namespace Host
          GameplayTargeting_Component aim = Part(craft.transform, "Gameplay Targeting").AddComponent<GameplayTargeting_Component>();
          aim.TargetingManager = targeting.gameObject;
          aim.TargetingRadius = 100f;
-         // The coordinator's pool of attack nodes: each hard-point voxel registering takes one (parented to it, so
-         // each weapon fires from its hard point); one a slot of the loadout menu (four).
+         // The weapon loadout (the upgrades group's) signals its cannon system its hard points' ApplyUpgradeValues:
+         // the coordinator hears its node signals there.
+         Attacks(name => Part(craft.transform, name), craft, s.GameplayManagerObjects, aim.gameObject, projectileManager, projectile,
+            GameObject.Find("Weapon System Cannon")).LockOnManager = lockOns.gameObject;
+      }
+
+      // A craft's attack coordinator and its pool of attack nodes: each hard-point voxel registering takes one
+      // (parented to it, so each weapon fires from its hard point); one a slot of the loadout menu (four). The nodes
+      // no hard point takes stay free in the pool (RegisterAllNodes registers the whole pool for the craft itself).
+      // It hears its nodes' signals on the weapon system given.
+      static AttackCoordinator_Component Attacks(System.Func<string, GameObject> make, GameObject craft, GameObject eventRoot,
+         GameObject aim, GameObject projectileManager, GameObject projectile, GameObject weaponSystem)
+      {
          var nodes = new GameObject[4];
          for (int i = 0; i < nodes.Length; i++)
          {
-            GameObject node = nodes[i] = Part(craft.transform, "Weapon Node " + (i + 1));
+            GameObject node = nodes[i] = make("Weapon Node " + (i + 1));
             AttackProjectile_Component gun = node.AddComponent<AttackProjectile_Component>();
             gun.ProjectilePrefab = projectile;
             gun.ProjectileManager = projectileManager;
             gun.ProjectileLaunchNode = node;
          }
 
-         AttackCoordinator_Component attacks = Part(craft.transform, "Attack Coordinator").AddComponent<AttackCoordinator_Component>();
+         AttackCoordinator_Component attacks = make("Attack Coordinator").AddComponent<AttackCoordinator_Component>();
          attacks.Owner = craft;
          attacks.NodeRoot = craft;
          attacks.NodeList = nodes;
-         // The nodes no hard point takes stay free in the pool (RegisterAllNodes registers the whole pool for the
-         // craft itself).
          attacks.RegisterAllNodes = false;
-         attacks.GameplayEventRoot = s.GameplayManagerObjects;
-         attacks.GameplayTargetingObject = aim.gameObject;
+         attacks.GameplayEventRoot = eventRoot;
+         attacks.GameplayTargetingObject = aim;
          attacks.ProjectileManager = projectileManager;
-         attacks.LockOnManager = lockOns.gameObject;
-         // The weapon loadout (the upgrades group's) signals its cannon system its hard points' ApplyUpgradeValues:
-         // the coordinator hears its node signals there.
-         attacks.NodeSignalRoot = GameObject.Find("Weapon System Cannon");
+         attacks.NodeSignalRoot = weaponSystem;
          attacks.NodeSignalRegister = "Special1_Register";
          attacks.NodeSignalUnregister = "Special1_Unregister";
+         return attacks;
       }
 
       static void AddPowerups(MainMenuScene s, GameObject craft)

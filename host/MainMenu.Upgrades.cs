@@ -112,7 +112,7 @@ namespace Host
          saver.WeaponSystems = new GameObject[0];
          LoadoutModelData(saver, "ModelSaveInProgress", GameObject.Find("Modeling Voxel IO"));
          // One weapon system a weapon type (the attack nodes of the combat group take the registered voxels).
-         string[] systems = { "Weapon System Cannon", "Weapon System Missile", "Weapon System Laser" };
+         string[] systems = WeaponSystemNames;
          loadout.WeaponSystems = new GameObject[systems.Length];
          for (int i = 0; i < systems.Length; i++) loadout.WeaponSystems[i] = Child(manager.transform, systems[i]);
 
@@ -151,6 +151,8 @@ namespace Host
          LoadoutClick(loadoutMenu.transform, "Switch Mode", "SwitchMode", 0).HasValue = false;
          ButtonSignal.Link(Child(loadoutMenu.transform, "Confirm Button"), loadoutMenu, "LoadoutConfirm");
       }
+
+      public static readonly string[] WeaponSystemNames = { "Weapon System Cannon", "Weapon System Missile", "Weapon System Laser" };
 
       // The model data a loadout keeper hears: a bool listener on its ModelDataCollection's key, and the voxel IO
       // whose model it takes.

@@ -105,6 +105,10 @@ public class MultiplayerTests
          second.AddInput("1200:click:Tutorial Close Button");
          PeerHost.RunTogether(first, second, 350, quit: false);
          Assert.All(EngineHost.AllObjects.Where(go => go.name == Instance), go => Assert.True(go.transform.position.z > 15f));
+         // The other player's craft carries its weapons: its loadout message placed its two hard points, each holding
+         // an attack node of its coordinator (the host's own instance, its player's, loads none).
+         Assert.Equal(2, EngineHost.AllObjects.Count(go => go.activeInHierarchy && go.GetComponent<AttackProjectile_Component>() != null
+            && go.transform.parent.name.StartsWith("Hard Point") && go.GetComponentInParent<HovercraftNetworkInstance_Component>() != null));
          // The host's traffic is the client's: the cars its spawner spawns are placed on both sides by its spawn message.
          PeerHost.RunTogether(first, second, 50, quit: false);
          string cars = PeerSide.Positions("Traffic Car(Clone)");

@@ -566,9 +566,9 @@ public partial class HovercraftNetworkInstance : uScriptLogic
    }
 
    /// <summary>
-   /// This sends the current model data to the owner connection (owner_Connection_278) tagged with
-   /// HovercraftUpdateId, on the channel held in FragmentedChannel. The SignalObj goes along as the
-   /// message's object argument.
+   /// This sends the current model data to the client of SignalObj (the player who joined), tagged
+   /// with HovercraftUpdateId and naming this instance (owner_Connection_278), on the channel held in
+   /// FragmentedChannel.
    /// </summary>
    private void Relay_In_279()
    {

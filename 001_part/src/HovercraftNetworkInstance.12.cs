@@ -224,8 +224,8 @@ public partial class HovercraftNetworkInstance : uScriptLogic
         local_254_UnityEngine_GameObject = owner_Connection_336;
         local_40_System_Int32 = this.local_FragmentedChannel_System_Int32;
         local_53_System_Object = this.local_LoadoutData_System_Object;
-        // The server send targets the current SignalObj, so SignalObj must be set before this node
-        // runs.
+        // The server send goes to the client of the current SignalObj, so SignalObj must be set
+        // before this node runs.
         logic_uScriptAct_ServerSendCustomMessage_uScriptAct_ServerSendCustomMessage_339.In(local_249_System_Int32, local_44_UnityEngine_GameObject, local_254_UnityEngine_GameObject, local_40_System_Int32, local_53_System_Object);
     }
 

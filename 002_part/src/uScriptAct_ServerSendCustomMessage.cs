@@ -18,10 +18,10 @@ public class uScriptAct_ServerSendCustomMessage : uScriptLogic
 	public void In(
 		[FriendlyName ("Message Id", "The custom message identifier. It must be greater than all built in message identifiers (MsgType.Highest). Must be within the bounds of a short integer.")]
 		int messageId,
-		[FriendlyName ("Target", "The Target Game Object for which the message is intended. Can be null, but if specified it must contain a Network Identity component.")]
-		GameObject targetObj,
 		[FriendlyName ("Connection", "A player Game Object whose client receives the message. When null, the client that owns the Target receives it.")]
 		GameObject connectionObj,
+		[FriendlyName ("Target", "The Target Game Object for which the message is intended. Can be null, but if specified it must contain a Network Identity component.")]
+		GameObject targetObj,
 		[FriendlyName ("Channel Id", "The Quality of Service channel id. Represents an index in the Connection Configurator channel list.")]
 		int channelId,
 		[FriendlyName ("Bytes", "The custom message's payload as a byte array.")]
