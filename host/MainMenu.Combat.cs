@@ -130,15 +130,16 @@ namespace Host
          aim.TargetingRadius = 100f;
          // The weapon loadout (the upgrades group's) signals its cannon system its hard points' ApplyUpgradeValues:
          // the coordinator hears its node signals there.
-         Attacks(name => Part(craft.transform, name), craft, s.GameplayManagerObjects, aim.gameObject, projectileManager, projectile,
-            GameObject.Find("Weapon System Cannon")).LockOnManager = lockOns.gameObject;
+         Attacks(Part(craft.transform, "Attack Coordinator"), name => Part(craft.transform, name), craft, s.GameplayManagerObjects,
+            aim.gameObject, projectileManager, projectile, GameObject.Find("Weapon System Cannon")).LockOnManager = lockOns.gameObject;
       }
 
       // A craft's attack coordinator and its pool of attack nodes: each hard-point voxel registering takes one
       // (parented to it, so each weapon fires from its hard point); one a slot of the loadout menu (four). The nodes
       // no hard point takes stay free in the pool (RegisterAllNodes registers the whole pool for the craft itself).
-      // It hears its nodes' signals on the weapon system given.
-      static AttackCoordinator_Component Attacks(System.Func<string, GameObject> make, GameObject craft, GameObject eventRoot,
+      // The coordinator sits on the object given (it hears SetProjectileManager / SetTrackManager there) and hears its
+      // nodes' signals on the weapon system given.
+      static AttackCoordinator_Component Attacks(GameObject at, System.Func<string, GameObject> make, GameObject craft, GameObject eventRoot,
          GameObject aim, GameObject projectileManager, GameObject projectile, GameObject weaponSystem)
       {
          var nodes = new GameObject[4];
@@ -151,7 +152,7 @@ namespace Host
             gun.ProjectileLaunchNode = node;
          }
 
-         AttackCoordinator_Component attacks = make("Attack Coordinator").AddComponent<AttackCoordinator_Component>();
+         AttackCoordinator_Component attacks = at.AddComponent<AttackCoordinator_Component>();
          attacks.Owner = craft;
          attacks.NodeRoot = craft;
          attacks.NodeList = nodes;

@@ -130,15 +130,16 @@ namespace Host
          pools.ProjectilePoolSizes = gameplayPools.ProjectilePoolSizes;
          spawning.ProjectileManager = pools.gameObject;
          // The instance's weapons, as the player's craft's (MainMenu.Combat.cs): the loadout message places its hard
-         // points (one a loadout slot) and registers each with the weapon system of its type, whose coordinator takes
-         // a node of its pool for it and registers it with the system's targeting (SetTargetingManager); the instance's
-         // own targeting manager (on for the other player's craft) hears the traffic coordinator's targetables.
+         // points (one a loadout slot) and registers each with the weapon system of its type, whose coordinator (on it,
+         // hearing the instance's SetProjectileManager / SetTrackManager) takes a node of its pool for it and registers
+         // it with the system's targeting (SetTargetingManager); the instance's own targeting manager (on for the other
+         // player's craft) hears the traffic coordinator's targetables.
          instance.WeaponHardPoints = new GameObject[4];
          for (int i = 0; i < instance.WeaponHardPoints.Length; i++) instance.WeaponHardPoints[i] = Child(model.transform, "Hard Point " + (i + 1));
          instance.WeaponSystems = System.Array.ConvertAll(WeaponSystemNames, name => Child(prefab.transform, name));
          GameObject cannon = instance.WeaponSystems[0];
          cannon.AddComponent<GameplayTargeting_Component>().TargetingRadius = 100f;
-         Attacks(name => Child(prefab.transform, name), prefab, s.GameplayManagerObjects, cannon, pools.gameObject, pools.ProjectilePrefabs[0], cannon);
+         Attacks(cannon, name => Child(prefab.transform, name), prefab, s.GameplayManagerObjects, cannon, pools.gameObject, pools.ProjectilePrefabs[0], cannon);
          instance.WeaponNodeRegisterSignal = "Special1_Register";
          instance.WeaponNodeUnregisterSignal = "Special1_Unregister";
          GameplayTargetingManager_Component targeting = Child(prefab.transform, "Weapon System Targeting").AddComponent<GameplayTargetingManager_Component>();
