@@ -138,7 +138,8 @@ namespace Host
          for (int i = 0; i < instance.WeaponHardPoints.Length; i++) instance.WeaponHardPoints[i] = Child(model.transform, "Hard Point " + (i + 1));
          instance.WeaponSystems = System.Array.ConvertAll(WeaponSystemNames, name => Child(prefab.transform, name));
          GameObject cannon = instance.WeaponSystems[0];
-         cannon.AddComponent<GameplayTargeting_Component>().TargetingRadius = 100f;
+         // Its range by the other player's range level (the instance's ApplyUpgradeValues): "Range<level>" of its collection.
+         cannon.AddComponent<GameplayTargeting_Component>().TargetingRadiusCollection = "Weapon System Cannon";
          Attacks(cannon, name => Child(prefab.transform, name), prefab, s.GameplayManagerObjects, cannon, pools.gameObject, pools.ProjectilePrefabs[0], cannon);
          instance.WeaponNodeRegisterSignal = "Special1_Register";
          instance.WeaponNodeUnregisterSignal = "Special1_Unregister";

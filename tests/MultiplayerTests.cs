@@ -139,6 +139,13 @@ public class MultiplayerTests
          second.Signal(car.GetComponent<NetworkIdentity>().netId.Value, "DealDamage", 200f);
          PeerHost.RunTogether(first, second, 10, quit: false);
          Assert.Equal(0f, Health(car));
+         // The other player's craft fires on this side too (each side's copy aims and fires on its own): its cannon's
+         // targeting takes its range from its collection, and at a car held 30 ahead of it, its nodes fire the instances' bolts.
+         Transform other = EngineHost.AllObjects.First(go => go.activeInHierarchy && go.GetComponent<AttackProjectile_Component>() != null
+            && go.GetComponentInParent<HovercraftNetworkInstance_Component>() != null).GetComponentInParent<HovercraftNetworkInstance_Component>().transform;
+         car = EngineHost.AllObjects.First(go => go.activeInHierarchy && go.name == "Traffic Car(Clone)" && Health(go) > 0f);
+         for (int i = 0; i < 90; i++) { car.transform.position = other.position + 30f * Vector3.forward; PeerHost.RunTogether(first, second, 1, quit: false); }
+         Assert.True(GameObject.Find("Multiplayer Projectile Pool Manager").GetComponentsInChildren<Transform>(true).Count(t => t.name == "Projectile Bolt(Clone)") < 48);
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
