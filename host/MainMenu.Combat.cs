@@ -225,7 +225,8 @@ namespace Host
             attacks.NodeRoot = weapon;
             attacks.NodeList = new[] { node };
             attacks.RegisterAllNodes = true;
-            attacks.GameplayEventRoot = s.GameplayManagerObjects;
+            // Not on the gameplay root: HoverStart would switch on the pooled tanker's weapons too, which fire at the
+            // craft from the pool; the boss's SetActive alone brings them out.
             attacks.GameplayTargetingObject = boss.TrackingSystem;
             attacks.ProjectileManager = projectileManager;
          }
