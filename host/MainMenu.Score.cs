@@ -183,7 +183,8 @@ namespace Host
          retry.MultiplayerManager = s.MultiplayerManager;
 
          // Pause: the pause and resume buttons' "Pause" and the exit buttons' "ExitSession" signals (the multiplayer
-         // one shown by the graph in a multiplayer session, the home button in the single-player pause panel). Its
+         // one shown by the graph in a multiplayer session in the pause button's place on the HUD, the home button in
+         // the single-player pause panel). Its
          // enable starts its gameplay (in_gameplay): it stands in the gameplay HUD's panel, shown during a run only.
          GameObject pauseObject = Child(GameObject.Find("Gameplay HUD").GetComponent<MenuHandler_Component>().MenuPanel.transform, "Pause Menu");
          PauseMenu_Component pause = pauseObject.AddComponent<PauseMenu_Component>();
@@ -193,7 +194,7 @@ namespace Host
          pause.PausePanel.SetActive(false);
          pause.PauseButton = ButtonSignal.Link(Child(hud, "Pause Button"), pauseObject, "Pause");
          pause.ResumeButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Resume Button"), pauseObject, "Pause");
-         pause.MPExitButton = ButtonSignal.Link(Child(pause.PausePanel.transform, "Exit Button"), pauseObject, "ExitSession");
+         pause.MPExitButton = ButtonSignal.Link(Child(hud, "Exit Button"), pauseObject, "ExitSession");
          ButtonSignal.Link(Child(pause.PausePanel.transform, "Home Button"), pauseObject, "ExitSession");
          pause.RetryPanel = prompt;
          pause.TutorialFury = fury.TutorialFuryParent;

@@ -146,6 +146,11 @@ public class MultiplayerTests
          car = EngineHost.AllObjects.First(go => go.activeInHierarchy && go.name == "Traffic Car(Clone)" && Health(go) > 0f);
          for (int i = 0; i < 90; i++) { car.transform.position = other.position + 30f * Vector3.forward; PeerHost.RunTogether(first, second, 1, quit: false); }
          Assert.True(GameObject.Find("Multiplayer Projectile Pool Manager").GetComponentsInChildren<Transform>(true).Count(t => t.name == "Projectile Bolt(Clone)") < 48);
+         // In the race the HUD's exit button stands in the pause button's place; it ends the session on both sides.
+         UICamera.Click(GameObject.Find("Exit Button"));
+         PeerHost.RunTogether(first, second, 30, quit: false);
+         Assert.False(Flag("MultiplayerActive"));
+         Assert.False((bool)second.Get("bool", "MultiplayerActive", "Multiplayer", true));
       }
       finally { second.Stop(); NetworkLoopback.Reset(); }
    }
