@@ -132,6 +132,15 @@ namespace Host
          // the coordinator hears its node signals there.
          Attacks(Part(craft.transform, "Attack Coordinator"), name => Part(craft.transform, name), craft, s.GameplayManagerObjects,
             aim.gameObject, projectileManager, projectile, GameObject.Find("Weapon System Cannon")).LockOnManager = lockOns.gameObject;
+
+         // What the tanker's weapons aim at: the craft, registered with the manager as a targetable on its voxels'
+         // layer (outside its own weapons' targeting mask, the default layer, so it does not aim at itself).
+         GameObject body = Part(craft.transform, "Targetable");
+         body.layer = HovercraftVoxelLayer;
+         GameplayTargetable_Component targetable = body.AddComponent<GameplayTargetable_Component>();
+         targetable.TargetableNode = body;
+         targetable.Collider = body;
+         AddTankerWeapons(s, targeting.gameObject, projectileManager, projectile);
       }
 
       // A craft's attack coordinator and its pool of attack nodes: each hard-point voxel registering takes one
@@ -164,6 +173,40 @@ namespace Host
          attacks.NodeSignalRegister = "Special1_Register";
          attacks.NodeSignalUnregister = "Special1_Unregister";
          return attacks;
+      }
+
+      // The boss tanker's Weapon Low and High (the traffic group's prefab): the boss switches each on and off with
+      // SetActive as its stances bring them out, which its attack coordinator hears on its node root; each has one
+      // bolt node, aimed by the tanker's tracking system (on while the battle lasts) at the craft's layer.
+      static void AddTankerWeapons(MainMenuScene s, GameObject targetingManager, GameObject projectileManager, GameObject projectile)
+      {
+         TankerBehavior_Component boss = CombatPrefab("Tanker").GetComponent<TankerBehavior_Component>();
+         if (boss == null) return;
+         GameplayTargeting_Component aim = boss.TrackingSystem.AddComponent<GameplayTargeting_Component>();
+         aim.TargetingManager = targetingManager;
+         aim.NodeList = new[] { boss.TrackingNode };
+         aim.TargetingMask = 1 << HovercraftVoxelLayer;
+         aim.TargetingRadius = 300f; // its farthest gap to its target (DistMaxHigh): farther, it loses it and leaves
+         float height = 1f;
+         foreach (GameObject weapon in new[] { boss.WeaponLow, boss.WeaponHigh })
+         {
+            // At its rear, facing the craft coming up behind, clear of its own hull (its Visuals' 20-long box).
+            GameObject node = Child(weapon.transform, "Weapon Node");
+            node.transform.localPosition = new Vector3(0f, height, -11f);
+            height += 2f;
+            AttackProjectile_Component gun = node.AddComponent<AttackProjectile_Component>();
+            gun.ProjectilePrefab = projectile;
+            gun.ProjectileManager = projectileManager;
+            gun.ProjectileLaunchNode = node;
+            AttackCoordinator_Component attacks = weapon.AddComponent<AttackCoordinator_Component>();
+            attacks.Owner = boss.gameObject;
+            attacks.NodeRoot = weapon;
+            attacks.NodeList = new[] { node };
+            attacks.RegisterAllNodes = true;
+            attacks.GameplayEventRoot = s.GameplayManagerObjects;
+            attacks.GameplayTargetingObject = boss.TrackingSystem;
+            attacks.ProjectileManager = projectileManager;
+         }
       }
 
       static void AddPowerups(MainMenuScene s, GameObject craft)

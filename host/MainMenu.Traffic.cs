@@ -183,26 +183,21 @@ namespace Host
          cars.TrackManager = track;
          cars.SpawnOrigin = craft;
          cars.LaneOffset = new Vector3(5f, 0f, 0f); // LaneCount 5 lanes 5 apart: on the road (Flight's RoadWidth 24)
-         // The tanker: a spawner on its own (no coordinator), with its pool. It allocates at start and, active
-         // during a run from HoverStart, spawns on its own timer with its probability (no curve: one out at
-         // most); it places the tanker the next frame and tells it SetActive: the boss battle begins. The first
-         // comes a minute into a run, then one every 30 to 60 s at even odds (the scene's values are not in the
-         // source: these are chosen). On the track's object, where the track signals the segment under the craft
-         // (SetSegment), the road it places the tanker on; its pool-ready signal (sent to its absent coordinator,
-         // so to its own object) adds one to the cars' coordinator's count, which answers at or above its pools.
-         GameObject tankerPool = Child(coordinatorObject.transform, "Traffic Pool Tanker");
-         tankerPool.transform.position = new Vector3(0f, -50f, 0f); // its pooled tanker kept clear of the road and the craft's start
-         TrafficObjectSpawner_Component tanker = coordinatorObject.AddComponent<TrafficObjectSpawner_Component>();
-         tanker.ObjectPrefab = TrafficTanker(tankerPool);
-         tanker.ObjectPoolSize = 1;
-         tanker.ObjectPoolRoot = tankerPool;
-         tanker.ObjectWorldRoot = world;
-         tanker.Owner = tankerPool;
-         tanker.SpawnWhileSessionActive = true;
+         // The tanker: a pool of the coordinator as the cars are, allocated on its PoolInitialize (after the
+         // projectiles are loaded, which its weapons take their pool from). During a run it spawns on its own timer
+         // with its probability (no curve: one out at most); the coordinator places it on the road and tells it
+         // SetActive: the boss battle begins. The first comes a minute into a run, then one every 30 to 60 s at
+         // even odds (the scene's values are not in the source: these are chosen).
+         TrafficObjectSpawner_Component tanker = TrafficPool(coordinatorObject, world, "Traffic Pool Tanker", null, 1);
+         tanker.transform.position = new Vector3(0f, -50f, 0f); // its pooled tanker kept clear of the road and the craft's start
+         tanker.ObjectPrefab = TrafficTanker(tanker.gameObject);
+         tanker.TrafficCoordinator = coordinatorObject;
          tanker.SpawnIntervalInitial = 60f;
          tanker.SpawnIntervalMin = 30f;
          tanker.SpawnIntervalMax = 60f;
          tanker.SpawnProbability = 0.5f;
+         tanker.SpawnOffsetMin = 100f; // placed within its low stance's gap (DistMinLow..DistMaxLow) ahead of the craft
+         tanker.SpawnOffsetMax = 150f;
          tanker.TrackManager = track;
          tanker.SpawnOrigin = craft;
          tanker.LaneOffset = cars.LaneOffset;
@@ -210,7 +205,7 @@ namespace Host
          // The session's flags it hears on its own object (shared traffic, MainMenu.Multiplayer.cs).
          MultiplayerListener<PersistentDataListenerBool>(coordinatorObject);
          TrafficCoordinator_Component coordinator = coordinatorObject.AddComponent<TrafficCoordinator_Component>();
-         coordinator.Pools = new[] { cars.gameObject };
+         coordinator.Pools = new[] { cars.gameObject, tanker.gameObject };
          coordinator.TrackManager = track;
          coordinator.Hovercraft = craft;
          // Traffic speed over the run time (the art's curve is not in the source): the speeds as set, throughout.

@@ -112,9 +112,10 @@ public class TrafficTests
       return PersistentData.Instance.GetBool("BossBattle", "Default", PersistentData.DataType.Persistent, false);
    }
 
-   // The boss battle: the tanker's spawner, active during a run, brings the tanker on its timer (due a minute
-   // into a run, made due at once here); the tanker, told SetActive, starts the battle (BossBattle). Hits, as a
-   // projectile deals them to its damage receiver, lower its health until it is dead, which pays out and ends it.
+   // The boss battle: the tanker's pool, one of the coordinator's, brings the tanker on its timer in a run started
+   // by the player (due a minute into a run, made due at once here); the tanker, told SetActive, starts the battle
+   // (BossBattle) and its weapons fire at the craft behind it. Hits, as a projectile deals them to its damage
+   // receiver, lower its health until it is dead, which pays out and ends it.
    [Fact]
    public void ABossBattleRunsFromTheTankersArrivalToItsDefeat()
    {
@@ -127,15 +128,26 @@ public class TrafficTests
          if (spawner.ObjectPoolRoot.name == "Traffic Pool Tanker") pool = spawner;
       pool.SpawnIntervalInitial = 0.5f;
       pool.SpawnProbability = 1f;
-      StartRun(host, gameplay);
+      host.Inputs.Add(GameHost.PlayerInput.Parse("500:click:Tap To Start"));
+      host.Inputs.Add(GameHost.PlayerInput.Parse("700:click:Tutorial Close Button"));
       GameObject tanker = null;
       for (int i = 0; i < 300 && tanker == null; i++) { host.Run(1, quit: false); tanker = GameObject.Find("Tanker(Clone)"); }
       Assert.NotNull(tanker);
-      for (int i = 0; i < 120 && !BossBattle(); i++) host.Run(1, quit: false);
+      for (int i = 0; i < 300 && !BossBattle(); i++) host.Run(1, quit: false);
       Assert.True(BossBattle());
       host.Run(30, quit: false);
       Assert.InRange(tanker.transform.position.y, -1f, 1f);   // on the road (the segment the track signalled), out of its pool
       Assert.InRange(tanker.transform.position.x, -Scenes.RoadWidth / 2f, Scenes.RoadWidth / 2f);
+      // Its bolts in flight back towards the craft (the craft's own fly ahead, at it).
+      bool incoming = false;
+      for (int i = 0; i < 600 && !incoming; i++)
+      {
+         var bolts = new Dictionary<GameObject, float>();
+         foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == "Projectile Bolt(Clone)") bolts[go] = go.transform.position.z;
+         host.Run(1, quit: false);
+         foreach (var bolt in bolts) incoming |= bolt.Key.activeInHierarchy && bolt.Key.transform.position.z < bolt.Value;
+      }
+      Assert.True(incoming);
 
       var told = new List<string>();
       tanker.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
