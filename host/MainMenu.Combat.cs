@@ -48,10 +48,41 @@ namespace Host
          // answers ProjectilesLoaded to the loader.
          GameObject pool = CombatPrefab("Projectile Pool");
          pool.AddComponent<ProjectilePool_Component>();
-         // A bolt: flies (Projectile), and its trigger collider deals damage and force to what it hits
-         // (ImpactDamage), then goes back to its pool.
-         GameObject bolt = CombatPrefab("Projectile Bolt");
-         bolt.layer = 8; // projectiles: outside ImpactDamage's DamageLayers (layer 0), so bolts do not hit bolts
+         // The craft's bolts hit what is on the default layer (ImpactDamage's DamageLayers as it starts): the traffic.
+         GameObject bolt = Bolt("Projectile Bolt");
+         // The tanker's hit the craft's voxels (on their layer; the tanker, on the default layer, is not hit); their
+         // damage and force are the prefab's own (no upgrade values reach the tanker's weapons): a hit knocks off the
+         // voxels within 1 of it (HoverCraftCollisionHandling's DamageRadiusScale 0.1).
+         GameObject enemyBolt = Bolt("Enemy Projectile Bolt");
+         ImpactDamage_Component enemyImpact = enemyBolt.GetComponent<ImpactDamage_Component>();
+         enemyImpact.DamageLayers = 1 << HovercraftVoxelLayer;
+         enemyImpact.Damage = 10f;
+         enemyImpact.DamageForce = 100f;
+         // The root launched bolts fly under (the pools' live root): the retry handler's object under "Gameplay
+         // Manager Objects" (see MainMenu.Score.cs), which culls its children before a relaunch.
+         GameObject live = Part(gameplay, "Live Projectiles");
+         ProjectilePoolManager_Component pools = Part(gameplay, "Projectile Pool Manager").AddComponent<ProjectilePoolManager_Component>();
+         pools.GameplayEventRoot = s.GameplayManagerObjects;
+         pools.LiveProjectileWorldRoot = live;
+         pools.PoolPrefab = pool;
+         pools.ProjectilePrefabs = new[] { bolt, enemyBolt };
+         // a 2 s burst at FireRate 0.1 of each of two hard points while the last burst is still in flight; the tanker's two weapons alike
+         pools.ProjectilePoolSizes = new[] { 48, 48 };
+
+         // The player's craft (the flight group's "Hovercraft"; made here when the scene has none).
+         GameObject craft = GameObject.Find("Hovercraft") ?? Part(gameplay, "Hovercraft");
+         AddPowerups(s, craft);
+         AddWeapons(s, craft, pools.gameObject, bolt, enemyBolt);
+         foreach (GameObject go in combatObjects) go.SetActive(true);
+         combatObjects.Clear();
+      }
+
+      // A bolt: flies (Projectile), and its trigger collider deals damage and force to what it hits
+      // (ImpactDamage), then goes back to its pool.
+      static GameObject Bolt(string name)
+      {
+         GameObject bolt = CombatPrefab(name);
+         bolt.layer = 8; // projectiles: outside ImpactDamage's DamageLayers, so bolts do not hit bolts
          SphereCollider trigger = bolt.AddComponent<SphereCollider>();
          trigger.isTrigger = true;
          bolt.AddComponent<Rigidbody>().isKinematic = true;
@@ -60,28 +91,13 @@ namespace Host
          flight.Lifetime = 2f; // 600 units at Speed 300
          ImpactDamage_Component impact = bolt.AddComponent<ImpactDamage_Component>();
          impact.ExposedVariables.Collider = bolt;
-         // The root launched bolts fly under (the pools' live root): the retry handler's object under "Gameplay
-         // Manager Objects" (see MainMenu.Score.cs), which culls its children before a relaunch.
-         GameObject live = Part(gameplay, "Live Projectiles");
-         ProjectilePoolManager_Component pools = Part(gameplay, "Projectile Pool Manager").AddComponent<ProjectilePoolManager_Component>();
-         pools.GameplayEventRoot = s.GameplayManagerObjects;
-         pools.LiveProjectileWorldRoot = live;
-         pools.PoolPrefab = pool;
-         pools.ProjectilePrefabs = new[] { bolt };
-         pools.ProjectilePoolSizes = new[] { 48 }; // a 2 s burst at FireRate 0.1 of each of two hard points while the last burst is still in flight
-
-         // The player's craft (the flight group's "Hovercraft"; made here when the scene has none).
-         GameObject craft = GameObject.Find("Hovercraft") ?? Part(gameplay, "Hovercraft");
-         AddPowerups(s, craft);
-         AddWeapons(s, craft, pools.gameObject, bolt);
-         foreach (GameObject go in combatObjects) go.SetActive(true);
-         combatObjects.Clear();
+         return bolt;
       }
 
       // Weapons and targeting in a run: the targeting manager picks for each weapon node the closest
       // targetable in range; the craft's attack coordinator configures and activates its weapon nodes at
       // HoverStart; the health bar and lock-on managers place their widgets over the targets.
-      static void AddWeapons(MainMenuScene s, GameObject craft, GameObject projectileManager, GameObject projectile)
+      static void AddWeapons(MainMenuScene s, GameObject craft, GameObject projectileManager, GameObject projectile, GameObject enemyProjectile)
       {
          Transform gameplay = s.GameplayManagerObjects.transform;
          GameplayTargetingManager_Component targeting = Part(gameplay, "Gameplay Targeting Manager").AddComponent<GameplayTargetingManager_Component>();
@@ -140,7 +156,13 @@ namespace Host
          GameplayTargetable_Component targetable = body.AddComponent<GameplayTargetable_Component>();
          targetable.TargetableNode = body;
          targetable.Collider = body;
-         AddTankerWeapons(s, targeting.gameObject, projectileManager, projectile);
+         // What a hit on it reaches: a struck voxel passes the bolt's GetDamageReceiverFromCollider on to the craft (its
+         // manager), whose damage handler answers with the craft as the receiver; the collision handling (which asks
+         // the same at HoverReady) hears DealDamage there and knocks voxels off.
+         DamageHandler_Component damage = craft.AddComponent<DamageHandler_Component>();
+         damage.Collider = craft;
+         damage.DamageReceiver = craft;
+         AddTankerWeapons(s, targeting.gameObject, projectileManager, enemyProjectile);
       }
 
       // A craft's attack coordinator and its pool of attack nodes: each hard-point voxel registering takes one
@@ -203,7 +225,8 @@ namespace Host
             attacks.NodeRoot = weapon;
             attacks.NodeList = new[] { node };
             attacks.RegisterAllNodes = true;
-            attacks.GameplayEventRoot = s.GameplayManagerObjects;
+            // Not on the gameplay root: HoverStart would switch on the pooled tanker's weapons too, which fire at the
+            // craft from the pool; the boss's SetActive alone brings them out.
             attacks.GameplayTargetingObject = boss.TrackingSystem;
             attacks.ProjectileManager = projectileManager;
          }

@@ -143,11 +143,22 @@ public class TrafficTests
       for (int i = 0; i < 600 && !incoming; i++)
       {
          var bolts = new Dictionary<GameObject, float>();
-         foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == "Projectile Bolt(Clone)") bolts[go] = go.transform.position.z;
+         foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == "Enemy Projectile Bolt(Clone)") bolts[go] = go.transform.position.z;
          host.Run(1, quit: false);
          foreach (var bolt in bolts) incoming |= bolt.Key.activeInHierarchy && bolt.Key.transform.position.z < bolt.Value;
       }
       Assert.True(incoming);
+      // One that reaches the craft deals its damage there (a struck voxel passes the bolt on to the craft's damage
+      // receiver), and the hit knocks voxels off.
+      GameObject craft = GameObject.Find("Hovercraft");
+      Transform model = craft.transform.Find("Model");
+      int voxels = model.childCount;
+      var hits = new List<float>();
+      craft.GetComponent<uScript_ReceiveSignalFloat>().OnReceiveSignal += (o, e) => { if (e.Signal == "DealDamage") hits.Add(e.EventData); };
+      for (int i = 0; i < 600 && hits.Count == 0; i++) host.Run(1, quit: false);
+      host.Run(5, quit: false);
+      Assert.NotEmpty(hits);
+      Assert.True(model.childCount < voxels);
 
       var told = new List<string>();
       tanker.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => told.Add(e.Signal);
