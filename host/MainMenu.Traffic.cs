@@ -189,7 +189,10 @@ namespace Host
          // SetActive: the boss battle begins. The first comes a minute into a run, then one every 30 to 60 s at
          // even odds (the scene's values are not in the source: these are chosen).
          TrafficObjectSpawner_Component tanker = TrafficPool(coordinatorObject, world, "Traffic Pool Tanker", null, 1);
-         tanker.transform.position = new Vector3(0f, -50f, 0f); // its pooled tanker kept clear of the road and the craft's start
+         // Its pooled tanker stays active: told SetActive false as it is pooled, it tells its spawner Deactivate, whose
+         // loop over no spawned objects leaves the spawner no instance to switch off. Kept clear of the road and beyond
+         // the craft's weapons' reach (a targetable they would shoot, paying the boss's rewards with no battle).
+         tanker.transform.position = new Vector3(0f, -1000f, 0f);
          tanker.ObjectPrefab = TrafficTanker(tanker.gameObject);
          tanker.TrafficCoordinator = coordinatorObject;
          tanker.SpawnIntervalInitial = 60f;
