@@ -162,7 +162,7 @@ namespace Host
          DamageHandler_Component damage = craft.AddComponent<DamageHandler_Component>();
          damage.Collider = craft;
          damage.DamageReceiver = craft;
-         AddTankerWeapons(s, targeting.gameObject, projectileManager, enemyProjectile);
+         AddTankerWeapons(targeting.gameObject, projectileManager, enemyProjectile);
       }
 
       // A craft's attack coordinator and its pool of attack nodes: each hard-point voxel registering takes one
@@ -200,7 +200,7 @@ namespace Host
       // The boss tanker's Weapon Low and High (the traffic group's prefab): the boss switches each on and off with
       // SetActive as its stances bring them out, which its attack coordinator hears on its node root; each has one
       // bolt node, aimed by the tanker's tracking system (on while the battle lasts) at the craft's layer.
-      static void AddTankerWeapons(MainMenuScene s, GameObject targetingManager, GameObject projectileManager, GameObject projectile)
+      static void AddTankerWeapons(GameObject targetingManager, GameObject projectileManager, GameObject projectile)
       {
          TankerBehavior_Component boss = CombatPrefab("Tanker").GetComponent<TankerBehavior_Component>();
          if (boss == null) return;
