@@ -34,6 +34,7 @@ namespace Host
          for (int i = 0; i < debrisPieces; i++)
          {
             debris[i] = Child(debrisRoot.transform, "Piece " + (i + 1));
+            debris[i].transform.localRotation = Quaternion.Euler(0f, 0f, 30f * i); // each piece at its own angle in the body
             debris[i].AddComponent<BoxCollider>().size = size * 0.5f;
             debris[i].AddComponent<Rigidbody>();
             debris[i].AddComponent<MeshRenderer>(); // a (blank) piece as drawn: out of view, it counts towards the wreck's dismissal

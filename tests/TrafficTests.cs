@@ -97,14 +97,22 @@ public class TrafficTests
 
       // A car out of every camera's view (as one the craft has passed) goes back to its pool a second later; a wreck
       // once its pieces are out of view.
+      // Pooled, the wreck's pieces are put back each to its own initial rotation (the debris manager's list of them).
       GameObject car = null, wreck = null;
       foreach (GameObject go in EngineHost.AllObjects) if (go.activeInHierarchy && go.name == "Traffic Car(Clone)") { wreck = car; car = go; }
+      Transform pieces = wreck.transform.Find("Debris");
+      var initial = new List<Quaternion>();
+      foreach (Transform piece in pieces) initial.Add(piece.localRotation);
       new uScriptAct_SendSignal().SendSignal(wreck, "DepleteHealth");
       host.Run(10, quit: false);
+      Assert.True(pieces.gameObject.activeInHierarchy);
+      foreach (Transform piece in pieces) piece.localRotation = Quaternion.Euler(45f, 45f, 45f); // tumbled in flight
       foreach (Camera c in Camera.allCameras) c.enabled = false;
       bool pooled = false;
       for (int i = 0; i < 240 && !pooled; i++) { host.Run(1, quit: false); pooled = !car.activeSelf && !wreck.activeSelf; }
       Assert.True(pooled);
+      for (int i = 0; i < initial.Count; i++) Assert.True(pieces.GetChild(i).localRotation == initial[i], "piece " + (i + 1));
+      Assert.NotEqual(initial[0], initial[initial.Count - 1]);
    }
 
    static bool BossBattle()

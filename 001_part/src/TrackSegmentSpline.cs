@@ -1719,8 +1719,8 @@ public class TrackSegmentSpline : uScriptLogic
         Relay_In_149();
     }
     /// <summary>
-    /// Clears local_ObjQuaternions before the snapshot pass and then branches on OrientObjects. The
-    /// node's list input is left empty, which is what makes this an empty list.
+    /// Its EmptyList clears local_ObjQuaternions before the snapshot pass and then branches on
+    /// OrientObjects.
     /// </summary>
     void Relay_AddToList_108()
     {
@@ -1735,7 +1735,7 @@ public class TrackSegmentSpline : uScriptLogic
         }
         System.Array.Copy(local_GameObjectCollection_UnityEngine_Vector4_Array_124, 0, local_UnityEngine_Vector4_Array_118, uScript_AddTask_127, local_GameObjectCollection_UnityEngine_Vector4_Array_124.Length);
         uScript_AddTask_127 += local_GameObjectCollection_UnityEngine_Vector4_Array_124.Length;
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.AddToList(local_UnityEngine_Vector4_Array_117, out local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.AddToList(local_UnityEngine_Vector4_Array_117, ref local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
         local_ObjQuaternions_UnityEngine_Vector4Array = local_UnityEngine_Vector4_Array_118;
         bool logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108_Out = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.Out;
         
@@ -1757,7 +1757,7 @@ public class TrackSegmentSpline : uScriptLogic
         }
         System.Array.Copy(local_GameObjectCollection_UnityEngine_Vector4_Array_125, 0, local_UnityEngine_Vector4_Array_118, uScript_AddTask_127, local_GameObjectCollection_UnityEngine_Vector4_Array_125.Length);
         uScript_AddTask_127 += local_GameObjectCollection_UnityEngine_Vector4_Array_125.Length;
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.RemoveFromList(local_UnityEngine_Vector4_Array_117, out local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.RemoveFromList(local_UnityEngine_Vector4_Array_117, ref local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
         local_ObjQuaternions_UnityEngine_Vector4Array = local_UnityEngine_Vector4_Array_118;
         bool logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108_Out = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.Out;
         
@@ -1779,7 +1779,7 @@ public class TrackSegmentSpline : uScriptLogic
         }
         System.Array.Copy(local_GameObjectCollection_UnityEngine_Vector4_Array_126, 0, local_UnityEngine_Vector4_Array_118, uScript_AddTask_127, local_GameObjectCollection_UnityEngine_Vector4_Array_126.Length);
         uScript_AddTask_127 += local_GameObjectCollection_UnityEngine_Vector4_Array_126.Length;
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.EmptyList(local_UnityEngine_Vector4_Array_117, out local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.EmptyList(local_UnityEngine_Vector4_Array_117, ref local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
         local_ObjQuaternions_UnityEngine_Vector4Array = local_UnityEngine_Vector4_Array_118;
         bool logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108_Out = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_108.Out;
         
@@ -1810,7 +1810,7 @@ public class TrackSegmentSpline : uScriptLogic
         }
         System.Array.Copy(local_GameObjectCollection_UnityEngine_Vector4_Array_132, 0, local_UnityEngine_Vector4_Array_118, uScript_AddTask_134, local_GameObjectCollection_UnityEngine_Vector4_Array_132.Length);
         uScript_AddTask_134 += local_GameObjectCollection_UnityEngine_Vector4_Array_132.Length;
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_111.AddToList(local_UnityEngine_Vector4_Array_117, out local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_111.AddToList(local_UnityEngine_Vector4_Array_117, ref local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
         local_ObjQuaternions_UnityEngine_Vector4Array = local_UnityEngine_Vector4_Array_118;
     }
     void Relay_RemoveFromList_111()
@@ -1831,7 +1831,7 @@ public class TrackSegmentSpline : uScriptLogic
         }
         System.Array.Copy(local_GameObjectCollection_UnityEngine_Vector4_Array_133, 0, local_UnityEngine_Vector4_Array_118, uScript_AddTask_134, local_GameObjectCollection_UnityEngine_Vector4_Array_133.Length);
         uScript_AddTask_134 += local_GameObjectCollection_UnityEngine_Vector4_Array_133.Length;
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_111.RemoveFromList(local_UnityEngine_Vector4_Array_117, out local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_111.RemoveFromList(local_UnityEngine_Vector4_Array_117, ref local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
         local_ObjQuaternions_UnityEngine_Vector4Array = local_UnityEngine_Vector4_Array_118;
     }
     void Relay_EmptyList_111()
@@ -1852,7 +1852,7 @@ public class TrackSegmentSpline : uScriptLogic
         }
         System.Array.Copy(local_GameObjectCollection_UnityEngine_Vector4_Array_134, 0, local_UnityEngine_Vector4_Array_118, uScript_AddTask_134, local_GameObjectCollection_UnityEngine_Vector4_Array_134.Length);
         uScript_AddTask_134 += local_GameObjectCollection_UnityEngine_Vector4_Array_134.Length;
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_111.EmptyList(local_UnityEngine_Vector4_Array_117, out local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_111.EmptyList(local_UnityEngine_Vector4_Array_117, ref local_UnityEngine_Vector4_Array_118, out uScript_Array_Size_105);
         local_ObjQuaternions_UnityEngine_Vector4Array = local_UnityEngine_Vector4_Array_118;
     }
     void Relay_First_114()

@@ -2573,7 +2573,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.AddToList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.AddToList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, ref logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
         local_InitialRotations_UnityEngine_Vector4Array = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList;
         if ( logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.Out ){ Relay_SetActive_100(); }
     }
@@ -2600,7 +2600,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.RemoveFromList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.RemoveFromList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, ref logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
         local_InitialRotations_UnityEngine_Vector4Array = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList;
         if ( logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.Out ){ Relay_SetActive_100(); }
     }
@@ -2627,7 +2627,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
             System.Array.Copy(__transform, 0, logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, 0, __transform.Length);
         }
-        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.EmptyList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
+        logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.EmptyList(logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_Item, ref logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList, out logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_ModifiedCount);
         local_InitialRotations_UnityEngine_Vector4Array = logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141_TargetList;
         if ( logic_uScriptAct_ModifyListVector4_uScriptAct_ModifyListVector4_141.Out ){ Relay_SetActive_100(); }
     }

@@ -62,15 +62,13 @@ public class uScriptAct_ModifyListVector3 : uScriptLogic
     public void EmptyList(Vector3[] Target, ref Vector3[] List, ref int ListCount) { List = new Vector3[0]; ListCount = 0; }
 }
 
-// The list is an out parameter in the majority form, so the node cannot see the old contents: the
-// result of Add is the Target items alone, Remove and Empty give an empty list.
 public class uScriptAct_ModifyListVector4 : uScriptLogic
 {
     public uScriptAct_ModifyListVector4() { }
     public bool Out { get { return true; } }
-    public void AddToList(Vector4[] Target, out Vector4[] List, out int ListCount) { List = ListNodeOps.Add(null, Target); ListCount = List.Length; }
-    public void RemoveFromList(Vector4[] Target, out Vector4[] List, out int ListCount) { List = new Vector4[0]; ListCount = 0; }
-    public void EmptyList(Vector4[] Target, out Vector4[] List, out int ListCount) { List = new Vector4[0]; ListCount = 0; }
+    public void AddToList(Vector4[] Target, ref Vector4[] List, out int ListCount) { List = ListNodeOps.Add(List, Target); ListCount = List.Length; }
+    public void RemoveFromList(Vector4[] Target, ref Vector4[] List, out int ListCount) { List = ListNodeOps.Remove(List, Target); ListCount = List.Length; }
+    public void EmptyList(Vector4[] Target, ref Vector4[] List, out int ListCount) { List = new Vector4[0]; ListCount = 0; }
 }
 
 // Insert puts the Target items at Index (0..Count); Remove takes out the item at Index. An index out of
