@@ -150,6 +150,10 @@ namespace Host
          fury.TutorialFuryParent = Child(tutorial.transform, "Panel");
          fury.TutorialFuryParent.SetActive(false);
          fury.TutorialFuryBackground = ScoreWidget<UISprite>(fury.TutorialFuryParent.transform, "Background");
+         // The background is its tap area: its collider, off in the scene, is turned on by the graph after
+         // TutorialCollisionDelay; a tap on it then sends TutorialClose to the graph's object.
+         fury.TutorialFuryBackground.AddComponent<BoxCollider>().enabled = false;
+         ButtonSignal.Link(fury.TutorialFuryBackground, tutorial, "TutorialClose");
 
          // Crash and continue: the prompt (opened with MenuOpen) with its message, price, timer slider. The handler
          // sits on the live projectile root: before a relaunch it culls that root's children and goes on to the
