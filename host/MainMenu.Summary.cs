@@ -216,7 +216,9 @@ namespace Host
             bolt.IsWeapon = true;
             if (r > 0)
             {
-               // The garage's variant (model + variant name); once owned it moves to the owned list.
+               // The garage's variant (model + variant name); once owned it moves to the owned list. Switched off
+               // while it is wired, as in a scene: the mover checks its DisabledList when it wakes.
+               variantCat.SetActive(false);
                PrizeAward_Component variant = PrizeItem(variantCat.transform, "InterceptorVariant1", "PurchasedModels", PersistentData.DataType.Persistent, 1, "Variant", "InterceptorVariant1");
                variant.IsVariant = true;
                PersistentDataListenerBool listener = variant.gameObject.AddComponent<PersistentDataListenerBool>();
@@ -229,6 +231,7 @@ namespace Host
                move.DataType = variant.DataType;
                move.ListenerBool = variant.gameObject;
                move.DisabledList = owned;
+               variantCat.SetActive(true);
             }
             PrizeCategorySelect_Component cats = selects[r].AddComponent<PrizeCategorySelect_Component>();
             cats.Cat1 = cats.Powerups = powerupCat;
