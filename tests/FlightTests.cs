@@ -4,7 +4,8 @@ using Host;
 using UnityEngine;
 using Xunit;
 
-// Jobs 4 and 5: flying the hovercraft, the camera, impacts; the environment settings.
+// Jobs 4 and 5: flying the hovercraft, the camera, impacts (a first crash on to the summary, jobs 10 and 11); the
+// environment settings.
 public class FlightTests
 {
    // The model is loaded when the main menu opens (~frame 435); the craft is launched after it.
@@ -71,6 +72,24 @@ public class FlightTests
       Assert.False(Data.GetBool("PowerCoresOnline", "Default", PersistentData.DataType.Persistent, true));
       Assert.Contains("HoverEnd", heard);
       Assert.True(craft.GetComponent<Rigidbody>().isKinematic);
+
+      // A first session: GameOver, and the lost weapons' tutorial (TutorialFury) stops the game time. Its background
+      // takes no tap until the graph turns its collider on (TutorialCollisionDelay); a tap then closes it and the
+      // summary saves the run's score.
+      GameObject tutorial = Named("Tutorial Fury").transform.Find("Panel").gameObject;
+      for (int i = 0; i < 120 && !tutorial.activeSelf; i++) host.Run(1, quit: false);
+      Assert.True(tutorial.activeSelf);
+      Assert.Equal(0f, Time.timeScale);
+      UICamera.Click(GameObject.Find("Tutorial Fury/Panel/Background"));
+      host.Run(100, quit: false);
+      Assert.True(tutorial.activeSelf);
+      UICamera.Click(GameObject.Find("Tutorial Fury/Panel/Background"));
+      host.Run(200, quit: false);
+      Assert.False(tutorial.activeSelf);
+      Assert.Equal(1f, Time.timeScale);
+      float score = Data.GetFloat("LastScore", "Default", PersistentData.DataType.Persistent, 0f);
+      Assert.True(score > 0f);
+      Assert.Equal(score, Data.GetFloat("HighScore", "Default", PersistentData.DataType.Persistent, 0f));
    }
 
    [Fact]

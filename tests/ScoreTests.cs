@@ -131,7 +131,6 @@ public class ScoreTests
       {
          Data.SetInt("Sessions", "Default", Keep, 3);
          Data.SetInt("Coins", "Default", Keep, 500);
-         Data.SetBool("TutorialFuryShown", "Default", Keep, true);   // the weapon-lost tutorial of an earlier session
       });
       var heard = new System.Collections.Generic.List<string>();
       var listener = new GameObject("Test Listener");
@@ -152,7 +151,9 @@ public class ScoreTests
       Assert.Equal("50", Label("Retry Prompt/Retry Prompt Panel/Price"));
 
       Click("Continue Button");
-      host.Run(150, quit: false);               // camera transition, then the craft is rebuilt and relaunched
+      host.Run(160, quit: false);               // camera transition; the rebuilt craft's weapon-lost tutorial stops the game time
+      Click("Tutorial Fury/Panel/Background");   // its collider on (TutorialCollisionDelay): the tap closes it
+      host.Run(100, quit: false);               // the craft is relaunched
       Assert.Contains("HoverResume", heard);
       Assert.Equal(450, Data.GetInt("Coins", "Default", Keep, 0));
       Assert.Equal(1, Data.GetInt("RetryCount", "Default", Keep, 0));
