@@ -49,9 +49,11 @@ namespace Host
          summary.PrizeButtonIcon = SummaryWidget<UISprite>(summary.PrizeButton.transform, "Icon");
          summary.CardIcon = SummaryWidget<UISprite>(panel, "Card Icon");
          summary.BPIcon = SummaryWidget<UISprite>(panel, "Blueprint Icon");
-         summary.ButtonLeader = SummaryWidget<UIButton>(panel, "Leaderboard Button");
-         summary.ReplayButton = SummaryWidget<UIButton>(panel, "Replay Button");
-         summary.ButtonPlay = SummaryWidget<UIButton>(panel, "Play Button");
+         // Its buttons send it LeaderboardButton and ReplayButton; Play sends it ExitSession and closes the summary
+         // menu, whose MenuClosed then ends the summary (ResetScene to the listener, the main menu root to reopen).
+         summary.ButtonLeader = ButtonSignal.Link(SummaryWidget<UIButton>(panel, "Leaderboard Button"), owner, "LeaderboardButton");
+         summary.ReplayButton = ButtonSignal.Link(SummaryWidget<UIButton>(panel, "Replay Button"), owner, "ReplayButton");
+         summary.ButtonPlay = ButtonSignal.Link(ButtonSignal.Link(SummaryWidget<UIButton>(panel, "Play Button"), owner, "ExitSession"), wrapUp, "MenuClose");
          summary.RateUs = Child(panel, "Rate Us");
          summary.ResetSceneListener = s.MainMenuUI;
          summary.PrizeMenuPanel = AddPrizeMenu().MenuPanel;
@@ -65,8 +67,8 @@ namespace Host
          GameSummarySnapshots_Component shots = owner.AddComponent<GameSummarySnapshots_Component>();
          shots.Screen1 = SummaryWidget<UITexture>(panel, "Crash Shot");
          shots.Screen2 = SummaryWidget<UITexture>(panel, "Close Call Shot");
-         shots.ShareButton1 = SummaryWidget<UIButton>(shots.Screen1.transform, "Share");
-         shots.ShareButton2 = SummaryWidget<UIButton>(shots.Screen2.transform, "Share");
+         shots.ShareButton1 = ButtonSignal.Link(SummaryWidget<UIButton>(shots.Screen1.transform, "Share"), owner, "ShareScreen1");
+         shots.ShareButton2 = ButtonSignal.Link(SummaryWidget<UIButton>(shots.Screen2.transform, "Share"), owner, "ShareScreen2");
 
          // The model offer shown when there is no shot.
          GameObject offer = Inactive(panel, "Model Offer");
