@@ -67,6 +67,22 @@ public class SummaryTests
       Assert.False(shots.Screen2.activeSelf);
    }
 
+   // Issue 40: Play leaves the summary (its ExitSession, then the summary menu's MenuClosed: ResetScene): the main
+   // menu comes back with Tap To Start, which starts a second run. On a first session the summary's tutorial shows
+   // Play once the bank has been opened and closed.
+   [Fact]
+   public void PlayFromTheSummaryBringsTheMenuBackForASecondRun()
+   {
+      GameHost host = Run();
+      Assert.Null(GameObject.Find("Play Button"));
+      Click(host, "Bank Button", 60);
+      Click(host, "Back Button", 60);
+      Click(host, "Play Button", 120);
+      Assert.Null(GameObject.Find("Summary Panel"));
+      Click(host, "Tap To Start", 60);
+      Assert.Equal(2, PersistentData.Instance.GetInt("HoverStart", "Default", Keep, 0));
+   }
+
    // Job 13: the card packs. A pack is bought in the shop (its items hand the prize menu the pack's prize pool and
    // open it); each card is opened with the Open signal its button sends.
    const PersistentData.DataType Keep = PersistentData.DataType.Persistent;
