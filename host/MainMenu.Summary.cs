@@ -35,7 +35,7 @@ namespace Host
          // The summary: earned coins, coins to the next pack, the free gift timer, leaderboard, replay, play.
          GameSummarySystem_Component summary = owner.AddComponent<GameSummarySystem_Component>();
          summary.EarnedLabel = SummaryWidget<UILabel>(panel, "Earned");
-         summary.EarnCoins = SummaryWidget<UILabel>(panel, "Earn Coins");
+         summary.EarnCoins = ButtonSignal.Link(SummaryWidget<UILabel>(panel, "Earn Coins"), owner, "WatchVid"); // the video offer
          summary.CoinsToGo = SummaryWidget<UILabel>(panel, "Coins To Go");
          summary.CoinsToGoLabel = SummaryWidget<UILabel>(panel, "Coins To Go Label");
          summary.ToGoSlider = SummaryWidget<UISlider>(panel, "To Go Slider");
@@ -46,6 +46,7 @@ namespace Host
          summary.FreeButtonIcon = SummaryWidget<UISprite>(summary.FreeButton.transform, "Icon");
          summary.PointerGift = Child(summary.FreeGift.transform, "Pointer");
          summary.PrizeButton = scorePanel != null && scorePanel.Find("Prize Button") != null ? scorePanel.Find("Prize Button").gameObject : Child(panel, "Prize Button");
+         if (summary.PrizeButton.GetComponent<UIButton>() == null) summary.PrizeButton.AddComponent<UIButton>(); // the graph enables it
          summary.PrizeButtonIcon = SummaryWidget<UISprite>(summary.PrizeButton.transform, "Icon");
          summary.CardIcon = SummaryWidget<UISprite>(panel, "Card Icon");
          summary.BPIcon = SummaryWidget<UISprite>(panel, "Blueprint Icon");
@@ -103,6 +104,11 @@ namespace Host
             summary.MainMenuRoot = GameObject.Find("Main Menu Root");
             summary.GameplayHUD = GameObject.Find("Gameplay HUD");
             summary.AdsManager = GameObject.Find("Ads Manager");
+            // The free gift (enabled once its timer has run out) and the prize (enabled once the coins buy a pack)
+            // open the bank, as the currency HUD's bank button does: its packs give the gift and the cards; the summary
+            // hears the bank's and the prize menu's panels close.
+            ButtonSignal.Link(summary.FreeButton, GameObject.Find("Currency HUD"), "OpenBank");
+            ButtonSignal.Link(summary.PrizeButton, GameObject.Find("Currency HUD"), "OpenBank");
             // The bank menu (shop group, built after this one): the summary hears its panel close.
             summary.BankMenuPanel = GameObject.Find("Bank Menu").GetComponent<MenuHandler_Component>().MenuPanel;
             capture.Hovercraft = GameObject.Find("Hovercraft");

@@ -69,7 +69,7 @@ public class SummaryTests
 
    // Issue 40: Play leaves the summary (its ExitSession, then the summary menu's MenuClosed: ResetScene): the main
    // menu comes back with Tap To Start, which starts a second run. On a first session the summary's tutorial shows
-   // Play once the bank has been opened and closed.
+   // Play, Leaderboard and Replay once the bank has been opened and closed.
    [Fact]
    public void PlayFromTheSummaryBringsTheMenuBackForASecondRun()
    {
@@ -77,6 +77,12 @@ public class SummaryTests
       Assert.Null(GameObject.Find("Play Button"));
       Click(host, "Bank Button", 60);
       Click(host, "Back Button", 60);
+      // Leaderboard and replay reach their stand-ins: the sign-in is refused, the last recording plays.
+      int signIns = GooglePlayGames.PlayGamesPlatform.Instance.AuthenticateAttempts, plays = Everyplay.PlaybackCount;
+      Click(host, "Leaderboard Button", 60);
+      Click(host, "Replay Button", 60);
+      Assert.Equal(signIns + 1, GooglePlayGames.PlayGamesPlatform.Instance.AuthenticateAttempts);
+      Assert.Equal(plays + 1, Everyplay.PlaybackCount);
       Click(host, "Play Button", 120);
       Assert.Null(GameObject.Find("Summary Panel"));
       Click(host, "Tap To Start", 60);
