@@ -75,9 +75,13 @@ public class SummaryTests
    {
       GameHost host = Run();
       Assert.Null(GameObject.Find("Play Button"));
+      // Share, leaderboard and replay reach their stand-ins: the share is recorded, the sign-in refused, the last
+      // recording played.
+      int shares = NativeSharing.Requests.Count;
+      Click(host, "Crash Shot/Share", 60);
+      Assert.Equal(shares + 1, NativeSharing.Requests.Count);
       Click(host, "Bank Button", 60);
       Click(host, "Back Button", 60);
-      // Leaderboard and replay reach their stand-ins: the sign-in is refused, the last recording plays.
       int signIns = GooglePlayGames.PlayGamesPlatform.Instance.AuthenticateAttempts, plays = Everyplay.PlaybackCount;
       Click(host, "Leaderboard Button", 60);
       Click(host, "Replay Button", 60);
