@@ -67,6 +67,32 @@ public class SummaryTests
       Assert.False(shots.Screen2.activeSelf);
    }
 
+   // Issue 40: Play leaves the summary (its ExitSession, then the summary menu's MenuClosed: ResetScene): the main
+   // menu comes back with Tap To Start, which starts a second run. On a first session the summary's tutorial shows
+   // Play, Leaderboard and Replay once the bank has been opened and closed.
+   [Fact]
+   public void PlayFromTheSummaryBringsTheMenuBackForASecondRun()
+   {
+      GameHost host = Run();
+      Assert.Null(GameObject.Find("Play Button"));
+      // Share, leaderboard and replay reach their stand-ins: the share is recorded, the sign-in refused, the last
+      // recording played.
+      int shares = NativeSharing.Requests.Count;
+      Click(host, "Crash Shot/Share", 60);
+      Assert.Equal(shares + 1, NativeSharing.Requests.Count);
+      Click(host, "Bank Button", 60);
+      Click(host, "Back Button", 60);
+      int signIns = GooglePlayGames.PlayGamesPlatform.Instance.AuthenticateAttempts, plays = Everyplay.PlaybackCount;
+      Click(host, "Leaderboard Button", 60);
+      Click(host, "Replay Button", 60);
+      Assert.Equal(signIns + 1, GooglePlayGames.PlayGamesPlatform.Instance.AuthenticateAttempts);
+      Assert.Equal(plays + 1, Everyplay.PlaybackCount);
+      Click(host, "Play Button", 120);
+      Assert.Null(GameObject.Find("Summary Panel"));
+      Click(host, "Tap To Start", 60);
+      Assert.Equal(2, PersistentData.Instance.GetInt("HoverStart", "Default", Keep, 0));
+   }
+
    // Job 13: the card packs. A pack is bought in the shop (its items hand the prize menu the pack's prize pool and
    // open it); each card is opened with the Open signal its button sends.
    const PersistentData.DataType Keep = PersistentData.DataType.Persistent;
