@@ -38,10 +38,17 @@ namespace Host
 
          // The upgrade menu ("Upgrade Menu" takes MenuOpened) and its group: UpgradePurchase and UpgradeStatus
          // both on "Upgrade Group", so the RefreshUpgrade the purchase sends to its group also reprices it. The
-         // stat buttons signal Buy<Stat> to the group; the button opening the menu signals RefreshUpgrade to it.
+         // stat buttons signal Buy<Stat> to the group. The menu is a sub-menu of the garage: the garage's Upgrades
+         // Button signals EnterSubMenu with it to the garage menu, which opens it (MenuOpen, the garage its previous
+         // menu) only once a model is chosen there (Default/GarageModel, whose levels it buys); its MenuHandler
+         // shows the group (whose graph, enabled, prices the chosen model's upgrades) and answers MenuOpened.
          GameObject menu = Child(ui, "Upgrade Menu");
-         GameObject group = Child(menu.transform, "Upgrade Group");
-         ButtonSignal.Link(Child(ui, "Upgrades Button"), group, "RefreshUpgrade");
+         GameObject group = Inactive(menu.transform, "Upgrade Group");
+         MenuHandler_Component upgradeMenu = menu.AddComponent<MenuHandler_Component>();
+         upgradeMenu.MenuPanel = group;
+         upgradeMenu.SignalOnOpen = menu;
+         GameObject garage = GameObject.Find("Garage Interface");
+         ButtonSignal.Link(Button(garage.transform, "Upgrades Button"), garage, "EnterSubMenu", menu);
          UpgradePurchase_Component purchase = group.AddComponent<UpgradePurchase_Component>();
          purchase.UpgradeMenu = menu;
          purchase.UpgradeGroup = group;
@@ -121,7 +128,6 @@ namespace Host
          // and take MenuOpened, LoadoutConfirm and the custom events of its buttons; the weapon type and variant
          // pickers; the preview.
          GameObject loadoutMenu = Inactive(ui, "Loadout Menu");
-         GameObject garage = GameObject.Find("Garage Interface");
          GarageMenu_Component garageMenu = garage != null ? garage.GetComponent<GarageMenu_Component>() : null;
          GameObject openButton = garageMenu != null && garageMenu.LoadoutButton != null ? garageMenu.LoadoutButton : UpgradeWidget<UISprite>(ui, "Loadout Button");
          openButton.AddComponent<UIButtonActivate>().target = loadoutMenu;

@@ -252,7 +252,9 @@ namespace Host
          menu.OwnGroup = Child(garage, "Own Group");
          // Edit: the selected model into the modelling IO, then Core UI switches to the modelling mode.
          menu.EditButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Edit Button"), garage.gameObject, "EditFile");
-         menu.DeleteButton = Button(menu.OwnGroup.transform, "Delete Button");
+         menu.DeleteButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Delete Button"), garage.gameObject, "DeleteFile");
+         // Load: the chosen item's first button (its buttons shown as it takes the focus) loads its model.
+         ButtonSignal.Link(files.FileItemPrefab.GetComponent<CustomDialogItem_Component>().Button1, garage.gameObject, "LoadFile");
          // Beside Own Group and Buy Group, not in them: the menu switches the groups off with their children when
          // shown and back on alone (with the buttons it names), which would leave these buttons off for good.
          menu.LoadoutButton = Button(garage, "Loadout Button");
