@@ -12,13 +12,19 @@ public class UpgradesTests
    const PersistentData.DataType Session = PersistentData.DataType.Temporary;
    static PersistentData Data { get { return PersistentData.Instance; } }
 
-   // Boots to the main menu, with the garage's choice of model (Default/GarageModel) and the player's points.
-   static GameHost Boot(int points, string data = null)
+   // Boots to the main menu with the player's points (and the saved levels given), then opens the upgrade menu as
+   // the game offers it: the garage, a click on its first item (Hovercraft1, Default/GarageModel), its Upgrades Button.
+   static GameHost Boot(int points, System.Action saved = null, List<string> log = null)
    {
-      var host = new GameHost(RuntimePlatform.Android, data ?? Path.Combine(Path.GetTempPath(), "upgrades-" + System.Guid.NewGuid().ToString("N")));
-      host.Run(800, quit: false);
-      Data.SetString("GarageModel", "Default", Session, "Racer");
+      var host = new GameHost(RuntimePlatform.Android, Path.Combine(Path.GetTempPath(), "upgrades-" + System.Guid.NewGuid().ToString("N")));
+      System.Action<LogType, string> print = EngineHost.LogHandler;
+      if (log != null) EngineHost.LogHandler = (t, m) => { log.Add(m); print(t, m); };
+      host.Run(590, quit: false);
       Data.SetInt("Upgrades", "Default", Keep, points);
+      if (saved != null) saved();
+      Click(host, "Garage Button", 100);
+      Click(host, "Action Collider", 20);
+      Click(host, "Upgrades Button", 20);
       return host;
    }
 
@@ -28,14 +34,13 @@ public class UpgradesTests
       host.Run(after, quit: false);
    }
 
-   static int Level(string stat) { return Data.GetInt("Level" + stat, "Racer", Keep, -1); }
+   static int Level(string stat) { return Data.GetInt("Level" + stat, "Hovercraft1", Keep, -1); }
    static int Points { get { return Data.GetInt("Upgrades", "Default", Keep, -1); } }
 
    [Fact]
    public void BuyingAnUpgradeSpendsItsPriceAndRaisesTheLevel()
    {
       GameHost host = Boot(4);
-      Click(host, "Upgrades Button");
       Click(host, "Damage Button");
       Assert.Equal(1, Level("Damage"));
       Assert.Equal(3, Points);
@@ -49,14 +54,31 @@ public class UpgradesTests
    [Fact]
    public void EachStatHasItsOwnLevelAndPrice()
    {
-      GameHost host = Boot(10);
-      Click(host, "Upgrades Button");
-      foreach (string stat in new[] { "Durability", "Handling", "Range" }) Click(host, stat + " Button");
+      var log = new List<string>();
+      GameHost host = Boot(10, log: log);
+      foreach (string stat in new[] { "Durability", "Handling", "Range", "Handling" }) Click(host, stat + " Button");
       Assert.Equal(1, Level("Durability"));
-      Assert.Equal(1, Level("Handling"));
+      Assert.Equal(2, Level("Handling"));
       Assert.Equal(1, Level("Range"));
-      Assert.Equal(7, Points);
+      Assert.Equal(5, Points);
       Assert.Equal(1f, GameObject.Find("Range Level").GetComponent<UISlider>().value * 6f, 3);
+
+      // The run after it flies the chosen model with the levels bought.
+      Click(host, "Gameplay Button", 200);
+      Click(host, "Tap To Start", 200);
+      Click(host, "Tutorial Close Button", 200);
+      Assert.Contains("HANDLING RIGHT: (28.0, 0.0, 0.0)", log);
+      Assert.Contains("DURABILITY: 2.75", log);
+   }
+
+   [Fact]
+   public void TheUpgradesStayShutTillAModelIsChosenInTheGarage()
+   {
+      var host = new GameHost(RuntimePlatform.Android, Path.Combine(Path.GetTempPath(), "upgrades-" + System.Guid.NewGuid().ToString("N")));
+      host.Run(700, quit: false);
+      Click(host, "Garage Button", 100);
+      Click(host, "Upgrades Button", 20);
+      Assert.Null(GameObject.Find("Upgrade Group"));
    }
 
    [Fact]
@@ -66,7 +88,6 @@ public class UpgradesTests
       var heard = new List<string>();
       GameObject hud = GameObject.Find("Currency HUD");
       (hud.GetComponent<uScript_ReceiveSignal>() ?? hud.AddComponent<uScript_ReceiveSignal>()).OnReceiveSignal += (o, e) => heard.Add(e.Signal);
-      Click(host, "Upgrades Button");
       Click(host, "Handling Button", 30);
       Assert.True(EngineHost.AllObjects.First(go => go.name == "Confirm").activeSelf);
       Assert.DoesNotContain("OpenBank", heard);
@@ -79,9 +100,7 @@ public class UpgradesTests
    [Fact]
    public void AMaxedStatIsRefused()
    {
-      GameHost host = Boot(50);
-      Data.SetInt("LevelDurability", "Racer", Keep, 6);
-      Click(host, "Upgrades Button");
+      GameHost host = Boot(50, () => Data.SetInt("LevelDurability", "Hovercraft1", Keep, 6));
       Click(host, "Durability Button");
       Assert.Equal(6, Level("Durability"));
       Assert.Equal(50, Points);
