@@ -225,8 +225,10 @@ namespace Host
       {
          Transform garage = GameObject.Find("Garage Interface").transform;
          GarageMenu_Component menu = garage.gameObject.AddComponent<GarageMenu_Component>();
+         // The list's graph beside the menu's, where the garage's MenuOpened reaches both (the list then centres
+         // and focuses its items); it hears ReloadFileList on its scroll view, the menu's FileList.
          GameObject list = Child(garage, "File List");
-         FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
+         FileDialogListWrapping_Component files = garage.gameObject.AddComponent<FileDialogListWrapping_Component>();
          files.ScrollView = Child(list.transform, "Scroll View");
          files.ScrollView.AddComponent<UIPanel>();
          files.ScrollView.AddComponent<UIScrollView>();
@@ -236,7 +238,7 @@ namespace Host
          files.FileItemPrefab = FileItemPrefab();
          // The built-in models apart from the user's (which the editor's IO saves in ModelCollections).
          files.ModelCollectionGame = "GameModels";
-         menu.FileList = list;
+         menu.FileList = files.ScrollView;
          menu.SelectionFocusRelay = Child(garage, "Selection Focus Relay");
          menu.Name = Label(garage, "Model Name");
          menu.PurchaseLabel = Label(garage, "Purchase Label");
