@@ -114,6 +114,30 @@ public class VoxelTests
    }
 
    [Fact]
+   public void ASavedModelLoadedInTheGarageIsTheNextRunsCraft()
+   {
+      string dir;
+      Boot(out dir, EnterEditor.Concat(new[] { "800:touch:" + Centre, "803:release", "960:click:Save Button" }).ToArray()).Run(1000);
+
+      // The next start: the garage lists the saved model first; a click chooses it, its item (focused) shows its
+      // buttons, the first loads it into the craft.
+      var host = new GameHost(RuntimePlatform.Android, dir);
+      foreach (string input in new[] { "600:click:Garage Button", "700:click:File Item 0/Widgets/Action Collider", "760:click:File Item 0/Widgets/Button 1" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(800);
+      Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
+
+      // The start after it flies it, its loadout the one the loadout manager holds.
+      host = new GameHost(RuntimePlatform.Android, dir);
+      var log = new System.Collections.Generic.List<string>();
+      System.Action<LogType, string> print = EngineHost.LogHandler;
+      EngineHost.LogHandler = (t, m) => { log.Add(m); print(t, m); };
+      host.Run(700, quit: false);
+      Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
+      Assert.DoesNotContain(log, m => m.StartsWith("Weapon Loadout - "));
+   }
+
+   [Fact]
    public void GarageListsTheModelsSelectsOneAndTestDrivesIt()
    {
       string dir;
