@@ -225,8 +225,10 @@ namespace Host
       {
          Transform garage = GameObject.Find("Garage Interface").transform;
          GarageMenu_Component menu = garage.gameObject.AddComponent<GarageMenu_Component>();
+         // The list's graph beside the menu's, where the garage's MenuOpened reaches both (the list then centres
+         // and focuses its items); it hears ReloadFileList on its scroll view, the menu's FileList.
          GameObject list = Child(garage, "File List");
-         FileDialogListWrapping_Component files = list.AddComponent<FileDialogListWrapping_Component>();
+         FileDialogListWrapping_Component files = garage.gameObject.AddComponent<FileDialogListWrapping_Component>();
          files.ScrollView = Child(list.transform, "Scroll View");
          files.ScrollView.AddComponent<UIPanel>();
          files.ScrollView.AddComponent<UIScrollView>();
@@ -236,7 +238,7 @@ namespace Host
          files.FileItemPrefab = FileItemPrefab();
          // The built-in models apart from the user's (which the editor's IO saves in ModelCollections).
          files.ModelCollectionGame = "GameModels";
-         menu.FileList = list;
+         menu.FileList = files.ScrollView;
          menu.SelectionFocusRelay = Child(garage, "Selection Focus Relay");
          menu.Name = Label(garage, "Model Name");
          menu.PurchaseLabel = Label(garage, "Purchase Label");
@@ -252,7 +254,9 @@ namespace Host
          menu.OwnGroup = Child(garage, "Own Group");
          // Edit: the selected model into the modelling IO, then Core UI switches to the modelling mode.
          menu.EditButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Edit Button"), garage.gameObject, "EditFile");
-         menu.DeleteButton = Button(menu.OwnGroup.transform, "Delete Button");
+         menu.DeleteButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Delete Button"), garage.gameObject, "DeleteFile");
+         // Load: the chosen item's first button (its buttons shown as it takes the focus) loads its model.
+         ButtonSignal.Link(files.FileItemPrefab.GetComponent<CustomDialogItem_Component>().Button1, garage.gameObject, "LoadFile");
          // Beside Own Group and Buy Group, not in them: the menu switches the groups off with their children when
          // shown and back on alone (with the buttons it names), which would leave these buttons off for good.
          menu.LoadoutButton = Button(garage, "Loadout Button");
