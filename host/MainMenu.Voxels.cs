@@ -247,8 +247,9 @@ namespace Host
          menu.WeaponsLabel = Label(garage, "Weapons Label");
          menu.LockedIcon = Child(garage, "Locked Icon");
          menu.BuyGroup = Child(garage, "Buy Group");
-         menu.BuyButton = Button(menu.BuyGroup.transform, "Buy Button");
-         menu.DirectBuyButton = Button(menu.BuyGroup.transform, "Direct Buy Button");
+         // Buy: PurchaseModel (blueprints) and ModelPurchaseDirect (the store's product) to the garage menu.
+         menu.BuyButton = ButtonSignal.Link(Button(menu.BuyGroup.transform, "Buy Button"), garage.gameObject, "PurchaseModel");
+         menu.DirectBuyButton = ButtonSignal.Link(Button(menu.BuyGroup.transform, "Direct Buy Button"), garage.gameObject, "ModelPurchaseDirect");
          menu.OwnGroup = Child(garage, "Own Group");
          // Edit: the selected model into the modelling IO, then Core UI switches to the modelling mode.
          menu.EditButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Edit Button"), garage.gameObject, "EditFile");

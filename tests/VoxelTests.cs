@@ -121,8 +121,8 @@ public class VoxelTests
          "830:click:Go Button", "900:click:Gameplay Button", "1000:click:Tap To Start");
       File.WriteAllText(Path.Combine(dir, "PersistentData.txt"), "int\tDefault\tSessions\t1\n");   // the test button shows from the second session
       host.Run(780, quit: false);
-      // The file list made one item, for the built-in model.
-      Assert.Single(Named("Content").GetComponentsInChildren<CustomDialogItem_Component>());
+      // The file list made one item for each game model: the built-in model and the store's.
+      Assert.Equal(2, Named("Content").GetComponentsInChildren<CustomDialogItem_Component>().Length);
 
       // A click on its item makes it the garage model.
       host.Run(20, quit: false);
@@ -168,10 +168,10 @@ public class VoxelTests
    static bool Shown(string name) { return Named(name).activeInHierarchy; }
 
    [Fact]
-   public void AVariantClickedInTheGarageBecomesTheModelsSelectedVariant()
+   public void AVariantClickedInTheGarageBecomesTheModelsSelectedVariantAndFlies()
    {
       string dir;
-      GameHost host = Boot(out dir, "600:click:Garage Button");
+      GameHost host = Boot(out dir, "600:click:Garage Button", "900:click:Gameplay Button", "1000:click:Tap To Start");
       host.Run(780, quit: false);
       // The player owns the model's second colour variant (as a prize pack gives it), not the third.
       PD.SetBool("Hovercraft1Variant2", "PurchasedModels", PersistentData.DataType.Persistent, true);
@@ -193,58 +193,76 @@ public class VoxelTests
       Assert.Equal("Hovercraft1Variant2", PD.GetString("SelectedVariant", "Hovercraft1", PersistentData.DataType.Persistent, null));
       Assert.True(Named("Variant 2").transform.Find("Highlight").gameObject.activeSelf);
       Assert.False(Named("Variant 0").transform.Find("Highlight").gameObject.activeSelf);
+
+      // The craft is built from the variant's own model (its four thrusters) and launched.
+      host.Run(300, quit: false);
+      Assert.Equal("Hovercraft1Variant2", PD.GetString("LastLoadedModel", "GameplayCounts", Keep, null));
+      Assert.Equal(4f, PD.GetFloat("ThrusterCount", "VoxelCounts", Keep, 0f));
+      Assert.Equal(1, PD.GetInt("HoverStart", "Default", Keep, 0));
    }
 
    const PersistentData.DataType Keep = PersistentData.DataType.Persistent;
 
-   // A second game model sold in the store (50 blueprints or the store's product), with the built-in model's
-   // voxels and its two weapon points; the player holds the given blueprints. Listed in the garage's GameModels; the
-   // garage badge (NotifGarageChecker, which also loads the models' loadouts the lock counts) takes the models to buy
-   // from ModelCollections, where the garage list then shows it again, as a user model.
+   // The store's model (Interceptor of the constant data, 50 blueprints or the store's product) is listed with the game
+   // models. The garage badge (NotifGarageChecker, which also loads the models' loadouts the lock counts) takes the
+   // models to buy from ModelCollections, where the garage list then shows it again, as a user model; the player
+   // holds the given blueprints.
    static void AddStoreModel(int blueprints)
    {
-      PD.SetLong("Interceptor", "GameModels", Keep, 635871744000000001);
       PD.SetLong("Interceptor", "ModelCollections", Keep, 635871744000000001);
-      foreach (string key in new[] { "ModelData", "ModelMeshFaceData", "WeaponLoadout" })
-         PD.SetString(key, "Interceptor", Keep, PD.GetString(key, "Hovercraft1", Keep, null));
-      PD.SetString("ProductID", "Interceptor", Keep, "model_interceptor");
-      PD.SetInt("Cost", "Interceptor", PersistentData.DataType.Temporary, 50);
       PD.SetInt("Blueprints", "Default", Keep, blueprints);
    }
 
+   static string PromptTitle() { return Named("Prompt").transform.Find("Title").GetComponent<UILabel>().text; }
+
    [Fact]
-   public void ALockedModelCannotBeBoughtAndTheUnpaidStoreLeavesItUnowned()
+   public void TheStoresModelIsForSaleTheUnpaidStoreLeavesItUnownedAndOnceBoughtItFlies()
    {
       string dir;
       GameHost host = Boot(out dir, "600:click:Garage Button");
-      host.Run(590, quit: false);
-      AddStoreModel(10);
+      File.WriteAllText(Path.Combine(dir, "PersistentData.txt"), "int\tDefault\tBlueprints\t60\n");
       EngineHost.Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-      host.Run(190, quit: false);
+      host.Run(780, quit: false);
 
-      // Two weapon points over a weapon level of none: locked, its buy button disabled; its PurchaseModel
-      // grants nothing.
-      ChooseModel("Interceptor");
-      host.Run(20, quit: false);
-      Assert.True(Shown("Locked Icon"));
-      Assert.False(Named("Buy Button").GetComponent<UIButton>().isEnabled);
-      new uScriptAct_SendSignal().SendSignal(Named("Garage Interface"), "PurchaseModel");
-      host.Run(20, quit: false);
-      Assert.False(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
-      Assert.Equal(10, PD.GetInt("Blueprints", "Default", Keep, 0));
-
-      // The direct purchase goes to the store, which answers unpaid: cancelled, still not owned.
-      new uScriptAct_SendSignal().SendSignal(Named("Garage Interface"), "ModelPurchaseDirect");
-      host.Run(40, quit: false);
-      Assert.Equal("iap cancel", Named("Prompt").transform.Find("Title").GetComponent<UILabel>().text);
-      Assert.False(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
-
-      // At weapon level two the same model is unlocked and its buy button enabled.
-      PD.SetInt("MaxVoxelSpecialType_1", "Modelling", PersistentData.DataType.Temporary, 2);
+      // Not owned; two weapon points over a weapon level of one: open, its buy buttons shown and enabled.
       ChooseModel("Interceptor");
       host.Run(20, quit: false);
       Assert.False(Shown("Locked Icon"));
-      Assert.True(Named("Buy Button").GetComponent<UIButton>().isEnabled);
+      Assert.True(Shown("Buy Button") && Named("Buy Button").GetComponent<UIButton>().isEnabled);
+      Assert.False(Shown("Edit Button"));
+      // The buy with blueprints: the garage menu takes PurchaseModel and grants nothing.
+      UICamera.Click(Named("Buy Button"));
+      host.Run(20, quit: false);
+      Assert.False(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      Assert.Equal(60, PD.GetInt("Blueprints", "Default", Keep, 0));
+
+      // The direct buy goes to the store, which answers unpaid: cancelled, still not owned.
+      UICamera.Click(Named("Direct Buy Button"));
+      host.Run(40, quit: false);
+      Assert.Equal("iap cancel", PromptTitle());
+      Assert.False(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      UICamera.Click(GameObject.Find("Dismiss"));
+      host.Run(20, quit: false);
+
+      // A test's own succeeded transaction: owned; chosen, it is the craft's model and flies.
+      GoogleBillingEventManager.Instance.TestOnly_CompletePurchase("model_interceptor", 1, "test receipt");
+      host.Run(5, quit: false);
+      Assert.True(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      Assert.Equal("iap succeed", PromptTitle());
+      UICamera.Click(GameObject.Find("Dismiss"));
+      host.Run(20, quit: false);
+      // (Loaded by the garage's LoadFile, which no button of this scene sends yet.)
+      ChooseModel("Interceptor");
+      host.Run(20, quit: false);
+      new uScriptAct_SendSignal().SendSignal(Named("Garage Interface"), "LoadFile");
+      host.Run(20, quit: false);
+      Assert.Equal("Interceptor", PD.GetString("LastLoadedModel", "GameplayCounts", Keep, null));
+      UICamera.Click(GameObject.Find("Gameplay Button"));
+      host.Run(200, quit: false);
+      UICamera.Click(GameObject.Find("Tap To Start"));
+      host.Run(100, quit: false);
+      Assert.Equal(1, PD.GetInt("HoverStart", "Default", Keep, 0));
+      Assert.Equal(4f, PD.GetFloat("ThrusterCount", "VoxelCounts", Keep, 0f));
    }
 
    [Fact]
@@ -255,7 +273,6 @@ public class VoxelTests
          "1000:click:Garage Button");
       host.Run(590, quit: false);
       AddStoreModel(20);
-      PD.SetInt("MaxVoxelSpecialType_1", "Modelling", PersistentData.DataType.Temporary, 2);
       host.Run(190, quit: false);
       Transform badge = Named("Garage Notif").transform.Find("Notif");
       Assert.False(badge.gameObject.activeSelf);
