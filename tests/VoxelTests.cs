@@ -275,10 +275,11 @@ public class VoxelTests
       Assert.Equal("iap succeed", PromptTitle());
       UICamera.Click(GameObject.Find("Dismiss"));
       host.Run(20, quit: false);
-      // (Loaded by the garage's LoadFile, which no button of this scene sends yet.)
+      // Loaded by its item's first button (LoadFile).
       ChooseModel("Interceptor");
       host.Run(20, quit: false);
-      new uScriptAct_SendSignal().SendSignal(Named("Garage Interface"), "LoadFile");
+      UICamera.Click(Named("Content").GetComponentsInChildren<CustomDialogItem_Component>()
+         .Last(c => c.GetComponent<ModelMeshPreviewConfig_Component>().Name.GetComponent<UILabel>().text == "Interceptor").Button1);
       host.Run(20, quit: false);
       Assert.Equal("Interceptor", PD.GetString("LastLoadedModel", "GameplayCounts", Keep, null));
       UICamera.Click(GameObject.Find("Gameplay Button"));
