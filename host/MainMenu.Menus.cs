@@ -151,7 +151,6 @@ namespace Host
          core.ModelingCamera = modelingCamera;
          core.ModelingInterface = s.ModelingUI;
          core.ModelingInterfaceRoot = s.ModelingUI;
-         core.ModelingRecallListener = s.ModelingRoot;
          core.InputBlocker = blocker;
          // The mode buttons: garage and editor on the main menu's root beside its panel (MainMenu switches off all
          // of its panel on each enable and shows again only what it names), back to the gameplay view in the garage.

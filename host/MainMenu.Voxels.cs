@@ -2,7 +2,8 @@
 // Manager" (Load sends LoadVoxels to them and waits for VoxelsLoaded), with the voxel prefab they pool; the voxel
 // editor (job 20 of shared/JOBS.md: modelling input, save/load, toolbar, help) and the garage (job 17).
 // The gameplay manager carries its VoxelManagementIO on its own object; in the modelling world the manager is the
-// child of its IO (which sends SaveVoxels to its children): Modeling Root > Modeling Voxel IO > Modeling Voxel Manager.
+// child of its IO (which sends SaveVoxels to its children): Modeling > Modeling Voxel IO > Modeling Voxel Manager,
+// beside Modeling Root.
 using UnityEngine;
 
 namespace Host
@@ -74,12 +75,19 @@ namespace Host
       // The voxel editor. "Modeling Root" holds the modelling world and its controls: Load switches it off and Core
       // UI shows it with the modelling mode (its disable group); "Modeling UI" itself is switched off recursively
       // by Load, so nothing that must run is put under it. On the root: the camera rig, the modelling input (the
-      // touch surface), the toolbar (reset), the save check marks, the help screen, and the voxel IO that saves
-      // and loads models with the modelling voxel manager under it.
+      // touch surface), the toolbar (reset), the save check marks and the help screen; beside it, the voxel IO that
+      // saves, loads and deletes models with the modelling voxel manager under it.
       static void AddVoxelEditor(MainMenuScene s, VoxelManagement_Component modeling)
       {
          Transform root = s.ModelingRoot.transform;
-         s.MainMenuUI.GetComponent<CoreUI_Component>().ModelingOnDisableGroup = s.ModelingRoot;
+         CoreUI_Component core = s.MainMenuUI.GetComponent<CoreUI_Component>();
+         core.ModelingOnDisableGroup = s.ModelingRoot;
+         // The root and the voxel IO under one parent that stays on: the garage's edit and delete reach the IO while
+         // the root is off (a graph switched off stops listening), and the recall events of the modelling mode, sent
+         // to the parent's children, reach the root's input and the IO's voxel manager.
+         GameObject modelingWorld = Child(null, "Modeling");
+         root.parent = modelingWorld.transform;
+         core.ModelingRecallListener = modelingWorld;
          // Camera rig: root (turned by the rotation drag) > pan object (moved by the pan drag) > modelling camera
          // (its distance set by the zoom), looking at the grid origin.
          GameObject cameraRoot = Child(root, "Camera Root");
@@ -114,13 +122,12 @@ namespace Host
          Camera preview = previewCamera.AddComponent<Camera>();
          preview.enabled = false;
          preview.targetTexture = new RenderTexture(128, 128, 24);
-         // The voxel manager is a child of the IO (which sends SaveVoxels to its children) inside the root, where the
-         // recall events of the modelling mode (sent to the root's children) reach it.
-         VoxelManagementIO_Component io = Child(root, "Modeling Voxel IO").AddComponent<VoxelManagementIO_Component>();
+         // The voxel manager is a child of the IO (which sends SaveVoxels to its children).
+         VoxelManagementIO_Component io = Child(modelingWorld.transform, "Modeling Voxel IO").AddComponent<VoxelManagementIO_Component>();
          s.ModelingVoxelManager.transform.parent = io.transform;
          io.VoxelManager = s.ModelingVoxelManager;
          io.ModelParent = modelParent;
-         io.RecallListener = s.ModelingRoot;
+         io.RecallListener = modelingWorld;
          io.PreviewCamera = previewCamera;
          io.PreviewEnable = previewCamera;
          io.PreviewDisable = Child(root, "Preview Hidden");

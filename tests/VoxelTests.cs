@@ -29,6 +29,13 @@ public class VoxelTests
       return Named("Model Parent").GetComponentsInChildren<VoxelBehavior>().Select(v => v.transform.localPosition).OrderBy(p => p.z).ToArray();
    }
 
+   // The garage list's item that shows the model's name.
+   static GameObject ListItem(string model)
+   {
+      return Named("Content").GetComponentsInChildren<ModelMeshPreviewConfig_Component>().Select(p => p.gameObject)
+         .FirstOrDefault(i => i.GetComponent<ModelMeshPreviewConfig_Component>().Name.GetComponent<UILabel>().text == model);
+   }
+
    static PersistentData PD { get { return PersistentData.Instance; } }
 
    // Modelling mode, then the toolbar's reset (confirmed) leaves the single starting voxel at the grid origin.
@@ -119,12 +126,15 @@ public class VoxelTests
       string dir;
       Boot(out dir, EnterEditor.Concat(new[] { "800:touch:" + Centre, "803:release", "960:click:Save Button" }).ToArray()).Run(1000);
 
-      // The next start: the garage lists the saved model first; a click chooses it, its item (focused) shows its
+      // The next start: the garage lists the saved model; a click chooses it, its item (focused) shows its
       // buttons, the first loads it into the craft.
       var host = new GameHost(RuntimePlatform.Android, dir);
-      foreach (string input in new[] { "600:click:Garage Button", "700:click:File Item 0/Widgets/Action Collider", "760:click:File Item 0/Widgets/Button 1" })
+      host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Garage Button"));
+      host.Run(690, quit: false);
+      string item = ListItem("My Hovercraft 1").name;
+      foreach (string input in new[] { "700:click:" + item + "/Widgets/Action Collider", "760:click:" + item + "/Widgets/Button 1" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
-      host.Run(800);
+      host.Run(110);
       Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
 
       // The start after it flies it, its loadout the one the loadout manager holds.
@@ -135,6 +145,16 @@ public class VoxelTests
       host.Run(700, quit: false);
       Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
       Assert.DoesNotContain(log, m => m.StartsWith("Weapon Loadout - "));
+
+      // Chosen in the garage and deleted there, confirmed: it leaves ModelCollections and the reloaded list.
+      host.Inputs.Add(GameHost.PlayerInput.Parse("720:click:Garage Button"));
+      host.Run(180, quit: false);
+      item = ListItem("My Hovercraft 1").name;
+      foreach (string input in new[] { "900:click:" + item + "/Widgets/Action Collider", "940:click:Delete Button", "980:click:Positive" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(120, quit: false);
+      Assert.False(PD.HasLong("My Hovercraft 1", "ModelCollections", PersistentData.DataType.Persistent));
+      Assert.Null(ListItem("My Hovercraft 1"));
    }
 
    [Fact]
