@@ -298,8 +298,7 @@ public class VoxelTests
       // Loaded by its item's first button (LoadFile).
       ChooseModel("Interceptor");
       host.Run(20, quit: false);
-      UICamera.Click(Named("Content").GetComponentsInChildren<CustomDialogItem_Component>()
-         .Last(c => c.GetComponent<ModelMeshPreviewConfig_Component>().Name.GetComponent<UILabel>().text == "Interceptor").Button1);
+      UICamera.Click(ListItem("Interceptor").GetComponent<CustomDialogItem_Component>().Button1);
       host.Run(20, quit: false);
       Assert.Equal("Interceptor", PD.GetString("LastLoadedModel", "GameplayCounts", Keep, null));
       UICamera.Click(GameObject.Find("Gameplay Button"));
