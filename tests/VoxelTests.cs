@@ -29,11 +29,12 @@ public class VoxelTests
       return Named("Model Parent").GetComponentsInChildren<VoxelBehavior>().Select(v => v.transform.localPosition).OrderBy(p => p.z).ToArray();
    }
 
-   // The garage list's item that shows the model's name.
+   // The garage list's (last) item that shows the model's name, or null.
    static GameObject ListItem(string model)
    {
-      return Named("Content").GetComponentsInChildren<ModelMeshPreviewConfig_Component>().Select(p => p.gameObject)
-         .FirstOrDefault(i => i.GetComponent<ModelMeshPreviewConfig_Component>().Name.GetComponent<UILabel>().text == model);
+      ModelMeshPreviewConfig_Component item = Named("Content").GetComponentsInChildren<ModelMeshPreviewConfig_Component>()
+         .LastOrDefault(p => p.Name.GetComponent<UILabel>().text == model);
+      return item != null ? item.gameObject : null;
    }
 
    static PersistentData PD { get { return PersistentData.Instance; } }
@@ -205,8 +206,7 @@ public class VoxelTests
    // A click on the garage list's item of the game model (its preview shows the name; user models are listed first).
    static void ChooseModel(string name)
    {
-      UICamera.Click(Named("Content").GetComponentsInChildren<CustomDialogItem_Component>()
-         .Last(c => c.GetComponent<ModelMeshPreviewConfig_Component>().Name.GetComponent<UILabel>().text == name).ActionCollider);
+      UICamera.Click(ListItem(name).GetComponent<CustomDialogItem_Component>().ActionCollider);
    }
 
    static bool Shown(string name) { return Named(name).activeInHierarchy; }
