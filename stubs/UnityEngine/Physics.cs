@@ -336,13 +336,22 @@ namespace UnityEngine
             return l.ToArray();
         }
 
-        static bool Overlap(Collider a, Collider b)
+        // one collider's shape and body, read once per step
+        struct Shape
         {
-            bool sa = a.IsSphere(out var ca, out var ra), sb = b.IsSphere(out var cb, out var rb);
-            if (sa && sb) return (ca - cb).sqrMagnitude <= (ra + rb) * (ra + rb);
-            if (sa) return b.bounds.SqrDistance(ca) <= ra * ra;
-            if (sb) return a.bounds.SqrDistance(cb) <= rb * rb;
-            return a.bounds.Intersects(b.bounds);
+            public Collider c; public Rigidbody body; public int layer; public bool sphere; public Vector3 center; public float radius; public Bounds box;
+            public Shape(Collider c)
+            {
+                this.c = c; body = c.attachedRigidbody; layer = c.gameObject.layer;
+                sphere = c.IsSphere(out center, out radius); box = sphere ? default(Bounds) : c.bounds;
+            }
+        }
+        static bool Overlap(in Shape a, in Shape b)
+        {
+            if (a.sphere && b.sphere) return (a.center - b.center).sqrMagnitude <= (a.radius + b.radius) * (a.radius + b.radius);
+            if (a.sphere) return b.box.SqrDistance(a.center) <= a.radius * a.radius;
+            if (b.sphere) return a.box.SqrDistance(b.center) <= b.radius * b.radius;
+            return a.box.Intersects(b.box);
         }
 
         public static void Simulate(float step)
@@ -350,16 +359,16 @@ namespace UnityEngine
             foreach (var go in Engine.LiveObjects())
                 if (go.activeInHierarchy) foreach (var c in go.m_Components.ToArray()) if (c is Rigidbody rb && !rb.m_Destroyed) rb.Integrate(step);
             // pairs of overlapping colliders where at least one has a rigidbody
-            var cols = Colliders(); var now = new Dictionary<(Collider, Collider), bool>();
+            var cols = Colliders().ConvertAll(c => new Shape(c)); var now = new Dictionary<(Collider, Collider), bool>();
             for (int i = 0; i < cols.Count; i++)
                 for (int j = i + 1; j < cols.Count; j++)
                 {
-                    Collider a = cols[i], b = cols[j];
-                    Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
+                    Collider a = cols[i].c, b = cols[j].c;
+                    Rigidbody ra = cols[i].body, rb = cols[j].body;
                     if (ra == null && rb == null || ra != null && ra == rb) continue;
                     if (ra != null && !ra.detectCollisions || rb != null && !rb.detectCollisions) continue;
-                    if (s_Ignored.Contains((a, b)) || GetIgnoreLayerCollision(a.gameObject.layer, b.gameObject.layer)) continue;
-                    if (Overlap(a, b)) now[(a, b)] = a.isTrigger || b.isTrigger;
+                    if (s_Ignored.Contains((a, b)) || GetIgnoreLayerCollision(cols[i].layer, cols[j].layer)) continue;
+                    if (Overlap(cols[i], cols[j])) now[(a, b)] = a.isTrigger || b.isTrigger;
                 }
             foreach (var kv in now) Notify(kv.Key.Item1, kv.Key.Item2, kv.Value, s_Contacts.ContainsKey(kv.Key) ? "Stay" : "Enter");
             foreach (var kv in s_Contacts) if (!now.ContainsKey(kv.Key)) Notify(kv.Key.Item1, kv.Key.Item2, kv.Value, "Exit");
