@@ -256,7 +256,9 @@ namespace Host
          menu.WeaponsLabel = Label(garage, "Weapons Label");
          menu.LockedIcon = Child(garage, "Locked Icon");
          menu.BuyGroup = Child(garage, "Buy Group");
-         // Buy: PurchaseModel (blueprints) and ModelPurchaseDirect (the store's product) to the garage menu.
+         // Buy: PurchaseModel (blueprints, spent by the model purchase beside the menu) and ModelPurchaseDirect (the
+         // store's product) to the garage menu.
+         garage.gameObject.AddComponent<GarageModelPurchase>();
          menu.BuyButton = ButtonSignal.Link(Button(menu.BuyGroup.transform, "Buy Button"), garage.gameObject, "PurchaseModel");
          menu.DirectBuyButton = ButtonSignal.Link(Button(menu.BuyGroup.transform, "Direct Buy Button"), garage.gameObject, "ModelPurchaseDirect");
          menu.OwnGroup = Child(garage, "Own Group");

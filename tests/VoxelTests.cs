@@ -260,7 +260,7 @@ public class VoxelTests
    static string PromptTitle() { return Named("Prompt").transform.Find("Title").GetComponent<UILabel>().text; }
 
    [Fact]
-   public void TheStoresModelIsForSaleTheUnpaidStoreLeavesItUnownedAndOnceBoughtItFlies()
+   public void TheStoresModelIsForSaleTheUnpaidStoreLeavesItUnownedAndBoughtWithBlueprintsItFlies()
    {
       string dir;
       GameHost host = Boot(out dir, "600:click:Garage Button");
@@ -274,11 +274,6 @@ public class VoxelTests
       Assert.False(Shown("Locked Icon"));
       Assert.True(Shown("Buy Button") && Named("Buy Button").GetComponent<UIButton>().isEnabled);
       Assert.False(Shown("Edit Button"));
-      // The buy with blueprints: the garage menu takes PurchaseModel and grants nothing.
-      UICamera.Click(Named("Buy Button"));
-      host.Run(20, quit: false);
-      Assert.False(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
-      Assert.Equal(60, PD.GetInt("Blueprints", "Default", Keep, 0));
 
       // The direct buy goes to the store, which answers unpaid: cancelled, still not owned.
       UICamera.Click(Named("Direct Buy Button"));
@@ -288,16 +283,15 @@ public class VoxelTests
       UICamera.Click(GameObject.Find("Dismiss"));
       host.Run(20, quit: false);
 
-      // A test's own succeeded transaction: owned; chosen, it is the craft's model and flies.
-      GoogleBillingEventManager.Instance.TestOnly_CompletePurchase("model_interceptor", 1, "test receipt");
-      host.Run(5, quit: false);
-      Assert.True(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
-      Assert.Equal("iap succeed", PromptTitle());
-      UICamera.Click(GameObject.Find("Dismiss"));
+      // The buy with blueprints: its cost (50) spent, owned.
+      UICamera.Click(Named("Buy Button"));
       host.Run(20, quit: false);
-      // Loaded by its item's first button (LoadFile).
+      Assert.True(PD.GetBool("Interceptor", "PurchasedModels", Keep, false));
+      Assert.Equal(10, PD.GetInt("Blueprints", "Default", Keep, 0));
+      // Chosen again, shown as owned, it is loaded by its item's first button (LoadFile) and flies.
       ChooseModel("Interceptor");
       host.Run(20, quit: false);
+      Assert.False(Shown("Buy Button"));
       UICamera.Click(ListItem("Interceptor").GetComponent<CustomDialogItem_Component>().Button1);
       host.Run(20, quit: false);
       Assert.Equal("Interceptor", PD.GetString("LastLoadedModel", "GameplayCounts", Keep, null));
