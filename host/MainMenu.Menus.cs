@@ -169,7 +169,9 @@ namespace Host
          pop2.PopUpMessages = Array.ConvertAll(panels, p => p.transform.Find("Message").gameObject);
          pop2.PopUpButtonDismiss = ButtonSignal.Link(Child(panels[0].transform, "Dismiss"), popUps, "Dismiss");
          pop2.PopUpButtonPositive = ButtonSignal.Link(Child(panels[2].transform, "Positive"), popUps, "Positive");
-         ButtonSignal.Link(Child(panels[2].transform, "Negative"), popUps, "Negative");
+         ButtonSignal.Link(Child(panels[2].transform, "Negative"), popUps, "Negative").layer = UILayer;
+         // On the UI layer, which the modelling input ignores: a tap on a pop-up's button places no voxel.
+         pop2.PopUpButtonDismiss.layer = pop2.PopUpButtonPositive.layer = UILayer;
 
          // The attract camera: the beauty roll moves the gameplay camera along the camera paths (spline data
          // of the scene, not in the source: one path of each kind here, each a ring round the craft's start)

@@ -144,6 +144,11 @@ namespace Host
          // no voxel.
          ButtonSignal.Link(Child(root, "Reset Button"), toolbar.gameObject, "ResetScene").layer = UILayer;
          ButtonSignal.Link(Child(root, "Save Button"), io.gameObject, "SaveModel").layer = UILayer;
+         // The main menu's Modeling Button also opens the last model (VoxelCounts/LastLoadedModel, at first the
+         // default model) in the editor: it asks the IO WouldReloadModel with the IO as the one to answer, as the IO
+         // asks itself on ReloadLastModel(false); the IO loads the model when it is not the one it holds (or was
+         // saved since).
+         ButtonSignal.Link(GameObject.Find("Modeling Button"), io.gameObject, "WouldReloadModel", io.gameObject);
          ButtonSignal.Link(Child(root, "Remove Mode Button"), input, "SetModeRemove").layer = UILayer;
          ButtonSignal.Link(Child(root, "Add Mode Button"), input, "SetModeAdd").layer = UILayer;
          HelpSystem_Component help = Child(root, "Help").AddComponent<HelpSystem_Component>();
@@ -264,6 +269,8 @@ namespace Host
          menu.OwnGroup = Child(garage, "Own Group");
          // Edit: the selected model into the modelling IO, then Core UI switches to the modelling mode.
          menu.EditButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Edit Button"), garage.gameObject, "EditFile");
+         // Then the model that the garage named opens in the editor, as the Modeling Button opens one (AddVoxelEditor).
+         ButtonSignal.Link(menu.EditButton, modelingIO, "WouldReloadModel", modelingIO);
          menu.DeleteButton = ButtonSignal.Link(Button(menu.OwnGroup.transform, "Delete Button"), garage.gameObject, "DeleteFile");
          // Load: the chosen item's first button (its buttons shown as it takes the focus) loads its model.
          ButtonSignal.Link(files.FileItemPrefab.GetComponent<CustomDialogItem_Component>().Button1, garage.gameObject, "LoadFile");

@@ -39,6 +39,12 @@ public class VoxelTests
 
    static PersistentData PD { get { return PersistentData.Instance; } }
 
+   // The number of voxels saved in a model's data (a colour and a position, 28 bytes, each).
+   static int SavedVoxels(string model)
+   {
+      return System.Convert.FromBase64String(PD.GetString("ModelData", model, PersistentData.DataType.Persistent, "")).Length / 28;
+   }
+
    // Modelling mode, then the toolbar's reset (confirmed) leaves the single starting voxel at the grid origin.
    static readonly string[] EnterEditor =
    {
@@ -125,18 +131,32 @@ public class VoxelTests
    public void ASavedModelLoadedInTheGarageIsTheNextRunsCraft()
    {
       string dir;
-      Boot(out dir, EnterEditor.Concat(new[] { "800:touch:" + Centre, "803:release", "960:click:Save Button" }).ToArray()).Run(1000);
+      // The editor opens with the craft's built-in model; a touch on it adds a block, and the save writes the
+      // model with it under the next name.
+      GameHost host = Boot(out dir, "600:click:Modeling Button", "800:touch:" + Centre, "803:release", "960:click:Save Button");
+      host.Run(1000, quit: false);
+      Assert.Equal(1, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(16, SavedVoxels("My Hovercraft 1"));
+      host.Run(0);
 
       // The next start: the garage lists the saved model; a click chooses it, its item (focused) shows its
       // buttons, the first loads it into the craft.
-      var host = new GameHost(RuntimePlatform.Android, dir);
+      host = new GameHost(RuntimePlatform.Android, dir);
       host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Garage Button"));
       host.Run(690, quit: false);
       string item = ListItem("My Hovercraft 1").name;
       foreach (string input in new[] { "700:click:" + item + "/Widgets/Action Collider", "760:click:" + item + "/Widgets/Button 1" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
-      host.Run(110);
+      host.Run(110, quit: false);
       Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
+      Assert.Equal(16, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
+
+      // Its Edit opens it in the editor; a block added there is saved under its own name.
+      foreach (string input in new[] { "820:click:Edit Button", "1000:touch:" + Centre, "1003:release", "1200:click:Save Button" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(440);
+      Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
+      Assert.Equal(2, PD.GetInt("SavedFileCount", "Default", PersistentData.DataType.Persistent, 0));
 
       // The start after it flies it, its loadout the one the loadout manager holds.
       host = new GameHost(RuntimePlatform.Android, dir);
