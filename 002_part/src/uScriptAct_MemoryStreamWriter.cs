@@ -4,7 +4,7 @@ using System.IO;
 
 /// <summary>
 /// Writes primitive values one after another into a memory stream; Flush To Data hands out the bytes
-/// written so far as a byte array. Every write method takes the same inputs but writes only the one
+/// written since the last flush as a byte array. Every write method takes the same inputs but writes only the one
 /// its name matches.
 /// </summary>
 [NodePath("Actions/Data")]
@@ -91,13 +91,15 @@ public class uScriptAct_MemoryStreamWriter : uScriptLogic
 	}
 
 	/// <summary>
-	/// Outputs everything written since the last reset as a new byte array; later writes append.
+	/// Outputs everything written since the last flush or reset as a new byte array and empties the
+	/// stream, so the next write starts a new block of data.
 	/// </summary>
 	[FriendlyName("Flush To Data")]
 	public void FlushToData(int byteValue, int intValue, float floatValue, Vector3 vector3Value, Vector4 vector4Value, Color colorValue, out object data)
 	{
 		Writer().Flush();
 		flushedData = stream.ToArray();
+		stream.SetLength(0);
 		flushedToData = true;
 		data = flushedData;
 	}
