@@ -110,6 +110,12 @@ namespace Host
          graph.CameraObject = camera;
          graph.MainLight = light;
          graph.VoxelManager = s.ModelingVoxelManager;
+         // The zoom range is the scene's (the graph's defaults, 2 to 4, held the camera inside the grid, 1.5 from the
+         // craft's front, where a block added towards it lay inside the touch's sweep sphere at its start, which a
+         // sphere cast does not hit): from the grid's size, outside it from any side with the sweep radius to spare,
+         // to twice that, the defaults' ratio. The editor opens at the farthest.
+         graph.ZoomMinDistance = 16f;
+         graph.ZoomMaxDistance = 32f;
          graph.ModeDisplayObject = Child(input.transform, "Mode Display");
          graph.ModeDisplayObject.AddComponent<UISprite>();
          graph.GamepadCursors = Child(input.transform, "Gamepad Cursors");

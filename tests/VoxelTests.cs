@@ -45,6 +45,14 @@ public class VoxelTests
       return System.Convert.FromBase64String(PD.GetString("ModelData", model, PersistentData.DataType.Persistent, "")).Length / 28;
    }
 
+   // The distinct cells of a model's saved voxels (each voxel's position: the last three floats of its 28 bytes).
+   static Vector3[] SavedCells(string model)
+   {
+      byte[] data = System.Convert.FromBase64String(PD.GetString("ModelData", model, PersistentData.DataType.Persistent, ""));
+      return Enumerable.Range(0, data.Length / 28).Select(i => new Vector3(System.BitConverter.ToSingle(data, i * 28 + 16),
+         System.BitConverter.ToSingle(data, i * 28 + 20), System.BitConverter.ToSingle(data, i * 28 + 24))).Distinct().ToArray();
+   }
+
    // Modelling mode, then the toolbar's reset (confirmed) leaves the single starting voxel at the grid origin.
    static readonly string[] EnterEditor =
    {
@@ -132,11 +140,15 @@ public class VoxelTests
    {
       string dir;
       // The editor opens with the craft's built-in model; a touch on it adds a block, and the save writes the
-      // model with it under the next name.
-      GameHost host = Boot(out dir, "600:click:Modeling Button", "800:touch:" + Centre, "803:release", "960:click:Save Button");
-      host.Run(1000, quit: false);
-      Assert.Equal(1, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
-      Assert.Equal(16, SavedVoxels("My Hovercraft 1"));
+      // model with it under the next name. The next touch there lands on the added block: another block, in its own
+      // cell, saved again.
+      GameHost host = Boot(out dir, "600:click:Modeling Button", "800:touch:" + Centre, "803:release", "900:click:Save Button",
+         "1000:touch:" + Centre, "1003:release", "1100:click:Save Button");
+      host.Run(1160, quit: false);
+      Assert.Equal(2, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
+      Vector3[] cells = SavedCells("My Hovercraft 1");
+      Assert.Equal(17, cells.Length);
       host.Run(0);
 
       // The next start: the garage lists the saved model; a click chooses it, its item (focused) shows its
@@ -149,13 +161,21 @@ public class VoxelTests
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(110, quit: false);
       Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
-      Assert.Equal(16, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
+      Assert.Equal(17, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
 
-      // Its Edit opens it in the editor; a block added there is saved under its own name.
+      // Its Edit opens it in the editor; a block added there is saved under its own name. In remove mode the next
+      // touch takes that block off again: the save holds the model as it was.
       foreach (string input in new[] { "820:click:Edit Button", "1000:touch:" + Centre, "1003:release", "1200:click:Save Button" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
-      host.Run(440);
-      Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
+      host.Run(440, quit: false);
+      Assert.Equal(18, SavedVoxels("My Hovercraft 1"));
+      Assert.Equal(18, SavedCells("My Hovercraft 1").Length);
+      foreach (string input in new[] { "1260:click:Remove Mode Button", "1300:touch:" + Centre, "1303:release", "1400:click:Save Button" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(200);
+      Assert.Equal(1, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(cells.OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z),
+         SavedCells("My Hovercraft 1").OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z));
       Assert.Equal(2, PD.GetInt("SavedFileCount", "Default", PersistentData.DataType.Persistent, 0));
 
       // The start after it flies it, its loadout the one the loadout manager holds.
