@@ -151,6 +151,9 @@ namespace Host
          ButtonSignal.Link(GameObject.Find("Modeling Button"), io.gameObject, "WouldReloadModel", io.gameObject);
          ButtonSignal.Link(Child(root, "Remove Mode Button"), input, "SetModeRemove").layer = UILayer;
          ButtonSignal.Link(Child(root, "Add Mode Button"), input, "SetModeAdd").layer = UILayer;
+         // The way back to the main menu, as the garage interface's Gameplay Button: GameplayMode to Core UI (on the
+         // root with the toolbar: "Modeling UI" stays off; on the UI layer, so its tap places no voxel).
+         ButtonSignal.Link(Child(root, "Gameplay Button"), s.MainMenuUI, "GameplayMode").layer = UILayer;
          HelpSystem_Component help = Child(root, "Help").AddComponent<HelpSystem_Component>();
          help.HelpScreen = Inactive(help.transform, "Help Screen");
          help.Frame = Child(help.HelpScreen.transform, "Frame");

@@ -137,6 +137,21 @@ public class VoxelTests
       host.Run(1000, quit: false);
       Assert.Equal(1, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
       Assert.Equal(16, SavedVoxels("My Hovercraft 1"));
+
+      // The modelling interface's Gameplay Button leaves the editor (its tap places no voxel): the main menu's
+      // buttons show again. The Modeling Button opens it again with the model once, and Save writes it so.
+      host.Inputs.Add(GameHost.PlayerInput.Parse("1000:click:Gameplay Button"));
+      host.Run(250, quit: false);
+      Assert.Equal("Gameplay", PD.GetString("UserMode", "Default", PersistentData.DataType.Persistent, null));
+      Assert.NotNull(GameObject.Find("Garage Button"));
+      foreach (string input in new[] { "1250:click:Modeling Button", "1450:click:Save Button" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(250, quit: false);
+      Assert.Equal("Modeling", PD.GetString("UserMode", "Default", PersistentData.DataType.Persistent, null));
+      Assert.Equal(16, ModelVoxels().Distinct().Count());
+      Assert.Equal(16, ModelVoxels().Length);
+      Assert.Equal(16, SavedVoxels("My Hovercraft 1"));
+      Assert.Equal(1, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
       host.Run(0);
 
       // The next start: the garage lists the saved model; a click chooses it, its item (focused) shows its
