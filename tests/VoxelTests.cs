@@ -141,14 +141,17 @@ public class VoxelTests
       string dir;
       // The editor opens with the craft's built-in model; a touch on it adds a block, and the save writes the
       // model with it under the next name. The next touch there lands on the added block: another block, in its own
-      // cell, saved again.
-      GameHost host = Boot(out dir, "600:click:Modeling Button", "800:touch:" + Centre, "803:release", "900:click:Save Button",
-         "1000:touch:" + Centre, "1003:release", "1100:click:Save Button");
-      host.Run(1160, quit: false);
+      // cell, saved again under the same name.
+      GameHost host = Boot(out dir, "600:click:Modeling Button", "800:touch:" + Centre, "803:release", "900:click:Save Button");
+      host.Run(960, quit: false);
+      Vector3[] cells = SavedCells("My Hovercraft 1");
+      Assert.Equal(16, cells.Length);
+      foreach (string input in new[] { "1000:touch:" + Centre, "1003:release", "1100:click:Save Button" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(200, quit: false);
       Assert.Equal(2, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
       Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
-      Vector3[] cells = SavedCells("My Hovercraft 1");
-      Assert.Equal(17, cells.Length);
+      Assert.Equal(17, SavedCells("My Hovercraft 1").Length);
 
       // The modelling interface's Gameplay Button leaves the editor (its tap places no voxel): the main menu's
       // buttons show again. The Modeling Button opens it again with the model once, and Save writes it so.
@@ -164,6 +167,29 @@ public class VoxelTests
       Assert.Equal(17, ModelVoxels().Length);
       Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
       Assert.Equal(2, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
+
+      // In remove mode a touch takes the block added last off again: the save holds the model as it was.
+      foreach (string input in new[] { "1660:click:Remove Mode Button", "1700:touch:" + Centre, "1703:release", "1800:click:Save Button" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(200, quit: false);
+      Assert.Equal(1, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(cells.OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z),
+         SavedCells("My Hovercraft 1").OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z));
+
+      // Out of the editor again, the garage (its list reloaded as it is shown again) lists the saved model beside the
+      // two built-in ones, on whichever pooled item the list gave it; its first button loads it, and it flies.
+      foreach (string input in new[] { "1860:click:Gameplay Button", "2100:click:Garage Button" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(390, quit: false);
+      Assert.Equal(3, Named("Content").GetComponentsInChildren<CustomDialogItem_Component>().Length);
+      string item = ListItem("My Hovercraft 1").name;
+      foreach (string input in new[] { "2260:click:" + item + "/Widgets/Action Collider", "2320:click:" + item + "/Widgets/Button 1",
+         "2360:click:Gameplay Button", "2560:click:Tap To Start" })
+         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
+      host.Run(510, quit: false);
+      Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
+      Assert.Equal(1, PD.GetInt("HoverStart", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(16, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
       host.Run(0);
 
       // The next start: the garage lists the saved model; a click chooses it, its item (focused) shows its
@@ -171,26 +197,19 @@ public class VoxelTests
       host = new GameHost(RuntimePlatform.Android, dir);
       host.Inputs.Add(GameHost.PlayerInput.Parse("600:click:Garage Button"));
       host.Run(690, quit: false);
-      string item = ListItem("My Hovercraft 1").name;
+      item = ListItem("My Hovercraft 1").name;
       foreach (string input in new[] { "700:click:" + item + "/Widgets/Action Collider", "760:click:" + item + "/Widgets/Button 1" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(110, quit: false);
       Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
-      Assert.Equal(17, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
+      Assert.Equal(16, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
 
-      // Its Edit opens it in the editor; a block added there is saved under its own name. In remove mode the next
-      // touch takes that block off again: the save holds the model as it was.
+      // Its Edit opens it in the editor; a block added there is saved under its own name.
       foreach (string input in new[] { "820:click:Edit Button", "1000:touch:" + Centre, "1003:release", "1200:click:Save Button" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
-      host.Run(440, quit: false);
-      Assert.Equal(18, SavedVoxels("My Hovercraft 1"));
-      Assert.Equal(18, SavedCells("My Hovercraft 1").Length);
-      foreach (string input in new[] { "1260:click:Remove Mode Button", "1300:touch:" + Centre, "1303:release", "1400:click:Save Button" })
-         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
-      host.Run(200);
-      Assert.Equal(1, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
-      Assert.Equal(cells.OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z),
-         SavedCells("My Hovercraft 1").OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z));
+      host.Run(440);
+      Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
+      Assert.Equal(17, SavedCells("My Hovercraft 1").Length);
       Assert.Equal(2, PD.GetInt("SavedFileCount", "Default", PersistentData.DataType.Persistent, 0));
 
       // The start after it flies it, its loadout the one the loadout manager holds.
