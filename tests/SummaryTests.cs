@@ -136,8 +136,11 @@ public class SummaryTests
       GameHost host = BuyPack("Shop Item Full", "Buy");
       PersistentData data = PersistentData.Instance;
       Assert.True(Card("Prize 4 Closed").activeInHierarchy);
+      int bolts = 0;
       for (int i = 1; i <= 4; i++)
       {
+         // An earlier card may draw the weapon too (the draws are random): the fourth adds one more.
+         if (i == 4) bolts = data.GetInt("Bolt", "WeaponInventory", Session, 0);
          int before = Inventory();
          Assert.False(Card("OK Button").activeSelf);
          Click(host, "Prize " + i + " Closed", 60);
@@ -149,7 +152,7 @@ public class SummaryTests
          Assert.Equal(data.GetString("PrizeDesc", "Default", Session, "?"), Card("Prize " + i + "/Description").GetComponent<UILabel>().text);
       }
       Assert.Equal(1, data.GetInt("PrizeRarity", "Default", Session, -1));
-      Assert.Equal(1, data.GetInt("Bolt", "WeaponInventory", Session, 0));
+      Assert.Equal(bolts + 1, data.GetInt("Bolt", "WeaponInventory", Session, 0));
       Assert.True(Card("OK Button").activeSelf);
       Click(host, "OK Button", 60);
       Assert.False(Card("Prize 1").activeInHierarchy);
