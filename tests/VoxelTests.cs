@@ -39,16 +39,18 @@ public class VoxelTests
 
    static PersistentData PD { get { return PersistentData.Instance; } }
 
-   // The number of voxels saved in a model's data (a colour and a position, 28 bytes, each).
-   static int SavedVoxels(string model)
+   // A model's saved voxels: a colour and a position, 28 bytes, each.
+   static byte[] SavedData(string model)
    {
-      return System.Convert.FromBase64String(PD.GetString("ModelData", model, PersistentData.DataType.Persistent, "")).Length / 28;
+      return System.Convert.FromBase64String(PD.GetString("ModelData", model, PersistentData.DataType.Persistent, ""));
    }
+
+   static int SavedVoxels(string model) { return SavedData(model).Length / 28; }
 
    // The distinct cells of a model's saved voxels (each voxel's position: the last three floats of its 28 bytes).
    static Vector3[] SavedCells(string model)
    {
-      byte[] data = System.Convert.FromBase64String(PD.GetString("ModelData", model, PersistentData.DataType.Persistent, ""));
+      byte[] data = SavedData(model);
       return Enumerable.Range(0, data.Length / 28).Select(i => new Vector3(System.BitConverter.ToSingle(data, i * 28 + 16),
          System.BitConverter.ToSingle(data, i * 28 + 20), System.BitConverter.ToSingle(data, i * 28 + 24))).Distinct().ToArray();
    }
