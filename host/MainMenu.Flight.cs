@@ -105,6 +105,9 @@ namespace Host
          nodes.PlatformRayCastNode = craft;
          nodes.SignalWithPlatformInfo = trackManager;
          nodes.AllocatedThrustNodeRoot = Child(craft.transform, "Thrust Nodes");
+         // Each thrust node's push back to its hover height, full at a unit off it: about the craft's weight (its mass
+         // of 1 under gravity), so the nodes hold it level when its voxels move the centre of mass off their middle.
+         nodes.HeightOffsetForce = new Vector3(0f, 10f, 0f);
          nodes.HeightOffsetForceFalloff = Rise();
          nodes.GravityScaleFromHeightTarget = Rise();
 

@@ -170,28 +170,23 @@ public class VoxelTests
       Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
       Assert.Equal(2, PD.GetInt("AddBlock", "Default", PersistentData.DataType.Persistent, 0));
 
-      // In remove mode a touch takes the block added last off again: the save holds the model as it was.
-      foreach (string input in new[] { "1660:click:Remove Mode Button", "1700:touch:" + Centre, "1703:release", "1800:click:Save Button" })
-         host.Inputs.Add(GameHost.PlayerInput.Parse(input));
-      host.Run(200, quit: false);
-      Assert.Equal(1, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
-      Assert.Equal(cells.OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z),
-         SavedCells("My Hovercraft 1").OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z));
-
       // Out of the editor again, the garage (its list reloaded as it is shown again) lists the saved model beside the
-      // two built-in ones, on whichever pooled item the list gave it; its first button loads it, and it flies.
-      foreach (string input in new[] { "1860:click:Gameplay Button", "2100:click:Garage Button" })
+      // two built-in ones, on whichever pooled item the list gave it; its first button loads it, and it flies level
+      // with the two blocks at its front: no breakup before or after the launch.
+      foreach (string input in new[] { "1660:click:Gameplay Button", "1900:click:Garage Button" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(390, quit: false);
       Assert.Equal(3, Named("Content").GetComponentsInChildren<CustomDialogItem_Component>().Length);
       string item = ListItem("My Hovercraft 1").name;
-      foreach (string input in new[] { "2260:click:" + item + "/Widgets/Action Collider", "2320:click:" + item + "/Widgets/Button 1",
-         "2360:click:Gameplay Button", "2560:click:Tap To Start" })
+      foreach (string input in new[] { "2060:click:" + item + "/Widgets/Action Collider", "2120:click:" + item + "/Widgets/Button 1",
+         "2160:click:Gameplay Button", "2360:click:Tap To Start" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(510, quit: false);
       Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
       Assert.Equal(1, PD.GetInt("HoverStart", "Default", PersistentData.DataType.Persistent, 0));
-      Assert.Equal(16, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
+      Assert.True(PD.GetBool("PowerCoresOnline", "Default", PersistentData.DataType.Persistent, false));
+      Assert.Equal(0, PD.GetInt("HovercraftImpacts", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(17, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
       host.Run(0);
 
       // The next start: the garage lists the saved model; a click chooses it, its item (focused) shows its
@@ -204,14 +199,16 @@ public class VoxelTests
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(110, quit: false);
       Assert.Equal("My Hovercraft 1", PD.GetString("LastLoadedModel", "GameplayCounts", PersistentData.DataType.Persistent, null));
-      Assert.Equal(16, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
+      Assert.Equal(17, Named("Hovercraft").transform.Find("Model").GetComponentsInChildren<VoxelBehavior>().Length);
 
-      // Its Edit opens it in the editor; a block added there is saved under its own name.
-      foreach (string input in new[] { "820:click:Edit Button", "1000:touch:" + Centre, "1003:release", "1200:click:Save Button" })
+      // Its Edit opens it in the editor; in remove mode a touch takes the block added last off again, and the save
+      // under its own name holds the model as the first save left it.
+      foreach (string input in new[] { "820:click:Edit Button", "900:click:Remove Mode Button", "1000:touch:" + Centre, "1003:release", "1200:click:Save Button" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(440);
-      Assert.Equal(17, SavedVoxels("My Hovercraft 1"));
-      Assert.Equal(17, SavedCells("My Hovercraft 1").Length);
+      Assert.Equal(1, PD.GetInt("RemoveBlock", "Default", PersistentData.DataType.Persistent, 0));
+      Assert.Equal(cells.OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z),
+         SavedCells("My Hovercraft 1").OrderBy(c => c.x).ThenBy(c => c.y).ThenBy(c => c.z));
       Assert.Equal(2, PD.GetInt("SavedFileCount", "Default", PersistentData.DataType.Persistent, 0));
 
       // The start after it flies it, its loadout the one the loadout manager holds.

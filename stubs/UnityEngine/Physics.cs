@@ -245,8 +245,10 @@ namespace UnityEngine
             velocity = v; angularVelocity = w;
             m_Force = m_Torque = Vector3.zero;
             transform.position += v * dt;
+            // the body turns about its centre of mass, which moves with the velocity
             float ang = w.magnitude * dt * Mathf.Rad2Deg;
-            if (ang > 0) transform.rotation = Quaternion.AngleAxis(ang, w) * transform.rotation;
+            var c0 = worldCenterOfMass;
+            if (ang > 0) { transform.rotation = Quaternion.AngleAxis(ang, w) * transform.rotation; transform.position += c0 - worldCenterOfMass; }
         }
     }
 
