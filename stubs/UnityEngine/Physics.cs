@@ -247,8 +247,12 @@ namespace UnityEngine
             transform.position += v * dt;
             // the body turns about its centre of mass, which moves with the velocity
             float ang = w.magnitude * dt * Mathf.Rad2Deg;
-            var c0 = worldCenterOfMass;
-            if (ang > 0) { transform.rotation = Quaternion.AngleAxis(ang, w) * transform.rotation; transform.position += c0 - worldCenterOfMass; }
+            if (ang > 0)
+            {
+                var c0 = worldCenterOfMass;
+                transform.rotation = Quaternion.AngleAxis(ang, w) * transform.rotation;
+                transform.position += c0 - worldCenterOfMass;
+            }
         }
     }
 
