@@ -1079,7 +1079,7 @@ public class AttackController : uScriptLogic
     private void Relay_In_15()
     {
         // Only a fire duration above zero runs the fire timer. Zero or less sets Delay Delta to 0
-        // and clears Attacking at once, which moves straight on to cool-down.
+        // and sets Attacking with no time limit, until the target is lost or the unit deactivates.
         logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_15.In(external_Fire_Duration, (float)0);
         bool greaterThan_15 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_15.GreaterThan;
         bool lessThanOrEqualTo_15 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_15.LessThanOrEqualTo;
@@ -1797,7 +1797,7 @@ public class AttackController : uScriptLogic
         external_Delay_Delta = option_Target_110;
         if ( true == logic_uScriptAct_SetFloat_uScriptAct_SetFloat_110.Out )
         {
-            Relay_False_16();
+            Relay_True_16();
         }
     }
 
