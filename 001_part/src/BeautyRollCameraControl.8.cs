@@ -807,7 +807,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
       {
          System.Array array;
          
-             int aindex = 0;
+             int aindex = b_list.Length;
          array = SplineLoadPaths;
          if (b_list.Length != aindex + array.Length)
          {
@@ -861,7 +861,7 @@ public partial class BeautyRollCameraControl : uScriptLogic
       {
          System.Array array;
          
-             int aindex = 0;
+             int aindex = b_list.Length;
          array = SplineLoadPaths;
          if (b_list.Length != aindex + array.Length)
          {
