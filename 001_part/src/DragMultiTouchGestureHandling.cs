@@ -1719,7 +1719,7 @@ public class DragMultiTouchGestureHandling : uScriptLogic
         local_B_System_Single = external_151;
         logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.In(local_A_System_Single, local_B_System_Single);
         bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.LessThanOrEqualTo;
-        bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.LessThan;
+        bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_64.GreaterThan;
         if ( test_0 == true )
         {
             Relay_In_193();
