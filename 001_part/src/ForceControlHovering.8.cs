@@ -904,7 +904,7 @@ public partial class ForceControlHovering : uScriptLogic
    }
    
    /// <summary>
-   /// Captures the start time at HoverStart using the first GetRunTime output. Elsewhere the second
+   /// Captures the start time at HoverStart using the second GetRunTime output. Elsewhere the second
    /// output is used for the current time.
    /// </summary>
    private void Relay_In_229()
@@ -912,7 +912,7 @@ public partial class ForceControlHovering : uScriptLogic
       float local_1_System_Single = (float) 0;
       float local_2_System_Single = (float) 0;
       logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_229.In(out local_1_System_Single, out local_2_System_Single);
-      local_StartTime_System_Single = local_1_System_Single;
+      local_StartTime_System_Single = local_2_System_Single;
       bool test_0 = logic_uScriptAct_GetRunTime_uScriptAct_GetRunTime_229.Out;
       if ( test_0 == true )
       {
