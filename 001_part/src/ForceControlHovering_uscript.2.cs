@@ -4,8 +4,8 @@ using UnityEngine;
 public partial class @ForceControlHovering : uScriptLogic
 {
    /// <summary>
-   /// Second step of force accumulation: after the right force is subtracted, the left force is
-   /// subtracted from the same running InputForce. ForceLeft is built from ForceLevel after
+   /// Left-force step of force accumulation: the left force is subtracted from the running
+   /// InputForce, as the right force is at 285. ForceLeft is built from ForceLevel after
    /// InvertFloat, so the two steps are meant to act in opposite directions on X.
    /// </summary>
    private void Relay_In_282()
@@ -31,8 +31,8 @@ public partial class @ForceControlHovering : uScriptLogic
    }
 
    /// <summary>
-   /// First step of force accumulation, entered with InputForce as the running total. The order is
-   /// Right, then Left (282), then Down (290), then copy into ForceToApply (298), then rotation
+   /// Right-force step of force accumulation, entered with InputForce as the running total. The order is
+   /// Right (or Left at 282), then Down (290), then copy into ForceToApply (298), then rotation
    /// (296). Example: with InputForce (0,0,0) and ForceRight (2,0,0), InputForce becomes (-2,0,0)
    /// here.
    /// </summary>
@@ -53,7 +53,7 @@ public partial class @ForceControlHovering : uScriptLogic
       
       
       
-      Relay_In_282();
+      Relay_In_290();
    }
 
    /// <summary>
