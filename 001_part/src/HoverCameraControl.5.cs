@@ -718,7 +718,7 @@ public partial class HoverCameraControl : uScriptLogic
 
          if ( logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_59.Out == true )
          {
-             Relay_In_53();
+             Relay_In_52();
          }
 
     }
