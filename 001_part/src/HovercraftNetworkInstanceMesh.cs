@@ -79,7 +79,7 @@ public class HovercraftNetworkInstanceMesh : uScriptLogic
       local_152_System_Single = local_21_System_Single; // Pass Through Operation
       local_153_System_Single = FadeOutDuration; // Pass Through Operation
       
-      // Fade-out: local_Fade runs from its current value to local_21 (1) over FadeOutDuration. It
+      // Fade-out: local_Fade runs from its current value to local_21 (0) over FadeOutDuration. It
       // starts from the current value, not 0, so a fade-out that interrupts a cross-fade carries
       // on from the alpha already shown.
       logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_13.Begin(local_151_System_Single, local_152_System_Single, local_153_System_Single, local_154_uScript_Lerper_LoopType, local_155_System_Single, local_156_System_Boolean, local_157_System_Int32, out local_158_System_Single);
@@ -95,7 +95,7 @@ public class HovercraftNetworkInstanceMesh : uScriptLogic
       {
          Relay_In_69();
       }
-      // Finished runs node 69 once more so the final alpha of 1 is applied. Only then does it run
+      // Finished runs node 69 once more so the final alpha of 0 is applied. Only then does it run
       // the parent check that may hide and destroy the instance, so the destroy never cuts off the
       // last color write.
       if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_13.Finished)
@@ -1184,7 +1184,7 @@ public class HovercraftNetworkInstanceMesh : uScriptLogic
    /// <summary>
    /// Fade-out target alpha.
    /// </summary>
-   float local_21_System_Single = (float) 1;
+   float local_21_System_Single = (float) 0;
    /// <summary>
    /// Minuend for InvFade = 1 - Fade.
    /// </summary>
