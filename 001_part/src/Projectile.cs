@@ -3439,7 +3439,7 @@ foreach(UnityEngine.Mesh TempCurrent in param0) {
 }
 
 }
-      local_0_System_Int32 = this.local_MeshFinal_System_Int32;
+      local_0_System_Int32 = this.local_Variant_System_Int32;
       this.logic_uScriptAct_AccessListMesh_uScriptAct_AccessListMesh_263.AtIndex(local_System_Array, local_0_System_Int32, out local_1_UnityEngine_Mesh);
       this.local_CurrentMesh_UnityEngine_Mesh = local_1_UnityEngine_Mesh;
       bool test_0 = this.logic_uScriptAct_AccessListMesh_uScriptAct_AccessListMesh_263.Out;
