@@ -3452,6 +3452,7 @@ public class ProjectilePoolManager : uScriptLogic
         }
         logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180.In(logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_List, out logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_CurrentObject, out logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_Index);
         logic_uScriptAct_ForEachListGameObjectAuto_Driven_180 = true;
+        local_PrefabIndex_System_Int32 = logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_Index;
         local_Prefab_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_CurrentObject;
         if ( local_Prefab_UnityEngine_GameObject_previous != local_Prefab_UnityEngine_GameObject ||
              m_RegisteredForEvents == false )
@@ -3481,6 +3482,7 @@ public class ProjectilePoolManager : uScriptLogic
         logic_uScriptAct_ForEachListGameObjectAuto_Driven_180 = logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180.Driven(out logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_CurrentObject, out logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_Index);
         if ( logic_uScriptAct_ForEachListGameObjectAuto_Driven_180 == true )
         {
+            local_PrefabIndex_System_Int32 = logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_Index;
             local_Prefab_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObjectAuto_uScriptAct_ForEachListGameObjectAuto_180_CurrentObject;
             if ( local_Prefab_UnityEngine_GameObject_previous != local_Prefab_UnityEngine_GameObject ||
                  m_RegisteredForEvents == false )
