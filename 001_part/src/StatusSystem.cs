@@ -2010,12 +2010,12 @@ public class StatusSystem : uScriptLogic
     }
     
     /// <summary>
-    /// The bound is the last sprite index, but the value tested is CurrentIndex, while
-    /// Relay_AtIndex_174 reads the sprite at CurrentType.
+    /// The bound is the last sprite index, and the value tested is CurrentType, the index
+    /// Relay_AtIndex_174 reads the sprite at.
     /// </summary>
     private void Relay_In_185()
     {
-        logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_185.In(local_CurrentIndex_System_Int32, 0, local_StatusSpriteLast_System_Int32);
+        logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_185.In(local_CurrentType_System_Int32, 0, local_StatusSpriteLast_System_Int32);
         if (logic_uScriptCon_BetweenInts_uScriptCon_BetweenInts_185.True)
         {
             Relay_AtIndex_174();
