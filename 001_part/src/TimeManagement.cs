@@ -2647,8 +2647,7 @@ if (null != component84)
    }
    
    /// <summary>
-   /// An eased target starts a blend. An immediate target only reapplies the scale already in
-   /// effect.
+   /// An eased target starts a blend. An immediate target sets the target time and scale at once.
    /// </summary>
    private void Relay_In_152()
    {
@@ -2663,7 +2662,7 @@ if (null != component84)
       }
       if (true == trueOutput160)
       {
-         Relay_In_178();
+         Relay_False_162();
       }
    }
    
