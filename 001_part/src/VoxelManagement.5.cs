@@ -227,8 +227,8 @@ public partial class VoxelManagement : uScriptLogic {
       
       GameObject uScriptAct_SetGameObjectPositionSingle_target = null;
       Vector3 uScriptAct_SetGameObjectPositionSingle_position = new Vector3( );
-      // The position is applied in Space.Self, not in the world space used when it was read.
-      UnityEngine.Space uScriptAct_SetGameObjectPositionSingle_space = (UnityEngine.Space)Space.Self;
+      // The position is applied in Space.World, the same space used when it was read.
+      UnityEngine.Space uScriptAct_SetGameObjectPositionSingle_space = (UnityEngine.Space)Space.World;
       if ( (local_Voxel_UnityEngine_GameObject_previous != local_Voxel_UnityEngine_GameObject)
           || m_RegisteredForEvents == false )
       {
