@@ -355,8 +355,8 @@ public partial class WeaponLoadout : uScriptLogic
 
     /// <summary>
     /// Ordering compares Z first, then X, then Y. For example, (5,0,1) goes before (0,0,2) because
-    /// 1 is below 2, with no X check. When the Z values are equal, EqualTo and LessThanOrEqualTo
-    /// are both true, so the X comparison runs first and then the gate is pulsed for the Z result.
+    /// 1 is below 2, with no X check. When the Z values are equal, only the X comparison runs, and
+    /// the gate is pulsed for the Z result only when Z1 is strictly below Z2.
     /// </summary>
     private void Relay_In_242()
     {
@@ -364,12 +364,12 @@ public partial class WeaponLoadout : uScriptLogic
         float z2 = local_Z2_System_Single;
         logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_242.In( z1, z2 );
         bool equalTo = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_242.EqualTo;
-        bool lessThanOrEqualTo = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_242.LessThanOrEqualTo;
+        bool lessThan = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_242.LessThan;
         if ( equalTo == true )
         {
             Relay_In_243();
         }
-        if ( lessThanOrEqualTo == true )
+        if ( lessThan == true )
         {
             Relay_In_258();
         }
@@ -385,12 +385,12 @@ public partial class WeaponLoadout : uScriptLogic
         float x2 = local_X2_System_Single;
         logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_243.In( x1, x2 );
         bool equalTo = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_243.EqualTo;
-        bool lessThanOrEqualTo = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_243.LessThanOrEqualTo;
+        bool lessThan = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_243.LessThan;
         if ( equalTo == true )
         {
             Relay_In_244();
         }
-        if ( lessThanOrEqualTo == true )
+        if ( lessThan == true )
         {
             Relay_In_258();
         }
