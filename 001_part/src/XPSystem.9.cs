@@ -18,8 +18,8 @@ public partial class XPSystem : uScriptLogic
       bool local_resetPosition_System_Boolean_out_of_ScriptAct_NGUI_ResetUITweeners = (bool)false;
       bool local_resetScale_System_Boolean_out_of_ScriptAct_NGUI_ResetUITweeners = (bool)false;
       {
-         // Each block packs its own object starting from index zero, so the second block resizes
-         // the array to length one again rather than to two.
+         // Each block packs its own object after those already packed, so the second block resizes
+         // the array to length two.
          int index = 0;
 
 
@@ -69,7 +69,7 @@ public partial class XPSystem : uScriptLogic
          
       }
       {
-         int index = 0;
+         int index = local_429_System_Object_Array_uScriptAct_NGUI_ResetUITweeners_object_.Length;
 
 
          //Setup the Previous GameObjects
