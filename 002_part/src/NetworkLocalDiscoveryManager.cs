@@ -216,6 +216,8 @@ public class NetworkLocalDiscoveryManager : MonoBehaviour
         hostIdBroadcast = NetworkTransport.AddHost(defaultTopology);
         if (hostIdBroadcast == -1)
         {
+            NetworkTransport.RemoveHost(hostIdListen);
+            hostIdListen = -1;
             return false;
         }
 
@@ -237,6 +239,9 @@ public class NetworkLocalDiscoveryManager : MonoBehaviour
 
         if (!NetworkTransport.StartBroadcastDiscovery(hostIdBroadcast, broadcastPort, broadcastKey, broadcastVersion, broadcastSubVersion, broadcastPacket, broadcastPacket.Length, broadcastInterval, out error))
         {
+            NetworkTransport.RemoveHost(hostIdBroadcast);
+            NetworkTransport.RemoveHost(hostIdListen);
+            hostIdBroadcast = hostIdListen = -1;
             return false;
         }
 
