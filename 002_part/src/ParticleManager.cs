@@ -270,6 +270,15 @@ public class ParticleManager : SingletonMonoBehavior<ParticleManager>
 		for (int i = 0; i < inUse.Count; i++)
 		{
 			pfxInstance = inUse[i];
+			if (pfxInstance.gameObj == null)
+			{
+				// The copy was destroyed along with an outside parent, so it leaves inUse and its
+				// pool slot gets a new copy.
+				inUse.RemoveAt(i);
+				i--;
+				ReplaceDestroyedInstance(pfxInstance);
+				continue;
+			}
 			if (!pfxInstance.activated)
 			{
 				pfxInstance.activated = true;
@@ -282,6 +291,24 @@ public class ParticleManager : SingletonMonoBehavior<ParticleManager>
 					// skipping the next item.
 					i--;
 				}
+			}
+		}
+	}
+
+	private void ReplaceDestroyedInstance(PfxInstance instance)
+	{
+		foreach (KeyValuePair<ParticleSystem, PfxPool> pair in pools)
+		{
+			PfxPool pool = pair.Value;
+			if (pool.instances == null || pair.Key == null)
+			{
+				continue;
+			}
+			int index = Array.IndexOf(pool.instances, instance);
+			if (index >= 0)
+			{
+				pool.instances[index] = new PfxInstance(pool, pair.Key);
+				return;
 			}
 		}
 	}
