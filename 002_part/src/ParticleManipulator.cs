@@ -47,6 +47,10 @@ public class ParticleManipulator : MonoBehaviour
 	{
 		if (!(system == null) && mode != EffectMode.None && system.isPlaying && system.gameObject.activeInHierarchy)
 		{
+			if (particles == null)
+			{
+				SetSystemToManipulate(system);
+			}
 			currentStrength = strengh * Time.deltaTime;
 			activeCount = system.GetParticles(particles);
 			switch (mode)
@@ -77,7 +81,7 @@ public class ParticleManipulator : MonoBehaviour
 		systemMainModule = system.main;
 		// Uses the lifetime curve at time 1 as the maximum, for use as the upper bound on
 		// particleLifeTime.
-		systemLifetimeMax = systemMainModule.startLifetimeMultiplier * systemMainModule.startLifetime.Evaluate(1f);
+		systemLifetimeMax = systemMainModule.startLifetime.Evaluate(1f);
 		// The buffer is sized to maxParticles so GetParticles can return every live particle.
 		if (particles == null || particles.Length != systemMainModule.maxParticles)
 		{
