@@ -75,9 +75,9 @@ public class uScriptAct_CombineChildMeshes : uScriptLogic
 
             //initialize our combine instance
             ins.mesh = childfilter.sharedMesh;
-            // The matrix is built from local position, rotation and scale, so each child is placed
-            // relative to its own parent, not in world space.
-            ins.transform = Matrix4x4.TRS(childfilter.transform.localPosition, childfilter.transform.localRotation, childfilter.transform.localScale);
+            // The matrix maps the child's local space through world space into the target's local
+            // space, so each child keeps its placement regardless of hierarchy depth.
+            ins.transform = filter.transform.worldToLocalMatrix * childfilter.transform.localToWorldMatrix;
             meshInstances.Add(ins);
 
             //disable the attached renderer for this child filter if the caller requested that we do so
