@@ -75,9 +75,12 @@ public class uScriptAct_FB_GetProfilePicWithId : uScriptLogic
 
                 // A picture found in the cache skips the network call, and completion is handled
                 // on the next update.
-                FacebookDataManager.Instance.Data.GetProfilePicWithId(id,out cachedProfilePic);
+                if (FacebookDataManager.Instance != null)
+                {
+                    FacebookDataManager.Instance.Data.GetProfilePicWithId(id,out cachedProfilePic);
+                }
 
-                if (cachedProfilePic != null)
+                if (cachedProfilePic != null || FacebookDataManager.Instance == null)
                 {
                     // if profile pic is immediately provided, then there is no pending request to await
                     completionHandled = true;
