@@ -34,9 +34,9 @@ public class uScriptAct_GetParticleStartSpeed : uScriptLogic
       return;
     }
 
-    // Evaluating at 0 and 1 gives the two ends of the start speed range. For a constant speed,
+    // Evaluating at time and blend 0 and 1 gives the two ends of the start speed range. For a constant speed,
     // both values are the same.
-    startSpeedMin = anEffect.main.startSpeed.Evaluate(0.0f);
-    startSpeedMax = anEffect.main.startSpeed.Evaluate(1.0f);
+    startSpeedMin = anEffect.main.startSpeed.Evaluate(0.0f, 0.0f);
+    startSpeedMax = anEffect.main.startSpeed.Evaluate(1.0f, 1.0f);
   }
 }
