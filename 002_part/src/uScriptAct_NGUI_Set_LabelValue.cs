@@ -42,8 +42,8 @@ public class uScriptAct_NGUI_Set_LabelValue : uScriptLogic
 		{
 			for (int i = 0; i < debugValues.Length; ++i)
 			{
-				// A null element throws here, because ToString is called on it without a check.
-				targetValue += debugValues[i].ToString();
+				// A null element adds an empty string here.
+				targetValue += Convert.ToString(debugValues[i]);
 
 				if (i < debugValues.Length - 1)
 				{
@@ -58,7 +58,7 @@ public class uScriptAct_NGUI_Set_LabelValue : uScriptLogic
 		{
 			for (int o = 0; o < debugObjectNames.Length; ++o)
 			{
-				targetValue = targetValue + debugObjectNames[o].name;
+				targetValue = targetValue + (debugObjectNames[o] != null ? debugObjectNames[o].name : string.Empty);
 
 				if (o < debugObjectNames.Length - 1)
 				{
