@@ -137,11 +137,11 @@ public class uScriptAct_ShakeVector3TimedDuration : uScriptLogic
 					curIntensity = shakeIntensity * Mathf.Sin(Mathf.PI * 0.5f * Mathf.Min(shakeDurationTimer/halfDuration,1.0f));
 				
 				// Each component's magnitude lies between one third of the current intensity and
-				// the full value. The offset starts at zero on every call, so the sign test always
-				// gives a positive value here.
-				shakeOffset.x = UnityEngine.Random.Range(curIntensity/3.0f,curIntensity)*(shakeOffset.x > 0.0f ? -1.0f : 1.0f);
-				shakeOffset.y = UnityEngine.Random.Range(curIntensity/3.0f,curIntensity)*(shakeOffset.y > 0.0f ? -1.0f : 1.0f);
-				shakeOffset.z = UnityEngine.Random.Range(curIntensity/3.0f,curIntensity)*(shakeOffset.z > 0.0f ? -1.0f : 1.0f);
+				// the full value. The offset starts at zero on every call, so each component's
+				// sign is chosen at random here.
+				shakeOffset.x = UnityEngine.Random.Range(curIntensity/3.0f,curIntensity)*(UnityEngine.Random.value > 0.5f ? -1.0f : 1.0f);
+				shakeOffset.y = UnityEngine.Random.Range(curIntensity/3.0f,curIntensity)*(UnityEngine.Random.value > 0.5f ? -1.0f : 1.0f);
+				shakeOffset.z = UnityEngine.Random.Range(curIntensity/3.0f,curIntensity)*(UnityEngine.Random.value > 0.5f ? -1.0f : 1.0f);
 			}
 		}
 		
