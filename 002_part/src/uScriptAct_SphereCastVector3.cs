@@ -51,7 +51,7 @@ public class uScriptAct_SphereCastVector3 : uScriptLogic
 		
 		if(!useLayers)
 		{
-			layerMask = ~layerMask;
+			layerMask = ~0;
 		}
 	
 		RaycastHit hitInfo;
