@@ -46,19 +46,27 @@ public class uScript_Objective : uScriptEvent
 	
 	/// <summary>
 	/// A null target, or one without an Objective, leaves the current subscription as it is.
-	/// Calling this again subscribes to the new Objective without removing the old handlers, which
-	/// then stay attached.
+	/// Calling this again removes the handlers from the previous Objective before subscribing to
+	/// the new one.
 	/// </summary>
 	public void SetEventTarget(GameObject targetObj)
 	{
 		if(targetObj != null)
 		{
-			// The field is overwritten before the null check, so a target without an Objective
-			// drops the stored reference but not its handlers.
-			objectiveObj = targetObj.GetComponent<Objective>();
+			// The stored reference is kept when the target has no Objective.
+			Objective newObj = targetObj.GetComponent<Objective>();
 			
-			if(objectiveObj == null)
+			if(newObj == null)
 				return;
+			
+			if(objectiveObj != null)
+			{
+				objectiveObj.RemoveRequirementsMetHandler(HandleObjectiveRequirementsMetEvent);
+				objectiveObj.RemoveRewardsCollectedHandler(HandleObjectiveRewardsCollectedEvent);
+				objectiveObj.RemoveProgressChangedHandler(HandleObjectiveProgressChangedEvent);
+			}
+			
+			objectiveObj = newObj;
 			
 			objectiveObj.AddRequirementsMetHandler(HandleObjectiveRequirementsMetEvent);
 			objectiveObj.AddRewardsCollectedHandler(HandleObjectiveRewardsCollectedEvent);
