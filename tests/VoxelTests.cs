@@ -148,6 +148,9 @@ public class VoxelTests
       host.Run(960, quit: false);
       Vector3[] cells = SavedCells("My Hovercraft 1");
       Assert.Equal(16, cells.Length);
+      // Its hard points (x -1 and 1 on the same z) saved in the loadout's order, sorted as the built-in model's.
+      Assert.Equal(PD.GetString("WeaponLoadout", "Hovercraft1", PersistentData.DataType.Persistent, "?"),
+         PD.GetString("WeaponLoadout", "My Hovercraft 1", PersistentData.DataType.Persistent, ""));
       foreach (string input in new[] { "1000:touch:" + Centre, "1003:release", "1100:click:Save Button" })
          host.Inputs.Add(GameHost.PlayerInput.Parse(input));
       host.Run(200, quit: false);
