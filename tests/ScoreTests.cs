@@ -178,6 +178,13 @@ public class ScoreTests
       Click("Resume Button");
       host.Run(2, quit: false);
       Assert.Equal(1f, Time.timeScale);
+      // A slowdown without easing (HalfSpeedImmediate for 1 s) takes once the running blend is done, and the normal
+      // speed comes back after it.
+      new uScriptAct_SendSignalFloat().SendSignal(GameObject.Find("Gameplay Manager Objects/Time Manager"), "HalfSpeedImmediate", 1f);
+      host.Run(20, quit: false);
+      Assert.Equal(0.5f, Time.timeScale);
+      host.Run(120, quit: false);
+      Assert.Equal(1f, Time.timeScale);
    }
 
    // The continue prompt runs out (PromptTimer) without a reply: the run ends with GameOver (one more session).
