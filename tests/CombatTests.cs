@@ -86,6 +86,18 @@ public class CombatTests
       uScriptCustomEvent.SendCustomEvent("RequestPool", prefab, uScriptCustomEvent.SendGroup.Parents, weapon);
       Assert.Single(replies);
       Assert.Equal(GameObject.Find("Projectile Pool(Clone)"), replies[0]);
+
+      // A pooled effect destroyed with the outside parent it plays under gives its slot back to the pool.
+      ParticleSystem effect = new GameObject("Test Effect").AddComponent<ParticleSystem>();
+      ParticleManager.CreatePfxPool(effect, 1, false);
+      GameObject holder = new GameObject("Test Effect Holder");
+      Assert.True(ParticleManager.Instance.SpawnPfx(effect, Vector3.zero, false, holder.transform));
+      host.Run(2, quit: false);
+      Object.Destroy(holder);
+      host.Run(2, quit: false);
+      ParticleSystem again;
+      Assert.True(ParticleManager.Instance.SpawnPfx(effect, Vector3.zero, false, null, out again));
+      Assert.True(again != null);
    }
 
    // The pools as Load builds them at boot (sent here when the boot has not got that far).
