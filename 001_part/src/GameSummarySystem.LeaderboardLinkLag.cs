@@ -1,5 +1,5 @@
 // Restored piece of GameSummarySystem: the graph variable lost from its pieces (declared nowhere; used by
-// Relay_In_210, GameSummarySystem.8.cs, whose comment at Relay_In_198 says the Google Play leaderboard opens
+// Relay_In_210, GameSummarySystem.LeaderboardsAndRating.cs, whose comment at Relay_In_198 says the Google Play leaderboard opens
 // "after waiting local_linkLag seconds" once CleanUpShots has been sent).
 public partial class GameSummarySystem : uScriptLogic
 {

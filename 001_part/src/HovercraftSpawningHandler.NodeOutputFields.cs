@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class HovercraftSpawningHandler
 {
-   // Storage that the relays of nodes 68, 72, 77 and 81 (HovercraftSpawningHandler.5.cs) hand to their nodes as the
+   // Storage that the relays of nodes 68, 72, 77 and 81 (HovercraftSpawningHandler.SessionLaunch.cs) hand to their nodes as the
    // starting value of each output; the nodes overwrite it with their result.
    private System.Single logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_68_value_OutSingle = 0f;
    private System.Single logic_uScriptAct_Delay_uScriptAct_Delay_72_baseDuration_OutSingle = 0f;
