@@ -1533,7 +1533,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
     {
     }
     /// <summary>
-    /// Capture loop. For each piece it records the world pose, appends it to both lists and
+    /// Capture loop. For each piece it records the local pose, appends it to both lists and
     /// activates the piece. When the loop finishes it hides DebrisRoot and marks the manager
     /// initialized.
     /// </summary>
@@ -1627,7 +1627,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
     }
     void Relay_Iterate_52()
     {
-        // Captures the start pose of each piece. The world-space pose is read at capture time,
+        // Captures the start pose of each piece. The local pose is read at capture time,
         // before DebrisRoot is hidden.
         local_Debris_UnityEngine_GameObject = event_UnityEngine_GameObject_CurrentObject_52;
         if ( local_Debris_UnityEngine_GameObject_previous != local_Debris_UnityEngine_GameObject  || !m_RegisteredForEvents )
@@ -1852,7 +1852,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
         }
     }
     /// <summary>
-    /// The recorded world pose is applied with Space.Self.
+    /// The recorded local pose is applied with Space.Self.
     /// </summary>
     void Relay_In_67()
     {
@@ -2431,13 +2431,13 @@ public class TrafficObjectDebrisManager : uScriptLogic
         if ( logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_127.Out ){ Relay_In_113(); }
     }
     /// <summary>
-    /// Reads the vehicle's forward vector before launch. WorldSpace is false. The position read
+    /// Reads the vehicle's forward vector before launch. GetLocal is false. The position read
     /// here is written into local_Position, but the launch does not use it.
     /// </summary>
     void Relay_In_128()
     {
         GameObject logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Target = default(GameObject);
-        bool logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_WorldSpace = (bool)false;
+        bool logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_GetLocal = (bool)false;
         Vector3 logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Position = new Vector3();
         Quaternion logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Rotation = new Quaternion( (float)0, (float)0, (float)0, (float)0);
         Vector3 logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_EulerAngles = new Vector3( (float)0, (float)0, (float)0);
@@ -2498,7 +2498,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
             }
         }
         logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Target = TrafficObject;
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128.In(logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Target, logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_WorldSpace, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Position, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Rotation, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_EulerAngles, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Forward, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Up, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Right);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128.In(logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Target, logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_GetLocal, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Position, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Rotation, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_EulerAngles, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Forward, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Up, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Right);
         local_Position_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Position;
         local_130_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128_Forward;
         if ( logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_128.Out ){ Relay_In_127(); }
@@ -2522,12 +2522,12 @@ public class TrafficObjectDebrisManager : uScriptLogic
         logic_uScriptAct_SendCustomEventFloat_uScriptAct_SendCustomEventFloat_136.SendCustomEvent(logic_uScriptAct_SendCustomEventFloat_uScriptAct_SendCustomEventFloat_136_EventName, logic_uScriptAct_SendCustomEventFloat_uScriptAct_SendCustomEventFloat_136_Data, logic_uScriptAct_SendCustomEventFloat_uScriptAct_SendCustomEventFloat_136_Group, logic_uScriptAct_SendCustomEventFloat_uScriptAct_SendCustomEventFloat_136_GroupName);
     }
     /// <summary>
-    /// Reads each piece's world-space position and rotation during capture.
+    /// Reads each piece's local position and rotation during capture.
     /// </summary>
     void Relay_In_139()
     {
         GameObject logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Target = default(GameObject);
-        bool logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_WorldSpace = (bool)true;
+        bool logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_GetLocal = (bool)true;
         Vector3 logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Position = new Vector3();
         Quaternion logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Rotation = new Quaternion();
         Vector3 logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_EulerAngles = new Vector3( (float)0, (float)0, (float)0);
@@ -2541,7 +2541,7 @@ public class TrafficObjectDebrisManager : uScriptLogic
         }
         logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Target = local_Debris_UnityEngine_GameObject;
         // mapInstanceValues: End
-        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139.In(logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Target, logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_WorldSpace, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Position, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Rotation, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_EulerAngles, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Forward, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Up, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Right);
+        logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139.In(logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Target, logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_GetLocal, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Position, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Rotation, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_EulerAngles, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Forward, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Up, out logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Right);
         local_Position_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Position;
         local_Rotation_UnityEngine_Quaternion = logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139_Rotation;
         if ( logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_139.Out ){ Relay_AddToList_58(); }
