@@ -1497,7 +1497,7 @@ void UnregisterEventListeners( )
     }
 
     /// <summary>
-    /// Only the device-name output is used, stored as the graphics API string.
+    /// Only the device version output is used, stored as the graphics API string.
     /// </summary>
     void Relay_In_98()
     {
@@ -1505,8 +1505,8 @@ void UnregisterEventListeners( )
         System.String local_DeviceName_System_String = "";
         System.Int32 local_DeviceID_System_Int32 = (int)0;
         System.Int32 local_Videomemory_System_Int32 = (int)0;
-        logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_98.In(out local_Version_System_String, out local_DeviceName_System_String, out local_DeviceID_System_Int32, out local_Videomemory_System_Int32);
-        local_GraphicsAPI_System_String = local_DeviceName_System_String;
+        logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_98.In(out local_DeviceName_System_String, out local_Version_System_String, out local_DeviceID_System_Int32, out local_Videomemory_System_Int32);
+        local_GraphicsAPI_System_String = local_Version_System_String;
         bool test_101 = logic_uScriptAct_GetGraphicsDeviceInfo_uScriptAct_GetGraphicsDeviceInfo_98.Out;
         if (test_101 == true)
         {
