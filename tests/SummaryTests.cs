@@ -67,7 +67,7 @@ public class SummaryTests
       Assert.False(shots.Screen2.activeSelf);
    }
 
-   // Issue 40: Play leaves the summary (its ExitSession, then the summary menu's MenuClosed: ResetScene): the main
+   // Play leaves the summary (its ExitSession, then the summary menu's MenuClosed: ResetScene): the main
    // menu comes back with Tap To Start, which starts a second run. On a first session the summary's tutorial shows
    // Play, Leaderboard and Replay once the bank has been opened and closed.
    [Fact]
