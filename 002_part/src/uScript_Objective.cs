@@ -36,13 +36,18 @@ public class uScript_Objective : uScriptEvent
     void OnDestroy()
     {
 		// Only the last Objective found by SetEventTarget is unsubscribed here.
+		RemoveTargetHandlers();
+    }
+	
+	void RemoveTargetHandlers()
+	{
 		if(objectiveObj != null)
 		{
 			objectiveObj.RemoveRequirementsMetHandler(HandleObjectiveRequirementsMetEvent);
 			objectiveObj.RemoveRewardsCollectedHandler(HandleObjectiveRewardsCollectedEvent);
         	objectiveObj.RemoveProgressChangedHandler(HandleObjectiveProgressChangedEvent);
 		}
-    }
+	}
 	
 	/// <summary>
 	/// A null target, or one without an Objective, leaves the current subscription as it is.
@@ -59,13 +64,7 @@ public class uScript_Objective : uScriptEvent
 			if(newObj == null)
 				return;
 			
-			if(objectiveObj != null)
-			{
-				objectiveObj.RemoveRequirementsMetHandler(HandleObjectiveRequirementsMetEvent);
-				objectiveObj.RemoveRewardsCollectedHandler(HandleObjectiveRewardsCollectedEvent);
-				objectiveObj.RemoveProgressChangedHandler(HandleObjectiveProgressChangedEvent);
-			}
-			
+			RemoveTargetHandlers();
 			objectiveObj = newObj;
 			
 			objectiveObj.AddRequirementsMetHandler(HandleObjectiveRequirementsMetEvent);
