@@ -235,9 +235,9 @@ public class LinearGestureHandling : uScriptLogic
 
     private uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_14 = new uScriptCon_CompareFloat( );
         /// <summary>
-        /// Picks the direction from the sign of the raw X, not its magnitude. As wired, a positive
-        /// X raises Swipe_Left and a negative X raises Swipe_Right. X cannot be zero here because
-        /// |X| was strictly larger than |Y|.
+        /// Picks the direction from the sign of the raw X, not its magnitude. A positive X raises
+        /// Swipe_Right and a negative X raises Swipe_Left, as Y's sign picks Up and Down. X cannot
+        /// be zero here because |X| was strictly larger than |Y|.
         /// </summary>
         private void Relay_In_14()
         {
@@ -251,12 +251,12 @@ public class LinearGestureHandling : uScriptLogic
             logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_14_LessThan_14 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_14.LessThan;
             if (logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_14_GreaterThan_14 == true)
             {
-                Relay_Connection_18();
+                Relay_Connection_19();
             }
             
             if (logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_14_LessThan_14 == true)
             {
-                Relay_Connection_19();
+                Relay_Connection_18();
             }
         }
 
