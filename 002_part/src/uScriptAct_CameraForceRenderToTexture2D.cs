@@ -42,15 +42,16 @@ public class uScriptAct_CameraForceRenderToTexture2D : uScriptLogic
         // ReadPixels copies from RenderTexture.active, so it must point at the rendered texture
         // before the read.
         RenderTexture.active = cameraComp.targetTexture;
-        cameraComp.targetTexture = oldRenderTexture;
 
-		// Size follows the camera's pixel rectangle. A new texture is allocated on every call and
+		// Size follows the camera's pixel rectangle on the rendered texture, so the camera's own
+		// target is put back only after the read. A new texture is allocated on every call and
 		// the caller owns it.
 		outputTex = new Texture2D( Mathf.RoundToInt( cameraComp.pixelWidth ), Mathf.RoundToInt( cameraComp.pixelHeight ), TextureFormat.ARGB32, false );
         outputTex.ReadPixels( new Rect( 0, 0, outputTex.width, outputTex.height ), 0, 0, false );
         // Uploads the copied pixels to the GPU without generating mipmaps.
         outputTex.Apply( false);
 
+        cameraComp.targetTexture = oldRenderTexture;
 		RenderTexture.active = oldActive;
     }
 }
