@@ -50,10 +50,9 @@ public class uScriptAct_FB_OpenSharePrompt : uScriptLogic
             // caught.
             SocialSharingInterface.Instance.FacebookShareCancelled += HandleFacebookShareCancelled;
             SocialSharingInterface.Instance.FacebookShareCompleted += HandleFacebookShareCompleted;
+            subscribed = true;
 
             WELTAREXNativeSocialSharingInterface.FacebookPost(postText,postURL,postImagePath);
-
-            subscribed = true;
         }
     }
 

@@ -36,10 +36,9 @@ public class uScriptAct_TW_OpenSharePrompt : uScriptLogic
 		// reaches them.
 		SingletonMonoBehavior<SocialSharingInterface>.Instance.TwitterShareCancelled += HandleTwitterShareCancelled;
 		SingletonMonoBehavior<SocialSharingInterface>.Instance.TwitterShareCompleted += HandleTwitterShareCompleted;
+		subscribed = true;
 		
 		WELTAREXNativeSocialSharingInterface.TwitterPost(postText, postURL, postImagePath);
-		
-		subscribed = true;
     }
 
 	public override void SetParent(GameObject parent)
