@@ -451,7 +451,7 @@ public partial class VoxelManagementIO : uScriptLogic
     }
     /// <summary>
     /// This reads a saved model's encoded text using key local_ModelKey_System_String in the scope
-    /// named by local_ModelName_System_String, with Local as the data type.
+    /// named by local_ModelName_System_String, with Persistent as the data type, as Relay_In_44 saves it.
     /// </summary>
     void Relay_In_47()
     {
